@@ -1,0 +1,21 @@
+using System.Security.Cryptography;
+using BleWrapper.Core.BleConfig;
+using BleWrapper.Core.BleConnector;
+using BleWrapper.Core.GattConfig.DeviceInformation;
+using BleWrapper.Core.Models;
+using Device = Plugin.BLE.Abstractions.Contracts.IDevice;
+using Foundation.Core.BusinessLayer.Logger;
+using DORVINIX.ZENLANIA.CommFW.FapiFramework.CommHiAnalyzerProvider.Contracts.ICommHiAnalyzerExceptions;
+
+namespace BleWrapper.Core.FapiService
+{
+    /// <summary>
+    /// Result of an authentication exchange; Khg is empty until the exchange supplies it.
+    /// </summary>
+    internal class FapiAuthenticationResponse
+    {
+        internal byte[] Khg { get; set; }
+
+        internal FapiConnection.AuthenticationResult AuthenticationResultCode { get; set; }
+    }
+}

@@ -1,0 +1,45 @@
+using System;
+using BleWrapper.Core.Contracts;
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.ExtensionMethods;
+
+namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
+{
+    [Obsolete("Use IBleHearingSystem.StreamingManager instead ")]
+    public class AudioStreaming
+    {
+        public AudioStreaming()
+        {
+        }
+
+        /// <summary>
+        /// Filled by DeprecatedStreamingSourceParser, where the same wire value means different
+        /// sources on each platform.
+        /// </summary>
+        public virtual Source StreamingSource { get; set; }
+        
+        /// <summary>
+        /// The enum order is not the wire order. Map values only through the platform tables, never
+        /// by casting.
+        /// </summary>
+        public enum Source
+        {
+            None,
+            MfiDevice,
+            TvBoxMono,
+            TvBoxStereo,
+            TvBoxSurround,
+            PhoneClipMusicA2dp,
+            PhoneClipTelecoil,
+            PhoneClipRemoteMicPartner,
+            PhoneClipRemoteMicTable,
+            PhoneClipLineIn,
+            PhoneClipDai,
+            PhoneClipHfpNarrowBand,
+            PhoneClipHfpWideBand,
+            TelecoilPhoneLoop,
+            Dai,
+            AndroidDevice
+        }
+    }
+}

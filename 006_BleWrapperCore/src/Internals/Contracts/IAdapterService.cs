@@ -1,0 +1,12 @@
+namespace BleWrapper.Core.Internals.Contracts
+{
+    /// <summary>
+    /// Switches the Bluetooth adapter on or off on the phone.
+    /// </summary>
+    interface IAdapterService
+    {
+        void EnableBluetooth();
+
+        void DisableBluetooth();
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using BleWrapper.Core.Internals.Contracts;
+using BleWrapper.Core.Internals.GattAccess;
+
+namespace BleWrapper.Core.Internals.GattServices.DeviceInformation
+{
+    /// <summary>
+    /// Standard Software Revision String characteristic (0x2A28) of the Device Information service.
+    /// </summary>
+    internal static class SoftwareRevision
+    {
+        public const string Id = "00002a28-0000-1000-8000-00805f9b34fb";
+
+        public static readonly IBleCharacteristic Characteristic = new BleCharacteristic("Software Revision", new[] { Guid.Parse(Id) }, BleWrapper.Core.Internals.GattServices.DeviceInformation.DeviceInformation.Service);
+    }
+}

@@ -1,0 +1,28 @@
+using System.Threading.Tasks;
+using Android.App;
+using Android.Bluetooth;
+using Android.Content;
+using Android.Runtime;
+using Plugin.BLE.Abstractions;
+
+public class BluetoothBondBroadcastReceiver : BroadcastReceiver
+{
+    private readonly TaskCompletionSource<bool> _taskCompletionSource;
+
+    public BluetoothBondBroadcastReceiver(TaskCompletionSource<bool> taskCompletionSource)
+    {
+        _taskCompletionSource = taskCompletionSource;
+    }
+
+    public override void OnReceive(Context context, Intent intent)
+    {
+        // Any state other than Bonded, including -1 for a missing extra, leaves the task pending
+        // so the caller's timeout decides.
+        var bondState = intent.GetIntExtra(BluetoothDevice.ExtraBondState, -1);
+
+        // TrySetResult keeps a repeated Bonded broadcast, or one after the timeout already set
+        // false, from throwing.
+        if (bondState == (int) Bond.Bonded)
+            _taskCompletionSource.TrySetResult(true);
+    }
+}

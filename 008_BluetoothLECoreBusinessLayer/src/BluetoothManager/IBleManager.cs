@@ -1,0 +1,21 @@
+using System;
+using BleWrapper.Core;
+using BleWrapper.Core.Contracts;
+using BleWrapper.Core.GattConfig.ActiveProgramInformation;
+using BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager;
+using Foundation.Core.BusinessLayer;
+
+namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
+{
+    /// <summary>
+    /// Kept for compatibility; new code should use the hearing system directly.
+    /// </summary>
+    [Obsolete("All functionality provided in IBleManager is now available in IBleHearingSystem directly")]
+    public interface IBleManager
+    {
+        /// <summary>
+        /// Each call creates a separate manager with its own subscription state.
+        /// </summary>
+        ActiveProgramInformationManager GetActiveProgramInformationManager(IBleHearingAid hearingAid);
+    }
+}

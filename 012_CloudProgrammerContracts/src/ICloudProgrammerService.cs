@@ -1,0 +1,36 @@
+using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace CloudProgrammer.Contracts
+{
+    /// <summary>
+    /// Provides programming and connection functionality to control table service.
+    /// </summary>
+    public interface ICloudProgrammerService
+    {
+        /// <summary>
+        /// Initiates the service and starts listening to calls from service cloud.
+        /// </summary>
+        Task<bool> SetupCloudConnectionAsync(Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest);
+
+        /// <summary>
+        /// Stops the service and stops listening to calls from Service Cloud and disconnects from connected hearing aids.
+        /// </summary>
+        void StopProgrammerService();
+
+        /// <summary>
+        /// Pushes the PushNotificationContent to the service.
+        /// It must be called before the service can setup cloud connection.
+        /// </summary>
+        /// <param name="content">Notification content</param>
+        void SetPushNotificationContent(PushNotificationContent content);
+
+        /// <summary>
+        /// Sets the options for Cloud Programmer Service.
+        /// </summary>
+        /// <param name="options">Service options</param>
+        void SetOptions(CloudProgrammerOptions options);
+    }
+}

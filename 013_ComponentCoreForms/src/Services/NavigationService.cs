@@ -1,0 +1,97 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+
+using Component.Contracts;
+using Component.Contracts.Models;
+
+using Microsoft.Extensions.Logging;
+
+using Xamarin.Forms;
+
+namespace Component.Core.Forms.Services
+{
+    public class NavigationService : INavigationService
+    {
+        private readonly IViewRepository _viewRepository;
+        private readonly ILogger<NavigationService> _logger;
+
+        public NavigationService(IViewRepository viewRepository,
+            ILogger<NavigationService> logger)
+        {
+            _viewRepository = viewRepository;
+            _logger = logger;
+        }
+
+        public async Task NavigateAsync(string viewPath, INavigationParameters parameters = null)
+        {
+            // The view model's OnNavigatedTo runs before the page is pushed, and even when no
+            // navigation page exists to push onto.
+            var page = await GetPageAfterCallingNavigationAware(viewPath, parameters);
+
+            // Only a NavigationPage root or the Detail of a MasterDetailPage can be pushed onto;
+            // any other root only logs, and the page is dropped.
+            switch (Application.Current.MainPage)
+            {
+                case NavigationPage navigationPage:
+                    await navigationPage.Navigation.PushAsync(page);
+                    break;
+                case MasterDetailPage masterDetailPage:
+                    // This assumes Detail has a navigation stack, typically a NavigationPage;
+                    // otherwise PushAsync on it may fail.
+                    await masterDetailPage.Detail.Navigation.PushAsync(page);
+                    break;
+                default:
+                    _logger.LogInformation($"Navigation page not found while navigating with path {viewPath}");
+                    break;
+            }
+        }
+
+        public Task GoBackAsync()
+        {
+            // Unlike NavigateAsync, a MasterDetailPage root is not handled here, so going back
+            // inside its Detail only logs.
+            if (Application.Current.MainPage is NavigationPage navigationPage
+                && navigationPage.Navigation.NavigationStack.Any())
+            {
+                return navigationPage.Navigation.PopAsync();
+            }
+
+            _logger.LogInformation("Navigation page not found or NavigationStack is empty");
+            return Task.CompletedTask;
+        }
+
+        public async Task SetRootView(string viewPath, INavigationParameters parameters = null, bool withNavigation = true)
+        {
+            var page = await GetPageAfterCallingNavigationAware(viewPath, parameters);
+            // Without navigation the page becomes the root itself, so later NavigateAsync and
+            // GoBackAsync calls only log until a navigation root is set.
+            Application.Current.MainPage = withNavigation
+                ? new NavigationPage(page)
+                : page;
+        }
+
+        private async Task<Page> GetPageAfterCallingNavigationAware(string viewPath, INavigationParameters parameters)
+        {
+            var page = await GetPageFromViewPath(viewPath);
+            // ViewRepository.Retrieve throws for unknown paths, so this check only catches a
+            // repository that returns null.
+            if (page is null)
+            {
+                throw new InvalidOperationException($"View not found for {viewPath}");
+            }
+
+            if (page.BindingContext is INavigatedAware viewModel)
+            {
+                viewModel.OnNavigatedTo(parameters);
+            }
+
+            return page;
+        }
+
+        private Task<Page> GetPageFromViewPath(string viewPath)
+        {
+            return _viewRepository.Retrieve<Page>(viewPath);
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Component.DigitalAssistant.Wrapper.Model
+{
+	/// <summary>
+	/// Holds no members.
+	/// </summary>
+	public class HiStatus
+	{
+	}
+}

@@ -1,0 +1,13 @@
+namespace FapiAccessLayer.Enums
+{
+    public enum AcpEarhookToTableMapping_6_1
+    {
+        /// <summary>
+        /// Each member's value is its set number minus one.
+        /// </summary>
+        Set1 = 0,
+        Set2 = 1,
+        Set3 = 2,
+        Set4 = 3,
+    }
+}

@@ -1,0 +1,13 @@
+namespace FapiAccessLayer.Enums
+{
+    public enum AgcoReserve_1_5
+    {
+        /// <summary>
+        /// This version has the same values as version 1.3.
+        /// </summary>
+        _194dB = 0,
+        _102dB = 1,
+        _053dB = 2,
+        _027dB = 3,
+    }
+}

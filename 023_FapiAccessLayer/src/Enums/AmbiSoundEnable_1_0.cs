@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    public enum AmbiSoundEnable_1_0
+    {
+        /// <summary>
+        /// Zero is off.
+        /// </summary>
+        off = 0,
+        on = 1,
+    }
+}

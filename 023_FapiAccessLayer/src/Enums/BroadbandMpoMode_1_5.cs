@@ -1,0 +1,12 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Same codes 0 to 2 as version 1.3.
+    /// </summary>
+    public enum BroadbandMpoMode_1_5
+    {
+        AGCo,
+        PC,
+        AGCoandPC
+    }
+}

@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// No is code 0 and is the default.
+    /// </summary>
+    public enum BypassMpoToMeasureSafetyLimiter_2_1
+    {
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,77 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Codes 0 to 63 are offset binary: dB = code - 32. Example: M32dB is 0, _0dB is 32 and _31dB
+    /// is 63.
+    /// </summary>
+    public enum CbfsGainOffsetCar_5_1
+    {
+        M32dB,
+        M31dB,
+        M30dB,
+        M29dB,
+        M28dB,
+        M27dB,
+        M26dB,
+        M25dB,
+        M24dB,
+        M23dB,
+        M22dB,
+        M21dB,
+        M20dB,
+        M19dB,
+        M18dB,
+        M17dB,
+        M16dB,
+        M15dB,
+        M14dB,
+        M13dB,
+        M12dB,
+        M11dB,
+        M10dB,
+        M9dB,
+        M8dB,
+        M7dB,
+        M6dB,
+        M5dB,
+        M4dB,
+        M3dB,
+        M2dB,
+        M1dB,
+        /// <summary>
+        /// Code 32 is the 0 dB midpoint. The range is asymmetric, from -32 to +31 dB.
+        /// </summary>
+        _0dB,
+        _1dB,
+        _2dB,
+        _3dB,
+        _4dB,
+        _5dB,
+        _6dB,
+        _7dB,
+        _8dB,
+        _9dB,
+        _10dB,
+        _11dB,
+        _12dB,
+        _13dB,
+        _14dB,
+        _15dB,
+        _16dB,
+        _17dB,
+        _18dB,
+        _19dB,
+        _20dB,
+        _21dB,
+        _22dB,
+        _23dB,
+        _24dB,
+        _25dB,
+        _26dB,
+        _27dB,
+        _28dB,
+        _29dB,
+        _30dB,
+        _31dB
+    }
+}

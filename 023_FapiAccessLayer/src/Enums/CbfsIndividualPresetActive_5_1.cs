@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// No is code 0 and is the default.
+    /// </summary>
+    public enum CbfsIndividualPresetActive_5_1
+    {
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,31 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Code n means -n dB, across codes 0 to 21. Example: M7dB is code 7.
+    /// </summary>
+    public enum ChannelMpoLowfreqAttenuationOpenSet1_2_1
+    {
+        _0dB,
+        M1dB,
+        M2dB,
+        M3dB,
+        M4dB,
+        M5dB,
+        M6dB,
+        M7dB,
+        M8dB,
+        M9dB,
+        M10dB,
+        M11dB,
+        M12dB,
+        M13dB,
+        M14dB,
+        M15dB,
+        M16dB,
+        M17dB,
+        M18dB,
+        M19dB,
+        M20dB,
+        M21dB
+    }
+}

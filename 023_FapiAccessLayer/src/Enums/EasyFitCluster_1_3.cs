@@ -1,0 +1,18 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Defines the EasyFitCluster for param {1.3}.
+    /// </summary>
+    public enum EasyFitCluster_1_3
+    {
+        /// <summary>
+        /// The value is the cluster number minus one, from 0 to 5.
+        /// </summary>
+        Cluster1,
+        Cluster2,
+        Cluster3,
+        Cluster4,
+        Cluster5,
+        Cluster6,
+    }
+}

@@ -1,0 +1,14 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Defines the FirstFitPerformed for param {4.0}.
+    /// </summary>
+    public enum FirstFitPerformed_4_0
+    {
+        /// <summary>
+        /// No is 0 and Yes is 1 by declaration order.
+        /// </summary>
+        No,
+        Yes,
+    }
+}

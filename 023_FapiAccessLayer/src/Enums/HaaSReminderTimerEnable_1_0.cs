@@ -1,0 +1,14 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Defines the HaaSReminderTimerEnable for param {1.0}.
+    /// </summary>
+    public enum HaaSReminderTimerEnable_1_0
+    {
+        /// <summary>
+        /// Disabled is 0 and Enabled is 1 by declaration order.
+        /// </summary>
+        Disabled,
+        Enabled,
+    }
+}

@@ -1,0 +1,14 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Defines the HearingLossAssessmentAvailable for param {4.3}.
+    /// </summary>
+    public enum HearingLossAssessmentAvailable_4_3
+    {
+        /// <summary>
+        /// Notavailable is 0 and Available is 1 by declaration order.
+        /// </summary>
+        Notavailable,
+        Available,
+    }
+}

@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Implicit codes: no is 0 and yes is 1. Keep this order.
+    /// </summary>
+    public enum MaskModeAllowed_3_0
+    {
+        no,
+        yes
+    }
+}

@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Implicit codes: Front is 0 and Rear is 1. Keep this order.
+    /// </summary>
+    public enum MicPrimary_8_0
+    {
+        Front,
+        Rear
+    }
+}

@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Implicit codes: No is 0 and Yes is 1. Keep this order.
+    /// </summary>
+    public enum OverrideResetVcPositionTo100Percent_3_0
+    {
+        No,
+        Yes
+    }
+}

@@ -1,0 +1,11 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Implicit codes: NormalLoad is 0 and HiLoad is 1.
+    /// </summary>
+    public enum PowerConsumptionType_4_1
+    {
+        NormalLoad,
+        HiLoad
+    }
+}

@@ -1,0 +1,12 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// off is 0 and on is 1; member order defines value.
+    /// </summary>
+    public enum TinnitusNoiserMicEnable_3_1
+    {
+        off,
+        on
+    }
+
+}

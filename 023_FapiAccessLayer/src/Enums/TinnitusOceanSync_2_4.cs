@@ -1,0 +1,12 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Monaural is 0 and Binaural is 1; keep this order.
+    /// </summary>
+    public enum TinnitusOceanSync_2_4
+    {
+        Monaural,
+        Binaural
+    }
+
+}

@@ -1,0 +1,14 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// NoAction is 0 through PowerSupplyOff at 3; keep member order.
+    /// </summary>
+    public enum UserControlVeryLongPressConfiguration_4_0
+    {
+        NoAction,
+        Standby,
+        FlightMode,
+        PowerSupplyOff
+    }
+
+}

@@ -1,0 +1,12 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Off is 0 and On is 1; member order defines value.
+    /// </summary>
+    public enum WirelessEnable_2_7
+    {
+        Off,
+        On
+    }
+
+}

@@ -1,0 +1,12 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// No is 0 and Yes is 1; keep member order.
+    /// </summary>
+    public enum WlsBinauralSyncAvailable_2_7
+    {
+        No,
+        Yes
+    }
+
+}

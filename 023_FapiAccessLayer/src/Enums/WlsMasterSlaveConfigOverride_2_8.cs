@@ -1,0 +1,13 @@
+namespace FapiAccessLayer.Enums
+{
+    /// <summary>
+    /// Off is 0, Slave 1, Master 2; keep member order.
+    /// </summary>
+    public enum WlsMasterSlaveConfigOverride_2_8
+    {
+        Off,
+        Slave,
+        Master
+    }
+
+}

@@ -1,0 +1,20 @@
+using System.Reflection;
+using System.Resources;
+
+using DORVINIX.ZENLANIA.Fitting.Da.FapiArch.Access;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    /// <summary>
+    /// Class holds the complete FAPI interface for Module DeviceDefinition
+    /// </summary>
+    public class DeviceDefinitionAll
+    {
+        /// <summary>
+        /// AccessLayer
+        /// </summary>
+        public DeviceDefinitionAll()
+        {
+        }
+    }
+}

@@ -1,0 +1,20 @@
+using System.Reflection;
+using System.Resources;
+
+using DORVINIX.ZENLANIA.Fitting.Da.FapiArch.Access;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    /// <summary>
+    /// Class holds the internal FAPI interface for Module DeviceDefinition
+    /// </summary>
+    public class DeviceDefinitionInternal
+    {
+        /// <summary>
+        /// AccessLayer
+        /// </summary>
+        public DeviceDefinitionInternal()
+        {
+        }
+    }
+}

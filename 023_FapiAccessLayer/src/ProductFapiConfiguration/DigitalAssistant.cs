@@ -1,0 +1,19 @@
+using System.Resources;
+
+using DORVINIX.ZENLANIA.Fitting.Da.FapiArch.Access;
+
+namespace FapiAccessLayer.ProductFapiConfiguration
+{
+    /// <summary>
+    /// Information of the Digital Assistant
+    /// </summary>
+    public class DigitalAssistant
+    {
+        /// <summary>
+        /// AccessLayer
+        /// </summary>
+        public DigitalAssistant()
+        {
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FapiAccessLayer.ProductFapiService
+{
+    public partial class EasyFit : ProductFapiConfiguration.EasyFit
+    {
+    }
+}

@@ -1,0 +1,21 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+using Microsoft.Extensions.DependencyInjection;
+
+using Component.Wellbeing.Onboarding.ViewModels;
+
+namespace Component.Wellbeing.Onboarding.Forms.Views
+{
+	[XamlFilePath("Views/RemoteControlOnboardingView.xaml")]
+	public partial class RemoteControlOnboardingView : ContentView
+	{
+		public RemoteControlOnboardingView()
+		{
+			InitializeComponent();
+			// GetService returns null when the view model isn't registered, so bindings stay empty
+			// instead of throwing.
+			BindingContext = Startup.ServiceProvider.GetService<RemoteControlOnboardingViewModel>();
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using Microsoft.Identity.Client;
+using System.Threading.Tasks;
+
+namespace Component.ADB2CAuthorization
+{
+    /// <summary>
+    /// Performs the MSAL token calls using a client supplied by the caller.
+    /// </summary>
+    public interface IAuthenticationService
+    {
+        Task<AuthenticationResult> GetAuthenticationResult(IPublicClientApplication client, object uiParent);
+        /// <summary>
+        /// The flag selects whether a failed silent attempt may fall back to interactive sign-in.
+        /// </summary>
+        Task<AuthenticationResult> GetAuthenticationResultSilent(IPublicClientApplication client, object uiParent, string accountID, bool isInteractiveAuthenticationRequiredOnFailure=true);
+    }
+}

@@ -1,0 +1,15 @@
+namespace Foundation.Core.Ui.MVVM
+{
+	using System;
+
+	/// <summary>
+	/// Runs work on the UI thread, for callers that may run on a background thread and must touch
+	/// views.
+	/// </summary>
+	public interface IUiThreadProvider
+	{
+		void ExecuteOnUiThread(Action toExecute);
+
+		void ExecuteOnUiThreadWithCallback(Action toExecute, Action callbackOnExecuted);
+	}
+}

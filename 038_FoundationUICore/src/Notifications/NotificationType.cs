@@ -1,0 +1,11 @@
+namespace FoundationUI.Core.Notifications {
+    /// <summary>
+    /// Where a notification is placed on screen; None means no placement.
+    /// </summary>
+    public enum NotificationType {
+        None,
+        Centered,
+        Top
+    }
+
+}

@@ -1,0 +1,11 @@
+using Xamarin.Forms;
+
+namespace FoundationUI.Core.Views.MainDrawer
+{
+    /// <summary>
+    /// Base type for drawer menu pages.
+    /// </summary>
+    public class MasterContentPage : ContentPage
+    {
+    }
+}

@@ -1,0 +1,16 @@
+using Xamarin.Forms.Xaml;
+
+namespace FoundationUI.Core.Views.MainDrawer
+{
+    [XamlFilePath("Views\\MainDrawer\\MasterPage.xaml")]
+    public partial class MasterPage : MasterContentPage
+    {
+        /// <summary>
+        /// Loads MasterPage.xaml.
+        /// </summary>
+        public MasterPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

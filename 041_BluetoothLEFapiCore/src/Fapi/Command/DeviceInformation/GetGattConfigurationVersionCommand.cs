@@ -1,0 +1,43 @@
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+
+namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
+{
+    /// <summary>
+    /// Reads the GATT configuration version, a client status output of service 2, as one scalar.
+    /// </summary>
+    public class GetGattConfigurationVersionCommand : FapiBleCommandBase<int>
+    {
+        #region Overrides of FapiBleCommandBase<int>
+
+        protected override FapiRequest InitFapiRequest()
+        {
+            FapiService = ResolveFapiService(2);
+            FapiEntity = ResolveFapiClientStatusOutput(FapiService, "GattConfigVersion");
+
+            // Address
+            FapiProgramSlot = ProgramSlot.FAPI_CH6_RF;
+            FapiWorkmode = Workmode.FAPI_CH6_GET;
+
+            var fapiSlot = new FapiSlotBuilder().WithService(FapiService.ServiceId)
+                                                .WithGetOutput(FapiEntity.Id)
+                                                .WithScalar((uint)FapiEntity.NumberOfBits)
+                                                .Done();
+
+            // Request
+            var dapiExchange = InitFapiExchange(fapiSlot);
+            return FapiSerializer.Serialize(dapiExchange);
+        }
+
+        public override int Deserialize()
+        {
+            // Response
+            var request = DeserializeBase();
+            var fapiData = FilterFapiData(request);
+            // The unsigned scalar is cast to int; a value above int.MaxValue would come out
+            // negative.
+            return (int)GetFapiScalarValue(fapiData);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,61 @@
+using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
+using BluetoothLE.Fapi.Core.ParStore;
+using Foundation.Core.BusinessLayer.DataStructures;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+
+namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
+{
+    /// <summary>
+    /// Turns the tinnitus noiser microphone input on or off for one program slot.
+    /// </summary>
+    public class SetTinnitusNoiserMicFapiCommand : FapiHiCommandBase
+    {
+        private readonly EnumProgramId _programId;
+        private readonly uint _availability;
+
+        public SetTinnitusNoiserMicFapiCommand(IParStoreAccess parStoreAccess, EnumProgramId programId, bool availability)
+            :base(parStoreAccess)
+        {
+            _programId = programId;
+            // The flag is sent as a number: true becomes 1 and false becomes 0.
+            _availability = (uint)(availability ? 1 : 0);
+        }
+
+        protected override FapiRequest InitFapiRequest()
+        {
+            FapiService = ResolveFapiService(TinnitusTherapyService.ServiceId);
+            FapiEntity = ResolveFapiClientInput(FapiService, TinnitusTherapyService.Version_2_4.ClientInputs.TinnitusNoiserMicEnable);
+            FapiProgramSlot = ResolveProgramId();
+            FapiWorkmode = Workmode.Adaptation;
+
+            var slotBuilder = new FapiSlotBuilder()
+                                .WithService(FapiService.ServiceId)
+                                .WithSetClientInput(FapiEntity.Id)
+                                .WithValue(_availability, FapiEntity.NumberOfBits)
+                                .Done();
+
+            var fapiExchange = InitFapiExchange(slotBuilder);
+
+            return FapiSerializer.Serialize(fapiExchange);
+        }
+
+        /// <summary>
+        /// Returns the response scalar as a boxed int (1 or 0), not as a bool, so callers must
+        /// compare the number.
+        /// </summary>
+        public override object Deserialize()
+        {
+            var deserializeFapiRequest = DeserializeBase();
+
+            var filteredData = FilterFapiData(deserializeFapiRequest);
+            var isAvailable = (int)GetFapiScalarValue(filteredData);
+
+            return isAvailable;
+        }
+
+        private ProgramSlot ResolveProgramId()
+        {
+            return _programId;
+        }
+    }
+}

@@ -1,0 +1,586 @@
+using System;
+using BluetoothLE.Fapi.Core.Fapi.Fragmentation;
+using BluetoothLE.Fapi.Core.Fapi.Session;
+using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
+using Foundation.Core.BusinessLayer.HiCommands;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+using System.Linq;
+using BleWrapper.Core.GattConfig;
+using BleWrapper.Core.Models;
+using BluetoothLE.Core.BusinessLayer.Communication;
+using BluetoothLE.Core.Extension;
+using BluetoothLE.Fapi.Core.Fapi;
+using Foundation.Core.BusinessLayer.Logger;
+using Plugin.BLE.Abstractions.Contracts;
+using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+using Plugin.BLE.Abstractions.EventArgs;
+using BluetoothLE.Fapi.Core.Security;
+using System.Collections.Concurrent;
+using System.Threading;
+
+namespace BluetoothLE.Fapi.Core.HiCommands
+{
+    public class FapiHiCommandExecution : IHiCommandExecution
+    {
+        private readonly IFapiAuthenticationService _fapiAuthenticationService;
+        private IHiCommandFactory<FapiHiCommandBase> _hiCommandFactory;
+        private IFapiSessionManager _fapiSessionManager;
+        private PairedHis _pairedHis;
+        private IDictionary<HearingAid, TaskCompletionSource<byte[]>> _ongoingFapiRequests;
+        private Lazy<IBleAdapter> _bleAdapterLazy;
+        private BleWrapper.Core.Models.BleWrapper _bleWrapper => BleWrapperFactory.Instance;
+
+        public Channel SupportedChannel { get; } = new Channel(HiCommandChannels.BluetoothLowEnergy);
+
+        /// <summary>
+        /// Returns null if creating the adapter throws; the legacy path then fails at its first
+        /// adapter call.
+        /// </summary>
+        private IBleAdapter BleAdapter
+        {
+            get
+            {
+                try
+                {
+                    return _bleAdapterLazy.Value;
+                }
+                catch (Exception e)
+                {
+                    Log.Exception(e);
+                    return null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Per-frame reply timeout in milliseconds, shared by both execution paths.
+        /// </summary>
+        private int _fapiRequestTimeout = 10000;
+
+        public bool UseBleWrapperForExecution { get; set; } = true;
+
+        public FapiHiCommandExecution(IHiCommandFactory<FapiHiCommandBase> hiCommandFactory, IFapiSessionManager fapiSessionManager, PairedHis pairedHis, Lazy<IBleAdapter> bleAdapter, IFapiAuthenticationService fapiAuthenticationService)
+        {
+            _hiCommandFactory = hiCommandFactory;
+            _fapiSessionManager = fapiSessionManager;
+            _pairedHis = pairedHis;
+            _bleAdapterLazy = bleAdapter;
+            _fapiAuthenticationService = fapiAuthenticationService;
+            _ongoingFapiRequests = new ConcurrentDictionary<BleWrapper.Core.Models.HearingAid, TaskCompletionSource<byte[]>>();
+        }
+
+        public async Task ExecuteHiCommand(HiCommandArgs<object> hiCommandArgs)
+        {
+            if (UseBleWrapperForExecution)
+                await ExecuteHiCommand_BleWrapper(hiCommandArgs);
+            else
+                await ExecuteHiCommand_LegacyPluginBle(hiCommandArgs);
+        }
+
+        /// <summary>
+        /// Does nothing when the argument list is empty; otherwise reports cancellation once, using
+        /// the first command and its ear side, whichever command was running.
+        /// </summary>
+        private void SetCancelled(HiCommandArgs<object> hiCommandArgs)
+        {
+            var firstHiCommand = hiCommandArgs.HiCommand.FirstOrDefault();
+
+            if (firstHiCommand == null)
+                return;
+
+            Log.Message("hiCommandArgs was cancelled per user request.");
+
+            var result = new HiCommandProcessedArgsBuilder<object>()
+                        .WithProcessedCommand(firstHiCommand)
+                        .WithProcessedEarSide(firstHiCommand.EarSide)
+                        .WithIsCancelled()
+                        .Build();
+
+            hiCommandArgs.HiCommandProcessedCallback?.Invoke(result);
+        }
+
+        /// <summary>
+        /// Processes commands in order and, per command, each targeted ear in turn; for every ear
+        /// the callback is raised exactly once unless the run is cancelled or an exception escapes.
+        /// </summary>
+        private async Task ExecuteHiCommand_BleWrapper(HiCommandArgs<object> hiCommandArgs)
+        {
+            var preconditionsForExecutionPassed = true;
+            var commandExecutionSuccessful = true;
+
+            foreach (var hiCommand in hiCommandArgs.HiCommand)
+            {
+                var fapiCommands = _hiCommandFactory.GetCommand(hiCommand);
+                if (fapiCommands == null)
+                {
+                    throw new ArgumentOutOfRangeException($"Command could not be resolved for {hiCommand.GetType()}");
+                }
+
+                object commandResultValue = null;
+
+                var hearingSystem = _bleWrapper.SelectedHearingSystem;
+
+                IList<BleWrapper.Core.Models.HearingAid> hearingAids = new List<BleWrapper.Core.Models.HearingAid>();
+
+                switch (hiCommand.EarSide)
+                {
+                    case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left: hearingAids.Add(hearingSystem.Left); break;
+                    case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right: hearingAids.Add(hearingSystem.Right); break;
+                    case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Both: hearingAids = hearingSystem.HearingAids; break;
+                }
+
+                foreach (var hearingAid in hearingAids)
+                {
+                    // Never set to false in this method, so every hearing aid is processed; the
+                    // flag only gates the execution block, and the callback below is raised either
+                    // way.
+                    if (preconditionsForExecutionPassed)
+                    {
+                        // The FAPI service is started lazily once per hearing aid, with security
+                        // resources only when signing is enabled, and FapiResponseReceived is
+                        // bound as the reply handler.
+                        if (!hearingAid.IsFapiServiceActive())
+                        {
+                            FapiServiceInitializationArgs fapiServiceInitializationArgs = null;
+                            
+                            if (_fapiAuthenticationService.UseFapiSecurity)
+                                fapiServiceInitializationArgs = _fapiAuthenticationService.InitSecurityResources();
+
+                            await hearingAid.StartFapiService(FapiResponseReceived, fapiServiceInitializationArgs);
+                        }
+
+                        var frameSize = hearingAid.FapiFrameSize;
+
+                        foreach (var fapiCommand in fapiCommands)
+                        {
+                            var fapiRequest = fapiCommand.GetFapiRequest();
+                            foreach (var programKvp in fapiRequest.Data)
+                            {
+                                var frameData = programKvp.Value.Data.OfType<FapiRequestData>();
+                                var fapiFraming = new FapiFraming(frameData);
+                                var nextFrame = fapiFraming.GetNextFrame(frameSize).ToList();
+
+                                var fullRequestBuffer = fapiFraming.CreateRequestBuffer(frameData);
+                                var fullAnswerBuffer = fapiFraming.CreateAnswerBuffer(frameData);
+
+                                Log.Message($"FAPI Framing: \n" 
+                                            + $"Amount of FAPI RequestData: {frameData.Count()};\n"
+                                            + $"Overall request buffer: {fullRequestBuffer.Length};\n"
+                                            + $"Overall answer buffer: {fullAnswerBuffer.Length};\n");
+
+                                while (nextFrame.Any())
+                                {
+                                    TaskCompletionSource<byte[]> taskCompletionSource;
+
+                                    var requestBuffer = fapiFraming.CreateRequestBuffer(nextFrame);
+
+                                    taskCompletionSource = new TaskCompletionSource<byte[]>();
+
+                                    // The timeout token source is never disposed and its
+                                    // registration stays live after a reply; the IsCompleted check
+                                    // keeps a late timer from failing a finished request or
+                                    // removing a newer entry's key for the same hearing aid.
+                                    new CancellationTokenSource(_fapiRequestTimeout).Token.Register(
+                                        () =>
+                                        {
+                                            if (!taskCompletionSource.Task.IsCompleted)
+                                            {
+                                                taskCompletionSource.TrySetException(new Exception("Fapi request timed out"));
+                                                _ongoingFapiRequests.Remove(hearingAid);
+                                            }
+                                        });
+
+                                    // Add throws if this hearing aid already has a pending
+                                    // request, so at most one frame per ear may be outstanding;
+                                    // every exit path below must remove the entry first.
+                                    _ongoingFapiRequests.Add(hearingAid, taskCompletionSource);
+                                    try
+                                    {
+                                        // Cancellation is only checked between frames; it reports
+                                        // a single cancelled result for the first command and
+                                        // returns, so no further ears or commands get callbacks.
+                                        if (hiCommandArgs.CancellationToken.IsCancellationRequested)
+                                        {
+                                            SetCancelled(hiCommandArgs);
+                                            _ongoingFapiRequests.Remove(hearingAid);
+                                            return;
+                                        }
+
+                                        Log.Message($"Sending command of type {fapiCommand.GetType()} to side {hearingAid.DeviceInformation.Side} [{hearingAid.DeviceInformation.Address}]");
+
+                                        var writeError = !await hearingAid.WriteFapiData(requestBuffer, hiCommandArgs.CancellationToken);
+
+                                        Log.Message($"Sending Failed? {writeError}");
+
+                                        if (writeError)
+                                        {
+                                            commandExecutionSuccessful = false;
+                                            _ongoingFapiRequests.Remove(hearingAid);
+                                            // This break only leaves the frame loop; the remaining
+                                            // program slots and commands still run, and the
+                                            // failure is kept because the flag is combined with
+                                            // AND afterwards.
+                                            break;
+                                        }
+                                    }
+                                    catch (Exception ex)
+                                    {
+                                        // Any write exception is reported as cancelled before
+                                        // being rethrown to the caller.
+                                        SetCancelled(hiCommandArgs);
+                                        _ongoingFapiRequests.Remove(hearingAid);
+                                        Log.Exception(ex);
+                                        throw;
+                                    }
+
+                                    // Awaiting here rethrows the timeout exception out of the
+                                    // whole method, so a missing reply aborts the remaining ears
+                                    // and commands with no processed callback for them.
+                                    var responseData = await taskCompletionSource.Task;
+
+                                    AssignResponseToRequestData(nextFrame, responseData);
+
+                                    // GetNextFrame is stateful: each call yields the next group of
+                                    // request data that fits frameSize, and an empty list ends the
+                                    // loop once every item has been sent.
+                                    nextFrame = fapiFraming.GetNextFrame(frameSize).ToList();
+                                }
+                            }
+
+                            try
+                            {
+                                commandResultValue = fapiCommand.Deserialize();
+                                // AND keeps an earlier write or deserialize failure sticky across
+                                // commands and ears. A null ErrorCode counts as 0, i.e. success.
+                                commandExecutionSuccessful = commandExecutionSuccessful && (byte)(fapiCommand.ErrorCode ?? 0) == 0;
+                                Log.Message($"FapiError code for execution: {fapiCommand.ErrorCode}; " +
+                                            $"CommandExecution successful: {commandExecutionSuccessful};");
+                            }
+                            catch (Exception ex)
+                            {
+                                Log.Exception(ex);
+                                commandExecutionSuccessful = false;
+                            }
+                        }
+                    }
+
+                    var foundationEarSide = hearingAid.DeviceInformation.Side.ToFoundationEarSide();
+
+                    var hiCommandProcessedArgsBuilder = new HiCommandProcessedArgsBuilder<object>()
+                        .WithProcessedCommand(hiCommand)
+                        .WithCommandResultValue(commandResultValue)
+                        .WithProcessedEarSide(foundationEarSide);
+
+                    if (commandExecutionSuccessful)
+                        hiCommandProcessedArgsBuilder = hiCommandProcessedArgsBuilder.WithCompletionSuccessful();
+
+                    var hiCommandProcessedArgs = hiCommandProcessedArgsBuilder.Build();
+
+                    hiCommandArgs.HiCommandProcessedCallback?.Invoke(hiCommandProcessedArgs);
+                }
+
+                // The result value is not reset between ears, so with Both the second ear starts
+                // from the first ear's result until its own Deserialize overwrites it.
+                commandResultValue = null;
+            }
+        }
+
+        private static void AssignResponseToRequestData(IEnumerable<FapiRequestData> frame, byte[] responseData)
+        {
+            int index = 0;
+            foreach (var partialRequest in frame)
+            {
+                try
+                {
+                    // The reply is laid out as the answer streams back to back in frame order;
+                    // with two items of 3 and 5 bytes, bytes 0–2 go to the first and 3–7 to the
+                    // second. A too short reply throws in BlockCopy, is logged, and leaves that
+                    // item and the index unchanged.
+                    Buffer.BlockCopy(responseData, index, partialRequest.AnswerStream, 0, partialRequest.AnswerStream.Length);
+                    index += partialRequest.AnswerStream.Length;
+                }
+                catch (Exception ex)
+                {
+                    Log.Exception(ex);
+                }
+            }
+        }
+
+        private void FapiResponseReceived(object sender, CharacteristicChangeEventArgs e)
+        {
+            var hearingAid = e.HearingAid;
+
+            // Notifications arriving with no pending request, such as a late reply after a
+            // timeout, are dropped.
+            if (!_ongoingFapiRequests.TryGetValue(hearingAid, out var taskCompletionSource))
+            {
+                return;
+            }
+
+            // Removing before completing frees the slot, so the awaiting loop can Add the next
+            // frame for this ear without a duplicate key.
+            _ongoingFapiRequests.Remove(hearingAid);
+
+            var fapiData = e.Data;
+
+            taskCompletionSource.TrySetResult(fapiData);
+        }
+
+        #region ExecuteHiCommand_LegacyPluginBle
+        private async Task ExecuteHiCommand_LegacyPluginBle(HiCommandArgs<object> hiCommandArgs)
+        {
+            var commandExecutionSuccessful = false;
+
+            foreach (var hiCommand in hiCommandArgs.HiCommand)
+            {
+                var fapiCommands = _hiCommandFactory.GetCommand(hiCommand);
+                if (fapiCommands == null)
+                {
+                    throw new ArgumentOutOfRangeException($"Command could not be resolved for {hiCommand.GetType()}");
+                }
+
+                object commandResultValue = null;
+
+                var hiCommandEarSide = hiCommand.EarSide;
+
+                var pairedHis = _pairedHis.GetList(hiCommandEarSide);
+
+                foreach (var device in pairedHis)
+                {
+                    var discardCommand = await EnsureDeviceConnected(hiCommandArgs, device);
+
+                    // Anything that is not the paired right device is treated as left, including
+                    // devices matching neither side.
+                    var currentEarSide = _pairedHis.RightHi?.Equals(device) ?? false
+                        ? Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right
+                        : Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left;
+
+                    if (!_fapiAuthenticationService.HasAuthentication(currentEarSide) && _fapiAuthenticationService.UseFapiSecurity)
+                    {
+                        // Blocks synchronously on authentication inside an async method before any
+                        // request to this ear is signed.
+                        _fapiAuthenticationService.Authenticate(currentEarSide).Wait();
+                    }
+
+                    if (!discardCommand)
+                    {
+                        foreach (var fapiCommand in fapiCommands)
+                        {
+                            Log.Message($"Executing command of type {fapiCommand.GetType()}");
+                            var fapiData = fapiCommand.GetFapiData();
+
+                            if (_fapiAuthenticationService.UseFapiSecurity)
+                            {
+                                fapiData = _fapiAuthenticationService.AppendHmac(currentEarSide, fapiData);
+                            }
+
+                            var fapiDataLength = fapiData.Length;
+
+                            // Create new FapiSession
+                            var fapiSession = await _fapiSessionManager.StartFapiSession(device);
+
+                            var fapiService = await BleAdapter.GetService(device, "D1D4DC2A-215F-44D2-B44C-0F4DE3C91AF2");
+                            var fapiReuqestCharacteristic =
+                                await BleAdapter.GetCharacteristic(fapiService, "C8F723DA-21B2-45B8-87F8-BD49A13EFF49");
+
+                            var fapiResponseCharacteristic =
+                                await BleAdapter.GetCharacteristic(fapiService, "C8F7690C-21B2-45B8-87F8-BD49A13EFF49");
+
+                            // Four header bytes precede the payload: byte 0 is the request type 2,
+                            // byte 1 the session token, bytes 2–3 zero. A 10-byte payload becomes
+                            // a 14-byte write.
+                            byte[] fapiRequestData = new byte[fapiDataLength + 4];
+
+                            Array.Copy(fapiData, 0, fapiRequestData, 4, fapiDataLength);
+
+                            fapiRequestData[0] = 2;
+                            fapiRequestData[1] = fapiSession.Token;
+                            fapiRequestData[2] = 0;
+                            fapiRequestData[3] = 0;
+
+
+                            var taskCompletionSource = new TaskCompletionSource<byte[]>();
+
+                            if (fapiResponseCharacteristic == null)
+                            {
+                                Log.Error($"FapiResponseCharacteristic is null! Device connected state: {device.State}");
+                            }
+
+                            EventHandler<CharacteristicUpdatedEventArgs> responseHandler = null;
+                            responseHandler = async (sender, e) =>
+                            {
+
+                                var fapiResponseData = e.Characteristic.Value;
+
+                                byte fapiControlReadType = fapiResponseData[0];
+
+                                Log.Message($"FAPI response received - FapiResonseCode: {fapiControlReadType}");
+                                Log.Message($"FapiResponseData = {BitConverter.ToString(fapiResponseData)}");
+
+                                // Only reply types 2 and 3 are handled; other notifications leave
+                                // the handler attached and keep waiting.
+                                if (fapiControlReadType != 2 && fapiControlReadType != 3)
+                                {
+                                    return;
+                                }
+
+                                byte sessionToken = fapiResponseData[1];
+                                // Replies carrying another session's token are ignored, so a late
+                                // answer to an earlier request cannot complete this one.
+                                if (!fapiSession.ValidateSessionToken(sessionToken))
+                                {
+                                    Log.Warning("Received FAPI Answer for wrong session");
+                                    return;
+                                }
+
+                                Log.Message($"FAPI Answer received, Length: {fapiResponseData.Length}");
+
+                                fapiResponseCharacteristic.ValueUpdated -= responseHandler;
+                                await fapiResponseCharacteristic.StopUpdatesAsync();
+
+
+                                int index = 0;
+                                // Strips the same 4-byte header; a notification shorter than 4
+                                // bytes would make this length negative and throw inside the
+                                // handler.
+                                byte[] answerData = new byte[fapiResponseData.Length - 4];
+                                Array.Copy(fapiResponseData, 4, answerData, 0, answerData.Length);
+                                foreach (var fapiRequestProgramSlot in fapiCommand.GetFapiRequest().Data)
+                                {
+                                    foreach (var fapiDataItem in fapiRequestProgramSlot.Value.Data)
+                                    {
+                                        if (fapiDataItem is FapiRequestData)
+                                        {
+                                            var answerStream = ((FapiRequestData)fapiDataItem).AnswerStream;
+                                            var answerStreamLength = answerStream.Length;
+
+                                            // Clamping keeps a short reply from overflowing: the
+                                            // last streams get only the remaining bytes and their
+                                            // tails keep prior contents.
+                                            if (answerStreamLength > answerData.Length - index)       // Workaround fix: Response data length too short!
+                                            {
+                                                answerStreamLength = answerData.Length - index;
+                                            }
+
+                                            Array.Copy(answerData, index, answerStream, 0, answerStreamLength);
+                                            index += answerStreamLength;
+                                        }
+                                    }
+                                }
+
+                                taskCompletionSource.TrySetResult(answerData);
+                            };
+
+                            // Removing first prevents double subscription if this handler instance
+                            // was already attached.
+                            fapiResponseCharacteristic.ValueUpdated -= responseHandler;
+                            fapiResponseCharacteristic.ValueUpdated += responseHandler;
+                            await fapiResponseCharacteristic.StartUpdatesAsync();
+
+                            try
+                            {
+                                var fapiRequestTimeoutTokenSource = new CancellationTokenSource(_fapiRequestTimeout);
+                                fapiRequestTimeoutTokenSource.Token.Register(() =>
+                                {
+                                    if (!taskCompletionSource.Task.IsCompleted)
+                                    {
+                                        taskCompletionSource.TrySetException(new Exception("Fapi request timed out"));
+                                    }
+                                });
+
+                                Log.Message("Sending FAPI Command - " + BitConverter.ToString(fapiRequestData));
+                                await BleAdapter.Write(fapiReuqestCharacteristic, fapiRequestData);
+                            }
+                            catch (Exception ex)
+                            {
+                                Log.Exception(ex);
+                                taskCompletionSource.TrySetException(ex);
+                                commandExecutionSuccessful = false;
+                            }
+
+
+                            // A timeout or write failure rethrows here, ending the whole legacy
+                            // run without callbacks for later ears.
+                            await taskCompletionSource.Task;
+
+                            try
+                            {
+                                commandResultValue = fapiCommand.Deserialize();
+                                // OR here means one success anywhere leaves the flag true for
+                                // later commands and ears, unlike the AND in the wrapper path.
+                                commandExecutionSuccessful = commandExecutionSuccessful || (byte)(fapiCommand.ErrorCode ?? 0) == 0;
+                                Log.Message($"FapiError code for execution: {fapiCommand.ErrorCode}; " +
+                                            $"CommandExecution successful: {commandExecutionSuccessful};");
+                            }
+                            catch (Exception ex)
+                            {
+                                Log.Exception(ex);
+                                commandExecutionSuccessful = false;
+                            }
+
+                        }
+                    }
+
+                    var foundationEarSide = GetEarSide(device.Id.ToString());
+
+                    var hiCommandProcessedArgsBuilder = new HiCommandProcessedArgsBuilder<object>()
+                        .WithProcessedCommand(hiCommand)
+                        .WithCommandResultValue(commandResultValue)
+                        .WithProcessedEarSide(foundationEarSide);
+
+                    if (commandExecutionSuccessful)
+                        hiCommandProcessedArgsBuilder = hiCommandProcessedArgsBuilder.WithCompletionSuccessful();
+
+                    var hiCommandProcessedArgs = hiCommandProcessedArgsBuilder.Build();
+
+                    hiCommandArgs.HiCommandProcessedCallback?.Invoke(hiCommandProcessedArgs);
+                }
+
+                commandResultValue = null;
+            }
+        }
+
+        /// <summary>
+        /// Loops while the issue callback asks for a retry; with no callback, a disconnected device
+        /// is neither retried nor discarded, so execution proceeds.
+        /// </summary>
+        private async Task<bool> EnsureDeviceConnected(HiCommandArgs<object> hiCommandArgs, IDevice device)
+        {
+            bool discardCommand = false;
+            bool retryExecution;
+            do
+            {
+                retryExecution = false;
+                if (device.State != Plugin.BLE.Abstractions.DeviceState.Connected)
+                {
+                    var issueArgs = new HiCommandIssueArgsBuilder()
+                                        .WithIssueCode(HiCommandIssueCodes.EarConnectionLost)
+                                        .Build();
+
+                    if (hiCommandArgs.HiCommandIssueCallback != null)
+                    {
+                        var issueResolveArgs = await hiCommandArgs.HiCommandIssueCallback(issueArgs);
+                        discardCommand = issueResolveArgs.DiscardCommand;
+                        retryExecution = issueResolveArgs.RetryExecution;
+                    }
+                }
+            } while (retryExecution);
+
+            return discardCommand;
+        }
+
+        private Foundation.Core.BusinessLayer.Configuration.EnumEarSide GetEarSide(string hiId)
+        {
+            // Comparing to string.Empty when a side is unpaired avoids a null target; an id never
+            // equals it, so Unknown results.
+            if (hiId.Equals(_pairedHis.LeftHi?.Id.ToString() ?? string.Empty))
+                return Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left;
+            if (hiId.Equals(_pairedHis.RightHi?.Id.ToString() ?? string.Empty))
+                return Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right;
+            return Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Unknown;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,20 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace BluetoothLe.Fapi.Ui.DigitalAssistant
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+
+    [XamlFilePath("DigitalAssistant\\GeneralHearingInstrumentDescriptionPage.xaml")]
+    public partial class GeneralHearingInstrumentDescriptionPage : ContentPage
+    {
+        /// <summary>
+        /// BindingContext must be set to a GeneralHearingInstrumentDescriptionViewModel by the
+        /// caller for the bindings to resolve.
+        /// </summary>
+        public GeneralHearingInstrumentDescriptionPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

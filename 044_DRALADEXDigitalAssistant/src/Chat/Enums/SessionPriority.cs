@@ -1,0 +1,14 @@
+namespace DRALADEX.DigitalAssistant.Chat.Enums
+{
+    /// <summary>
+    /// None is 0 and means no priority was assigned.
+    /// </summary>
+    public enum SessionPriority
+    {
+        None,
+
+        Default,
+
+        Preferred
+    }
+}

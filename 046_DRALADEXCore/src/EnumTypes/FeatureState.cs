@@ -1,0 +1,13 @@
+namespace DRALADEX.Core.EnumTypes
+{
+    public enum FeatureState
+    {
+        /// <summary>
+        /// Unknown is 0, so an unset state is never read as Enabled.
+        /// </summary>
+        Unknown,
+        Enabled,
+        Disabled,
+        NotSupported
+    }
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Timers;
+
+namespace DRALADEX.Core.Helpers
+{
+    /// <summary>
+    /// Implements the ITimer logic.
+    /// </summary>
+    public class Timer : ITimer, IDisposable
+    {
+        private System.Timers.Timer _timer;
+        private bool _isRunning;
+
+        /// <summary>
+        /// Creates a new timer.
+        /// </summary>
+        public void Start(double interval, Action elapsedCallback, bool autoReset)
+        {
+            // Interval must be positive and at most Int32.MaxValue, or this throws.
+            _timer = new System.Timers.Timer(interval)
+            {
+                AutoReset = autoReset,
+                Enabled = true
+            };
+
+            // Elapsed fires on a thread-pool thread, so the callback runs off the UI thread.
+            _timer.Elapsed += (object s, ElapsedEventArgs e) =>
+            {
+                // Restart passes null, so a restarted timer elapses without running anything.
+                elapsedCallback?.Invoke();
+            };
+
+            _timer.Start();
+            _isRunning = true;
+        }
+
+        public void Stop()
+        {
+            if(_timer == null)
+            {
+                return;
+            }
+
+            _timer.Stop();
+            _timer.Enabled = false;
+            _isRunning = false;
+            Dispose();
+            // Nulling makes a repeated Stop return early.
+            _timer = null;
+        }
+
+        public bool IsTimerRunning()
+        {
+            return _isRunning;
+        }
+
+        public void Restart(double timeOut)
+        {
+            Stop();
+            Start(timeOut, null, false);
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if(disposing)
+            {
+                _timer?.Dispose();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        ~Timer()
+        {
+            Dispose(false);
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace DRALADEX.Core.Models;
+
+using Component.Http.Services;
+
+using DRALADEX.Core.Models.Chat;
+
+/// <summary>
+/// Pairs equalizer settings with the HTTP result state and message; settings may be null on
+/// failure.
+/// </summary>
+public class EqualizerSettingsWrapper
+{
+    public EqualizerSettingsWrapper(
+        EqualizerSettings equalizerSettings,
+        HttpManager.HttpOperationResultState state,
+        string msg)
+    {
+        EqualizerSettings = equalizerSettings;
+        ResultState = state;
+        Message = msg;
+    }
+
+    public EqualizerSettings EqualizerSettings { get; set; }
+
+    public HttpManager.HttpOperationResultState ResultState { get; set; }
+
+    public string Message { get; set; }
+}

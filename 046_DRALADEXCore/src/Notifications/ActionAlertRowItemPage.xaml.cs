@@ -1,0 +1,14 @@
+using Mopups.Pages;
+
+namespace DRALADEX.Core.Notifications;
+
+public partial class ActionAlertRowItemPage : PopupPage
+{
+    /// <summary>
+    /// No BindingContext is set here; the caller must assign an ActionAlertRowItemViewModel.
+    /// </summary>
+    public ActionAlertRowItemPage()
+    {
+        InitializeComponent();
+    }
+}

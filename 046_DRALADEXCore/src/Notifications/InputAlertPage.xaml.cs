@@ -1,0 +1,14 @@
+using Mopups.Pages;
+
+namespace DRALADEX.Core.Notifications
+{
+    public partial class InputAlertPage : PopupPage
+    {
+        public InputAlertPage()
+        {
+            // Bindings expect an InputAlertPageViewModel; this constructor never sets
+            // BindingContext.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace DRALADEX.Core.Services;
+
+/// <summary>
+/// Setup moves forward in member order, from Initial to ReadyToUse.
+/// </summary>
+public enum AppSetupState
+{
+    Initial,
+    PairingCompleted,
+    TelecareInitialized,
+    ReadyToUse
+}
+
+public interface IAppSetupStateHandler
+{
+    AppSetupState AppSetupState { get; }
+
+    /// <summary>
+    /// Moves setup one step forward.
+    /// </summary>
+    Task OnNext();
+}

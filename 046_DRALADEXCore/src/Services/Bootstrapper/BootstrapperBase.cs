@@ -1,0 +1,1021 @@
+namespace DRALADEX.Core.Services.Bootstrapper
+{
+    using System;
+    using System.Collections.Generic;
+    using Component.Contracts;
+    using Component.DigitalAssistant.Chat;
+    using Component.DigitalAssistant.Facade;
+    using Component.DigitalAssistant.Forms.ViewModel;
+    using Component.DigitalAssistant.Utils;
+    using DryIoc;
+    using Foundation.Core.BusinessLayer.Bootstrapper;
+    using Foundation.Core.BusinessLayer.Configuration;
+    using Foundation.Core.BusinessLayer.HiCommands;
+    using Foundation.Core.BusinessLayer.HiCommands.Builder;
+    using Foundation.Core.BusinessLayer.Locator;
+    using Foundation.Core.BusinessLayer.Logger.Repository;
+    using Foundation.Core.BusinessLayer.Manager;
+    using Foundation.Core.BusinessLayer.Manager.DebugItems;
+    using Foundation.Core.BusinessLayer.Utilities;
+    using Foundation.Core.Ui.Bootstrapper;
+    using Foundation.Core.Ui.MVVM;
+    using Foundation.Core.Ui.Navigation;
+    using Foundation.Locator.DryIoc;
+    using FoundationUI.Core.Bootstrapper;
+    using FoundationUI.Core.Notifications;
+    using Plugin.BLE.Abstractions.Contracts;
+    using DRALADEX.Core.AppCenterLog;
+    using DRALADEX.Core.Chat;
+    using DRALADEX.Core.Chat.Interfaces;
+    using DRALADEX.Core.Helpers.Handlers;
+    using DRALADEX.Core.LogCorrelation;
+    using DRALADEX.Core.Notifications;
+    using DRALADEX.Core.Services.Backend;
+    using DRALADEX.Core.Services.BluetoothLE;
+    using DRALADEX.Core.Services.Branding;
+    using DRALADEX.Core.Services.DBManager;
+    using DRALADEX.Core.Services.DBManager.DataSender;
+    using DRALADEX.Core.Services.DBManager.FoundationDB;
+    using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;
+    using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
+    using DRALADEX.Core.Services.DBManager.FoundationDB.FitBitForHearingDB;
+    using DRALADEX.Core.Services.DBManager.Migration;
+    using DRALADEX.Core.Services.DBUpdate;
+    using DRALADEX.Core.Services.EndOfLife;
+    using DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator;
+    using DRALADEX.Core.Services.Local;
+    using DRALADEX.Core.Services.Localization;
+    using DRALADEX.Core.Services.Managers;
+    using DRALADEX.Core.Services.MotionDetection;
+    using DRALADEX.Core.Services.Notifications;
+    using DRALADEX.Core.Services.OfflineLessons;
+    using DRALADEX.Core.Services.OnBoarding;
+    using DRALADEX.Core.Services.PairingManager;
+    using DRALADEX.Core.Services.ProgramManager;
+    using DRALADEX.Core.Services.Remote;
+    using DRALADEX.Core.Services.Repositories;
+    using DRALADEX.Core.Services.Repositories.Local;
+    using DRALADEX.Core.Services.Repositories.Remote;
+    using DRALADEX.Core.Services.TableOperations;
+    using DRALADEX.Core.Services.Telecare;
+    using DRALADEX.Core.Services.Tracking;
+    using DRALADEX.Core.Services.Utilities;
+    using DRALADEX.Core.Services.VideoCall;
+    using DRALADEX.Core.Services.WearingTime;
+    using DRALADEX.Core.ViewModels;
+    using DRALADEX.Core.ViewModels.NormeVan;
+    using DRALADEX.Core.ViewModels.AudioStreamUsage;
+    using DRALADEX.Core.ViewModels.DataSender;
+    using DRALADEX.Core.ViewModels.DigitalAssistant;
+    using DRALADEX.Core.ViewModels.EndOfLife;
+    using DRALADEX.Core.ViewModels.HearingLesson;
+    using DRALADEX.Core.ViewModels.HearingLesson.Lessons;
+    using DRALADEX.Core.ViewModels.HearingLesson.Rating;
+    using DRALADEX.Core.ViewModels.Home;
+    using DRALADEX.Core.ViewModels.Imprint;
+    using DRALADEX.Core.ViewModels.Logs;
+    using DRALADEX.Core.ViewModels.OnBoarding;
+    using DRALADEX.Core.ViewModels.PairingSetup.BLE;
+    using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
+    using DRALADEX.Core.ViewModels.RemoteFitting;
+    using DRALADEX.Core.ViewModels.Setup;
+    using DRALADEX.Core.Views;
+    using DRALADEX.Core.Views.NormeVan;
+    using DRALADEX.Core.Views.Audiologist;
+    using DRALADEX.Core.Views.DataSender;
+    using DRALADEX.Core.Views.DigitalAssistant;
+    using DRALADEX.Core.Views.EndOfLife;
+    using DRALADEX.Core.Views.HearingLesson;
+    using DRALADEX.Core.Views.HearingLesson.Rating;
+    using DRALADEX.Core.Views.Imprint;
+    using DRALADEX.Core.Views.Log;
+    using DRALADEX.Core.Views.OnBoarding;
+    using DRALADEX.Core.Views.PairingSetup;
+    using DRALADEX.Core.Views.PairingSetup.BLE;
+    using DRALADEX.Core.Views.PairingSetup.Telecare;
+    using DRALADEX.Core.Views.Permission;
+    using DRALADEX.Core.Views.RemoteFitting;
+    using DRALADEX.Core.Views.Setup;
+    using DRALADEX.Core.Views.Utilities;
+    using DRALADEX.Core.Views.Utilities.EvvidorAssist;
+    using DRALADEX.DigitalAssistant.BootStrapper;
+    using Taltalin.DataCollection.DataSender;
+    using Taltalin.DataCollection.DataSender.Contracts;
+    using global::VideoCall.Core.Services.Utilities;
+    using global::VideoCall.Ui.Bootstrapper;
+    using Xamarin.Essentials.Implementation;
+    using Xamarin.Essentials.Interfaces;
+    using LocalSalesMarketInfo = DRALADEX.Core.Services.Utilities.LocalSalesMarketInfo;
+
+
+    /// <summary>
+    ///     Initializes all dependencies in the DRALADEX solution during the application initialization.
+    /// </summary>
+    public abstract class BootstrapperBase
+    {
+        /// <summary>
+        /// The database file name
+        /// </summary>
+        public const string DatabaseFileName = "DRALADEX_DB.db";
+
+        /// <summary>
+        /// The log file name
+        /// </summary>
+        public const string LogFileName = "DRALADEXLogFile.log";
+
+        /// <summary>
+        /// The setting key of the digital assistant fake mode.
+        /// </summary>
+        private static string FakeModeSettingKey = "DigitalAssistantFakeModeEnabled";
+        
+        /// <summary>
+        ///     Registers AcousticClasses the specified service collection.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterAcousticClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+
+        /// <summary>
+        ///     Initializes the application database.
+        /// </summary>
+        public abstract void InitializeAppDatabase();
+
+        /// <summary>
+        ///     Registers the bluetooth le classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+
+        /// <summary>
+        ///     Registers the bluetooth le fapi classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterBluetoothLeFapiClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator);
+
+        /// <summary>
+        ///     Registers the bluetooth le wrapper classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterBluetoothLeWrapperClasses(
+            IBasicServiceCollection serviceCollection, 
+            IBasicLocator locator);
+
+        /// <summary>
+        ///     Registers the activity detection classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterActivityDetectionClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator);
+
+        /// <summary>
+        ///     Initializes the bluetooth le database.
+        /// </summary>
+        public abstract void InitializeBluetoothLeDatabase();
+
+        /// <summary>
+        ///     Registers the foundation classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator instance.</param>
+        public abstract void RegisterFoundationClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+
+        /// <summary>
+        /// Initializes the solution foundation layer.
+        /// </summary>
+        /// <param name="configuration">The configuration.</param>
+        public abstract void InitializeFoundationLayer(FoundationBootstrapperConfiguration configuration);
+
+        /// <summary>
+        ///     Initializes the logger.
+        /// </summary>
+        public abstract void InitializeLogger(Foundation.Core.BusinessLayer.Logger.LogChannels logChannels = Foundation.Core.BusinessLayer.Logger.LogChannels.None);
+
+        /// <summary>
+        /// Initializes the foundation database.
+        /// </summary>
+        public abstract void InitializeFoundationDatabase();
+
+        /// <summary>
+        /// Initializes the foundation manager.
+        /// </summary>
+        public abstract void InitializeFoundationManagers();
+
+        /// <summary>
+        ///     Registers the VideoCall classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public abstract void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+        
+        /// <summary>
+        /// Runs this instance
+        /// and initializes the application.
+        /// </summary>
+        public void Run()
+        {
+            // The container replaces an existing registration for the same service type instead of
+            // throwing, so every Register call in this class overrides any earlier one for that
+            // type. The order of the Register methods in Run is therefore significant: a later
+            // method wins.
+            var dependencyContainer = new Container(
+                   Rules.Default.WithoutThrowOnRegisteringDisposableTransient().WithDefaultIfAlreadyRegistered(
+                       IfAlreadyRegistered.Replace));
+            var dryIocLocator = new DryIocLocatorAdapter(dependencyContainer);
+            BasicLocator.Initialize(dryIocLocator);
+            // LocatorInitialized resolves services registered later in Run, so it is only added as
+            // a listener here and is not called yet.
+            dryIocLocator.RegisterOnLocatorIsInitialized(LocatorInitialized);
+
+            // This is registered before the registration steps because Run resolves it later to
+            // pick the log channel.
+            dryIocLocator.RegisterSingleton<IInitializationHelper, InitializationHelper>();
+            InitializeFoundationLayer(null);
+            RegisterFoundationUiClasses(dryIocLocator, dryIocLocator);
+            RegisterFoundationClasses(dryIocLocator, dryIocLocator);
+            RegisterBluetoothLeClasses(dryIocLocator, dryIocLocator);
+            RegisterBluetoothLeUiClasses(dryIocLocator, dryIocLocator);
+            RegisterAcousticClasses(dryIocLocator, dryIocLocator);
+            RegisterAppCenterClasses(dryIocLocator, dryIocLocator);
+            RegisterQrCodeClasses(dryIocLocator);
+            RegisterDataSenderClasses(dryIocLocator);
+            RegisterViewModels(dryIocLocator);
+            // The Fapi classes are registered after the view models and the basic Bluetooth LE
+            // classes. Any service types they share with those earlier steps are replaced by the
+            // Fapi registrations.
+            RegisterBluetoothLeFapiClasses(dryIocLocator, dryIocLocator);
+            RegisterBluetoothLeFapiUiClasses(dryIocLocator, dryIocLocator);
+            RegisterBluetoothLeWrapperClasses(dryIocLocator, dryIocLocator);
+            RegisterActivityDetectionClasses(dryIocLocator, dryIocLocator);
+            RegisterCloudProgrammerClasses(dryIocLocator);
+            RegisterVideoCallClasses(dryIocLocator, dryIocLocator);
+            RegisterVideoCallUiClasses(dryIocLocator, dryIocLocator);
+            // The database connection is registered before RegisterAppClasses, so the table and
+            // repository singletons registered there can resolve it.
+            RegisterDatabase(dryIocLocator);
+            // RegisterEssentials is virtual, so a platform bootstrapper can override it to
+            // register other Xamarin.Essentials implementations.
+            RegisterEssentials(dryIocLocator);
+            // RegisterAppClasses runs after every other registration step, so its registrations
+            // override any the foundation, Bluetooth LE, acoustic or video call bootstrappers made
+            // for the same service types.
+            RegisterAppClasses(dryIocLocator, dependencyContainer);
+
+            // The listeners run only after every registration step has finished, so each callback
+            // can resolve any service registered above. LocatorInitialized is one of these
+            // listeners.
+            foreach (var onInitilizedCallback in dryIocLocator.GetAllOnInitializedListener())
+            {
+                onInitilizedCallback.Invoke(dryIocLocator);
+            }
+
+            InitializeAppNavigation();
+            // The call returns a task, and Run blocks on Result until the log channel is known,
+            // because the logger has to be configured before the databases are opened.
+            var loggerDestination = dryIocLocator.Resolve<IInitializationHelper>().GetLogChannel();
+            InitializeLogger(loggerDestination.Result);
+            // The foundation, Bluetooth LE and app databases are opened in this order, after the
+            // logger is set up, so problems while opening them can be logged.
+            InitializeFoundationDatabase();
+            InitializeBluetoothLeDatabase();
+            InitializeAppDatabase();
+
+            // The migration runs only after all three databases are initialized, because the
+            // update service and the configuration manager read from and write to stored tables.
+            PerformDatabaseMigration();
+            PerformBranding();
+            // The foundation managers start only after migration and branding, so they see the
+            // updated version data and the applied brand.
+            InitializeFoundationManagers();
+            // This entry is added last and is resolved through BasicLocator, so the debug view
+            // item service must be registered by this point.
+            AddDummyCrashEntryToDebugPage();
+        }
+
+        private void RegisterDatabase(IBasicServiceCollection serviceCollection)
+        {
+            // The connection is created once and registered as a single instance. FullMutex
+            // serializes access, so every consumer can share this one connection across threads.
+            // The final argument stores DateTime values as ticks.
+            var connection = new SQLite.SQLiteConnection(
+                                                    AppData.DbPath,
+                                                    SQLite.SQLiteOpenFlags.FullMutex | SQLite.SQLiteOpenFlags.Create | SQLite.SQLiteOpenFlags.ReadWrite,
+                                                    true);
+            // The key is set only when a password is configured. When the password is null or
+            // empty, the database is opened without a key.
+            if (!string.IsNullOrEmpty(AppData.DbPassword))
+            {
+                connection.Query<int>("PRAGMA key='?'", AppData.DbPassword);
+            }
+
+            // The connection is registered as an instance, so the container hands out this exact
+            // object and never creates another one.
+            serviceCollection.RegisterInstance(connection);
+        }
+
+        private void RegisterDataSenderClasses(IBasicServiceCollection serviceCollection)
+        {
+            serviceCollection.RegisterSingleton<IStorageService, DataSenderDBStorageService>();
+            serviceCollection.RegisterSingleton<DataSenderConstraintValidator>();
+        }
+
+        /// <summary>
+        /// Callback for the locator is initialized.
+        /// </summary>
+        /// <param name="locator">The basic locator.</param>
+        private void LocatorInitialized(IBasicLocator locator)
+        {
+            RegisterDebugPages(locator);
+            RegisterHiChannelPriority(locator);
+            ConfigureFirmwarevolumeDefaultBehavior(locator);
+            // The digital assistant's Bluetooth LE commands are registered here rather than during
+            // registration, because this needs the services resolved from the completed container.
+            RegisterDigitalAssistant.RegisterDigitalAssistantBluetoothLeFapiCommands(locator);
+            // App Center starts only after all registrations exist, because the initializer is
+            // registered in RegisterAppClasses.
+            StartAppCenter(locator);
+            // The callback removes itself once it has run, so it does not run a second time if the
+            // listeners are invoked again.
+            locator.UnregisterFromLocatorIsInitialized(LocatorInitialized);
+        }
+
+
+        /// <summary>
+        /// Starts the application center.
+        /// </summary>
+        /// <param name="locator">The locator.</param>
+        private void StartAppCenter(IBasicLocator locator)
+        {
+            locator.Resolve<IAppCenterInitializer>().StartAppCenter();
+        }
+
+        /// <summary>
+        /// Configures the default behavior of the firmware volume.
+        /// </summary>
+        /// <param name="locator">The locator.</param>
+        private void ConfigureFirmwarevolumeDefaultBehavior(IBasicLocator locator)
+        {
+            // Firmware volume handling is disabled by default.
+            locator.Resolve<IFirmwareVolumeManager>().SetDefaultBehavior(VolumeManagerBehavior.Disabled);
+        }
+
+        /// <summary>
+        /// Registers the hi channel priority.
+        /// </summary>
+        /// <param name="locator">The locator.</param>
+        private void RegisterHiChannelPriority(IBasicLocator locator)
+        {
+            // A priority is set for each channel. The numbers are 5 for File, 1000 for UpBand,
+            // 2000 for LiveUpdate and 3000 for Readonly. How these values rank against each other
+            // is decided by the channel manager.
+            var hiCommandManager = locator.Resolve<IHiChannelManager>();
+            var hiChannelPriority = new HiChannelPriorityBuilder().WithChannel(HiCommandChannels.File)
+                .WithPriority(5)
+                .Build();
+            hiCommandManager.RegisterChannelPriority(hiChannelPriority);
+            // Only the File channel is marked available here. The other three channels receive a
+            // priority but not an availability registration.
+            hiCommandManager.RegisterChannelAvailability(HiCommandChannels.File);
+            var hiChannelPriorityStreamer = new HiChannelPriorityBuilder().WithChannel(HiCommandChannels.UpBand)
+                .WithPriority(1000)
+                .Build();
+            hiCommandManager.RegisterChannelPriority(hiChannelPriorityStreamer);
+
+            var hiChannelPriorityLiveUpdate = new HiChannelPriorityBuilder().WithChannel(HiCommandChannels.LiveUpdate)
+                .WithPriority(2000)
+                .Build();
+            hiCommandManager.RegisterChannelPriority(hiChannelPriorityLiveUpdate);
+
+            var hiChannelPriorityReadonly = new HiChannelPriorityBuilder().WithChannel(HiCommandChannels.Readonly)
+                .WithPriority(3000)
+                .Build();
+            hiCommandManager.RegisterChannelPriority(hiChannelPriorityReadonly);
+        }
+
+        /// <summary>
+        /// Registers the debug pages.
+        /// </summary>
+        /// <param name="locator">The locator.</param>
+        private void RegisterDebugPages(IBasicLocator locator)
+        {
+            var debugViewItemService = locator.Resolve<IDebugViewItemService>();
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Digital Assistant", false, () =>
+            {
+                // The digital assistant entry passes isDigitalAssistant so that it opens a
+                // debug-mode instance.
+                NavigateTo<DigitalAssistantViewModel>(locator, false, true);
+            }));
+
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Digital Assistant Context Information", false, () =>
+            {
+                NavigateTo<DigitalAssistantGetContextInformationViewModel>(locator, false, false);
+            }));
+            
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Data Sender", false, () =>
+            {
+                NavigateTo<DataSenderDebugPageViewModel>(locator, false, false);
+            }));
+
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Log Switch", false, () =>
+            {
+                NavigateTo<LogSwitchPageViewModel>(locator, false, false);
+            }));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("OnBoarding", false, () =>
+            {
+                NavigateTo<NewFeaturePopupViewModel>(locator);
+            }));
+        }
+
+        /// <summary>
+        /// Navigates to view model of the specified generic.
+        /// </summary>
+        /// <typeparam name="T">A generic</typeparam>
+        /// <param name="locator">The locator.</param>
+        /// <param name="isModal">if set to <c>true</c> [is modal].</param>
+        /// <param name="isDigitalAssistant">if set to <c>true</c> [is digital assistant].</param>
+        private void NavigateTo<T>(
+            IBasicLocator locator,
+            bool isModal = false,
+            bool isDigitalAssistant = false)
+            where T : PropertyChangedHandlerBase
+        {
+            var navigationService = locator.Resolve<INavigationService<PropertyChangedHandlerBase>>();
+            // When isModal is true, the modal flag takes precedence and isDigitalAssistant is
+            // ignored.
+            if (isModal)
+            {
+                navigationService.NavigateModal(locator.CreateInstance<T>());
+                return;
+            }
+
+            // The digital assistant view model is created fresh with its debug flag set. Calling
+            // Navigate with the type would resolve the registered singleton, which does not have
+            // that flag set.
+            if (isDigitalAssistant)
+            {
+                var digitalAssistantViewModel = locator.CreateInstance<DigitalAssistantViewModel>();
+                digitalAssistantViewModel.IsDebugMode = true;
+                navigationService.Navigate(digitalAssistantViewModel);
+                return;
+            }
+
+            // For a transient type, the navigation service resolves a new view model. For a type
+            // registered as a singleton, it reuses the shared instance.
+            navigationService.Navigate<T>();
+        }
+
+        /// <summary>
+        /// Performs the database migration.
+        /// </summary>
+        private void PerformDatabaseMigration()
+        {
+            // The table update runs before the version check, so the stored versions still
+            // describe the previous install while the update runs.
+            BasicLocator.CurrentBasic.CreateInstance<IDbUpdateService>().Update();
+
+            var configurationManager = BasicLocator.CurrentBasic
+                .CreateInstance<IFoundationConfigurationManager>();
+            var applicationUtils = BasicLocator.CurrentBasic
+                .CreateInstance<ApplicationUtilsBase>();
+            if (!configurationManager.AppVersion
+                .Equals(applicationUtils.GetAppMajorMinorPatchVersion()))
+            {
+                configurationManager.AppVersion =
+                    applicationUtils.GetAppMajorMinorPatchVersion();
+                configurationManager.DatabaseVersion =
+                    applicationUtils.GetAppMajorMinorPatchVersion();    
+            }
+        }
+
+        /// <summary>
+        /// Gets the SQL connection.
+        /// </summary>
+        /// <returns>encrypted sql connection</returns>
+        private SQLite.SQLiteConnection GetSqlConnection()
+        {
+            // Unlike RegisterDatabase, this connection uses the library's default open flags and
+            // is not registered in the container.
+            var connection = new SQLite.SQLiteConnection(AppData.DbPath, true);
+            if (!string.IsNullOrEmpty(AppData.DbPassword))
+            {
+                connection.Query<int>("PRAGMA key='?'", AppData.DbPassword);
+            }
+
+            return connection;
+        }
+
+        /// <summary>
+        /// Registers the app classes.
+        /// </summary>
+        /// <param name="containerBuilder">The builder instance where to register instances.</param>
+        /// <param name="container">the container instance</param>
+        public virtual void RegisterAppClasses(IBasicServiceCollection containerBuilder, Container container)
+        {
+            containerBuilder.RegisterSingleton<IConfigFileRepository, ConfigFileRepository>();
+            containerBuilder.RegisterSingleton<IAppCenterInitializer, AppCenterInitializer>();
+            containerBuilder.RegisterSingleton<IProgramRepository, ProgramRepository>();
+            containerBuilder.RegisterSingleton<IConfigFileManager, ConfigFileManager>();
+            containerBuilder.RegisterSingleton<IFoundationConfigurationManager, FoundationConfigurationManager>();
+            containerBuilder.RegisterSingleton<IFoundationConfigurationRepository, FoundationConfigurationRepository>();
+            containerBuilder.RegisterSingleton<FoundationDatabase>();
+            containerBuilder.RegisterSingleton<ICorrelationService, CorrelationService>();
+            containerBuilder.RegisterSingleton<BleDataBase>();
+            containerBuilder.RegisterSingleton<IBasicHearingSystemConverter, BasicHearingSystemConverter>();
+            containerBuilder.RegisterSingleton<IDeviceInformationRepository, DeviceInformationRepository>();
+            containerBuilder.RegisterSingleton<IFb4HDataRepository, Fb4HDataRepository>();
+            containerBuilder.RegisterSingleton<IDeviceInformationManager, DeviceInformationManager>();
+            containerBuilder.RegisterSingleton<IFb4HDataManager, Fb4HDataManager>();
+            containerBuilder.RegisterSingleton<ILogRepository, LogRepository>();
+            containerBuilder.RegisterSingleton<IProgramNameToPnlTranslator, ProgramNameToPnlTranslator>();
+            containerBuilder.Register<IProgramNameToProgramNameLabelMapper, ProgramNameToProgramNameLabelMapper>();
+            containerBuilder.RegisterSingleton<IDraladexDatabaseService, DraladexDatabaseService>();
+            containerBuilder.RegisterSingleton<IConfigurationManager, ConfigurationManager>();
+            containerBuilder.RegisterSingleton<IUserCredentialLocalDataManager, UserCredentialLocalDataManager>();
+            containerBuilder.RegisterSingleton<INotificationTokens, NotificationTokens>();
+            containerBuilder.Register<global::VideoCall.Core.Services.IVideoCallAdapter, VideoCallAdapter>();
+            containerBuilder.RegisterSingleton<IHearingSystemInitializationHelper, HearingSystemInitializationHelper>();
+            containerBuilder.RegisterSingleton<ProgramUtilities>();
+            containerBuilder.RegisterSingleton<HomeScreenManager>();
+            containerBuilder.RegisterSingleton<HomeModuleConstantKeys>();
+            containerBuilder.RegisterSingleton<ICommandFactoryService, FormsCommandFactoryService>();
+            containerBuilder.RegisterSingleton<TabBarManager>();
+            containerBuilder.RegisterSingleton<IColors, Colors>();
+            containerBuilder.RegisterSingleton<Authentication>();
+            containerBuilder.RegisterSingleton<IAppMigrationService, AppMigrationService>();
+            containerBuilder.RegisterSingleton<IDeviceOsVersionService, DeviceOsVersionService>();
+            containerBuilder.RegisterSingleton<IAppMigrationPageHandler, AppMigrationPageHandler>();
+            containerBuilder.RegisterSingleton<IAppListCreator, AppListCreator>();
+            containerBuilder.RegisterSingleton<IAppMigrator, AppMigrator>();
+            containerBuilder.RegisterSingleton<IAppMigrationHandler, AppMigrationHandler>();
+            containerBuilder.RegisterSingleton<IDraladexMigrationManager, DraladexMigrationManager>();
+            containerBuilder.Register<IRfDataMigrator, RfDataMigrator>();
+            containerBuilder.Register<IArcDataMigrator, ArcDataMigrator>();
+            containerBuilder.Register<ITelecareDataMigrator, TelecareDataMigrator>();
+            containerBuilder.RegisterSingleton<IRgPopupNavigationService, OnBoardingPopupNavigationService>();
+            containerBuilder.RegisterSingleton<IRgNotificationHelper, RgNotificationHelper>();
+            containerBuilder.RegisterSingleton<IBleConnectionStateProvider, BleConnectionStateProvider>();
+            containerBuilder.Register<IPairingIdService, PairingIdService>();
+            containerBuilder.RegisterSingleton<MaskMode.IMaskService, MaskMode.MaskService>();
+            containerBuilder.RegisterSingleton<IBluetoothStateHandler, BluetoothStateHandler>();
+            containerBuilder.Register<IDeviceFirmwareRuleSetProvider, DeviceFirmwareRuleSetProvider>();
+            containerBuilder.Register<BluetoothLE.IDeviceModelInformationService, BluetoothLE.DeviceModelInformationService>();
+            containerBuilder.Register<BluetoothLE.IRulesetVersionInfoService, BluetoothLE.RulesetVersionInfoService>();
+            containerBuilder.Register<BluetoothLE.IPowerOnDelayInformationService, BluetoothLE.PowerOnDelayInformationService>();
+            containerBuilder.RegisterSingleton<FeatureManager.IFeatureManager, FeatureManager.FeatureManager>();
+            containerBuilder.RegisterSingleton<IAppVersionControlManager, AppVersionControlManager>();
+            containerBuilder.RegisterSingleton<IAppLaunchManager, AppLaunchManager>();
+            containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
+            containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
+            containerBuilder.Register<IUserSettingPersistenceHandler, UserSettingPersistenceHandler>();
+            containerBuilder.RegisterSingleton<AnonymousHiId.IAnonymousHiIdManager, AnonymousHiId.AnonymousHiIdManager>();
+            containerBuilder.Register<ISliderValueUpdaterService, SliderValueUpdaterService>();
+            containerBuilder.Register<IBleBondingService, BleBondingService>();
+            containerBuilder.RegisterSingleton<IAcousticCommandIssueCallback, AcousticCommandIssueCallback>();
+            containerBuilder.RegisterSingleton<IConfigurationManager, ConfigurationManager>();
+            containerBuilder.RegisterSingleton<IBleConnectionService, BleConnectionCallback>();
+            containerBuilder.RegisterSingleton<IDraladexPairingManager, DraladexPairingManager>();
+            containerBuilder.RegisterSingleton<LessonDetailsPage>();
+            containerBuilder.Register<DirectionalHearingImageFactory>();
+            containerBuilder.RegisterSingleton<ActiveInfos>();
+            containerBuilder.RegisterSingleton<INotificationsService, NotificationsService>();
+            containerBuilder.RegisterSingleton<ISelectedHearingSystemProvider, SelectedHearingSystemProvider>();
+            containerBuilder.RegisterSingleton<IHearingSystemInitializationService,HearingSystemInitializationService>(); 
+            containerBuilder.RegisterSingleton<IPermissionIntentViewModelHolder, PermissionIntentViewModelHolder>();                       
+            containerBuilder.RegisterSingleton<IHearingSystemInformationUpdatedService, HearingSystemInformationUpdatedService>();
+            containerBuilder.RegisterSingleton<IMotionDetectionService, MotionDetectionService>();
+            containerBuilder.RegisterSingleton<IPowerOnDelayInformationUpdateService, PowerOnDelayInformationUpdateService>();
+            containerBuilder.RegisterSingleton<IInformationUpdater, InformationUpdater>();
+            containerBuilder.RegisterSingleton<IConfigFileUpdater, ConfigFileUpdater>();
+            containerBuilder.RegisterSingleton<AppStatus>();
+            containerBuilder.Register<ElviRioToolbarViewModel>();
+            containerBuilder.Register<ControlCenterViewModel>();
+            containerBuilder.Register<ConnectionStatusViewModel>();
+            containerBuilder.Register<BatteryStatusViewModel>();
+            containerBuilder.RegisterSingleton<TelecareSetupHelper>();
+            containerBuilder.RegisterSingleton<NavigationServiceManager>();
+            containerBuilder.Register<DescriptionContentViewModel>();
+            containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
+            containerBuilder.Register<PermissionViewModelUtility>();
+            containerBuilder.RegisterSingleton<InMemoryDataStore>();
+            containerBuilder.Register<BatteryControlCenterItem>();
+            containerBuilder.RegisterSingleton<IAudiologistRepository, AudiologistRepository>();
+            containerBuilder.RegisterSingleton<IAudiologistLocalDataManager, AudiologistLocalDataManager>();
+            containerBuilder.RegisterSingleton<IAudiologistRemoteDataManager, AudiologistRemoteDataManager>();
+            containerBuilder.RegisterSingleton<IHearingLessonDataRepository, HearingLessonDataRepository>();
+            containerBuilder.RegisterSingleton<IHearingLessonDetailLocalDataManager, HearingLessonDetailLocalDataManager>();
+            containerBuilder.RegisterSingleton<IHearingLessonDetailRemoteDataManager, HearingLessonDetailRemoteDataManager>();
+            containerBuilder.RegisterSingleton<IDailySatisfactionRepository, DailySatisfactionRepository>();
+            containerBuilder.RegisterSingleton<IDailySatisfactionLocalDataManager, DailySatisfactionLocalDataManager>();
+            containerBuilder.RegisterSingleton<IDailySatisfactionRemoteDataManager, DailySatisfactionRemoteDataManager>();
+            containerBuilder.RegisterSingleton<IHiConfigurationRepository, HiConfigurationRepository>();
+            containerBuilder.RegisterSingleton<IHearingProductDataRawLocalDataManager, HearingProductDataRawLocalDataManager>();
+            containerBuilder.RegisterSingleton<IHiConfigurationRemoteDataManager, HiConfigurationRemoteDataManager>();
+            containerBuilder.RegisterSingleton<IEqualizerSettingsRepository, Services.Repositories.EqualizerSettingsRepository>();
+            containerBuilder.RegisterSingleton<IEqualizerSettingsRemoteDataManager, Services.Repositories.Remote.EqualizerSettingsRemoteDataManager>();
+            containerBuilder.RegisterSingleton<ITelecareConnectionRepository, TelecareConnectionRepository>();
+            containerBuilder.RegisterSingleton<ITelecareConnectionRemoteDataManager, TelecareConnectionRemoteDataManager>();
+            containerBuilder.RegisterSingleton<ITelecareConnectionManager, TelecareConnectionManager>();
+            containerBuilder.RegisterSingleton<IConfigurationService, Components.Contracts.Services.ConfigurationService>();
+            containerBuilder.RegisterSingleton<WearingTime.HIOperationTime.IHIOperationTime, WearingTime.HIOperationTime.HIActiveProgramInfoOperationTime>();
+            containerBuilder.RegisterSingleton<IWearingTimeRepository, WearingTimeRepository>();
+            containerBuilder.RegisterSingleton<IWearingTimeRemoteDataManager, WearingTimeRemoteDataManager>();
+            containerBuilder.RegisterSingleton<IWearingTimeSync, WearingTimeSync>();
+            containerBuilder.RegisterSingleton<ITelecareAPIHelper, TelecareAPIHelper>();
+            containerBuilder.RegisterSingleton<IBabyBoomerService, BabyBoomerService>();
+            containerBuilder.RegisterSingleton<IBackendUrlService, BackendUrlService>();
+            containerBuilder.RegisterSingleton<IPushNotificationService, PushNotificationService>();
+            containerBuilder.RegisterSingleton<ITrackingService, TrackingService>();
+            containerBuilder.RegisterSingleton<IAppCenterTracker, AppCenterTracker>();
+            containerBuilder.RegisterSingleton<Services.Tracking.IDataTrackingService, DataTrackingService>();
+            containerBuilder.Register<IDeferredDataSender, DeferredDataSender>();
+            containerBuilder.Register<IDataSender, Taltalin.DataCollection.DataSender.DataSender>();
+            // The shared plugin instance is registered directly on the container as an instance,
+            // so resolving IBluetoothLE always returns this platform object.
+            container.RegisterInstance(typeof(IBluetoothLE), Plugin.BLE.CrossBluetoothLE.Current);
+            containerBuilder.RegisterSingleton<IBrandTermReader, BrandTermReader>();
+            containerBuilder.RegisterSingleton<IBrandTermInjector, BrandTermInjector>();
+            containerBuilder.RegisterSingleton<Services.Branding.IBrandingService, BrandingService>();
+            containerBuilder.RegisterSingleton<IBrandingConfigReader, BrandingConfigReader>();
+            containerBuilder.RegisterSingleton<IColorService, ColorService>();
+            containerBuilder.RegisterSingleton<ITelecareBrandService, TelecareBrandService>();
+            containerBuilder.RegisterSingleton<IDimensionService, DimensionService>();
+            containerBuilder.RegisterSingleton<IFeatureToggleService, FeatureToggleService>();
+            containerBuilder.RegisterSingleton<IResourceService, ResourceService>();
+            containerBuilder.RegisterSingleton<IBrandInformationProvider, BrandInformationProvider>();
+            containerBuilder.RegisterSingleton<ITextService, TextService>();
+            containerBuilder.RegisterSingleton<IHiBrandFacade, HiBrandFacade>();
+            containerBuilder.RegisterSingleton<IChatHistory, ChatHistory>();
+            containerBuilder.RegisterSingleton<IChatRepository, ChatRepository>();
+            containerBuilder.RegisterSingleton<IChatLocalDataManager, ChatLocalDataManger>();
+            containerBuilder.RegisterSingleton<IChatRemoteDataManager, ChatRemoteDataManger>(); 
+            containerBuilder.RegisterSingleton<IDbUpdateService, DbUpdateService>(); 
+            containerBuilder.RegisterSingleton<ITableFactory, TableFactory>(); 
+            containerBuilder.RegisterSingleton<ConfigurationTable>(); 
+            containerBuilder.RegisterSingleton<ZentanixInformationTable>(); 
+            containerBuilder.RegisterSingleton<UserCredentialsTable>();
+            containerBuilder.RegisterSingleton<DailySatisfactionTable>();
+            containerBuilder.RegisterSingleton<HearingProductRawTable>();
+            containerBuilder.RegisterSingleton<ChatInformationTable>();
+            containerBuilder.RegisterSingleton<FoundationConfigurationTable>();
+            containerBuilder.RegisterSingleton<ProgramTable>();
+            containerBuilder.RegisterSingleton<ConfigTable>();
+            containerBuilder.RegisterSingleton<DeviceInfoTable>();
+            containerBuilder.RegisterSingleton<Fb4HCalculationDetailsTable>();
+            containerBuilder.RegisterSingleton<Fb4HSummaryTable>();
+            containerBuilder.RegisterSingleton<HearingLessonDetailTable>();
+            // This is an open generic registration, so ISqlConnectionHelper of any T resolves to
+            // SqlConnectionHelper of the same T.
+            container.Register(typeof(ISqlConnectionHelper<>), typeof(SqlConnectionHelper<>));
+            containerBuilder.RegisterSingleton<IDigitalAssistantAdapter, DigitalAssistantAdapter>();
+            // This overrides the IDigitalAssistantAdapter registration on the previous line,
+            // because an existing registration is replaced. The adapter is registered as one
+            // singleton under both interfaces, so both resolve to the same instance.
+            containerBuilder.RegisterManySingleton<DRALADEX.Core.ViewModels.DigitalAssistant.DigitalAssistantAdapter>(
+                    typeof(IDigitalAssistantAdapter),
+                    typeof(IDraladexDigitalAssistantAdapter));
+
+            // Only one chat content handler is registered. Which one depends on the configured app
+            // record, and the wizard handler is used only for Evvidor.
+            if (Models.AppRecord.Evvidor == AppRecordConfig.AppRecord)
+            {
+                containerBuilder.RegisterSingleton<IChatContentHandler, WizardContentHandler>();
+            }
+            else
+            {
+                containerBuilder.RegisterSingleton<IChatContentHandler, ChatContentHandler>();
+            }
+
+            containerBuilder.Register<ILogAdapter, LogAdapter>();
+            containerBuilder.RegisterSingleton<Component.Contracts.IBrandingService, DRALADEX.Core.Components.Contracts.Services.BrandingService>();
+            // This runs after IBrandingService is registered and before the data tracking and
+            // localization contracts are registered. Because later registrations replace earlier
+            // ones, any of these types that the digital assistant also registers end up with the
+            // registrations that come after this call.
+            RegisterDigitalAssistant.RegisterDigitalAssistantNormal(containerBuilder);
+
+            containerBuilder.RegisterSingleton<Component.Contracts.IDataTrackingService, DRALADEX.Core.Components.Contracts.Services.DataTrackingService>();
+            containerBuilder.RegisterSingleton<Component.Contracts.ILocalizationService, DRALADEX.Core.Components.Contracts.Services.LocalizationService>();
+            containerBuilder.RegisterSingleton<Services.ProgramManager.IProgramMapperFactory, Services.ProgramManager.ProgramMapperFactory>();
+            containerBuilder.RegisterSingleton<Services.ProgramManager.IHiPlatformService, Services.ProgramManager.HiPlatformService>();
+            containerBuilder.Register<IJsonParser, FileJsonParser>();
+            containerBuilder.RegisterSingleton<Services.Utilities.ITaskService, Services.Utilities.TaskService>();
+            containerBuilder.RegisterSingleton<Services.CrosBicros.ICrosBicrosService, Services.CrosBicros.CrosBicrosService>();
+            containerBuilder.Register<Services.Wellbeing.IWellbeingManager, Services.Wellbeing.WellbeingManager>();
+            containerBuilder.Register<Services.Utilities.IFileReader, Services.Utilities.FileReader>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IDateTimeProvider, Services.Utilities.DateTimeProvider>();
+            containerBuilder.Register<Helpers.IDirectionalHearingFacade, Helpers.DirectionalHearingFacade>();
+            containerBuilder.Register<Services.ADB2CAuthorization.IUserAuthenticationService, Services.ADB2CAuthorization.UserAuthenticationService>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
+            containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
+        }
+        public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
+        {
+            // The device info implementation is transient, so a new instance is created on every
+            // resolve.
+            containerBuilder.Register<IDeviceInfo, DeviceInfoImplementation>();
+        }
+           
+        /// <summary>
+        /// Performs the branding.
+        /// </summary>
+        public virtual void PerformBranding()
+        {
+        }
+
+        /// <summary>
+        /// Registers the foundation UI classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        private static void RegisterFoundationUiClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator)
+        {
+            new FoundationUiBootstrapper().RegisterFoundationUiClasses(serviceCollection, locator);
+           FoundationCoreUiBootstrapper.Create().RegisterFoundationUiClasses(serviceCollection, locator);
+        }
+
+        /// <summary>
+        /// Initialize the application navigation.
+        /// </summary>
+        private static void InitializeAppNavigation()
+        {
+            // Each view model type maps to the page shown for it. Navigating to a view model
+            // without a mapping has no page to show.
+            BasicLocator.CurrentBasic.CreateInstance<INavigationMappingsService>().RegisterMappings(
+                new HashSet<NavigationMapping<Type, Type>>
+                {
+                    NavigationMapping<Type, Type>.FromTypes(typeof(WelcomeViewModel), typeof(WelcomePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(IntroductionViewModel), typeof(IntroductionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(NoInternetPageViewModel), typeof(NoInternetPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(SetupSelectionViewModel), typeof(SetupSelectionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AccessCodePageViewModel), typeof(AccessCodePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ManualBrandSelectionViewModel), typeof(ManualBrandSelectionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(QRCodeScanningViewModel), typeof(QRCodeScanningPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(QRCodeScanFailureViewModel), typeof(QRCodeScanFailurePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(QRCodeScanSuccessViewModel), typeof(QRCodeScanSuccessPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TelecareCodeSetupViewModel), typeof(TelecareCodeSetupPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BLEPairingViewModel), typeof(BLEPairingPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BLEPairingFailedViewModel), typeof(BLEPairingFailedPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BLENotPairedViewModel), typeof(BLENotPairedPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BLEInstructionsPageViewModel), typeof(BLEInstructionsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DiscoveredDevicesPageViewModel), typeof(DiscoveredDevicesPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HiCategorySelectionViewModel), typeof(HICategorySelectionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AcousticConnectionInstructionViewModel), typeof(AcousticConnectionInstructionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AcousticConnectionConfirmationViewModel), typeof(AcousticConnectionConfirmationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ConnectionSuccessViewModel), typeof(ConnectionSuccessPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ProgramSelectorViewModel), typeof(ProgramSelectorPage)),
+
+                    NavigationMapping<Type, Type>.FromTypes(typeof(UniversalTinnitusConfigurationViewModel), typeof(UniversalTinnitusConfigurationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ProgramConfigurationViewModel), typeof(ProgramConfigurationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TinnitusConfigurationViewModel), typeof(TinnitusConfigurationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DirectionalHearingConfigurationViewModel), typeof(DirectionalHearingConfigurationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HomeViewModel), typeof(HomePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ProgramListPageViewModel), typeof(ProgramListPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DirectionalHearingViewModel), typeof(DirectionalHearingView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(VolumeViewModel), typeof(VolumeView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(CrosBiCrosViewModel), typeof(CrosBiCrosView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TinnitusViewModel), typeof(TinnitusView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(SoundBalanceViewModel), typeof(SoundBalanceView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(StreamingViewModel), typeof(StreamingView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TrainingViewModel), typeof(TrainingPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DailySatisfactionQuestionnaireViewModel), typeof(DailySatisfactionQuestionnaire)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LessonDetailsViewModel), typeof(LessonDetailsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AudiologistViewModel), typeof(AudiologistPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantViewModel), typeof(DigitalAssistantPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(EvvidorAssistantViewModel), typeof(EvvidorAssistantPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BaseViewModelWrapper<DigitalAssistantConsentViewModel>), typeof(Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantVideoViewModel), typeof(DigitalAssistantVideoPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BaseViewModelWrapper<VideoViewModel>), typeof(Component.DigitalAssistant.Forms.Views.VideoPage.VideoPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AudiologistInfoViewModel), typeof(AudiologistInfoPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(StatisticsViewModel), typeof(StatisticsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HelpViewModel), typeof(HelpPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LegalNoticePageViewModel), typeof(LegalNoticePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AppInfoPageViewModel), typeof(AppInfoPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(PrivacyPolicyPageViewModel), typeof(PrivacyPolicyPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TermsAndConditionsPageViewModel), typeof(TermsAndConditionsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(PersonalDataPageViewModel), typeof(PersonalDataPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LowBatteryIntervalViewModel), typeof(LowBatteryInterval)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(PowerOnDelayViewModel), typeof(PowerOnDelays)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(RemoteFittingViewModel), typeof(RemoteFittingPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(CenteredNotificationViewModel), typeof(CenteredNotificationView)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DescriptionContentViewModel), typeof(PopupDescriptionContentWidget)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ExistingMigrationDataViewModel), typeof(ExistingMigrationDataPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DataMigrationInstructionPageViewModel), typeof(DataMigrationInstructionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AppSelectionViewModel), typeof(AppSelectionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DataMigrationStatusViewModel), typeof(DataMigrationStatusPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HearingLessonsViewModel), typeof(HearingLessonsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HearingLessonDetailsViewModel), typeof(HearingLessonDetailPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(RatingAnswersViewModel), typeof(RatingAnswersPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(RatingSuccessViewModel), typeof(RatingSuccessPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BrandWelcomeViewModel), typeof(BrandWelcomePage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(HearingLessonsOverviewViewModel), typeof(HearingLessonsOverviewPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantGetContextInformationViewModel), typeof(DigitalAssistantGetContextInformationPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DataSenderDebugPageViewModel), typeof(DataSenderDebugPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LogSwitchPageViewModel), typeof(LogSwitchPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(NewFeaturePopupViewModel), typeof(OnBoardingPopupPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TelecareConsentViewModel), typeof(TelecareConsentPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(TelecareConsentPersonalDataViewModel), typeof(TelecareConsentPersonalDataPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(PermissionViewModel), typeof(PermissionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(NormeVanViewModel), typeof(NormeVanPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(AudioStreamUsageViewModel), typeof(AudioStreamUsage)),
+                });
+        }
+
+        /// <summary>
+        /// Registers the viewmodels.
+        /// </summary>
+        /// <param name="containerBuilder">The builder instance where to register the view models.</param>
+        private void RegisterViewModels(IBasicServiceCollection containerBuilder)
+        {
+            //Register pages
+            containerBuilder.Register<WelcomeViewModel>();
+            containerBuilder.Register<IntroductionViewModel>();
+            containerBuilder.Register<NoInternetPageViewModel>();
+            containerBuilder.Register<SetupSelectionViewModel>();
+            containerBuilder.Register<AccessCodePageViewModel>();
+            containerBuilder.Register<ManualBrandSelectionViewModel>();
+            containerBuilder.Register<AppSelectionViewModel>();
+            containerBuilder.Register<ExistingMigrationDataViewModel>();
+            containerBuilder.Register<DataMigrationInstructionPageViewModel>();
+            containerBuilder.Register<DataMigrationStatusViewModel>();
+            containerBuilder.Register<QRCodeScanSuccessViewModel>();
+            containerBuilder.Register<QRCodeScanFailureViewModel>();
+            containerBuilder.Register<QRCodeScanningViewModel>();
+            containerBuilder.Register<TelecareCodeSetupViewModel>();
+            containerBuilder.Register<RemoteFittingViewModel>();
+            containerBuilder.Register<BLEPairingViewModel>();
+            containerBuilder.Register<BLEPairingFailedViewModel>();
+            containerBuilder.Register<BLENotPairedViewModel>();
+            containerBuilder.Register<BLEInstructionsPageViewModel>();
+            containerBuilder.Register<DiscoveredDevicesPageViewModel>();
+            containerBuilder.Register<HiCategorySelectionViewModel>();
+            containerBuilder.Register<AcousticConnectionInstructionViewModel>();
+            containerBuilder.Register<AcousticConnectionConfirmationViewModel>();
+            containerBuilder.Register<ConnectionSuccessViewModel>();
+            containerBuilder.Register<ProgramSelectorViewModel>();
+            containerBuilder.Register<UniversalTinnitusConfigurationViewModel>();
+            containerBuilder.Register<ProgramConfigurationViewModel>();
+            containerBuilder.Register<DirectionalHearingConfigurationViewModel>();
+            containerBuilder.Register<TinnitusConfigurationViewModel>();
+            containerBuilder.RegisterSingleton<HomeViewModel>();
+            containerBuilder.Register<ProgramListPageViewModel>();
+            containerBuilder.Register<CrosBiCrosViewModel>();
+            containerBuilder.Register<VolumeViewModel>();
+            containerBuilder.RegisterSingleton<AudiologistViewModel>();
+            containerBuilder.Register<AudiologistInfoViewModel>();
+            containerBuilder.RegisterSingleton<DigitalAssistantViewModel>();
+            containerBuilder.RegisterSingleton<EvvidorAssistantViewModel>();
+
+            containerBuilder.RegisterSingleton<DigitalAssistantVideoViewModel>();
+            containerBuilder.RegisterSingleton<DigitalAssistantConsentViewModel>();
+            containerBuilder.RegisterSingleton<BaseViewModelWrapper<DigitalAssistantConsentViewModel>>();
+            containerBuilder.RegisterSingleton<VideoViewModel>();
+            containerBuilder.RegisterSingleton<BaseViewModelWrapper<VideoViewModel>>();
+            containerBuilder.RegisterSingleton<DigitalAssistantGetContextInformationViewModel>();
+            containerBuilder.Register<TinnitusViewModel>();
+            containerBuilder.Register<SoundBalanceViewModel>();
+            containerBuilder.Register<StreamingViewModel>();
+            containerBuilder.Register<DirectionalHearingViewModel>();
+            containerBuilder.RegisterSingleton<TrainingViewModel>();
+            containerBuilder.Register<DailySatisfactionQuestionnaireViewModel>();
+            containerBuilder.Register<LessonDetailsViewModel>();
+            // This transient registration of LessonDetailsPage is replaced later by the singleton
+            // registration in RegisterAppClasses, because RegisterAppClasses runs after this
+            // method.
+            containerBuilder.Register<LessonDetailsPage>();
+            containerBuilder.Register<StatisticsViewModel>();
+            containerBuilder.RegisterSingleton<SettingsViewModel>();
+            containerBuilder.Register<HearingAidSettingsPageViewModel>();
+            containerBuilder.Register<AppSettingsPageViewModel>();
+            containerBuilder.Register<HelpViewModel>();
+            containerBuilder.Register<VersionsPageViewModel>();
+            containerBuilder.Register<LowBatteryIntervalViewModel>();
+            containerBuilder.Register<PowerOnDelayViewModel>();
+            containerBuilder.Register<AudioStreamUsageViewModel>();
+            containerBuilder.Register<ImprintPageViewModel>();
+            containerBuilder.Register<LegalNoticePageViewModel>();
+            containerBuilder.Register<AppInfoPageViewModel>();
+            containerBuilder.Register<PrivacyPolicyPageViewModel>();
+            containerBuilder.Register<TermsAndConditionsPageViewModel>();
+            containerBuilder.Register<PersonalDataPageViewModel>();
+            containerBuilder.RegisterSingleton<HearingLessonsViewModel>();
+            containerBuilder.Register<HearingLessonDetailsViewModel>();
+            containerBuilder.Register<RatingAnswersViewModel>();
+            containerBuilder.Register<RatingSuccessViewModel>();
+            containerBuilder.Register<HearingLessonsOverviewViewModel>();
+            containerBuilder.Register<BrandWelcomeViewModel>();
+            containerBuilder.Register<DataSenderDebugPageViewModel>();
+            containerBuilder.Register<LogSwitchPageViewModel>();
+            containerBuilder.Register<NewFeaturePopupViewModel>();
+            containerBuilder.Register<TelecareConsentViewModel>();
+            containerBuilder.Register<TelecareConsentPersonalDataViewModel>();
+            containerBuilder.Register<PermissionViewModel>();
+            containerBuilder.Register<NormeVanViewModel>();
+		}
+
+        /// <summary>
+        /// Registers the bluetooth le UI classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        private static void RegisterBluetoothLeUiClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator)
+        {
+            new global::BluetoothLE.Ui.Bootstrapper.BluetoothLeUiBootstrapper().RegisterBluetoothLeUiClasses(
+                serviceCollection,
+                locator);
+        }
+
+        private static void RegisterBluetoothLeFapiUiClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator)
+        {
+            new Fapi.Ui.Bootstrapper.BluetoothLeFapiUiBootstrapper().RegisterBluetoothLeFapiUiClasses(
+                serviceCollection,
+                locator);
+        }
+
+        private void RegisterCloudProgrammerClasses(IBasicServiceCollection containerBuilder)
+        {
+            // The logger, SignalR client and cloud programmer services are singletons, so the
+            // remote fitting service and the notifier share one connection and one logger.
+            containerBuilder.RegisterSingleton<Logger.Contracts.ILogMessagePopulator, Logger.LogMessagePopulator>();
+            containerBuilder.RegisterSingleton<Logger.Contracts.ILogMessageWriter, Services.RemoteFitting.CloudProMessageWriter>();
+            containerBuilder.RegisterSingleton<Logger.Contracts.ILogger, Logger.Logger>();
+
+            containerBuilder.RegisterSingleton<SignalRClient.Contracts.IDelayedCallback, CloudProgrammer.DelayedCallback>();
+            containerBuilder.RegisterSingleton<SignalRClient.IHubConnectionWrapperFactory, SignalRClient.HubConnectionWrapperFactory>();
+            containerBuilder.RegisterSingleton<SignalRClient.Contracts.ISignalRClient, SignalRClient.SignalRClient>();
+            containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudProgrammerOptionsProvider, Services.RemoteFitting.CloudProgrammerOptionsProvider>();
+            containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudProgrammerService, CloudProgrammer.CloudProgrammerService>();
+            containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudConnectionService, CloudProgrammer.CloudConnectionService>();
+            containerBuilder.RegisterSingleton<Services.RemoteFitting.IRemoteFittingService, Services.RemoteFitting.RemoteFittingService>();
+            containerBuilder.RegisterSingleton<Services.RemoteFitting.IRemoteFittingNotifier, Services.RemoteFitting.RemoteFittingNotifier>();
+            containerBuilder.RegisterSingleton<CloudProgrammer.ISemaphoreSlimWrapper, CloudProgrammer.SemaphoreSlimWrapper>();
+            containerBuilder.RegisterSingleton<BleHearingAidAccess.Contracts.IBleHearingAidAccess, BleHearingAidAccess.BleHearingAidAccess>();
+        }
+
+        /// <summary>
+        /// Registers the qr code classes.
+        /// </summary>
+        /// <param name="containerBuilder">The container builder.</param>
+        private void RegisterQrCodeClasses(IBasicServiceCollection containerBuilder)
+        {
+            // The QR code component registers its own services into the same collection.
+            QrCode.Core.QrCode.Init(containerBuilder);
+        }
+
+        /// <summary>
+        ///     Registers the VideoCall UI classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        private static void RegisterVideoCallUiClasses(
+            IBasicServiceCollection serviceCollection,
+            IBasicLocator locator)
+        {
+            new VideoCallUiBootstrapper().RegisterVideoCallUiClasses(serviceCollection, locator);
+        }
+
+        /// <summary>
+        /// Registers the application center classes.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        private static void RegisterAppCenterClasses(IBasicServiceCollection serviceCollection,
+            IBasicLocator locator)
+        {
+            new Foundation.Core.AppCenter.BusinessLayer.Bootstrapper.FoundationCoreAppCenterBootstrapper()
+                .RegisterAppCenterClasses(serviceCollection, locator);
+        }
+
+        /// <summary>
+        /// Adds the dummy crash entry to debug page.
+        /// </summary>
+        private void AddDummyCrashEntryToDebugPage()
+        {
+            BasicLocator.CurrentBasic.CreateInstance<IDebugViewItemService>().RegisterDebugViewItem(
+                DebugViewItem.From(
+                    "Crash The App",
+                    () =>
+                    {
+                        // The exception is thrown on purpose and is not caught, so the app crashes
+                        // and crash reporting can be tested.
+                        throw new InvalidOperationException();
+                    }));
+        }
+    }
+}

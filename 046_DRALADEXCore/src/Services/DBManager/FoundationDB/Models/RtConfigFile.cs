@@ -1,0 +1,156 @@
+using System.Collections.Generic;
+using DRALADEX.Core.EnumTypes;
+using SQLite;
+
+namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
+{
+    /// <summary>
+    /// Maps to the single-row ConfigFile table. Left/Right pairs hold per-ear values.
+    /// </summary>
+    [Table("ConfigFile")]
+    public class RtConfigFile
+    {
+        /// <summary>
+        /// Generated on insert. SaveConfigFile updates by this Id, so a caller updating the row
+        /// must keep it.
+        /// </summary>
+        [PrimaryKey, AutoIncrement] public int Id { get; set; }
+
+        public int CrcLeft { get; set; }
+        
+        public int CrcRight { get; set; }
+
+        public int TemplateMinorVersionLeft { get; set; }
+
+        public int TemplateMinorVersionRight { get; set; }
+
+        public int TemplateMajorVersion { get; set; }
+
+        public int ConfigRegisterCount { get; set; }
+
+        public int BrandCode { get; set; }
+
+        public bool NeutralBrandFlag { get; set; }
+
+        public bool NeleAvailable { get; set; }
+
+        public int FirmwareMinorVersionLeft { get; set; }
+
+        public int FirmwareMinorVersionRight { get; set; }
+        
+        public int FirmwareMajorVersionLeft { get; set; }
+
+        public int FirmwareMajorVersionRight { get; set; }
+
+        public bool SmartPairingEnabled { get; set; }
+
+        public bool BinuaralFitted { get; set; }
+
+        public bool BoostRequested { get; set; }
+
+        public bool OwnVoiceDetectionTraining { get; set; }
+
+        public bool LockHiUserControl { get; set; }
+        
+        public bool StandbyDecoupled { get; set; }
+
+        public bool CrosStreamingDevice { get; set; }
+
+        public bool ClusterFittedDevice { get; set; }
+
+        public bool ArcEnabled { get; set; }
+
+        public bool DesktopMicEnabled { get; set; }
+
+        public bool IntelliLookAvailable { get; set; }
+
+        public bool IntelliZoomAvailable { get; set; }
+
+        public bool SideLookAvailable { get; set; }
+
+        public bool ArcPairingAcousticallyDisabled { get; set; }
+
+        public bool ArcPairingOverRfDisabled { get; set; }
+
+        public bool ArcPairingOverMiDisabled { get; set; }
+
+        public int Platform { get; set; }
+
+        public bool StandbyAppControl { get; set; }
+
+        public int VcStepSize { get; set; }
+
+        public int ScStepSize { get; set; }
+
+        public int TinnitusStepSize { get; set; }
+
+        public int IntelliZoomMaxPos { get; set; }
+
+        public int IntelliZoomDefaultPos { get; set; }
+
+        public int StaticArcAddressLeft { get; set; }
+
+        public int StaticArcAddressRight { get; set; }
+
+        public bool ProgramChangeInd { get; set; }
+
+        public bool IZoomInd { get; set; }
+
+        public bool VcChangeInd { get; set; }
+
+        public bool VcLimitInd { get; set; }
+
+        public bool VcPowerOnPosInd { get; set; }
+        
+        public bool LowBatteryInd { get; set; }
+
+        public bool RfOffInd { get; set; }
+
+        public bool VcDecoupled { get; set; }
+
+        public bool TinnitusDecoupled { get; set; }
+
+        public bool Aad { get; set; }
+
+        public bool Ftbr { get; set; }
+        
+        public bool Fb4H { get; set; }
+
+        public int BatteryTypeLeft { get; set; }
+
+        public int BatteryTypeRight { get; set; }
+        
+        public bool EqMode { get; set; }
+
+        /// <summary>
+        /// Not persisted. GetConfigFile fills it from the program table, and it is null on an
+        /// instance read directly from SQLite.
+        /// </summary>
+        [Ignore]
+        public IList<Component.RemoteControl.Models.Program> ProgramList { get; set; }
+
+        public int DeviceTypeLeft { get; set; }
+
+        public int DeviceTypeRight { get; set; }
+
+        public bool WlsMasterDeviceLeft { get; set; }
+
+        public bool WlsMasterDeviceRight { get; set; }
+
+        public string HiNameLeft { get; set; }
+
+        public string HiNameRight { get; set; }
+
+        public int PricePoint { get; set; }
+
+        public int HiSide { get; set; }
+
+        public int AppType { get; set; }
+
+        public int NumberActivePrograms { get; set; }
+
+        public int QrCheckSum { get; set; }
+
+        public HiCrosType HiType { get; set; }
+    }
+}

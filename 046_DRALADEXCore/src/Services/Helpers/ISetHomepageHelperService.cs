@@ -1,0 +1,6 @@
+namespace DRALADEX.Core.Services.Helpers;
+
+public interface ISetHomepageHelperService
+{
+    Task SetHomePageAsRoot();
+}

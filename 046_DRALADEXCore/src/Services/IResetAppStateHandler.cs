@@ -1,0 +1,10 @@
+namespace DRALADEX.Core.Services
+{
+    public interface IResetAppStateHandler
+    {
+        /// <summary>
+        /// Puts setup back to its starting state.
+        /// </summary>
+        void ResetAppSetupState();
+    }
+}

@@ -1,0 +1,8 @@
+using Component.Permission.Abstractions;
+
+namespace DRALADEX.Core.Services.Managers;
+
+public class PermissionIntentViewModelHolder : IPermissionIntentViewModelHolder
+{
+    public IPermissionIntentCallBackHandler CurrentCallbackHandler { get; set; }
+}

@@ -1,0 +1,12 @@
+using Component.Permission.Abstractions.Models;
+
+namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces;
+
+public interface IPermissionService
+{
+    /// <summary>
+    /// Requests the permissions.
+    /// </summary>
+    /// <returns>A list of permissions showing the acquired/ required permissions.</returns>
+    Task<IList<Permission>> RequestPermissions();
+}

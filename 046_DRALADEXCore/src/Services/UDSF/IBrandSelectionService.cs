@@ -1,0 +1,16 @@
+using Foundation.Core.LegacyTypes;
+
+namespace DRALADEX.Core.Services.UDSF
+{
+    /// <summary>
+    /// Until SetBrand is called, IsBrandSelected tells whether SelectedBrand can be used.
+    /// </summary>
+    public interface IBrandSelectionService
+    {
+        bool IsBrandSelected { get; }
+
+        EnumBrand SelectedBrand { get; }
+
+        void SetBrand(EnumBrand brand);
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace DRALADEX.Core.Services.Utilities
+{
+    /// <summary>
+    /// Gives the current time through an interface so tests can substitute it.
+    /// </summary>
+    public interface IDateTimeProvider
+    {
+        DateTime DateTimeNow { get; }
+
+        DateTime DateTimeUtcNow { get; }
+    }
+}

@@ -1,0 +1,14 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using System.Threading.Tasks;
+
+namespace DRALADEX.Core.Services.Utilities.Language
+{
+    public interface IAppLanguageHelper
+    {
+        /// <summary>
+        /// Both overloads report through the returned bool.
+        /// </summary>
+        Task<bool> SetLanguage(EnumLanguage language);
+        Task<bool> SetLanguage(string languageString);
+    }
+}

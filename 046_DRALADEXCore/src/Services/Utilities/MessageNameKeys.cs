@@ -1,0 +1,9 @@
+namespace DRALADEX.Core.Services.Utilities;
+
+/// <summary>
+/// Names of messages passed between parts of the app.
+/// </summary>
+public static class MessageNameKeys
+{
+    public static readonly string InitNativeFont = "InitNativeFont";
+}

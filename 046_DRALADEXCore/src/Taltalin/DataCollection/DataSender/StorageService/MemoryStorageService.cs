@@ -1,0 +1,39 @@
+using Taltalin.DataCollection.DataSender.Contracts;
+using System.Collections.Generic;
+
+namespace Taltalin.DataCollection.DataSender.StorageService
+{
+    /// <summary>
+    ///     Represents a volatile storage where deferred data is held.
+    /// </summary>
+    public class MemoryStorageService : IStorageService
+    {
+        /// <summary>
+        /// Data lives only in memory and is lost when the process exits.
+        /// </summary>
+        private readonly List<IStorageData> _store = new List<IStorageData>();
+
+        public int Count => _store.Count;
+        /// <summary>
+        /// Size is always 0 here; only Count shows how much is pending.
+        /// </summary>
+        public int Size => 0;
+
+        public IEnumerable<IStorageData> GetAll()
+        {
+            // Returns the live list, not a copy. Writing to storage while a caller enumerates it
+            // will throw.
+            return _store;
+        }
+
+        public void Write(IStorageData data)
+        {
+            _store.Add(data);
+        }
+
+        public void WriteAll(IEnumerable<IStorageData> data)
+        {
+            _store.AddRange(data);
+        }
+    }
+}

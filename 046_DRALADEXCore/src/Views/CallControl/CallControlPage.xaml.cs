@@ -1,0 +1,16 @@
+using DRALADEX.Core.Services.Localization;
+using DRALADEX.Sidebar.Viewmodels;
+using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+
+namespace DRALADEX.Core.Views.CallControl;
+
+public partial class CallControlPage : AppBaseContentPage
+{
+	public CallControlPage(CallControlViewModel callControlViewModel)
+	{
+		// Binding context is set before InitializeComponent, so bindings and triggers resolve
+		// against the view model as XAML loads.
+		BindingContext = callControlViewModel;
+		InitializeComponent();
+	}
+}

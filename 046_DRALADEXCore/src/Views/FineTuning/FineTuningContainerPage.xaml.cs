@@ -1,0 +1,22 @@
+using Xamarin.Forms;
+using DRALADEX.Core.Base;
+using DRALADEX.Core.Shared;
+using RENBEVIA.Foundation.Acoustic.Abstractions;
+using RENBEVIA.Foundation.Audio.Abstractions;
+using Component.Benchmark;
+using RENBEVIA.Foundation.Persistency.Abstractions;
+using RENBEVIA.Foundation;
+namespace DRALADEX.Core.Views.FineTuning
+{
+    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
+    [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage()]
+    public partial class FineTuningContainerPage : AppBaseContentPage {
+
+        public FineTuningContainerPage()
+        {
+            // Builds the compiled XAML tree and assigns FineTuningContainer, which stays null
+            // until this call returns.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,16 @@
+using DRALADEX.Core.ViewModels.HelpAndFeedback;
+using Xamarin.Forms.Xaml;
+
+namespace DRALADEX.Core.Views.HelpAndFeedback
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class HelpAndFeedbackPage : AppBaseContentPage
+    {
+        public HelpAndFeedbackPage()
+        {
+            // Builds the list bound to FeedbackItemsList and ItemTappedCommand; this constructor
+            // sets no BindingContext.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DRALADEX.Core.ViewModels.Imprint;
+
+namespace DRALADEX.Core.Views.Imprint;
+
+/// <summary>
+///     Page titled "About" with list of imprint information. 
+/// </summary>
+public partial class ImprintPage : AppBaseContentPage
+{
+    public ImprintPage(ImprintPageViewModel imprintPageViewModel)
+    {
+        // Set before InitializeComponent, so the XAML bindings resolve against this view model as
+        // soon as they load.
+        BindingContext = imprintPageViewModel;
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,15 @@
+using DRALADEX.Core.ViewModels.Imprint;
+
+namespace DRALADEX.Core.Views.Imprint
+{
+    public partial class LegalNoticePage : AppBaseContentPage
+    {
+        public LegalNoticePage(LegalNoticePageViewModel legalNoticePageViewModel)
+        {
+            // BindingContext is set before InitializeComponent, so XAML bindings resolve against
+            // this view model as they are created.
+            this.BindingContext = legalNoticePageViewModel;
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using DRALADEX.Core.ViewModels.NormeVan;
+
+namespace DRALADEX.Core.Views.NormeVan;
+
+[XamlCompilation(XamlCompilationOptions.Compile)]
+public partial class WellbeingDataDebugView
+{
+    public WellbeingDataDebugView(WellbeingDataDebugViewModel wellbeingDataDebugViewModel)
+    {
+        // BindingContext is set before InitializeComponent so compiled bindings resolve against
+        // the view model immediately.
+        BindingContext = wellbeingDataDebugViewModel;
+        InitializeComponent();
+    }
+}

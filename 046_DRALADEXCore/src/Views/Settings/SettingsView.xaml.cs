@@ -1,0 +1,20 @@
+using RENBEVIA.Foundation.Locator.Basic;
+using Microsoft.Maui.Controls;
+using System.Runtime.CompilerServices;
+using DRALADEX.Core.ViewModels.Settings;
+using RENBEVIA.Foundation.Audio.Abstractions;
+using Microsoft.Maui;
+
+namespace DRALADEX.Core.Views.Settings
+{
+    public partial class SettingsView : ContentView
+    {
+        public SettingsView()
+        {
+            InitializeComponent();
+            // The XAML bindings are compiled against SettingsViewModel, so the binding context
+            // must be that type.
+            BindingContext = BasicLocator.CurrentBasic.CreateInstance<SettingsViewModel>();
+        }
+    }
+}

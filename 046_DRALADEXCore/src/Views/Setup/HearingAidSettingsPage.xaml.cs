@@ -1,0 +1,17 @@
+using DRALADEX.Core.ViewModels.Setup;
+
+namespace DRALADEX.Core.Views.Setup;
+
+public partial class HearingAidSettingsPage : AppBaseContentPage
+{
+	/// <summary>
+	/// View model arrives by constructor injection.
+	/// </summary>
+	public HearingAidSettingsPage(HearingAidSettingsPageViewModel hearingAidsSettingsViewModel)
+	{
+		// Set before InitializeComponent so XAML bindings resolve against this view model on first
+		// load.
+		BindingContext = hearingAidsSettingsViewModel;
+		InitializeComponent();
+	}
+}

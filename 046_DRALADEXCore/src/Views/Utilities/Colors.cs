@@ -1,0 +1,80 @@
+namespace DRALADEX.Core.Views.Utilities
+{
+    /// <summary>
+    /// Each property re-reads the app-wide resource dictionary on every get, so a theme swapped at
+    /// runtime shows on the next read. Nothing is cached, and no fallback exists: every key must be
+    /// defined as a Color before any screen reads it.
+    /// </summary>
+    public class Colors : Interfaces.Views.Utilities.IColors
+    {
+
+        #region Bluetooth Colors
+        /// <summary>
+        /// A missing key makes the indexer throw KeyNotFoundException, and a resource of another
+        /// type makes the cast throw InvalidCastException. Application.Current must already be set,
+        /// so these cannot be read before the app starts.
+        /// </summary>
+        public Color PrimaryAppColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["PrimaryAppColor"];
+
+        public Color ControlEventsColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["ControlEventsColor"];
+
+        public Color PrimaryTextColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["PrimaryTextColor"];
+
+        public Color PrimaryContentColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["PrimaryContentColor"];
+
+        public Color PrimaryContentTextColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["PrimaryContentTextColor"];
+
+        /// <summary>
+        /// The key string must match the resource key exactly, including case. Renaming a property
+        /// is fine, but renaming a key means updating every theme dictionary too.
+        /// </summary>
+        public Color PrimaryBackgroundControlsColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["PrimaryBackgroundControlsColor"];
+        #endregion
+
+        #region WelcomeScreen Colors
+        public Color WelcomeScreenTextColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["WelcomeScreenTextColor"];
+
+        public Color WelcomeScreenButtonColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["WelcomeScreenButtonColor"];
+
+        public Color WelcomeScreenButtonTextColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["WelcomeScreenButtonTextColor"];
+
+        public Color WelcomeScreenCheckBoxColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["WelcomeScreenCheckBoxColor"];
+        #endregion
+
+        #region OnBoarding Colors
+        public Color OnBoardingBackgroundColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["OnBoardingBackgroundColor"];
+
+        public Color OnBoardingTextColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["OnBoardingTextColor"];
+
+        public Color OnBoardingAccentColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["OnBoardingAccentColor"];
+
+        public Color OnBoardingIconBackgroundColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["OnBoardingIconBackgroundColor"];
+
+        public Color OnBoardingAppBackgroundColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["OnBoardingAppBackgroundColor"];
+        #endregion
+
+        #region Sidebar Colors
+        public Color FlyOutWindowFrameColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["FlyOutWindowFrameColor"];
+        #endregion
+
+        #region OnBoardingPages Colors
+
+        #region BlueToothListPage
+
+
+        /// <summary>
+        /// The on and off colors are separate keys so a brand theme can style each switch state on
+        /// its own.
+        /// </summary>
+        public Color BlueToothSwitchOnColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["BlueToothSwitchOnColor"];
+
+        public Color BlueToothSwitchOffColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["BlueToothSwitchOffColor"];
+        #endregion
+
+        #endregion
+
+        #region AppRating Colors
+        public Color RatingAlertBackgroundColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["RatingAlertBackgroundColor"];
+        #endregion
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Threading.Tasks;
+using WSA.Foundation.Bluetooth.Abstractions;
+
+namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
+{
+    /// <summary>
+    /// Connection state and identity of the current hearing system.
+    /// </summary>
+    public interface IDigitalAssistantConfigurationManager
+    {
+        bool IsConnected { get; }
+        IHearingSystem HearingSystem { get; }
+        Task<Maybe<Guid>> GetDigitalAssistantGuidAsync();
+    }
+}

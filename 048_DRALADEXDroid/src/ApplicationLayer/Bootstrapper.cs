@@ -1,0 +1,236 @@
+using System;
+using System.IO;
+using System.Globalization;
+using DryIoc;
+using SQLite;
+using RENBEVIA.Foundation.General.Droid;
+using RENBEVIA.Foundation.LifeCycle.Droid;
+using RENBEVIA.Foundation.Logger;
+using RENBEVIA.Foundation.Locator.Basic;
+using RENBEVIA.Foundation.Bluetooth.Droid;
+using RENBEVIA.Foundation.Persistency.Droid;
+using RENBEVIA.Foundation.Acoustic.Droid;
+using RENBEVIA.Foundation.Audio.Droid;
+using RENBEVIA.Foundation.Audio.Abstractions.Models;
+using RENBEVIA.Foundation.ActivityDetection.Droid;
+using Component.Permission.Droid.Bluetooth;
+using Component.Core.Forms.Services;
+using Component.Contracts;
+using Component.HearingAsAService.Services;
+using Component.Branding.Services;
+using DRALADEX.Core.Services.Bootstrapper;
+using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Localization;
+using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.Services.Managers;
+using DRALADEX.Core.Services.Notifications;
+using DRALADEX.Core.Services.Permission;
+using DRALADEX.Core.Services.RateTheApp;
+using DRALADEX.Core.Services.SnackBarMessage;
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.BluetoothLE;
+using DRALADEX.Core.Models;
+using DRALADEX.Core.ViewModels.Utilities;
+using DRALADEX.Core.Views.CustomControls;
+using DRALADEX.Core.Interfaces.Native;
+using DRALADEX.Droid.ApplicationLayer.Bluetooth;
+using DRALADEX.Droid.ApplicationLayer.Managers;
+using DRALADEX.Droid.UILayer.CustomRenderers;
+using DRALADEX.Droid.Services;
+using DRALADEX.Droid.Services.Utilities;
+using DRALADEX.Droid.Services.Permission;
+using DRALADEX.Droid.Services.RateTheApp;
+using DRALADEX.Branding.Enum;
+
+namespace DRALADEX.Droid.ApplicationLayer
+{
+    /// <summary>
+    /// Android start-up steps over BootstrapperBase. An empty override means that step has nothing
+    /// to do on this platform.
+    /// </summary>
+    public class Bootstrapper : BootstrapperBase
+    {
+        //Added code to fix initialization issue with Microsoft time parsing. Thai calendar instance needs to be initialized
+        //before score mode is set. Thai date is parsed onDraw when currentitem changes and crashes the app.
+        public Bootstrapper() : base()
+        {
+            InitThaiCalendar();
+        }
+
+        private void InitThaiCalendar()
+        {
+            // The instance is thrown away. Only the construction is needed.
+            _ = new ThaiBuddhistCalendar();
+        }
+
+        protected override void RegisterDatabase(IBasicServiceCollection serviceCollection)
+        {
+            // This file name must match the one set in DbData.DbMainPath in RegisterAppClasses.
+            // Otherwise the registered connection and that path point at different files.
+            var sqlitePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DRALADEX_DB.db");
+
+            // Create makes the file if it is missing. FullMutex serializes threads sharing this
+            // single connection. The final true stores DateTime as ticks, so changing it changes
+            // how existing date columns are read.
+            var dbConnection = new SQLiteConnection(sqlitePath,
+                SQLiteOpenFlags.Create | SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.FullMutex, true);
+            // Every resolve gets this one connection.
+            serviceCollection.RegisterInstance(dbConnection);
+        }
+
+        public override void RegisterAcousticClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+            // Tone playback uses the ringer stream, as does Audio.Init in
+            // RegisterFoundationClasses.
+            Acoustic.Init(serviceCollection, locator, OutputStream.Ringer);
+            // This is resolved after Acoustic.Init, so the acoustic registrations are already in
+            // place.
+            var configurator = locator.Resolve<RENBEVIA.Foundation.Audio.Abstractions.Contracts.IToneGenerationConfigurator>();
+            configurator.BroadcastLevel = RENBEVIA.Foundation.Audio.Abstractions.Models.BroadcastLevel.Normal;
+        }        
+                
+        public override void RegisterAppClasses(IBasicServiceCollection containerBuilder, Container container)
+        {
+            // The base registrations go in first, and the platform registrations below follow
+            // them.
+            base.RegisterAppClasses(containerBuilder, container);
+
+            DbData.DbMainPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DRALADEX_DB.db");
+
+            containerBuilder.RegisterSingleton<IUIInitializationHelper, UIInitializationHelper>();            
+
+            containerBuilder.RegisterSingleton<IBluetoothDiscoveryService, BluetoothDiscoveryService>();
+            containerBuilder.RegisterSingleton<IPlatformUtility, PlatformUtility>();
+            containerBuilder.RegisterSingleton<ILocalizationManager, AndroidLocalizationManager>();
+            containerBuilder.RegisterSingleton<IBluetoothAdapterService, BluetoothAdapterService>();
+            containerBuilder.RegisterSingleton<INativeActivityIndicator, ActivityIndicatorDroid>();
+            containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
+            containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
+            // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
+            // itself.
+            containerBuilder.RegisterSingleton<DraladexDroidUtility>();
+            containerBuilder.Register<IPlatformService, AndroidPlatformService>();
+            containerBuilder.Register<IStatusBarColorManager, StatusBarColorManager>();
+            containerBuilder.RegisterSingleton<IInternetConnectivityWatchdog, InternetConnectivityWatchdog>();
+            containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
+            containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
+            containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
+            containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
+            containerBuilder.Register<ISettingPageService, SettingPageService>();
+            containerBuilder.RegisterSingleton<IBondingStateProvider, BondingStateProvider>();
+            containerBuilder.RegisterSingleton<IBluetoothPermissionService, BluetoothPermissionService>();
+        }
+
+        /// <summary>
+        /// The configured AppBrandingType wins. The branding service only fills in brand, AppRecord
+        /// and display id when AppBrand is still Undefined afterwards.
+        /// </summary>
+        public override void PerformBranding()
+        {
+            var configurationManager = BasicLocator.CurrentBasic.CreateInstance<IConfigurationManager>();
+            var foundationConfigurationManager = BasicLocator.CurrentBasic.CreateInstance<IFoundationConfigurationManager>();
+
+            var brandingService = BasicLocator.CurrentBasic.CreateInstance<IBrandingService>();
+            // Result blocks start-up until the service answers. A failed task surfaces here as an
+            // AggregateException.
+            Component.Branding.BrandInfo brandInfo = brandingService.GetBrandInfo().Result;
+
+            UpdateAppBrand();
+
+            // A null brandInfo leaves all brand settings as they are.
+            if (IsDefaultBrandNotSet() && brandInfo != null)
+            {
+                // These casts map the service values onto the app enums by numeric value.
+                AppRecordConfig.AppRecord = (AppRecord)brandInfo.AppRecord;
+                configurationManager.AppRecord = AppRecordConfig.AppRecord;
+                foundationConfigurationManager.AppBrand = (EnumBrand)brandInfo.BrandIdentifier;
+                configurationManager.BrandDisplayId = (BrandDisplayId)brandInfo.DisplayId;
+            }
+        }
+
+        private void UpdateAppBrand()
+        {
+            var configurationManager = BasicLocator.CurrentBasic.CreateInstance<IConfigurationManager>();
+            var foundationConfigurationManager = BasicLocator.CurrentBasic.CreateInstance<IFoundationConfigurationManager>();
+
+            // An empty or unparsable value leaves AppBrand unchanged. Enum.TryParse also accepts
+            // numeric text: "3" parses even if 3 is not a named EnumBrand member.
+            if (!string.IsNullOrEmpty(configurationManager.AppBrandingType) &&
+                Enum.TryParse(configurationManager.AppBrandingType, out EnumBrand enumBrand))
+            {
+                foundationConfigurationManager.AppBrand = enumBrand;
+            }
+        }
+
+        private bool IsDefaultBrandNotSet()
+        {
+            var foundationConfigurationManager = BasicLocator.CurrentBasic.CreateInstance<IFoundationConfigurationManager>();
+            // Undefined means UpdateAppBrand did not set a brand.
+            return EnumBrand.Undefined == foundationConfigurationManager.AppBrand;
+        }
+
+        public override void InitializeAppDatabase()
+        {
+        }
+
+        public override void RegisterFoundationClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+            General.Init(serviceCollection, locator);
+            RENBEVIA.Foundation.Audio.Droid.Audio.Init(serviceCollection, locator, OutputStream.Ringer);
+            LifeCycle.Init(serviceCollection, locator);
+            RENBEVIA.Foundation.Logger.Droid.Logger.Init(serviceCollection, locator);
+            RENBEVIA.Foundation.Bluetooth.Droid.Bluetooth.Init(serviceCollection, locator);
+            Persistency.Init(serviceCollection, locator);
+            ActivityDetection.Init(serviceCollection, locator);
+        }
+
+        public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+            BluetoothPermissionInitializer.Init(serviceCollection, locator);
+        }
+
+        /// <summary>
+        /// With no argument, only the TS channel is initialized.
+        /// </summary>
+        public override void InitializeLogger(LogChannels logChannels = LogChannels.TS)
+        {
+            Log.Initialize(logChannels);
+        }
+
+        public override void InitializeAppConfiguration()
+        {
+            //Handled via setup class
+        }
+
+        public override void InitializeFoundationManagers()
+        {
+            //No object is needed for Android
+        }
+
+        protected override void RegisterNativeServices()
+        {
+            //No interface register service is needed to abstract for Android
+        }
+
+        public override void RegisterBluetoothLeFapiClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+        }
+
+        public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+
+        }
+
+        public override void RegisterActivityDetectionClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+
+        }
+
+        public override void InitializeBluetoothLeDatabase()
+        {
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using DRALADEX.Core.Services.Managers;
+using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
+using RENBEVIA.Foundation.Audio.Abstractions.Models;
+
+namespace DRALADEX.Droid.ApplicationLayer.Managers
+{
+    /// <summary>
+    /// This class is used to set and get audio device stream
+    /// </summary>
+    public class DeviceAudioStreamManager : IDeviceStreamManager
+    {
+        private readonly ISoundPlayManager _volumeManager;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="DeviceAudioStreamManager" /> class.
+        /// </summary>
+        public DeviceAudioStreamManager(ISoundPlayManager volumeManager)
+        {
+            _volumeManager = volumeManager;
+        }
+
+        /// <summary>
+        /// This method is used to set audio stream to media
+        /// </summary>
+        public void SetDeviceStreamToMedia()
+        {
+            _volumeManager.SetDeviceStream(OutputStream.Ringer);
+        }
+
+        /// <summary>
+        /// This method is used to set audio stream to ringer
+        /// </summary>
+        public void SetDeviceStreamToRinger()
+        {
+            _volumeManager.SetDeviceStream(OutputStream.Media);
+        }
+
+        public string GetCurrentDeviceStream()
+        {
+            // This returns the enum member name, such as "Ringer". Callers compare against
+            // OutputStream names as text.
+            return _volumeManager.GetDeviceStream().ToString();
+        }
+    }
+}

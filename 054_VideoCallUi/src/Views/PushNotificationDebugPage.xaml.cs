@@ -1,0 +1,17 @@
+using Foundation.Core.Ui.MVVM;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace VideoCall.Ui.Views
+{
+    public partial class PushNotificationDebugPage : ContentPage
+    {
+        /// <summary>
+        /// InitializeComponent loads this page's layout from its XAML.
+        /// </summary>
+        public PushNotificationDebugPage()
+        {
+            InitializeComponent();
+        }
+    }
+}
