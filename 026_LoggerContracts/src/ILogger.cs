@@ -35,5 +35,17 @@ namespace Logger.Contracts
         /// </summary>
         void SetRequestId(string requestId);
 
+        /// <summary>
+        ///     Same as <see cref="LogLocalAndAnalytics(LogMessage, Dictionary{string, string}, string)"/>, the name the newer callers use.
+        /// </summary>
+        void LogAndPopulate(LogMessage message, Dictionary<string, string> properties = null, [CallerMemberName] string caller = "")
+            => LogLocalAndAnalytics(message, properties, caller);
+
+        /// <summary>
+        ///     Same as <see cref="LogLocalAndAnalytics(string, string, Dictionary{string, string}, string)"/>, the name the newer callers use.
+        /// </summary>
+        void LogAndPopulate(string className, string message, Dictionary<string, string> properties = null, [CallerMemberName] string caller = "")
+            => LogLocalAndAnalytics(className, message, properties, caller);
+
     }
 }

@@ -83,6 +83,12 @@ namespace Logger
             _logMessagePopulator.Populate(eventName, properties);
         }
 
+        public void LogLocalAndAnalytics(LogMessage message, Dictionary<string, string> properties = null, [CallerMemberName] string caller = "")
+            => LogAndPopulate(message, properties, caller);
+
+        public void LogLocalAndAnalytics(string className, string message, Dictionary<string, string> properties = null, [CallerMemberName] string caller = "")
+            => LogAndPopulate(className, message, properties, caller);
+
         /// <summary>
         /// Applies to every later entry from this instance until changed; starts as an empty
         /// string.

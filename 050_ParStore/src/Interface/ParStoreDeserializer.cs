@@ -9,13 +9,13 @@ namespace ParStore.Interface
 {
     internal class ParStoreDeserializer
     {
-        private readonly ParStoreFileSystem parStoreFileSystem;
+        private readonly ParStore.Serialization.ParStoreFileSystem parStoreFileSystem;
         public ParStoreDeserializer()
         {
 
         }
 
-        public ParStoreDeserializer(ParStoreFileSystem parStoreFileSystem)
+        public ParStoreDeserializer(ParStore.Serialization.ParStoreFileSystem parStoreFileSystem)
         {
             this.parStoreFileSystem = parStoreFileSystem;
         }

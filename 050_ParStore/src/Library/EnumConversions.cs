@@ -8,7 +8,7 @@ namespace ParStore.Library
         /// Matching ignores case; numeric strings also parse, even when the value is not defined in
         /// T.
         /// </summary>
-        public static T ToEnumValue<T>(string stringValue) where T : struct, IConvertible
+        public static T ToEnumValue<T>(this string stringValue) where T : struct, IConvertible
         {
             T enumVal;
             if (!Enum.TryParse(stringValue, true, out enumVal))
