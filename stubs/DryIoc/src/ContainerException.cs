@@ -1,0 +1,12 @@
+// Stand-in for DryIoc's ContainerException.
+using System;
+
+namespace DryIoc
+{
+    public class ContainerException : InvalidOperationException
+    {
+        public ContainerException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,18 @@
+// Stand-in for SkiaSharp.Views.Forms' SKPaintSurfaceEventArgs: the surface to paint and its size.
+using System;
+
+namespace SkiaSharp.Views.Forms
+{
+    public class SKPaintSurfaceEventArgs : EventArgs
+    {
+        public SKPaintSurfaceEventArgs(SKSurface surface, SKImageInfo info)
+        {
+            Surface = surface;
+            Info = info;
+        }
+
+        public SKSurface Surface { get; }
+
+        public SKImageInfo Info { get; }
+    }
+}
