@@ -61,6 +61,26 @@ namespace Component.Core.Forms.Services
             return Task.CompletedTask;
         }
 
+        /// <summary>
+        /// Pops pages off the navigation stack until a page of the type registered under viewPath
+        /// is on top; when the stack holds no such page, the root page is reached.
+        /// </summary>
+        public async Task GoBackToPageAsync(string viewPath)
+        {
+            if (!(Application.Current.MainPage is NavigationPage navigationPage))
+            {
+                _logger.LogInformation($"Navigation page not found while going back to {viewPath}");
+                return;
+            }
+
+            var pageType = (await GetPageFromViewPath(viewPath)).GetType();
+            while (navigationPage.Navigation.NavigationStack.Count > 1
+                   && navigationPage.Navigation.NavigationStack.Last().GetType() != pageType)
+            {
+                await navigationPage.Navigation.PopAsync();
+            }
+        }
+
         public async Task SetRootView(string viewPath, INavigationParameters parameters = null, bool withNavigation = true)
         {
             var page = await GetPageAfterCallingNavigationAware(viewPath, parameters);

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Component.Contracts;
 using Component.DeviceInteraction.Commands;
+using Command = Component.DeviceInteraction.Commands.Command;
 using Component.DeviceInteraction.Models;
 
 namespace Component.DeviceInteraction.ViewModels

@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.DeviceInteraction.Commands;
+using Command = Component.DeviceInteraction.Commands.Command;
 using Component.DeviceInteraction.Services;
 
 namespace Component.DeviceInteraction.ViewModels

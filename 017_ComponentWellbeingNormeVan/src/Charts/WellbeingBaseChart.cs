@@ -39,6 +39,11 @@ namespace Component.Wellbeing.NormeVan.Charts
         public byte BarAreaAlpha { get; set; } = 32;
 
         /// <summary>
+        /// The brand's colours used for axis, labels and bars.
+        /// </summary>
+        public BrandColors Colors { get; set; }
+
+        /// <summary>
         /// Sizes are units multiplied by deviceDensity, and small devices use fixed values instead.
         /// At density 2, YAxisMinimumMargin is 44 and HeaderHeight is 24.
         /// </summary>
@@ -121,7 +126,7 @@ namespace Component.Wellbeing.NormeVan.Charts
         /// </summary>
         protected void SetCurrentSelectedIntervalForDailyGraph()
         {
-            if (CurrentHistorySelection == HistoricPeriod.Dayly && Entries.Count() > 1)
+            if (CurrentHistorySelection == HistoricPeriod.ThreeTimesOfToday && Entries.Count() > 1)
             {
                 var now = DateTime.Now;
                 if (now.Hour < 12)
@@ -281,7 +286,7 @@ namespace Component.Wellbeing.NormeVan.Charts
             // Leftover width is split evenly to centre the bars. Weekly charts drop it and start
             // at the left margin.
             var realContentSpace = width - horizontalSpace;
-            if (CurrentHistorySelection == HistoricPeriod.Weekly)
+            if (CurrentHistorySelection == HistoricPeriod.LastSevenDays)
             {
                 realContentSpace = 0;
             }

@@ -99,7 +99,7 @@ namespace Component.Wellbeing.NormeVan.Charts
             var horizontalSpace = Margin + itemSize.Width / 2 +
                                   (Entries.Count() - 1) * (itemSize.Width + Margin);
             var realContentSpace = width - horizontalSpace;
-            if (CurrentHistorySelection == HistoricPeriod.Weekly)
+            if (CurrentHistorySelection == HistoricPeriod.LastSevenDays)
             {
                 realContentSpace = 0;
             }

@@ -23,6 +23,11 @@ namespace Component.Wellbeing.NormeVan.ViewModel
 
         protected double MobileDeviceDensity;
 
+        /// <summary>
+        /// The brand's colours, read once when the view model is created.
+        /// </summary>
+        protected BrandColors BrandColors { get; }
+
         public WellbeingData WellbeingHistoricData
         {
             get => _wellbeingHistoricData;
@@ -65,13 +70,13 @@ namespace Component.Wellbeing.NormeVan.ViewModel
             // initial share a label.
             switch (historicPeriod)
             {
-                case HistoricPeriod.Today:
+                case HistoricPeriod.ThreeTimesOfToday:
                     return GenerateThreeTimesOfTodayLabel(activityRecord);
-                case HistoricPeriod.Week:
+                case HistoricPeriod.LastSevenDays:
                     return activityRecord.PeriodStart.ToString("ddd");
-                case HistoricPeriod.Month:
+                case HistoricPeriod.LastFourWeeks:
                     return GenerateCalendarWeekLabel(activityRecord);
-                case HistoricPeriod.Year:
+                case HistoricPeriod.LastTwelveMonths:
                     return activityRecord.PeriodStart.ToString("MMM").Substring(0, 1);
                 default:
                     throw new ArgumentOutOfRangeException(nameof(historicPeriod), historicPeriod, null);
@@ -121,7 +126,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel
             // record equal to the last one is highlighted too.
             var entriesList = new ObservableCollection<Entry>(currentHistoryEntries.Select(
                 entry => GenerateSingleEntry(entry,
-                    entry.Equals(currentHistoryEntries.Last()) && CurrentHistorySelection != HistoricPeriod.Today,
+                    entry.Equals(currentHistoryEntries.Last()) && CurrentHistorySelection != HistoricPeriod.ThreeTimesOfToday,
                     activity)))
             {
                 // A zero-valued entry is appended after the real ones, which keeps the value axis
@@ -136,8 +141,8 @@ namespace Component.Wellbeing.NormeVan.ViewModel
         {
             switch (historicPeriod)
             {
-                case HistoricPeriod.Today:
-                case HistoricPeriod.Week:
+                case HistoricPeriod.ThreeTimesOfToday:
+                case HistoricPeriod.LastSevenDays:
                 {
                     // Short periods show hours and minutes, with hours not capped at 24: 5,400,000
                     // ms gives "1:30", 90,000,000 ms gives "25:00".
@@ -146,8 +151,8 @@ namespace Component.Wellbeing.NormeVan.ViewModel
                     return
                         $"{(int) timeParts.TotalHours}{timeParts:\\:mm}";
                 }
-                case HistoricPeriod.Month:
-                case HistoricPeriod.Year:
+                case HistoricPeriod.LastFourWeeks:
+                case HistoricPeriod.LastTwelveMonths:
                 {
                     // Long periods show whole hours rounded half away from zero: 9,000,000 ms is
                     // 2.5 h and shows "3h".

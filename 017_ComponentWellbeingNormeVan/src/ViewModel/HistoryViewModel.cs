@@ -49,7 +49,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel
         }
 
         public HistoryViewModel(IUiThreadService uiThreadService, IDataTrackingService dataTrackingService, 
-            HistoricPeriod initialHistoricSelection = HistoricPeriod.Week) : base(uiThreadService)
+            HistoricPeriod initialHistoricSelection = HistoricPeriod.LastSevenDays) : base(uiThreadService)
         {
             _dataTrackingService = dataTrackingService;
             _currentHistorySelection = initialHistoricSelection;

@@ -17,9 +17,9 @@ namespace Component.Wellbeing.NormeVan.Forms.Converters
                     break;
                 case Activity.ModerateMovement:
                     break;
-                case Activity.PhysicalActivity:
+                case Activity.Wearing:
                     break;
-                case Activity.SocialActivity:
+                case Activity.Social:
                     return NormeVanFontIcons.SocialActivity;
                 default:
                     throw new ArgumentOutOfRangeException(nameof(value), value, null);

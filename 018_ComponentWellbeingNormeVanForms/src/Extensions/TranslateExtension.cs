@@ -7,8 +7,8 @@ namespace Component.Wellbeing.NormeVan.Forms.Extensions
     /// <summary>
     /// This lets XAML give the key as element content instead of as a Text attribute.
     /// </summary>
-    [Forms.ContentProperty(nameof(Text))]
-    public class TranslateExtension : Forms.Xaml.IMarkupExtension
+    [Xamarin.Forms.ContentProperty(nameof(Text))]
+    public class TranslateExtension : Xamarin.Forms.Xaml.IMarkupExtension
     {
         private readonly ILocalizationService _localizationService;
 
@@ -18,7 +18,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Extensions
         {
             // Startup.ServiceProvider must be set before any instance is created, including from
             // XAML.
-            _localizationService = Forms.Xaml.IServiceProviderExtensions.GetService<ILocalizationService>(Startup.ServiceProvider);
+            _localizationService = Xamarin.Forms.Xaml.IServiceProviderExtensions.GetService<ILocalizationService>(Startup.ServiceProvider);
         }
 
         public object ProvideValue(IServiceProvider serviceProvider)

@@ -6,7 +6,6 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
 {
     [ExcludeFromCodeCoverage]
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Resources/NormeVanResourceDictionarySmallDevice.xaml")]
     public partial class NormeVanResourceDictionarySmallDevice : ResourceDictionary
     {
         public NormeVanResourceDictionarySmallDevice()

@@ -12,13 +12,13 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
         /// Styles are merged before the colours are added. Because Add throws on a key that already
         /// exists, calling this twice on the same dictionary fails.
         /// </summary>
-        public static void Init(Forms.ResourceDictionary resourceDictionary, IDeviceInformationService deviceInformationService, IBrandingService brandingService)
+        public static void Init(Xamarin.Forms.ResourceDictionary resourceDictionary, IDeviceInformationService deviceInformationService, IBrandingService brandingService)
         {
             MergeResourceDictionaries(resourceDictionary, deviceInformationService);
             SetBrandSpecificColors(brandingService, resourceDictionary);
         }
 
-        private static void MergeResourceDictionaries(Forms.ResourceDictionary resourceDictionary, IDeviceInformationService deviceInformationService)
+        private static void MergeResourceDictionaries(Xamarin.Forms.ResourceDictionary resourceDictionary, IDeviceInformationService deviceInformationService)
         {
             // Exactly one of the two size dictionaries is merged, never both.
             if (deviceInformationService.IsSmallDevice())
@@ -31,7 +31,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
             }
         }
 
-        private static void SetBrandSpecificColors(IBrandingService brandingService, Forms.ResourceDictionary resourceDictionary)
+        private static void SetBrandSpecificColors(IBrandingService brandingService, Xamarin.Forms.ResourceDictionary resourceDictionary)
         {
             var brandColors = brandingService.GetBrandColors();
 
@@ -48,7 +48,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
                 }
 
                 var value = (Drawing.Color)propertyInfo.GetValue(brandColors);
-                resourceDictionary.Add($"Wellbeing.{propertyInfo.Name}", (Forms.Color)value);
+                resourceDictionary.Add($"Wellbeing.{propertyInfo.Name}", (Xamarin.Forms.Color)value);
             }
         }
     }

@@ -1,10 +1,8 @@
 using Microsoft.Extensions.DependencyInjection;
-using Component.Contracts.ThirdPartyFramework;
 using Component.Wellbeing.NormeVan.Forms.Extensions;
 using Component.Wellbeing.NormeVan.Forms.Helper;
 using Component.Wellbeing.NormeVan.Forms.Resources;
 using Component.Wellbeing.NormeVan.Helper;
-using Component.Wellbeing.NormeVan.ViewModels;
 using Component.Wellbeing.Contracts;
 using Component.Wellbeing.Contracts.Models;
 using Microcharts;
@@ -16,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Component.Wellbeing.NormeVan.Forms.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HistoryView : ContentView
     {
         /// <summary>
@@ -35,10 +32,10 @@ namespace Component.Wellbeing.NormeVan.Forms.Views
             periodButtons.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             periodButtons.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
             periodButtons.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
-            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.Day, 0, "TA-TodayButton", "WellbeingNormeVan_HistoryChart_Period_Day"));
-            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.Week, 1, "TA-WeekButton", "WellbeingNormeVan_HistoryChart_Period_Week"));
-            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.Month, 2, "TA-MonthButton", "WellbeingNormeVan_HistoryChart_Period_Month"));
-            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.Year, 3, "TA-YearButton", "WellbeingNormeVan_HistoryChart_Period_Year"));
+            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.ThreeTimesOfToday, 0, "TA-TodayButton", "WellbeingNormeVan_HistoryChart_Period_Day"));
+            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.LastSevenDays, 1, "TA-WeekButton", "WellbeingNormeVan_HistoryChart_Period_Week"));
+            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.LastFourWeeks, 2, "TA-MonthButton", "WellbeingNormeVan_HistoryChart_Period_Month"));
+            periodButtons.Children.Add(CreatePeriodButton(HistoricPeriod.LastTwelveMonths, 3, "TA-YearButton", "WellbeingNormeVan_HistoryChart_Period_Year"));
 
             var periodGroup = new Frame();
             periodGroup.SetDynamicResource(VisualElement.BackgroundColorProperty, "Wellbeing.ControlBackgroundColor");
@@ -49,9 +46,9 @@ namespace Component.Wellbeing.NormeVan.Forms.Views
             Grid.SetRow(legend, 2);
             legend.SetBinding(BindableObject.BindingContextProperty, "HistoryContentViewModel");
             legend.ControlTemplate = (ControlTemplate)Resources["PhysicalHistoryChartLegend"];
-            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.Physical, "PhysicalHistoryChartLegend"));
-            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.Social, "SocialHistoryChartLegend"));
-            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.Hearing, "HearingHistoryChartLegend"));
+            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.PhysicalActivity, "PhysicalHistoryChartLegend"));
+            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.SocialActivity, "SocialHistoryChartLegend"));
+            legend.Triggers.Add(CreateLegendTrigger(NormeVanCategory.HearingActivity, "HearingHistoryChartLegend"));
 
             var header = new Grid
             {

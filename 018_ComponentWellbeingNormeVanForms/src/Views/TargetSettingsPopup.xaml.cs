@@ -1,5 +1,4 @@
 using Component.Wellbeing.NormeVan.ViewModel;
-using Component.Wellbeing.Contracts.WellbeingService;
 using System.Diagnostics.CodeAnalysis;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

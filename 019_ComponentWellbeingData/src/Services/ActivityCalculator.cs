@@ -52,29 +52,29 @@ namespace Component.Wellbeing.Data.Services
             // both today and yesterday.
             return new List<ActualActivity>
             {
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.Moderate, fitbitPackages),
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.Intensive, fitbitPackages),
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.Sedentary, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.ModerateMovement, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.FastMovement, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Today, Activity.Wearing, fitbitPackages),
 
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.Moderate, fitbitPackages),
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.Intensive, fitbitPackages),
-                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.Sedentary, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.ModerateMovement, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.FastMovement, fitbitPackages),
+                ActivityTrackingCalculator.CreateActualActivity(ActualPeriod.Yesterday, Activity.Wearing, fitbitPackages),
 
                 SocialActivityTodayCalculator.CalculateTodayActivity(fitbitPackages, new SocialScoresCalculator())
             };
         }
 
         /// <summary>
-        /// Order in the result is CurrentWeek, CurrentMonth, LastWeek, LastMonth, then social
+        /// Order in the result is ThreeTimesOfToday, LastFourWeeks, LastSevenDays, LastTwelveMonths, then social
         /// history; consumers that depend on position see this order.
         /// </summary>
         private static IEnumerable<HistoricActivity> CalculateHistoricActivities(IList<FitbitPackage> fitbitPackages)
         {
             var historicActivities = new List<HistoricActivity>();
-            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.CurrentWeek, fitbitPackages));
-            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.CurrentMonth, fitbitPackages));
-            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.LastWeek, fitbitPackages));
-            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.LastMonth, fitbitPackages));
+            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.ThreeTimesOfToday, fitbitPackages));
+            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.LastFourWeeks, fitbitPackages));
+            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.LastSevenDays, fitbitPackages));
+            historicActivities.AddRange(ActivityTrackingCalculator.CreateHistoricActivity(HistoricPeriod.LastTwelveMonths, fitbitPackages));
             historicActivities.AddRange(SocialActivityHistoryCalculator.CalculateHistoricActivities(fitbitPackages, new SocialScoresCalculator()));
             return historicActivities;
         }

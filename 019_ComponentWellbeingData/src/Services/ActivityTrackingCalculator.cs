@@ -81,11 +81,11 @@ namespace Component.Wellbeing.Data.Services
         {
             switch (activity)
             {
-                // Mobility class 4 is moderate and 5 or 6 is intensive; Sedentary counts every
+                // Mobility class 4 is moderate and 5 or 6 is intensive; Wearing counts every
                 // package, whatever its class.
-                case Activity.Moderate: return mobilityClass == 4;
-                case Activity.Intensive: return mobilityClass == 5 || mobilityClass == 6;
-                case Activity.Sedentary: return true;
+                case Activity.ModerateMovement: return mobilityClass == 4;
+                case Activity.FastMovement: return mobilityClass == 5 || mobilityClass == 6;
+                case Activity.Wearing: return true;
                 default: return false;
             }
         }

@@ -12,7 +12,7 @@ namespace Component.Wellbeing.Data.Services
     {
         /// <summary>
         /// Packages are scored into days once, and that result is shared by all periods. The output
-        /// order is fixed: today's three time slots, then last week, last month and last three
+        /// order is fixed: today's three time slots, then the last seven days, four weeks and twelve
         /// months.
         /// </summary>
         public static IEnumerable<HistoricActivity> CalculateHistoricActivities(IList<Component.Contracts.Models.FitbitPackage> fitbitPackages, ISocialScoresCalculator socialScoresCalculator)
@@ -21,9 +21,9 @@ namespace Component.Wellbeing.Data.Services
 
             var historicActivities = new List<HistoricActivity>();
             historicActivities.AddRange(CalculateHistoricActivitiesForThreeTimesOfToday(activitiesPerDay));
-            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastWeek, activitiesPerDay));
-            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastMonth, activitiesPerDay));
-            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastThreeMonths, activitiesPerDay));
+            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastSevenDays, activitiesPerDay));
+            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastFourWeeks, activitiesPerDay));
+            historicActivities.AddRange(CalculateAverageHistoricActivities(HistoricPeriod.LastTwelveMonths, activitiesPerDay));
 
             return historicActivities;
         }
@@ -41,7 +41,7 @@ namespace Component.Wellbeing.Data.Services
             return activities.Select(activityRecord => new HistoricActivity
             {
                 Activity = Contracts.Models.Activity.Social,
-                HistoricPeriod = Contracts.Models.HistoricPeriod.ThreeTimesToday,
+                HistoricPeriod = Contracts.Models.HistoricPeriod.ThreeTimesOfToday,
                 ActivityRecord = activityRecord
             }).ToList();
         }

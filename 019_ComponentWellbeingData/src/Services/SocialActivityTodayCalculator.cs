@@ -76,7 +76,7 @@ namespace Component.Wellbeing.Data.Services
             var socialActivitiesAfternoon = new List<SocialActivity>();
             var socialActivitiesEvening = new List<SocialActivity>();
 
-            var incrementor = new HistoricPeriodIncrementor(HistoricPeriod.ThreeTimesToday, date);
+            var incrementor = new HistoricPeriodIncrementor(HistoricPeriod.ThreeTimesOfToday, date);
 
             // Each record reads the incrementor before MoveNext, so this order decides which slot
             // is which.

@@ -49,7 +49,7 @@ namespace Component.Wellbeing.Data.Services
         private DateTime GetDayOfActualActivity()
         {
             // The day is taken from the Physical activity's Today period, not the Social one.
-            return _wellbeingData.ForActualPeriod(ActualPeriod.Today, Activity.Physical).PeriodStart.Date;
+            return _wellbeingData.ForActualPeriod(ActualPeriod.Today, Activity.ModerateMovement).PeriodStart.Date;
         }
 
         private void TriggerSendDataEvent()

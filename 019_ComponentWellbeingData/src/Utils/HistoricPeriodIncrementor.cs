@@ -46,11 +46,11 @@ namespace Component.Wellbeing.Data.Utils
 
             var now = LocalDateTime.FromDateTime(endDate.Value);
 
-            if (period == HistoricPeriod.Period1)
+            if (period == HistoricPeriod.ThreeTimesOfToday)
             {
                 _currentTime = now.Date.AtMidnight(); // Midnight is necessary for the loop calculation to work properly
             }
-            else if (period == HistoricPeriod.Period3)
+            else if (period == HistoricPeriod.LastFourWeeks)
             {
                 // Previous returns a strictly earlier Monday, so with -3 the four weeks end after
                 // the current week. Example: on a Wednesday, the start is the Monday two days
@@ -61,11 +61,11 @@ namespace Component.Wellbeing.Data.Utils
 
                 _currentTime = now.Date.Previous(IsoDayOfWeek.Monday).AtMidnight().PlusWeeks(weekAdjustment);
             }
-            else if (period == HistoricPeriod.Period2)
+            else if (period == HistoricPeriod.LastSevenDays)
             {
                 _currentTime = now.Date.AtMidnight().PlusDays(-6);
             }
-            else if (period == HistoricPeriod.Period4)
+            else if (period == HistoricPeriod.LastTwelveMonths)
             {
                 _currentTime = now.Date.AtMidnight().PlusMonths(-11);
                 // Moves back to day 1 of that month. Example: day 15, shifted 11 months back,
@@ -76,21 +76,21 @@ namespace Component.Wellbeing.Data.Utils
 
         private void IncrementCurrentTime()
         {
-            if (_period == HistoricPeriod.Period1)
+            if (_period == HistoricPeriod.ThreeTimesOfToday)
             {
                 // From midnight the first step is 12 hours and later ones are 6, giving 00-12,
                 // 12-18 and 18-24 for the three Period1 slots.
                 _currentTime = _currentTime.TimeOfDay.TickOfDay == 0 ? _currentTime.PlusHours(12) : _currentTime.PlusHours(6);
             }
-            else if (_period == HistoricPeriod.Period3)
+            else if (_period == HistoricPeriod.LastFourWeeks)
             {
                 _currentTime = _currentTime.PlusWeeks(1);
             }
-            else if (_period == HistoricPeriod.Period2)
+            else if (_period == HistoricPeriod.LastSevenDays)
             {
                 _currentTime = _currentTime.PlusDays(1);
             }
-            else if (_period == HistoricPeriod.Period4)
+            else if (_period == HistoricPeriod.LastTwelveMonths)
             {
                 _currentTime = _currentTime.PlusMonths(1);
             }
@@ -104,13 +104,13 @@ namespace Component.Wellbeing.Data.Utils
         {
             switch (_period)
             {
-                case HistoricPeriod.Period1:
+                case HistoricPeriod.ThreeTimesOfToday:
                     return 3;
-                case HistoricPeriod.Period2:
+                case HistoricPeriod.LastSevenDays:
                     return 7;
-                case HistoricPeriod.Period3:
+                case HistoricPeriod.LastFourWeeks:
                     return 4;
-                case HistoricPeriod.Period4:
+                case HistoricPeriod.LastTwelveMonths:
                     return 12;
                 default:
                     return 0;

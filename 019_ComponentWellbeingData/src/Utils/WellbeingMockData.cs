@@ -24,10 +24,10 @@ namespace Component.Wellbeing.Data.Utils
             var historicActivities = new List<HistoricActivity>();
             // The counts are how many consecutive sub-periods each historic period gets, advanced
             // by HistoricPeriodIncrementor from its starting period.
-            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.CurrentWeek, 3));
-            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.LastWeek, 7));
-            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.CurrentMonth, 4));
-            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.LastMonth, 12));
+            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.ThreeTimesOfToday, 3));
+            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.LastSevenDays, 7));
+            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.LastFourWeeks, 4));
+            historicActivities.AddRange(CreateRandomHistoricActivities(HistoricPeriod.LastTwelveMonths, 12));
 
             return new WellbeingData(actualActivities, historicActivities);
         }
@@ -97,11 +97,11 @@ namespace Component.Wellbeing.Data.Utils
         {
             var quality = GetRandomEnumValue<QualityIndicator>();
 
-            // Invalid quality and Social both force a zero Duration; only Social gets a Level,
+            // Unknown quality and Social both force a zero Duration; only Social gets a Level,
             // drawn from 0 to 4 inclusive.
             return new ActivityRecord
             {
-                Duration = quality == QualityIndicator.Invalid || activity == Activity.Social
+                Duration = quality == QualityIndicator.Unknown || activity == Activity.Social
                     ? TimeSpan.Zero : GetRandomTimeSpanForPeriod(period),
                 Quality = quality,
                 Level = activity == Activity.Social ? new Random().Next(0, 5) : default
@@ -116,10 +116,10 @@ namespace Component.Wellbeing.Data.Utils
             // example LastWeek with 10 and 0.5 gives 5 hours.
             switch (period)
             {
-                case HistoricPeriod.CurrentWeek: return TimeSpan.FromHours(rand.Next(8) * rand.NextDouble());
-                case HistoricPeriod.LastWeek: return TimeSpan.FromHours(rand.Next(24) * rand.NextDouble());
-                case HistoricPeriod.CurrentMonth: return TimeSpan.FromDays(rand.Next(7) * rand.NextDouble());
-                case HistoricPeriod.LastMonth: return TimeSpan.FromDays(rand.Next(30) * rand.NextDouble());
+                case HistoricPeriod.ThreeTimesOfToday: return TimeSpan.FromHours(rand.Next(8) * rand.NextDouble());
+                case HistoricPeriod.LastSevenDays: return TimeSpan.FromHours(rand.Next(24) * rand.NextDouble());
+                case HistoricPeriod.LastFourWeeks: return TimeSpan.FromDays(rand.Next(7) * rand.NextDouble());
+                case HistoricPeriod.LastTwelveMonths: return TimeSpan.FromDays(rand.Next(30) * rand.NextDouble());
                 default: return TimeSpan.FromHours(rand.Next(8) * rand.NextDouble());
             }
         }

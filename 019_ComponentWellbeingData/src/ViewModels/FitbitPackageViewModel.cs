@@ -1,6 +1,7 @@
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Wellbeing.Data.Commands;
+using Command = Component.Wellbeing.Data.Commands.Command;
 using Component.Wellbeing.Data.Services;
 using Component.Wellbeing.Data.Utils;
 using Newtonsoft.Json;

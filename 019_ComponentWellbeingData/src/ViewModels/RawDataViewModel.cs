@@ -53,10 +53,10 @@ namespace Component.Wellbeing.Data.ViewModels
                 {
                     CreateActualActivitiyRecords(newReceivedData, Today, ActualPeriod.Today),
                     CreateActualActivitiyRecords(newReceivedData, Yesterday, ActualPeriod.Yesterday),
-                    CreateHistoricActivityRecords(newReceivedData, ThreeTimesOfToday, HistoricPeriod.Period1),
-                    CreateHistoricActivityRecords(newReceivedData, LastSevenDays, HistoricPeriod.Period2),
-                    CreateHistoricActivityRecords(newReceivedData, LastFourWeeks, HistoricPeriod.Period3),
-                    CreateHistoricActivityRecords(newReceivedData, LastTwelveMonths, HistoricPeriod.Period4)
+                    CreateHistoricActivityRecords(newReceivedData, ThreeTimesOfToday, HistoricPeriod.ThreeTimesOfToday),
+                    CreateHistoricActivityRecords(newReceivedData, LastSevenDays, HistoricPeriod.LastSevenDays),
+                    CreateHistoricActivityRecords(newReceivedData, LastFourWeeks, HistoricPeriod.LastFourWeeks),
+                    CreateHistoricActivityRecords(newReceivedData, LastTwelveMonths, HistoricPeriod.LastTwelveMonths)
                 };
         }
 
@@ -69,7 +69,7 @@ namespace Component.Wellbeing.Data.ViewModels
             return new ActivityRecords
                        {
                            Name = name,
-                           WearingTime = new List<ActivityRecord> { data.ForActualPeriod(actualPeriod, Activity.WearingTime) },
+                           WearingTime = new List<ActivityRecord> { data.ForActualPeriod(actualPeriod, Activity.Wearing) },
                            ModerateMovement = new List<ActivityRecord> { data.ForActualPeriod(actualPeriod, Activity.ModerateMovement) },
                            FastMovement = new List<ActivityRecord> { data.ForActualPeriod(actualPeriod, Activity.FastMovement) }
                        };
@@ -84,7 +84,7 @@ namespace Component.Wellbeing.Data.ViewModels
             return new ActivityRecords
             {
                 Name = name,
-                WearingTime = data.ForHistoricPeriod(historicPeriod, Activity.WearingTime).ToList(),
+                WearingTime = data.ForHistoricPeriod(historicPeriod, Activity.Wearing).ToList(),
                 ModerateMovement = data.ForHistoricPeriod(historicPeriod, Activity.ModerateMovement).ToList(),
                 FastMovement = data.ForHistoricPeriod(historicPeriod, Activity.FastMovement).ToList()
             };

@@ -36,11 +36,11 @@ namespace Component.Wellbeing.Data.Forms.Views
             // Unboxing throws when value is null or not a QualityIndicator.
             switch ((QualityIndicator)value)
             {
-                case QualityIndicator.Good:
+                case QualityIndicator.High:
                     return "#008000";
-                case QualityIndicator.Acceptable:
+                case QualityIndicator.Medium:
                     return "#808000";
-                case QualityIndicator.Bad:
+                case QualityIndicator.Low:
                     return "#800000";
             }
             // Any other quality level falls back to grey.

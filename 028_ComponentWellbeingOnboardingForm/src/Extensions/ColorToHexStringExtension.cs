@@ -7,6 +7,8 @@ namespace Component.Wellbeing.Onboarding.Forms.Extensions
     [ContentProperty("Color")]
     public partial class ColorToHexStringExtension : IMarkupExtension
     {
+        public Color Color { get; set; }
+
         /// <summary>
         /// The result is in #AARRGGBB form, so opaque red gives "#FFFF0000".
         /// </summary>

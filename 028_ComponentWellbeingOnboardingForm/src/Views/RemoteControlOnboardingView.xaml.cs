@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using Microsoft.Extensions.DependencyInjection;
 
 using Component.Wellbeing.Onboarding.ViewModels;
 

@@ -76,7 +76,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
         /// </summary>
         public override void Initialize()
         {
-            HearingActivity?.Initialize(Activity.HearingAid);
+            HearingActivity?.Initialize(Activity.Wearing);
             HistoryViewModel.Initialize(NormeVanCategory.HearingActivity);
             InfoBannerViewModel?.Initialize(NormeVanCategory.HearingActivity);
             TargetSettingsViewModel.Initialize(NormeVanCategory.HearingActivity);

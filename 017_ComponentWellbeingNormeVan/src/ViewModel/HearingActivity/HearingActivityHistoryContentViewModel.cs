@@ -57,10 +57,10 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
         //Display this value if no entries are available from backend.
         internal static readonly IDictionary<HistoricPeriod, int> DefaultMaxValuesPerHistoricPeriod = new Dictionary<HistoricPeriod, int>
         {
-            { HistoricPeriod.Day, 3 },
-            { HistoricPeriod.Week, 9 },
-            { HistoricPeriod.Month, 63 },
-            { HistoricPeriod.Year, 252 },
+            { HistoricPeriod.ThreeTimesOfToday, 3 },
+            { HistoricPeriod.LastSevenDays, 9 },
+            { HistoricPeriod.LastFourWeeks, 63 },
+            { HistoricPeriod.LastTwelveMonths, 252 },
         };
 
         /// <summary>
@@ -69,14 +69,14 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
         /// </summary>
         protected override void PrepareActivityChart(WellbeingData wellbeingData, HistoricPeriod historicPeriod)
         {
-            var currentHistoryEntries = WellbeingHistoricData.ForHistoricPeriod(CurrentHistorySelection, Activity.HearingAid);
+            var currentHistoryEntries = WellbeingHistoricData.ForHistoricPeriod(CurrentHistorySelection, Activity.Wearing);
             CalculateWearingTimeForGivenHistoricPeriod(currentHistoryEntries);
             SetSelectedHistoryChartMaxHour(historicPeriod);
         }
 
         protected override Chart DrawActivityChart()
         {
-            var entries = GenerateEntries(Activity.HearingAid);
+            var entries = GenerateEntries(Activity.Wearing);
 
             var chart = new WellbeingHearingActivityHistoryChart(MobileDeviceDensity, _deviceInformationService.IsSmallDevice(), _localizationService)
             {
@@ -114,9 +114,9 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
         /// </summary>
         private void CalculateWearingTimeForGivenHistoricPeriod(ICollection<ActivityRecord> currentHistoryEntries)
         {
-            if (CurrentHistorySelection == HistoricPeriod.Day)
+            if (CurrentHistorySelection == HistoricPeriod.ThreeTimesOfToday)
             {
-                var record = WellbeingHistoricData.ForActualPeriod(ActualPeriod.Today, Activity.HearingAid);
+                var record = WellbeingHistoricData.ForActualPeriod(ActualPeriod.Today, Activity.Wearing);
                 HearingActivityValue = CalculateDisplayedDuration(record.Duration.TotalMilliseconds, CurrentHistorySelection);
             }
             else
@@ -132,7 +132,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
         /// </summary>
         private void SetSelectedHistoryChartMaxHour(HistoricPeriod historicPeriod)
         {
-            var durationMaxs = WellbeingHistoricData.ForHistoricPeriod(historicPeriod, Activity.HearingAid).Select(e => e.Duration.TotalHours);
+            var durationMaxs = WellbeingHistoricData.ForHistoricPeriod(historicPeriod, Activity.Wearing).Select(e => e.Duration.TotalHours);
             double maxDurationValue = durationMaxs.Max();
             // For example a longest day of 2.4 h in the day view gives max(3, 2.4), which rounds
             // up to 3.

@@ -31,7 +31,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.HearingActivity
             InfoPopupViewModel infoPopupViewModel)
             : base(uiThreadService, localizationService, popupNavigationService, infoPopupViewModel)
         {
-            ActivityType = Activity.HearingAid;
+            ActivityType = Activity.Wearing;
         }
 
         public override void Update(WellbeingData wellbeingData)

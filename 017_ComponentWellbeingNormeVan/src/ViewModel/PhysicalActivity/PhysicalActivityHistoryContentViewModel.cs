@@ -63,10 +63,10 @@ namespace Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity
         //Display this value if no entries are available from backend.
         internal static readonly IDictionary<HistoricPeriod, int> DefaultMaxValuesPerHistoricPeriod = new Dictionary<HistoricPeriod, int>
         {
-            { HistoricPeriod.Day, 2 },
-            { HistoricPeriod.Week, 9 },
-            { HistoricPeriod.Month, 63 },
-            { HistoricPeriod.Year, 252 },
+            { HistoricPeriod.ThreeTimesOfToday, 2 },
+            { HistoricPeriod.LastSevenDays, 9 },
+            { HistoricPeriod.LastFourWeeks, 63 },
+            { HistoricPeriod.LastTwelveMonths, 252 },
         };
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity
         /// </summary>
         private void CalculateMovementDurationForGivenHistoricPeriod(ICollection<ActivityRecord> moderateMovementHistoricRecords, ICollection<ActivityRecord> fastMovementHistoricRecords)
         {
-            if (CurrentHistorySelection == HistoricPeriod.Day)
+            if (CurrentHistorySelection == HistoricPeriod.ThreeTimesOfToday)
             {
                 var moderateMovementRecord = WellbeingHistoricData.ForActualPeriod(ActualPeriod.Today, Activity.ModerateMovement);
                 ModerateMovementDuration = CalculateDisplayedDuration(moderateMovementRecord.Duration.TotalMilliseconds, CurrentHistorySelection);

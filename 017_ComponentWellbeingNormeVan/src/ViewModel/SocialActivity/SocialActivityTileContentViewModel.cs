@@ -31,7 +31,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.SocialActivity
             ProgressBarViewModel progressBarViewModel)
             : base(uiThreadService, localizationService, popupNavigationService, infoPopupViewModel)
         {
-            ActivityType = Activity.SocialActivity;
+            ActivityType = Activity.Social;
             ProgressBarViewModel = progressBarViewModel;
         }
 
@@ -40,7 +40,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.SocialActivity
         /// </summary>
         public override void Update(WellbeingData wellbeingData)
         {
-            Level = wellbeingData.ForActualPeriod(ActualPeriod.Today, Activity.SocialActivity).Level;
+            Level = wellbeingData.ForActualPeriod(ActualPeriod.Today, Activity.Social).Level;
             // Level is set first because the bar is fed from the property just written. The null
             // check lets the tile work without a bar.
             ProgressBarViewModel?.Update(Level, SocialActivityMaxProgressValue);

@@ -1,0 +1,29 @@
+using System.Collections;
+using System.Collections.Generic;
+using Component.Contracts;
+
+namespace Component.Core.Navigation
+{
+    public class NavigationParameters : INavigationParameters
+    {
+        private readonly Dictionary<string, object> _parameters = new Dictionary<string, object>();
+
+        public void Add(string key, object value) => _parameters.Add(key, value);
+
+        public bool TryGetValue<T>(string key, out T value)
+        {
+            if (_parameters.TryGetValue(key, out var stored) && stored is T typed)
+            {
+                value = typed;
+                return true;
+            }
+
+            value = default;
+            return false;
+        }
+
+        public IEnumerator<KeyValuePair<string, object>> GetEnumerator() => _parameters.GetEnumerator();
+
+        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
+    }
+}

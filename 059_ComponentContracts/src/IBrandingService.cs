@@ -1,0 +1,10 @@
+namespace Component.Contracts
+{
+    /// <summary>
+    /// Gives the colours of the brand the app runs as.
+    /// </summary>
+    public interface IBrandingService
+    {
+        BrandColors GetBrandColors();
+    }
+}

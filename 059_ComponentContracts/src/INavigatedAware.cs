@@ -1,0 +1,10 @@
+namespace Component.Contracts
+{
+    /// <summary>
+    /// A view model that receives the navigation parameters when its page is navigated to.
+    /// </summary>
+    public interface INavigatedAware
+    {
+        void OnNavigatedTo(INavigationParameters parameters);
+    }
+}

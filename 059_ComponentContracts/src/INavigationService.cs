@@ -1,0 +1,24 @@
+using System.Threading.Tasks;
+
+namespace Component.Contracts
+{
+    /// <summary>
+    /// Navigates between pages registered under view paths.
+    /// </summary>
+    public interface INavigationService
+    {
+        Task NavigateAsync(string viewPath, INavigationParameters parameters = null);
+
+        Task GoBackAsync();
+
+        /// <summary>
+        /// Pops pages until the page registered under the view path is on top.
+        /// </summary>
+        Task GoBackToPageAsync(string viewPath);
+
+        /// <summary>
+        /// Makes the page the new root, wrapped in a navigation page when withNavigation is true.
+        /// </summary>
+        Task SetRootView(string viewPath, INavigationParameters parameters = null, bool withNavigation = true);
+    }
+}

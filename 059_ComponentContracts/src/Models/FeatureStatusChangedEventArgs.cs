@@ -1,0 +1,9 @@
+using System;
+
+namespace Component.Contracts.Models
+{
+    public class FeatureStatusChangedEventArgs : EventArgs
+    {
+        public FeatureStatus Status { get; set; }
+    }
+}

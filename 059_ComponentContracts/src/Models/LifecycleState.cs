@@ -1,0 +1,8 @@
+namespace Component.Contracts.Models
+{
+    public enum LifecycleState
+    {
+        LifecycleAppActive,
+        LifecycleAppInactive
+    }
+}

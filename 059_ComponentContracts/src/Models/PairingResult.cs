@@ -1,0 +1,9 @@
+namespace Component.Contracts.Models
+{
+    public enum PairingResult
+    {
+        Success,
+        Failed,
+        Cancelled
+    }
+}
