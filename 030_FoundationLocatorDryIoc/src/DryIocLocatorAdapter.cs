@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DryIoc;
 using Foundation.Core.BusinessLayer.Locator;
-using Foundation.Core.Constants;
 using JetBrains.Annotations;
 
 namespace Foundation.Locator.DryIoc

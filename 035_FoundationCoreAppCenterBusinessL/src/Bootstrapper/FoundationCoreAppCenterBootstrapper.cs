@@ -1,5 +1,6 @@
 using Foundation.Core.AppCenter.BusinessLayer.Logger.AppCenter;
 using Foundation.Core.BusinessLayer.Logger;
+using Foundation.Core.BusinessLayer.Logger.AppCenter;
 using Foundation.Core.BusinessLayer.MetaInformation;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 

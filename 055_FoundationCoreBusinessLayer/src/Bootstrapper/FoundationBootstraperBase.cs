@@ -1,0 +1,53 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.HttpManager;
+using Foundation.Core.BusinessLayer.Manager.DebugItems;
+using Foundation.Core.BusinessLayer.Manager.HttpManager;
+using Foundation.Core.BusinessLayer.Manager.Lifecycle;
+using Foundation.Core.BusinessLayer.MetaInformation;
+using Foundation.Core.BusinessLayer.ServiceLocator;
+using Foundation.Core.Contracts;
+using Foundation.Core.Internals.Parser;
+
+namespace Foundation.Core.BusinessLayer.Bootstrapper
+{
+    /// <summary>
+    /// Start of the foundation layer for the locator generation of the apps: the platform
+    /// bootstrapper derives from it, adds its own services and fills in the platform steps.
+    /// </summary>
+    public abstract class FoundationBootstraperBase
+    {
+        /// <summary>
+        /// Registers the services that are the same on every platform, each as one shared instance.
+        /// </summary>
+        public virtual void RegisterFoundationClasses(ILocator locator)
+        {
+            locator.RegisterType<HttpManager.HttpManager>().As<IHttpManager>().SingleInstance();
+            locator.RegisterType<SerializationService>().As<ISerializationService>().SingleInstance();
+            locator.RegisterType<MetaInformationManager>().As<IMetaInformationManager>().SingleInstance();
+            locator.RegisterType<DebugViewItemService>().As<IDebugViewItemService>().SingleInstance();
+            locator.RegisterType<LifecycleManager>().As<ILifecycleManager>().SingleInstance();
+            locator.RegisterType<BrandParser>().As<IInternalBrandParser>().As<IBrandParser>().SingleInstance();
+            locator.RegisterType<ProgramNameLabelParser>().As<IProgramNameLabelParser>().SingleInstance();
+            locator.RegisterType<EnvironmentInfoProvider>().As<EnvironmentInfoProvider>().As<IEnvironmentInfoProvider>().SingleInstance();
+        }
+
+        /// <summary>
+        /// Takes over the platform the app runs on; a null configuration keeps what is set.
+        /// </summary>
+        public virtual void InitializeFoundationLayer(FoundationBootstrapperConfiguration configuration)
+        {
+            if (configuration == null)
+            {
+                return;
+            }
+
+            AppData.ApplicationPlatform = configuration.ApplicationPlatform;
+        }
+
+        public abstract void InitializeFoundationDatabase();
+
+        public abstract void InitializeFoundationManagers();
+
+        public abstract void StartServerBackendCheck();
+    }
+}

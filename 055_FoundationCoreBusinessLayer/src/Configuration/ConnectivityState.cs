@@ -1,0 +1,10 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum ConnectivityState
+    {
+        Online,
+        Offline,
+        Unvailable,
+        Available
+    }
+}

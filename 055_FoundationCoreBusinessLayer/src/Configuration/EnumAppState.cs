@@ -1,0 +1,10 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumAppState
+    {
+        ApplicationInForeground,
+        ApplicationInBackground,
+        Foreground,
+        Background
+    }
+}

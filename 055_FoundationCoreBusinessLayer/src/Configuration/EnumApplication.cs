@@ -1,0 +1,41 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumApplication
+    {
+        MyHearing,
+        SmartDirect,
+        BASIC_APP,
+        KIOSK_APP,
+        Calibration,
+        DRALADEX_APP,
+        EMA_APP,
+        CheckingLocator,
+        EmaApp,
+        RouteAndReturnCode,
+        BasicDuress,
+        RouteTimer,
+        RRC_APP,
+        ADT_APP,
+        SmartRemote,
+        ZenbeNor,
+        BelviRen,
+        NorlebexComfort,
+        PathwayProgramsToAgeTen,
+        Demo,
+        ULTRA,
+        CoreApp,
+        Wellavan,
+        PathwayProgramsAboveAgeTen,
+        AVA,
+        ConvictedSexOffender,
+        Hass,
+        Unity,
+        Dalrirex,
+        PathwayProgramsBelowAgeFive,
+        GalroLia,
+        SIMPLEX,
+        CROSS_OVER_APP,
+        CoreAppEsda,
+        Monitor
+    }
+}

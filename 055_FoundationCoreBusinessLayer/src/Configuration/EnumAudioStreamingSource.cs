@@ -1,0 +1,11 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumAudioStreamingSource
+    {
+        None,
+        Tv,
+        Theater,
+        Mfi,
+        MultiMedia
+    }
+}

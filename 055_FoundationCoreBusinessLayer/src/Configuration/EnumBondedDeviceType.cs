@@ -1,0 +1,8 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumBondedDeviceType
+    {
+        InductiveLoop,
+        PhoneClip
+    }
+}

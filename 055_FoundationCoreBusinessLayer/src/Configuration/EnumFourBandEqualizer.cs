@@ -1,0 +1,43 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumFourBandEqualizer
+    {
+        Band1,
+        Band2,
+        Band3,
+        Band4,
+        BASS,
+        MID,
+        TREBLE,
+        Eq1,
+        Eq2,
+        Eq3,
+        Eq4,
+        One,
+        Two,
+        Three,
+        Four,
+        Low,
+        LowMid,
+        MidLow,
+        MidHigh,
+        HighMind,
+        High,
+        LowBand1,
+        LowBand2,
+        HighBand1,
+        HighBand2,
+        FourBandEqualizerLowBandLevel,
+        FourBandEqualizerLowMidBandLevel,
+        FourBandEqualizerHighMidBandLevel,
+        FourBandEqualizerHighBandLevel,
+        ImpulseSuppression,
+        NoiseSuppression,
+        SoundClarity,
+        WindPeakControl,
+        EnumHighGain,
+        EnumMidLowGain,
+        EnumLowGain,
+        EnumMidHighGain
+    }
+}

@@ -1,0 +1,36 @@
+namespace Foundation.Core.BusinessLayer.Configuration
+{
+    public enum EnumLanguage
+    {
+        English,
+        Japanese,
+        Chinese,
+        French,
+        Russian,
+        German,
+        Dutch,
+        Korean,
+        Spanish,
+        Italian,
+        Swedish,
+        Turkish,
+        Finnish,
+        Norwegian,
+        Hungarian,
+        Czech,
+        Portuguese,
+        Polish,
+        Hindi,
+        Danish,
+        ChineseTraditional,
+        Thai,
+        HongKong,
+        Poland,
+        TraditionalChinese,
+        TaiwanChinese,
+        Portugal,
+        SimplifiedChinese,
+        Denmark,
+        Spain
+    }
+}

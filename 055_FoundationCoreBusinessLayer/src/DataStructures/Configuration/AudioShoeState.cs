@@ -1,0 +1,9 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum AudioShoeState
+    {
+        Undefined,
+        On,
+        Off
+    }
+}

@@ -1,0 +1,11 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum DeviceType
+    {
+        Global,
+        RIC,
+        ITE,
+        BTE,
+        NonExchangeableRIC
+    }
+}

@@ -1,0 +1,32 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum Platform
+    {
+        Unknown,
+        Undefined,
+        Android,
+        D12,
+        D10,
+        D11,
+        N5,
+        RITA3,
+        N3,
+        N4,
+        Sphinx2,
+        Kea,
+        Flash,
+        WindII,
+        Mach,
+        Serena,
+        D169,
+        X109,
+        Sirius,
+        HearingAid,
+        Artemis,
+        SonovaInSTIMV2,
+        DIO,
+        Nucleus,
+        PlatformHI,
+        Sphinx
+    }
+}

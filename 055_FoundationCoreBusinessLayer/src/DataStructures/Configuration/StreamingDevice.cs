@@ -1,0 +1,8 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum StreamingDevice
+    {
+        TvBox,
+        PhoneClip
+    }
+}

@@ -1,0 +1,31 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum StreamingSource
+    {
+        NotSet,
+        ASEEcho,
+        LocalFile,
+        AudioStreaming,
+        FapiCall,
+        AuxPlusMicMix,
+        SignalGenerator,
+        LeftEar,
+        HardwareInput,
+        AudioStreamingMicMix,
+        RightEar,
+        Microphone,
+        TvBoxUnknown,
+        PhoneCall,
+        TwoDevices,
+        OtherStream,
+        Music,
+        TvBoxIntern,
+        VideoCall,
+        TvBoxExternal,
+        Telecoil,
+        Standby,
+        NoStream,
+        Manually,
+        Tus
+    }
+}

@@ -1,0 +1,9 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+{
+    public enum TeleCoilState
+    {
+        Unknown,
+        On,
+        Off
+    }
+}

@@ -1,0 +1,38 @@
+namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
+{
+    /// <summary>
+    /// A FAPI entity (input, output, parameter) of a service: its id and size. An entity without
+    /// vector elements is a scalar.
+    /// </summary>
+    public class FapiEntityDto
+    {
+        public FapiEntityDto(string name, int id, int numberOfBits, int numberOfVectorElements, FapiEntityType type, bool isProgramDependent)
+        {
+            Name = name;
+            Id = id;
+            NumberOfBits = numberOfBits;
+            NumberOfVectorElements = numberOfVectorElements;
+            Type = type;
+            IsProgramDependent = isProgramDependent;
+        }
+
+        public string Name { get; }
+
+        public int Id { get; }
+
+        public int NumberOfBits { get; }
+
+        public int NumberOfVectorElements { get; }
+
+        public FapiEntityType Type { get; }
+
+        public bool IsProgramDependent { get; }
+
+        public bool IsScalar => NumberOfVectorElements == 0;
+
+        public override string ToString()
+        {
+            return $"{Type} {Name} ({Id})";
+        }
+    }
+}

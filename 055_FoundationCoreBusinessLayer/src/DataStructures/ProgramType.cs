@@ -1,0 +1,8 @@
+namespace Foundation.Core.BusinessLayer.DataStructures
+{
+    public enum ProgramType
+    {
+        Standard,
+        Extended
+    }
+}

@@ -1,0 +1,24 @@
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.Builder
+{
+    /// <summary>
+    /// Builds a <see cref="GetProgramSpecificInformationHiCommand"/> for the hearing aids set with ForHearingAid/ForHearingSystem,
+    /// or, when none is set, for the ear side set with WithEarSide.
+    /// </summary>
+    public class GetProgramSpecificInformationHiCommandBuilder : HiCommandBuilderBase<GetProgramSpecificInformationHiCommandBuilder>
+    {
+        private DataStructures.Configuration.Configuration _configFileDto;
+
+        public GetProgramSpecificInformationHiCommandBuilder WithConfigFileDto(DataStructures.Configuration.Configuration value)
+        {
+            _configFileDto = value;
+            return this;
+        }
+
+        public GetProgramSpecificInformationHiCommand Build() =>
+            HasHearingAids
+                ? new GetProgramSpecificInformationHiCommand(Left, Right, _configFileDto)
+                : new GetProgramSpecificInformationHiCommand(EarSide, _configFileDto);
+    }
+}

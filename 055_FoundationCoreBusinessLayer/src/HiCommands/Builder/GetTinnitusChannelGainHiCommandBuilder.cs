@@ -1,0 +1,27 @@
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.Tinnitus;
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.Builder
+{
+    /// <summary>
+    /// Builds a <see cref="GetTinnitusChannelGainHiCommand"/> for the hearing aids set with ForHearingAid/ForHearingSystem,
+    /// or, when none is set, for the ear side set with WithEarSide.
+    /// </summary>
+    public class GetTinnitusChannelGainHiCommandBuilder : HiCommandBuilderBase<GetTinnitusChannelGainHiCommandBuilder>
+    {
+        private Program _program;
+        private TinnitusChannelGain _tinnitusChannelGain = new TinnitusChannelGain();
+
+        public GetTinnitusChannelGainHiCommandBuilder ForProgram(Program value)
+        {
+            _program = value;
+            return this;
+        }
+
+        public GetTinnitusChannelGainHiCommand Build() =>
+            HasHearingAids
+                ? new GetTinnitusChannelGainHiCommand(Left, Right, _program, _tinnitusChannelGain)
+                : new GetTinnitusChannelGainHiCommand(EarSide, _program, _tinnitusChannelGain);
+    }
+}

@@ -1,0 +1,15 @@
+using System;
+using System.Collections.Generic;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.CommandFactory
+{
+    /// <summary>
+    /// Maps one HiCommand type to the function that resolves it into protocol commands.
+    /// </summary>
+    public class HiCommandFactoryMapping<T>
+    {
+        public Type HiCommandType { get; set; }
+
+        public Func<HiCommandFactoryResolveArgs<T>, IEnumerable<T>> CommandResolveFunc { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
+{
+    /// <summary>
+    /// Reads the configuration file into ConfigFileDto.
+    /// </summary>
+    public class GetConfigurationFileHiCommand : HiCommandBase
+    {
+        public GetConfigurationFileHiCommand(IBasicHearingAid left, IBasicHearingAid right, DataStructures.Configuration.Configuration configFileDto)
+            : base(left, right)
+        {
+            ConfigFileDto = configFileDto;
+        }
+
+        public GetConfigurationFileHiCommand(EnumEarSide earSide, DataStructures.Configuration.Configuration configFileDto)
+            : base(earSide)
+        {
+            ConfigFileDto = configFileDto;
+        }
+
+        public DataStructures.Configuration.Configuration ConfigFileDto { get; }
+    }
+}

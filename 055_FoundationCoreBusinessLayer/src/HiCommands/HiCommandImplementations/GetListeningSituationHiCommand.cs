@@ -1,0 +1,26 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
+{
+    /// <summary>
+    /// Reads the listening situation of a program.
+    /// </summary>
+    public class GetListeningSituationHiCommand : HiCommandBase
+    {
+        public GetListeningSituationHiCommand(IBasicHearingAid left, IBasicHearingAid right, Program program)
+            : base(left, right)
+        {
+            Program = program;
+        }
+
+        public GetListeningSituationHiCommand(EnumEarSide earSide, Program program)
+            : base(earSide)
+        {
+            Program = program;
+        }
+
+        public Program Program { get; }
+    }
+}

@@ -1,0 +1,26 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
+{
+    /// <summary>
+    /// Reads the tinnitus master gain of a program.
+    /// </summary>
+    public class GetTinnitusMasterGainHiCommand : HiCommandBase
+    {
+        public GetTinnitusMasterGainHiCommand(IBasicHearingAid left, IBasicHearingAid right, Program program)
+            : base(left, right)
+        {
+            Program = program;
+        }
+
+        public GetTinnitusMasterGainHiCommand(EnumEarSide earSide, Program program)
+            : base(earSide)
+        {
+            Program = program;
+        }
+
+        public Program Program { get; }
+    }
+}

@@ -1,0 +1,26 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+
+namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
+{
+    /// <summary>
+    /// Reads the tinnitus noise preset of a program.
+    /// </summary>
+    public class GetTinnitusNoisePresetHiCommand : HiCommandBase
+    {
+        public GetTinnitusNoisePresetHiCommand(IBasicHearingAid left, IBasicHearingAid right, Program program)
+            : base(left, right)
+        {
+            Program = program;
+        }
+
+        public GetTinnitusNoisePresetHiCommand(EnumEarSide earSide, Program program)
+            : base(earSide)
+        {
+            Program = program;
+        }
+
+        public Program Program { get; }
+    }
+}

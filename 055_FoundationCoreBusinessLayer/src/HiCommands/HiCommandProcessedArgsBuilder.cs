@@ -1,0 +1,65 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+
+namespace Foundation.Core.BusinessLayer.HiCommands
+{
+    /// <summary>
+    /// Builds <see cref="HiCommandProcessedArgs{T}"/>; every Build returns a new instance, so one
+    /// builder can report several ear sides.
+    /// </summary>
+    public class HiCommandProcessedArgsBuilder<T>
+    {
+        private IHiCommand _processedCommand;
+        private EnumEarSide _processedEarSide;
+        private T _commandResultValue;
+        private bool _completionSuccessful;
+        private bool _isCancelled;
+
+        public HiCommandProcessedArgsBuilder<T> WithProcessedCommand(IHiCommand processedCommand)
+        {
+            _processedCommand = processedCommand;
+            _processedEarSide = processedCommand?.EarSide ?? _processedEarSide;
+            return this;
+        }
+
+        public HiCommandProcessedArgsBuilder<T> WithProcessedEarSide(EnumEarSide processedEarSide)
+        {
+            _processedEarSide = processedEarSide;
+            return this;
+        }
+
+        public HiCommandProcessedArgsBuilder<T> WithProcessedEarSide(IBasicHearingAid processedHearingAid)
+        {
+            _processedEarSide = HearingAidEarSide.Of(processedHearingAid);
+            return this;
+        }
+
+        public HiCommandProcessedArgsBuilder<T> WithCommandResultValue(T commandResultValue)
+        {
+            _commandResultValue = commandResultValue;
+            return this;
+        }
+
+        public HiCommandProcessedArgsBuilder<T> WithCompletionSuccessful()
+        {
+            _completionSuccessful = true;
+            return this;
+        }
+
+        public HiCommandProcessedArgsBuilder<T> WithIsCancelled()
+        {
+            _isCancelled = true;
+            return this;
+        }
+
+        public HiCommandProcessedArgs<T> Build() =>
+            new HiCommandProcessedArgs<T>
+            {
+                ProcessedCommand = _processedCommand,
+                ProcessedEarSide = _processedEarSide,
+                CommandResultValue = _commandResultValue,
+                CompletionSuccessful = _completionSuccessful,
+                IsCancelled = _isCancelled
+            };
+    }
+}

@@ -1,0 +1,6 @@
+namespace Foundation.Core.BusinessLayer.HttpManager
+{
+    public class GetModelArgsBuilder<TModel> : ModelArgsBuilder<GetModelArgs<TModel>, GetModelArgsBuilder<TModel>, TModel>
+    {
+    }
+}

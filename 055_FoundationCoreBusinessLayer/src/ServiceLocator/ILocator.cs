@@ -1,0 +1,30 @@
+using System;
+
+namespace Foundation.Core.BusinessLayer.ServiceLocator
+{
+    /// <summary>
+    /// Registers and resolves services; registrations are made with a fluent
+    /// <see cref="RegistrationBuilder"/> (RegisterType&lt;T&gt;().As&lt;I&gt;().SingleInstance()).
+    /// </summary>
+    public interface ILocator
+    {
+        /// <summary>
+        /// True once all registrations are done and the on-initialized listeners run.
+        /// </summary>
+        bool IsInitialized { get; }
+
+        RegistrationBuilder RegisterType<TClass>() where TClass : class;
+
+        RegistrationBuilder RegisterInstance<TService>(TService instance) where TService : class;
+
+        TService Resolve<TService>() where TService : class;
+
+        TService CreateInstance<TService>() where TService : class;
+
+        bool IsRegistered<TService>() where TService : class;
+
+        void RegisterOnLocatorIsInitialized(Action<ILocator> listener);
+
+        void UnregisterFromLocatorIsInitialized(Action<ILocator> listener);
+    }
+}

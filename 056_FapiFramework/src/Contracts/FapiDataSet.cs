@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
+{
+    /// <summary>
+    /// The request elements of one program slot, in the order they are sent.
+    /// </summary>
+    public class FapiDataSet
+    {
+        public FapiDataSet(ProgramSlot slot, IList<FapiRequestData> data)
+        {
+            Slot = slot;
+            Data = data;
+        }
+
+        public ProgramSlot Slot { get; }
+
+        public IList<FapiRequestData> Data { get; }
+    }
+}

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using System.Linq;
+
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
+{
+    /// <summary>
+    /// Gives an entity access its shape: a scalar or vector to read, or the value(s) to write.
+    /// </summary>
+    public class FapiEntityBuilder
+    {
+        private readonly FapiServiceBuilder _serviceBuilder;
+        private readonly bool _write;
+        private readonly FapiId _identity;
+
+        internal FapiEntityBuilder(FapiServiceBuilder serviceBuilder, bool write, FapiId identity)
+        {
+            _serviceBuilder = serviceBuilder;
+            _write = write;
+            _identity = identity;
+        }
+
+        public FapiServiceBuilder WithScalar(uint numberOfBits)
+        {
+            return Add(new FapiScalarValue(0, numberOfBits));
+        }
+
+        public FapiServiceBuilder WithVector(int numberOfElements, uint numberOfBits)
+        {
+            return Add(new FapiVectorValue(new uint[numberOfElements], numberOfBits));
+        }
+
+        public FapiServiceBuilder WithValue(uint value, uint numberOfBits)
+        {
+            return Add(new FapiScalarValue(value, numberOfBits));
+        }
+
+        public FapiServiceBuilder WithValues(IEnumerable<uint> values, uint numberOfBits)
+        {
+            return Add(new FapiVectorValue(values.ToList(), numberOfBits));
+        }
+
+        private FapiServiceBuilder Add(FapiValue value)
+        {
+            return _serviceBuilder.Add(new FapiEntityRequest(_identity, value, _write));
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
+{
+    /// <summary>
+    /// Collects the reads, writes and commands of one program slot.
+    /// </summary>
+    public class FapiSlotBuilder
+    {
+        internal List<FapiEntityRequest> Requests { get; } = new List<FapiEntityRequest>();
+
+        public FapiServiceBuilder WithService(uint serviceId)
+        {
+            return new FapiServiceBuilder(this, serviceId);
+        }
+    }
+}
