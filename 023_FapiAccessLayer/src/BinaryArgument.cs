@@ -23,14 +23,14 @@ namespace FapiAccessLayer
         /// <summary>
         /// Initializes a new instance of the <see cref="BinaryArgument" /> class.
         /// </summary>
-        /// <param name="binaryValue">The binary value.</param>
-        /// <param name="numberOfBits">The bit count.</param>
-        public BinaryArgument(uint binaryValue, uint numberOfBits)
+        /// <param name="value">The binary value.</param>
+        /// <param name="bitCount">The bit count.</param>
+        public BinaryArgument(uint value, uint bitCount)
         {
             // Both values are stored as given. Nothing ties BinaryValue to NumberOfBits, so a
             // value wider than the bit count is kept unchanged.
-            BinaryValue = binaryValue;
-            NumberOfBits = numberOfBits;
+            BinaryValue = value;
+            NumberOfBits = bitCount;
         }
 
         /// <summary>

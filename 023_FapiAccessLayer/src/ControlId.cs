@@ -43,7 +43,7 @@ namespace FapiAccessLayer
             // derived class.
             var other = obj as ControlID<T>;
             return other != null
-                                && ValueObjectHelper.Comparer.Equals(_value, other._value);
+                                && ((IEqualityComparer<object>)ValueObjectHelper.Comparer).Equals(_value, other._value);
         }
 
         /// <summary>
@@ -124,5 +124,10 @@ namespace FapiAccessLayer
 
     public abstract partial class ControlId : IComparable<ControlId>, IEqualityComparer<ControlId>
     {
+        public abstract int CompareTo(ControlId other);
+
+        public bool Equals(ControlId x, ControlId y) => x == null ? y == null : x.Equals(y);
+
+        public int GetHashCode(ControlId obj) => obj.GetHashCode();
     }
 }

@@ -18,6 +18,11 @@ namespace FapiAccessLayer
         /// Initializes a new instance of the <see cref="FapiCommandParameters" /> class.
         /// </summary>
         /// <param name="arguments">The arguments.</param>
+        public FapiCommandParameters(params BinaryArgument[] arguments)
+            : this((IEnumerable<BinaryArgument>)arguments)
+        {
+        }
+
         public FapiCommandParameters(IEnumerable<BinaryArgument> arguments)
         {
             // ToArray copies the sequence, so later changes to the source do not alter Arguments.

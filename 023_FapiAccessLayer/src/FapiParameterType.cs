@@ -17,6 +17,8 @@ namespace FapiAccessLayer
 
         ClientOutputStatus,
 
-        Command
+        Command,
+
+        ProductData
     };
 }

@@ -45,18 +45,18 @@ namespace FapiAccessLayer
         }
 
 
-        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize,
-            FapiParameterType parameterType)
+        public void ReadScalar(uint serviceID, uint index, uint offset,
+            FapiParameterType type)
         {
             // Calls without a program go to slot 15, the slot Serialize places first.
-            ReadScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)15);
+            ReadScalar(serviceID, index, offset, type, (ProgramSlot)15);
         }
 
-        public void ReadScalar(uint serviceId, uint parameterId, uint bitSize,
-            FapiParameterType parameterType, int programSlot)
+        public void ReadScalar(uint serviceID, uint index, uint offset,
+            FapiParameterType type, int programSlot)
         {
             // The int is cast to ProgramSlot without any range check.
-            ReadScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)programSlot);
+            ReadScalar(serviceID, index, offset, type, (ProgramSlot)programSlot);
         }
         
         private void ReadScalar( uint serviceId, uint parameterId, uint bitSize,
@@ -72,16 +72,16 @@ namespace FapiAccessLayer
             }
 
             var serviceBuilder = fapiSlotBilder.WithService(serviceId);
-            // Settings and parameters are read through client input. Actual values and
-            // measurements are read through output.
+            // Client and product inputs are read as inputs, client outputs and their status as
+            // outputs.
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder.WithGetClientInput(parameterId).WithScalar(bitSize).Done();
                     break;
-                case FapiParameterType.ActualValue:
-                case FapiParameterType.Measurement:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder.WithGetOutput(parameterId).WithScalar(bitSize).Done();
                     break;
                 default:
@@ -117,12 +117,12 @@ namespace FapiAccessLayer
             var serviceBuilder = fapiSlotBilder.WithService(serviceId);
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder.WithGetClientInput(parameterId).WithVector(numberOfVectorElements, bitSize).Done();
                     break;
-                case FapiParameterType.ActualValue:
-                case FapiParameterType.Measurement:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder.WithGetOutput(parameterId).WithVector(numberOfVectorElements, bitSize).Done();
                     break;
                 default:
@@ -165,14 +165,14 @@ namespace FapiAccessLayer
             var serviceBuilder = fapiSlotBilder.WithService(serviceId);
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     // The vectorId selects one element, which is then read as a scalar of bitSize
                     // bits.
                     serviceBuilder.WithGetClientInput(parameterId, vectorId).WithScalar(bitSize).Done();
                     break;
-                case FapiParameterType.ActualValue:
-                case FapiParameterType.Measurement:
+                case FapiParameterType.ClientOutput:
+                case FapiParameterType.ClientOutputStatus:
                     serviceBuilder.WithGetOutput(parameterId, vectorId).WithScalar(bitSize).Done();
                     break;
                 default:
@@ -181,10 +181,10 @@ namespace FapiAccessLayer
         }
         
         
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, Step step)
+        public void WriteScalar(uint serviceID, uint index, uint offset, FapiParameterType type, Step value)
         {
             // The step's ID goes into the request as the raw value.
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)15, (uint)step.ID);
+            WriteScalar(serviceID, index, offset, type, (ProgramSlot)15, (uint)value.ID);
         }
 
         public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, Step step)
@@ -192,11 +192,11 @@ namespace FapiAccessLayer
             WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, (uint)step.ID);
         }
         
-        public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, NumberParameter numberFormat, double value)
+        public void WriteScalar(uint serviceID, uint index, uint offset, FapiParameterType type, NumberParameter value, double rawValue)
         {
-            // The double is turned into a raw value by numberFormat before it is stored. Any
+            // The double is turned into a raw value by the number format before it is stored. Any
             // rounding or limits are set by NumberParameter.
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)15, numberFormat.ConvertDoubleToRawValue(value));
+            WriteScalar(serviceID, index, offset, type, (ProgramSlot)15, value.ConvertDoubleToRawValue(rawValue));
         }
 
         public void WriteScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, NumberParameter numberFormat, int program, double value)
@@ -204,9 +204,9 @@ namespace FapiAccessLayer
             WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)program, numberFormat.ConvertDoubleToRawValue(value));
         }
         
-        public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, uint value)
+        public void WriteRawScalar(uint serviceID, uint index, uint offset, FapiParameterType type, uint rawValue)
         {
-            WriteScalar(serviceId, parameterId, bitSize, parameterType, (ProgramSlot)15, value);
+            WriteScalar(serviceID, index, offset, type, (ProgramSlot)15, rawValue);
         }
 
         public void WriteRawScalar(uint serviceId, uint parameterId, uint bitSize, FapiParameterType parameterType, int program, uint value)
@@ -225,12 +225,12 @@ namespace FapiAccessLayer
             }
             var serviceBuilder = fapiSlotBilder.WithService(serviceId);
 
-            // Only settings and parameters can be written. Actual values and measurements throw
-            // here, after the slot has already been registered.
+            // Only inputs can be written. Outputs throw here, after the slot has already been
+            // registered.
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     serviceBuilder.WithSetClientInput(parameterId).WithValue(value, bitSize).Done();
                     break;
                 default:
@@ -286,8 +286,8 @@ namespace FapiAccessLayer
 
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     // All values are written with the same bitSize.
                     serviceBuilder.WithSetClientInput(parameterId).WithValues(values, bitSize).Done();
                     break;
@@ -348,8 +348,8 @@ namespace FapiAccessLayer
             var serviceBuilder = fapiSlotBilder.WithService(serviceId);
             switch (parameterType)
             {
-                case FapiParameterType.Setting:
-                case FapiParameterType.Parameter:
+                case FapiParameterType.ClientInput:
+                case FapiParameterType.ProductInput:
                     // Only the element at vectorId is set.
                     serviceBuilder.WithSetClientInput(parameterId, vectorId).WithValue(value, bitSize).Done();
                     break;
@@ -362,7 +362,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// Commands always go to Slot15, whatever slots are used for parameter operations.
         /// </summary>
-        public void SendCommand(uint serviceId, uint commandId, FapiCommandParameters commandParameters)
+        public void SendCommand(uint serviceID, uint index, FapiCommandParameters parameters)
         {
             var programSlot = ProgramSlot.Slot15;
             FapiSlotBuilder fapiSlotBilder;
@@ -374,9 +374,9 @@ namespace FapiAccessLayer
             // When there are no arguments, WithoutParameters is used. Otherwise each argument
             // becomes a FapiCommandDataDescription of its binary value and bit count, in the order
             // the arguments are enumerated.
-            var serviceBuilder = fapiSlotBilder.WithService(serviceId).WithCommand(commandId);
-            (commandParameters.Arguments.Any()
-                ? serviceBuilder.WithParameters(commandParameters.Arguments
+            var serviceBuilder = fapiSlotBilder.WithService(serviceID).WithCommand(index);
+            (parameters.Arguments.Any()
+                ? serviceBuilder.WithParameters(parameters.Arguments
                     .Select(x => new FapiCommandDataDescription(x.BinaryValue, x.NumberOfBits)).ToArray())
                 : serviceBuilder.WithoutParameters()).Done();
             }

@@ -22,26 +22,26 @@ namespace FapiAccessLayer
         /// With a NumberParameter the scalar getters convert raw values to doubles. Without one
         /// they return the raw value as a double.
         /// </summary>
-        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID parameterId, NumberParameter numberParameter)
-            : this(fapiRequest, parameterId)
+        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID id, NumberParameter parameter)
+            : this(fapiRequest, id)
         {
-            _numberParameter = numberParameter;
+            _numberParameter = parameter;
         }
 
         /// <summary>
         /// Steps is only set by this constructor, so the step getters throw NullReferenceException
         /// on accessors built any other way.
         /// </summary>
-        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID parameterId, Steps steps)
-            : this(fapiRequest, parameterId)
+        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID id, Steps steps)
+            : this(fapiRequest, id)
         {
             Steps = steps;
         }
 
-        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID parameterId)
+        public FapiRequestParameterAccessor(FapiRequest fapiRequest, NumericFapiParameterID id)
         {
             _fapiRequest = fapiRequest ?? throw new ArgumentNullException(nameof(fapiRequest));
-            _parameterId = parameterId;
+            _parameterId = id;
         }
 
         public Step GetStep(int? program)

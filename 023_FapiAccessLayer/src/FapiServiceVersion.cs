@@ -27,9 +27,9 @@ namespace FapiAccessLayer
         {
         }
 
-        public FapiServiceVersion(string name, uint serviceId, Version version)
+        public FapiServiceVersion(string name, uint id, Version version)
         {
-            Id = serviceId;
+            Id = id;
             Name = name;
             // A null version becomes 0.0, so GetHashCode and ToString never meet a null Version.
             Version = version ?? new Version("0.0");

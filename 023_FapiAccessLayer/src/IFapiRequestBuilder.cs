@@ -18,9 +18,9 @@ namespace FapiAccessLayer
         /// Reads one whole value. There is no program argument here; the next overload takes a
         /// program slot.
         /// </summary>
-        void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType);
+        void ReadScalar(uint serviceID, uint index, uint offset, FapiParameterType type);
 
-        void ReadScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int programSlot);
+        void ReadScalar(uint serviceID, uint index, uint offset, FapiParameterType type, int programSlot);
 
         /// <summary>
         /// Reads a whole list. numberOfVectorElements gives its length, and bitSize gives the width
@@ -42,11 +42,11 @@ namespace FapiAccessLayer
         /// Writes a scalar given as a Step. Other overloads take a double with a NumberParameter
         /// format, or a raw uint.
         /// </summary>
-        void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, Step step);
+        void WriteScalar(uint serviceID, uint index, uint offset, FapiParameterType type, Step value);
 
         void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, Step step);
 
-        void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, NumberParameter numberFormat, double value);
+        void WriteScalar(uint serviceID, uint index, uint offset, FapiParameterType type, NumberParameter value, double rawValue);
 
         void WriteScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, NumberParameter numberFormat, int program, double value);
 
@@ -54,7 +54,7 @@ namespace FapiAccessLayer
         /// Raw writes pass an unsigned value with no NumberParameter, to be carried in bitSize
         /// bits.
         /// </summary>
-        void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, uint value);
+        void WriteRawScalar(uint serviceID, uint index, uint offset, FapiParameterType type, uint rawValue);
 
         void WriteRawScalar(uint serviceID, uint parameterID, uint bitSize, FapiParameterType parameterType, int program, uint value);
 
@@ -97,7 +97,7 @@ namespace FapiAccessLayer
         /// Adds a command by service and command ID. Unlike reads and writes, it takes no bit size
         /// or category.
         /// </summary>
-        void SendCommand(uint serviceID, uint commandID, FapiCommandParameters commandParameters);
+        void SendCommand(uint serviceID, uint index, FapiCommandParameters parameters);
 
         /// <summary>
         /// Returns the request built from the calls made so far.

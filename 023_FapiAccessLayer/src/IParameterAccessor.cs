@@ -16,13 +16,13 @@ namespace FapiAccessLayer
         /// <summary>
         /// The program argument is nullable, so a caller may pass no program slot.
         /// </summary>
-        double GetScalar(int? program);
+        double GetScalar(int? program = null);
 
-        uint GetRawScalar(int? program);
+        uint GetRawScalar(int? program = null);
 
-        IReadOnlyList<double> GetScalarVector(int? program);
+        IReadOnlyList<double> GetScalarVector(int? program = null);
 
-        IReadOnlyList<uint> GetRawScalarVector(int? program);
+        IReadOnlyList<uint> GetRawScalarVector(int? program = null);
 
         /// <summary>
         /// itemIndex is an int index, while the builder picks list items with a uint vectorID.
@@ -31,16 +31,16 @@ namespace FapiAccessLayer
 
         uint GetRawScalarVectorElement(int? program, int itemIndex);
 
-        Step GetStep(int? program);
+        Step GetStep(int? program = null);
 
-        IReadOnlyList<Step> GetStepVector(int? program);
+        IReadOnlyList<Step> GetStepVector(int? program = null);
 
         Step GetStepVectorElement(int? program, int itemIndex);
 
         /// <summary>
         /// The error code is nullable, and per-item error codes have their own method below.
         /// </summary>
-        int? GetErrorCode(int? program);
+        int? GetErrorCode(int? program = null);
 
         int? GetErrorCodeForVectorElement(int? program, int vectorID);
     }

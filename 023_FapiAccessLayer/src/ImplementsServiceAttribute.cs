@@ -15,7 +15,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// Id of the implemented version.
         /// </summary>
-        public Int32 ID { get; set; }
+        public uint ID { get; set; }
 
         public string Version { get; set; }
 
@@ -34,9 +34,8 @@ namespace FapiAccessLayer
         /// <returns></returns>
         public FapiServiceVersion CreateServiceVersion()
         {
-            // new Version throws when Version is null or not a version string. A negative ID wraps
-            // in the unchecked cast; for example, -1 becomes 4294967295.
-            return new FapiServiceVersion(Name, (uint)ID, new Version(Version));
+            // new Version throws when Version is null or not a version string.
+            return new FapiServiceVersion(Name, ID, new Version(Version));
         }
     }
 }

@@ -12,20 +12,20 @@ namespace FapiAccessLayer
         public string ServiceName { get; }
         public string ParameterName { get; }
 
-        public NamedFapiParameterID(string serviceName, string parameterName)
+        public NamedFapiParameterID(string serviceName, string name)
         {
             if (serviceName == null)
             {
                 throw new ArgumentNullException(nameof(serviceName));
             }
 
-            if (parameterName == null)
+            if (name == null)
             {
-                throw new ArgumentNullException(nameof(parameterName));
+                throw new ArgumentNullException(nameof(name));
             }
 
             ServiceName = serviceName;
-            ParameterName = parameterName;
+            ParameterName = name;
         }
 
         /// <summary>

@@ -7,9 +7,9 @@ namespace FapiAccessLayer
     {
         private readonly string _numberFormat;
 
-        public NumberParameter(string numberFormat)
+        public NumberParameter(string description)
         {
-            _numberFormat = numberFormat;
+            _numberFormat = description;
         }
 
         /// <summary>

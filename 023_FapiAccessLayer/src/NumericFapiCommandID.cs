@@ -11,10 +11,10 @@ namespace FapiAccessLayer
         public uint ServiceID { get; }
         public uint CommandID { get; }
 
-        public NumericFapiCommandID(uint serviceID, uint commandID)
+        public NumericFapiCommandID(uint serviceID, uint index)
         {
             ServiceID = serviceID;
-            CommandID = commandID;
+            CommandID = index;
         }
 
         public override bool Equals(object obj)

@@ -14,11 +14,11 @@ namespace FapiAccessLayer
         public uint ParameterId { get; }
         public FapiParameterType ParameterType { get; }
 
-        public NumericFapiParameterID(uint serviceId, uint parameterId, FapiParameterType parameterType)
+        public NumericFapiParameterID(uint serviceID, uint index, FapiParameterType type)
         {
-            ServiceId = serviceId;
-            ParameterId = parameterId;
-            ParameterType = parameterType;
+            ServiceId = serviceID;
+            ParameterId = index;
+            ParameterType = type;
         }
 
         public override bool Equals(object obj)

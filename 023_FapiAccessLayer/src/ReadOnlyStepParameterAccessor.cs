@@ -8,8 +8,8 @@ namespace FapiAccessLayer
     {
         private readonly IUnknownStepCallback _unknownStepCallback;
 
-        public ReadOnlyStepParameterAccessor(IParameterAccessor parameterAccessor, IUnknownStepCallback unknownStepCallback)
-            : base(parameterAccessor)
+        public ReadOnlyStepParameterAccessor(IParameterAccessor fapiParameterAccessor, IUnknownStepCallback unknownStepCallback)
+            : base(fapiParameterAccessor)
         {
             _unknownStepCallback = unknownStepCallback;
         }

@@ -31,5 +31,12 @@ namespace FapiAccessLayer
         public static explicit operator int (Step step) => step.ID;
 
         public static explicit operator string (Step step) => step.Name;
+
+        public static explicit operator uint (Step step) => (uint)step.ID;
+
+        /// <summary>
+        /// A raw device value as a step; its name is the value itself.
+        /// </summary>
+        public static explicit operator Step (uint id) => new Step((int)id, id.ToString());
     }
 }

@@ -1,6 +1,5 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-    using FapiFramework.Configuration;
 
     /// <summary>
     /// Each nested type is a closed set of choices for one acclimatization setting. Every choice

@@ -8,10 +8,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 	using global::System.Threading.Tasks;
 	using global::System.Numerics;
 
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Serializer;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Utils;
+	using global::DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 	public partial class Compression
 	{

@@ -1,4 +1,3 @@
-using FapiAccessLayer.FapiConfigurationHelper;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

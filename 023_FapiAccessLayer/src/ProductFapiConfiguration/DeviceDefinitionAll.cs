@@ -1,7 +1,6 @@
 using System.Reflection;
 using System.Resources;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiArch.Access;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

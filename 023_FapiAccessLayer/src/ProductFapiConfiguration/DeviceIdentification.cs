@@ -1,6 +1,5 @@
 using System.Resources;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiArch.Access;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,9 +1,5 @@
 using System;
 using System.Linq;
-using CU_Common;
-using FapiAccessLayer.Basics;
-using Interface.FittingSoftware.CertiSession;
-using FapiAccessLayer.LowLevelRequests;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -3,25 +3,8 @@ using System.Linq.Expressions;
 
 using System.Numerics;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
-using FapiAccessLayer.Validation;
-using FapiAccessLayer.Validation.ParamValidators.InvariableValidators;
-using FapiAccessLayer.Validation.ParamValidators;
-using FapiAccessLayer.Validation.ParamValidators.VarValidators;
-using FapiAccessLayer.Validation.ParamValidators.ArrayValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.Int32Validators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.UInt32Validators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.Int64Validators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.UInt64Validators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.FloatValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.DoubleValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.SBigIntValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.BoolValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.StringValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.GuidValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.EnumValidators;
-using FapiAccessLayer.Validation.ParamValidators.Derivatives.MapValidators;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

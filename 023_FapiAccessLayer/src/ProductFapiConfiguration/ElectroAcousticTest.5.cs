@@ -1,11 +1,6 @@
 // File is auto-generated! Saving is not recommended!
 
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Connector;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.DataAccess;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Logging;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.MemoryAccess;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Backend;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

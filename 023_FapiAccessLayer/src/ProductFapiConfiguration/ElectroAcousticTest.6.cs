@@ -1,11 +1,3 @@
-using FapiAccessLayer.Adapters;
-using FapiAccessLayer.DeviceBase;
-using FapiAccessLayer.FapiAccessLayer;
-using FapiAccessLayer.FapiLayer;
-using FapiAccessLayer.FeatureManager;
-using FapiAccessLayer.Utils;
-using FapiClient;
-using FapiHandshake;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

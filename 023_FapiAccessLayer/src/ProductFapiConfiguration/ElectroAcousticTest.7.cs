@@ -1,16 +1,5 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Exceptions;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiProduct;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiProduct.Input;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiProduct.Interface;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiProduct.Output;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.InputOutput;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.InputOutput.AppAccessLayerConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.InputOutput.AppAccessLayerConfiguration.BaseType;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.InputOutput.AppAccessLayerConfiguration.EnumType;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.InputOutput.AppAccessLayerConfiguration.StructType;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Utilities;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,5 @@
 using System;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Test;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,4 +1,3 @@
-using FapiFeatureDefinitions;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class ElectroAcousticTest

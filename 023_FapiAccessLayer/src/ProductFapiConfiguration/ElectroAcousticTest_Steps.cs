@@ -1,8 +1,5 @@
 using System;
 
-using FapiSerializer;
-using FapiIntf;
-using FapiTypes;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

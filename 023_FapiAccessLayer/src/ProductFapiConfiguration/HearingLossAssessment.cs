@@ -6,7 +6,6 @@ using System;
 #pragma warning disable 414
 #pragma warning disable 649
 
-using global_FapiFramework                        = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,6 +1,6 @@
 using System;
     
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

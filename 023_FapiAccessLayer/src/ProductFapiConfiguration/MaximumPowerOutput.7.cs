@@ -2,39 +2,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class MaximumPowerOutput
     {
-        public sealed partial class MpoTypeStep_1_5 : Step
-        {
-            /// <summary>
-            /// Every field is assigned here rather than inline, so the order of these statements is
-            /// the order of initialisation. Steps is built last so the array it receives holds the
-            /// three finished instances rather than nulls.
-            /// </summary>
-            static MpoTypeStep_1_5()
-            {
-                // Id -1 lies outside the 0..2 range of the real steps, so it cannot collide with a
-                // listed value. It serves as the fallback result when a lookup does not match.
-                UnknownStepValue = new MpoTypeStep_1_5(-1, "UnknownStepValue - MaximumPowerOutput 1.5 - MpoType");
-                Channel = new MpoTypeStep_1_5(0, "Channel");
-                Broadband = new MpoTypeStep_1_5(1, "Broadband");
-                Both = new MpoTypeStep_1_5(2, "Both");
-
-                // Array position matches id (Channel 0, Broadband 1, Both 2). Keep that pairing if
-                // entries are added or reordered.
-                Steps = new Steps<MpoTypeStep_1_5>(UnknownStepValue,
-                    new MpoTypeStep_1_5[]
-                    {
-                     Channel,
-                     Broadband,
-                     Both,
-                    });
-            }
-
-            /// <summary>
-            /// Private, so the only instances are the ones created in this class. Callers obtain
-            /// them through the static fields or Steps.
-            /// </summary>
-            private MpoTypeStep_1_5(int id, string name) : base(id, name){}
-        }
 
         public sealed class AgcCompressionConceptStep_2_1 : Step
         {

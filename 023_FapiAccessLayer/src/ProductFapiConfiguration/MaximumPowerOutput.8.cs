@@ -2,7 +2,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 {
     using System.Linq;
 
-    using global::FapiAccessLayer.Serialization;
 
     public partial class MaximumPowerOutput
     {

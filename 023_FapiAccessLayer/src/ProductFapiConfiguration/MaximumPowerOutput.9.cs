@@ -1,5 +1,3 @@
-using FapiAccessLayer.FapiBuiltInTypes;
-using FapiAccessLayer.FapiStandardTypes;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,7 +1,4 @@
-using FapiDataAccess;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.FapiDataModel;
-using Model=DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.FapiDataModel;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 
 namespace FapiAccessLayer.ProductFapiConfiguration

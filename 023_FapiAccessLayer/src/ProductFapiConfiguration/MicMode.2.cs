@@ -21,7 +21,6 @@ using DataLogSpecifierId = System.Int32;
 using DataLogStepName = System.String;
 using DataLogStepId = System.Int32;
 
-using FapiAccessLayer.Utils;
 
 using System.Xml.Serialization;
 using FapiAccessLayer.ProductFapiConfiguration;

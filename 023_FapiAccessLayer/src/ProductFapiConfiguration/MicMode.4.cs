@@ -1,5 +1,5 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 
 namespace FapiAccessLayer.ProductFapiConfiguration
@@ -383,7 +383,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 		/// Holds the same ids and names as MicBinauralDistanceIndexStep_3_0 but is a separate type.
 		/// A step of one kind cannot be passed where the other is expected.
 		/// </summary>
-		public sealed class MicrophoneDistanceIndexStep_3_0 : Step
+		public sealed partial class MicrophoneDistanceIndexStep_3_0 : Step
 		{
 			/// <summary>
 			/// A private constructor means the static fields below are the only instances, so the

@@ -1,5 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Solutions.Generic.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
@@ -8,7 +6,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     /// values: the constructor is private, so the static fields below are the only instances that
     /// can exist.
     /// </summary>
-    public class MicMode
+    public partial class MicMode
     {
         /// <summary>
         /// Microphone operating modes, with ids 0 to 34. Ids are contiguous and follow the order of
@@ -148,7 +146,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// in the name, about 0.67 mm per step. For example, id 3 is "2.0mm", id 15 is "10mm" and
         /// id 63 is "42.2mm" (42.2 / 63 ≈ 0.67). Ids 0 to 63 give 64 entries.
         /// </summary>
-        public sealed class MicrophoneDistanceIndexStep_6_0 : Step 
+        public sealed partial class MicrophoneDistanceIndexStep_6_0 : Step 
         { 
             private MicrophoneDistanceIndexStep_6_0(int id, string name): base(id, name) {}
             

@@ -1,5 +1,3 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.StepDefinition;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

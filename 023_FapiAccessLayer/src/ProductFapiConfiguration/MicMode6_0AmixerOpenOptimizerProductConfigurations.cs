@@ -8,7 +8,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
         /// can exist, so every valid value is one of the static fields declared here. Two variables
         /// that hold the same step therefore refer to the same object.
         /// </summary>
-        public sealed class AmixerOpenOptimizerStep_6_0 : global::DORVINIX.Serializer.Frontend.Step
+        public sealed class AmixerOpenOptimizerStep_6_0 : Step
         {
             /// <summary>
             /// This is the marker used when a value is not one of the 128 steps. It has id -1 and
@@ -166,7 +166,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
             /// the static constructor, after all the step fields have been set, so every lookup
             /// sees the full set of values.
             /// </summary>
-            public static readonly global::DORVINIX.Serializer.Frontend.Steps<AmixerOpenOptimizerStep_6_0> Steps;
+            public static readonly Steps<AmixerOpenOptimizerStep_6_0> Steps;
 
             /// <summary>
             /// This operator converts a raw id, in the range 0 to 127, into its step by asking
@@ -209,7 +209,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                 // the array, and carries id -1, which lies outside the 0 to 127 range. Its name is
                 // descriptive text rather than a number, so it does not clash with any of the
                 // numeric names used for name lookup.
-                Steps = new global::DORVINIX.Serializer.Frontend.Steps<AmixerOpenOptimizerStep_6_0>(
+                Steps = new Steps<AmixerOpenOptimizerStep_6_0>(
                     global::FapiAccessLayer.ProductFapiConfiguration.MicMode.AmixerOpenOptimizerStep_6_0.UnknownStepValue = new AmixerOpenOptimizerStep_6_0 (-1, "UnknownStepValue - MicMode 6.0 - AmixerOpenOptimizer"),
                     new global::FapiAccessLayer.ProductFapiConfiguration.MicMode.AmixerOpenOptimizerStep_6_0[]
                     {

@@ -2,10 +2,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 {
     using System;
 
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Attributes;
 
-    using FapiAccessLayer.Protocol;
 
     /// <summary>
     /// FAPIv = 3.0
@@ -14,11 +11,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
     {
         public sealed partial class MicrophoneDistanceIndexStep_3_0 : Step
         {
-            /// <summary>
-            /// Only the constructor is declared in this part of the class; it is private, so every
-            /// value must be a static field of the class and no other code can create one.
-            /// </summary>
-            private MicrophoneDistanceIndexStep_3_0(Int32 id, String name) : base(id, name) { }
         }
 
         /// <summary>

@@ -82,11 +82,6 @@ namespace FapiAccessLayer.ProductFapiConfiguration
                          _42_2mm= new MicMode.MicrophoneDistanceIndexStep_6_0( 63, @"42.2mm" )
                        });
             }
-            /// <summary>
-            /// Private, so the only instances are the ones built in the static constructor; callers
-            /// reach a value through the named fields or the Steps lookups.
-            /// </summary>
-            private MicrophoneDistanceIndexStep_6_0(int id, string name) : base(id, name) { }
         }
 
         /// <summary>

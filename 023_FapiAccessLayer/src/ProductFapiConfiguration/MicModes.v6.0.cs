@@ -1,4 +1,3 @@
-using FapiAccessLayer.DataContract.Attributes;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
     public partial class MicMode

@@ -2,7 +2,7 @@ namespace FapiAccessLayer.ProductFapiConfiguration
 {
 	using System;
 	using System.Linq;
-	using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+	using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 	/// <summary>
 	/// Auto generated representation of the OpenVentOptimization block.

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Variables;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using System.Numerics;
 
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,8 +1,5 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.ClientApp;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.ProductFapiSerialization;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Enums;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

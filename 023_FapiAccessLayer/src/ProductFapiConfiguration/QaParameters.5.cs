@@ -1,8 +1,5 @@
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.FapiFramework.Contracts;
-using FapiAccessLayer.FapiFramework.FapiBase;
-using FapiAccessLayer.FapiFramework.FapiSerializer;
 
 
 namespace FapiAccessLayer.ProductFapiConfiguration

@@ -1,7 +1,5 @@
 using System;
 using System.IO.Compression;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiType;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiType.Generic;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

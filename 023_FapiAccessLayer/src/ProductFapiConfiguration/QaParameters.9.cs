@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 
-using FapiAccessLayer.FapiBase;
-using FapiAccessLayer.Core;
-using FapiAccessLayer.Serialization;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

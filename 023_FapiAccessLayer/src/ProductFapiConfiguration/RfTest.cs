@@ -1,5 +1,4 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
 /// <summary>

@@ -1,6 +1,6 @@
 namespace FapiAccessLayer.ProductFapiConfiguration
 {
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
     public partial class SafetyLimiter
     {

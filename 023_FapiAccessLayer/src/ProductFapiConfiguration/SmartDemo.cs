@@ -1,5 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

@@ -1,4 +1,3 @@
-using FapiAccessLayer.Utility;
 
 namespace FapiAccessLayer.ProductFapiConfiguration
 {

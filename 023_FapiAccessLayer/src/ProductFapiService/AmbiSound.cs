@@ -1,13 +1,6 @@
 #region Using Directives
 
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication.FapiServices;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication.RequestParameterAccessors;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication.SettingViewers.Base;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication.SettingViewers.RequestParameterAccessors;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Communication.Steps;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Requests;
 using System.Diagnostics.CodeAnalysis;
 
 #endregion

@@ -1,5 +1,5 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

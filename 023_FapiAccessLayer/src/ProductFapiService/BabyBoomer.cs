@@ -1,6 +1,5 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Impl;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
 

@@ -1,7 +1,6 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Impl;
 
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;

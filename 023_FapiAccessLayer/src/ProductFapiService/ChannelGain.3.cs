@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using FastMath;
-using AgentLayer.ProductOperation;
-using AgentLayer.ProductFapiService;
-using AgentLayer.ProductUserConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -300,7 +300,6 @@ namespace FapiAccessLayer.ProductFapiService
         /// Communication provides access via high level communication methods to the FAP parameters of the ChannelGain service.
         /// </summary>
         /// <since>3.20.0.0</since>
-        [ImplementsService(Name = "ChannelGain", ID = 3, Version = "3.3", IsReleased = true)]
         public partial class Communication_3_3 : FapiCommunication
         {
             /// <summary>

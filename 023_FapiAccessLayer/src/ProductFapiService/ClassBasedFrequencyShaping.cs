@@ -1,7 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Attributes;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Da;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Utils;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,6 +1,3 @@
-using DORVINIX.ZENLANIA.Message;
-using DORVINIX.ZENLANIA.Message.DownBuilders;
-using DORVINIX.ZENLANIA.Message.DownBuilders.Contracts;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
 

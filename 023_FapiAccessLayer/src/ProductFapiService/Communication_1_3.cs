@@ -1,10 +1,6 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.Framework.Xml;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using ConvertTypeExtension = DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.ConvertTypeExtension;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Collections.Generic;
-using IHardwareIdentification = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.IHardwareIdentification;
 
 namespace FapiAccessLayer.ProductFapiService
 {

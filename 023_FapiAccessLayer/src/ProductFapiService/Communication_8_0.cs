@@ -12,7 +12,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// each RequestBuilder call below, or a request would reach another service's parameters.
         /// </summary>
         [ImplementsService(Name = "SignalRouting", ID = 0x1D, Version = "8.0", IsReleased = true)]
-        public class Communication_8_0 : FapiCommunication
+        public partial class Communication_8_0 : FapiCommunication
         {
             /// <summary>
             /// Each method only queues a request on RequestBuilder and returns this, so calls can

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiAccessLayer.ProductFapiDefinitionWrapper;
-using FapiAccessLayer.ProductFapiService.Internal;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 

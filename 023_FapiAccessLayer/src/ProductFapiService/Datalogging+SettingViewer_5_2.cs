@@ -1,7 +1,6 @@
 using System;
 
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.SerializerDeviceAccess;
 
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

@@ -1,8 +1,3 @@
-using FapiBase.Contracts.ProductFapiService;
-using FapiSerializer.ParameterSerializers.Implementations.Custom;
-using FapiSerializer.ParameterSerializers.Implementations.Numbers;
-using FapiAccessLayer.ServiceImplGen;
-using FapiAccessLayer.FapiInfrastructure.Logging;
 
 
 namespace FapiAccessLayer.ProductFapiService
@@ -19,7 +14,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// class advertise one service while its requests address another.
         /// </summary>
         [ImplementsService(Name="Datalogging", ID=7, Version="2.1", IsReleased=true)]
-        public class Communication_2_1 : FapiCommunication
+        public partial class Communication_2_1 : FapiCommunication
         {
     
             /// <summary>

@@ -1,17 +1,15 @@
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.ParameterAccessor;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Services;
 namespace FapiAccessLayer.ProductFapiService
 {
     /// <summary>
     /// Nested in the configuration-side Datalogging type, whose DataAnalysisUsageLevelStep_5_0 step
     /// table the viewer below uses.
     /// </summary>
-    public class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
+    public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
     {
         /// <summary>Datalogging service description for version 5.0.</summary>
         [ImplementsService(Name = "Datalogging", ID = 0x07, Version = "5.0", IsReleased = true)]
-        public class SettingViewer_5_0 : FapiSettingViewer
+        public partial class SettingViewer_5_0 : FapiSettingViewer
         {
             /// <summary>
             /// The battery state of health data.

@@ -8,28 +8,7 @@ namespace FapiAccessLayer.ProductFapiService
     {
         public partial class SettingViewer_5_0 : FapiSettingViewer
         {
-            public virtual ReadOnlyNumberParameterAccessor SnapshotOwnVoice { get; }
 
-            public virtual ReadOnlyNumberParameterAccessor SnapshotWalkingDecision { get; }
-
-            public virtual ReadOnlyNumberParameterAccessor SnapshotWindActivity { get; }
-
-            /// <summary>
-            /// This matches command ID 0 in Commands_5_2.
-            /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor DataLoggingReset { get; }
-
-            public virtual ReadOnlyNumberCommandParameterAccessor FitDataReset { get; }
-
-            /// <summary>
-            /// This matches command ID 3, which resets the values behind the Bsoh parameters.
-            /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor PmicBsohReset { get; }
-
-            /// <summary>
-            /// This matches command ID 2. The command form takes a 24-bit unsigned offset.
-            /// </summary>
-            public virtual ReadOnlyNumberCommandParameterAccessor UpdateFitPacket { get; }
         }
         public static class Parameters_5_2
         {

@@ -1,10 +1,6 @@
 // --- using -----------------------------------------------------------------
 
 using FapiAccessLayer;
-using FapiAccessLayer.RequestBuilding;
-using FapiAccessLayer.ParameterConfiguration;
-using Norlebex.FittingApplication.ProtocolEncoding.Fapi.Serializer.CommandBuilding;
-using Norlebex.FittingApplication.ProtocolEncoding.Fapi.Serializer.Configuration;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -15,8 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
   public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
   { 
     // The communication class for each supported version
-    [ImplementsService(Name = "Datalogging", ID = 7, Version = "9.0", IsReleased = true)]
-    public class Communication_9_0 : Datalogging.FapiCommunication
+    public partial class Communication_9_0 : FapiCommunication
     {
       /// <summary>
       /// Every request in this class addresses service 7, the same ID as in the ImplementsService

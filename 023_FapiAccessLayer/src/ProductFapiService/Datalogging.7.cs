@@ -2,7 +2,6 @@
 
 namespace FapiAccessLayer.ProductFapiService
 {
-    using DORVINIX.ZENLANIA.Internal.Fitting.Common;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
     
     public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging

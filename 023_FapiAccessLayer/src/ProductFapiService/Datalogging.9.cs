@@ -1,9 +1,7 @@
 using System;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.ProductFapiService;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.ProductFapiConfiguration;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -591,7 +591,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// request below and the _5_0 suffix on the classes in this file.
     /// </summary>
     [ImplementsService(Name = "Datalogging", ID = 7, Version = "5.0", IsReleased = true)]
-    public class Communication_5_0 : FapiCommunication
+    public partial class Communication_5_0 : FapiCommunication
     {
       /// <summary>
       /// The builder is only stored by the base class. The methods here only queue requests on it,

@@ -153,7 +153,6 @@ namespace FapiAccessLayer.ProductFapiService
         }
 
         // communication (named + numeric)
-        [ImplementsService(Name = "Datalogging", ID = 7, Version = "2.1", IsReleased = true)]
         public partial class Communication_2_1 : FapiCommunication
         {
             /// <summary>

@@ -1,13 +1,10 @@
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.FittingApplication.FittingApplication.Fapi;
-using DORVINIX.ZENLANIA.FittingApplication.FittingApplication.Fapi.Serializer;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class Datalogging : FapiAccessLayer.ProductFapiConfiguration.Datalogging
     {
-        [ImplementsService(Name = "Datalogging", ID = 7, Version = "9.2", IsReleased = false)]
         public partial class SettingViewer_9_2 : FapiSettingViewer
         {
             #region Constructors

@@ -1,6 +1,5 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.DA.SAT.Fitting.DeviceAccess.FapiFramework.CommonAccessLayerImplementation;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

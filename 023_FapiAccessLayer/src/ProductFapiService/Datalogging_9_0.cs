@@ -1,4 +1,3 @@
-using FapiAccessLayer.ProductFittingFramework;
 
 namespace FapiAccessLayer.ProductFapiService
 {

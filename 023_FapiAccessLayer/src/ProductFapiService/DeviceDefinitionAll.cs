@@ -1,6 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
     using FapiAccessLayer.ProductFapiConfiguration;
 

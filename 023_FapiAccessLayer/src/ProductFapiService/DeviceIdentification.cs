@@ -1,6 +1,5 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.Fapi.Serializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService

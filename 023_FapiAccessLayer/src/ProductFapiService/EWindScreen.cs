@@ -1,4 +1,3 @@
-using FapiDataTypes;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,11 +1,9 @@
 #pragma warning disable
 using System;
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using FapiAccessLayer.ProductFapiTransfer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.FapiCommon;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Exceptions;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 #pragma warning disable 649
 #pragma warning disable 1591

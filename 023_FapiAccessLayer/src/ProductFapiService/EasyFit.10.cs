@@ -11,9 +11,7 @@ namespace FapiAccessLayer.ProductFapiService
 		/// <summary>
 		/// Represents all meta information relevant to implementing the related feature; Version 1.3.
 		/// </summary>
-		[ImplementsService(Name = "EasyFit", ID = 30, Version = "1.3", IsReleased = false)]
-		[Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-		public class Communication_1_3 : FapiCommunication
+		public partial class Communication_1_3 : FapiCommunication
 		{
 			/// <summary>
 			/// Set request for parameter MpoOffsetsCluster2Coupling1.

@@ -4,9 +4,7 @@ namespace FapiAccessLayer.ProductFapiService
 {
 	using global::System;
 	using System.Collections.Generic;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-	using global::DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.V2r4;
+	using global::DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 	/// <summary>The product IBS_DEVICE_P2M</summary>
 	public partial class EasyFit : global::FapiAccessLayer.ProductFapiConfiguration.EasyFit

@@ -4,7 +4,6 @@ namespace FapiAccessLayer.ProductFapiService
     using System;
     public partial class EasyFit : FapiAccessLayer.ProductFapiConfiguration.EasyFit
     {
-        [ImplementsService(Name="EasyFit", ID=30, Version="1.4", IsReleased=false)]
         public partial class SettingViewer_1_4 : FapiSettingViewer
         {
             /// <summary>

@@ -1,9 +1,5 @@
 using System;
-using FapiParameter = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.FapiParameter;
-using ConvertTypeExtension = DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.ConvertTypeExtension;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using RequestBuilder = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.FapiRequestBuilder;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

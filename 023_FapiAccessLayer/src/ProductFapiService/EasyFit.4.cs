@@ -1,9 +1,5 @@
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiDataTypes;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiProduct;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Parameters;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 namespace FapiAccessLayer.ProductFapiService

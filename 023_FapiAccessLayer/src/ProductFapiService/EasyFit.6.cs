@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 using System.Numerics;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Tasks;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using StepType = System.UInt32;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer.ProductFapiConfiguration;
 
 

@@ -1,7 +1,4 @@
 using System;
-using ConvertTypeExtension = DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.ConvertTypeExtension;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.Framework.Xml;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,8 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System.Collections.Generic;
-    using FapiSerializer.Attributes;
-    using FapiSerializer.Model.Steps;
 
     public partial class EasyFit
     {

@@ -2,7 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
 	using System.Collections.Generic;
 	
-	using FapiFramework.Contracts;
 	
 
 	public partial class EasyFit :

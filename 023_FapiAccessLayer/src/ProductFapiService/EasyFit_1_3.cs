@@ -1,5 +1,3 @@
-using FapiAccessLayer.ProductFapi;
-using FapiAccessLayer.ProductFapiConfiguration.GeneratedVariables;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 

@@ -10,8 +10,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// stay equal. Otherwise the requests would name a different service from the one this
         /// class is registered as.
         /// </summary>
-        [ImplementsService(Name = "EasyFit", ID = 30, Version = "1.4", IsReleased = false)]
-        public class Communication_1_4 : FapiCommunication
+        public partial class Communication_1_4 : FapiCommunication
         {
             /// <summary>
             /// Each table's parameter number follows 24 + 4 × (cluster − 1) + coupling. For

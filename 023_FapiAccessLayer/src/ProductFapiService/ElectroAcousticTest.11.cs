@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.Service.NumberParser;
-using DORVINIX.ZENLANIA.Fitting.Da.Service.UnitConversions;
 using FapiAccessLayer.ProductFapiConfiguration;
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -3,9 +3,8 @@ namespace FapiAccessLayer.ProductFapiService
     using System;
     using System.Diagnostics.CodeAnalysis;
     using System.Collections.Generic;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
     using FapiAccessLayer.ProductFapiConfiguration;
 
     public partial class ElectroAcousticTest : ProductFapiConfiguration.ElectroAcousticTest

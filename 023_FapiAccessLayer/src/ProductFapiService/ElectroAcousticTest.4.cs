@@ -1,4 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,5 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using System.Diagnostics.Contracts;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.ServiceImplementation;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,7 +1,7 @@
 using System;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 
 using FapiAccessLayer.ProductFapiConfiguration;
@@ -24,7 +24,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// warning. Code that still uses it keeps building until it moves to a newer table.
         /// </summary>
         [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public static class Parameters_2_0
+        public static partial class Parameters_2_0
         {
             /// <summary>
             /// Each entry gives an identifier, then a size, then an encoding and a lower and upper

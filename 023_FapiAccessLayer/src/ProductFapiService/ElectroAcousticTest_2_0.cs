@@ -1,8 +1,5 @@
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FitMe.Fapi.FapiFramework;
-using FitMe.Fapi.FapiFramework.Contracts.Deployment;
-using FitMe.Fapi.FapiSerializer;
 
 #pragma warning disable 1591
 

@@ -223,7 +223,7 @@ namespace FapiAccessLayer.ProductFapiService
             }
         }
 
-        [FapiAccessLayer.ProductFapiService.ImplementsService(ID = 213, Name = "ElectroAcousticTest", Version = "2.0", IsReleased = false)]
+        [FapiAccessLayer.ImplementsService(ID = 213, Name = "ElectroAcousticTest", Version = "2.0", IsReleased = false)]
         [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
         public partial class Communication_2_0 : FapiCommunication
         {

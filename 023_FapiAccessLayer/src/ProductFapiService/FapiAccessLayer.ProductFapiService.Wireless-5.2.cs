@@ -4,7 +4,6 @@ namespace FapiAccessLayer.ProductFapiService {
   using System.Diagnostics.CodeAnalysis;
   using System.Runtime.CompilerServices;
   using global::FapiAccessLayer;
-  using global::FapiAccessLayer.FapiSerializer;
   using global::DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
   
   public partial class Wireless : FapiAccessLayer.ProductFapiConfiguration.Wireless {

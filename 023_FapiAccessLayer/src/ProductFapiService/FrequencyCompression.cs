@@ -2,8 +2,6 @@ namespace FapiAccessLayer.ProductFapiService
 {
 	using FapiAccessLayer.ProductFapiConfiguration;
 	using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-	using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.SerializationInfo.Contract;
-	using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.SerializationService.Contract;
 	using System;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.Numerics;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiAccessLayer.ExtendedArguments;
 
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,4 +1,3 @@
-using Taltalin.FapiFramework;
 using System.Collections.Generic;
 namespace FapiAccessLayer.ProductFapiService
 {

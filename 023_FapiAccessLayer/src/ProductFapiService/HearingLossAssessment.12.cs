@@ -1,6 +1,5 @@
 using System.Collections.Generic;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.SerializerContracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -15,7 +14,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// layout is final.
         /// </summary>
         [ImplementsService(Name = "HearingLossAssessment", ID = 41, Version = "4.3", IsReleased = false)]
-        public class Communication_4_3 : FapiCommunication
+        public partial class Communication_4_3 : FapiCommunication
         {
             /// <summary>
             /// Reads one entry of the long 0.8 mm vent table. Element 10 holds 32 vectors of 8

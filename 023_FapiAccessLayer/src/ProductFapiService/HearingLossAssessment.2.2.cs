@@ -1,12 +1,11 @@
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Collections.Generic;
 
 namespace FapiAccessLayer.ProductFapiService
 {
     public partial class HearingLossAssessment
     {
-        [ImplementsService(Name = "HearingLossAssessment", ID = 41, Version = "4.3", IsReleased = false)]
         public partial class Communication_4_3 : FapiCommunication
         {
             /// <summary>

@@ -1,12 +1,5 @@
-using FapiAccessLayer.FapiBase;
-using FapiAccessLayer.ProductFapiControllers;
-using FapiAccessLayer.ProductFapiParameterData;
-using FapiAccessLayer.Properties;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiGenerator;
 using System;
 using System.Collections.Generic;
-using FitDaFapiTypes = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.FapiTypes;
-using FapiAccessLayer.ProductFapiService.Support;
 
 namespace FapiAccessLayer.ProductFapiService
 {

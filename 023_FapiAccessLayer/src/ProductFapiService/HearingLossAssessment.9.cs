@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using FapiSerializer.FapiObjects.Enums;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -1,8 +1,6 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Attributes;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiConfiguration.Enums;
 
 namespace FapiAccessLayer.ProductFapiService
 {

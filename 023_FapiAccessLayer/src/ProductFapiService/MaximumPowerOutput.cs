@@ -1,11 +1,3 @@
-using FapiAccessLayer.Attributes;
-using FapiAccessLayer.Communication;
-using FapiAccessLayer.Communication.RequestBuilder;
-using FapiAccessLayer.Contracts;
-using FapiAccessLayer.Parameters;
-using FapiAccessLayer.SettingViewer;
-using FapiAccessLayer.SettingViewer.Accessors;
-using FapiAccessLayer.Steps;
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

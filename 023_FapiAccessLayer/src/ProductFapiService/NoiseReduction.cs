@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.DalMetaInformation.FapiToolkit.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.DalMetaInformation.FapiToolkit.Serializer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
@@ -72,7 +70,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// Name, ID and Version must agree with Service, with the numbers used in the calls, and with
     /// the class suffix. The 4.0 communication and viewer carry the same attribute values.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.0", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.0", IsReleased = true)]
     public class Communication_4_0 : FapiCommunication
     {
         /// <summary>
@@ -210,7 +208,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// This viewer exposes the response to a request built for version 4.0. Its IDs and step types
     /// must match Communication_4_0.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.0", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.0", IsReleased = true)]
     public class SettingViewer_4_0 : FapiSettingViewer
     {
         /// <summary>
@@ -320,7 +318,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// <summary>
     /// The attribute values must read 4.1 to match the class suffix and the 4.1 viewer.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.1", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.1", IsReleased = true)]
     public class Communication_4_1 : FapiCommunication
     {
         public Communication_4_1(IFapiRequestBuilder fapiRequestBuilder)
@@ -503,7 +501,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// This viewer pairs with Communication_4_1. Its IDs, step types and scalar or vector accessor
     /// kinds must match that class.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.1", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "4.1", IsReleased = true)]
     public class SettingViewer_4_1 : FapiSettingViewer
     {
         /// <summary>
@@ -616,7 +614,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// <summary>
     /// The attribute values must read 5.0, matching Service and the 5.0 viewer.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "5.0", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "5.0", IsReleased = true)]
     public class Communication_5_0 : FapiCommunication
     {
         /// <summary>
@@ -763,7 +761,7 @@ public class NoiseReduction : global::FapiAccessLayer.ProductFapiConfiguration.N
     /// This viewer pairs with Communication_5_0. The numbers here follow the 5.0 table, not the 4.x
     /// ones.
     /// </summary>
-    [global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "5.0", IsReleased = true)]
+    [global::FapiAccessLayer.ImplementsService(Name = "NoiseReduction", ID = 21, Version = "5.0", IsReleased = true)]
     public class SettingViewer_5_0 : FapiSettingViewer
     {
         /// <summary>

@@ -24,7 +24,7 @@ namespace FapiAccessLayer.ProductFapiService
 		}
 
 		//! <summary>OpenVentOptimization 22.1 Communication Alias</summary>
-		[ global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "OpenVentOptimization", ID = 22, Version = "1.0", IsReleased = true) ]
+		[ global::FapiAccessLayer.ImplementsService(Name = "OpenVentOptimization", ID = 22, Version = "1.0", IsReleased = true) ]
 		public class Communication_1_0 : global::FapiAccessLayer.FapiCommunication
 		{
 			//! <summary>Alias Communication_1_0 constructor</summary>
@@ -102,7 +102,7 @@ namespace FapiAccessLayer.ProductFapiService
 		}
 
 		//! <summary>OpenVentOptimization 22.1 SettingViewer Alias</summary>
-		[ global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "OpenVentOptimization", ID = 22, Version = "1.0", IsReleased = true) ]
+		[ global::FapiAccessLayer.ImplementsService(Name = "OpenVentOptimization", ID = 22, Version = "1.0", IsReleased = true) ]
 		public class SettingViewer_1_0 : global::FapiAccessLayer.FapiSettingViewer
 		{
 			//! <summary>Alias SettingViewer_1_0 constructor</summary>

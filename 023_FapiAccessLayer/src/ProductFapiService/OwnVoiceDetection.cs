@@ -92,7 +92,7 @@ namespace FapiAccessLayer.ProductFapiService
 		}
 
 		//! <summary>OwnVoiceDetection 23.3 Communication Alias</summary>
-		[ global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "OwnVoiceDetection", ID = 23, Version = "3.0", IsReleased = true) ]
+		[ global::FapiAccessLayer.ImplementsService(Name = "OwnVoiceDetection", ID = 23, Version = "3.0", IsReleased = true) ]
 		public class Communication_3_0 : global::FapiAccessLayer.FapiCommunication
 		{
 			//! <summary>Alias Communication_3_0 constructor</summary>
@@ -484,7 +484,7 @@ namespace FapiAccessLayer.ProductFapiService
 		}
 
 		//! <summary>OwnVoiceDetection 23.3 SettingViewer Alias</summary>
-		[ global::FapiAccessLayer.ProductFapiService.ImplementsService(Name = "OwnVoiceDetection", ID = 23, Version = "3.0", IsReleased = true) ]
+		[ global::FapiAccessLayer.ImplementsService(Name = "OwnVoiceDetection", ID = 23, Version = "3.0", IsReleased = true) ]
 		public class SettingViewer_3_0 : global::FapiAccessLayer.FapiSettingViewer
 		{
 			//! <summary>Alias SettingViewer_3_0 constructor</summary>

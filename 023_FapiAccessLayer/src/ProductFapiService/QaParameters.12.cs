@@ -1,7 +1,5 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-    using DORVINIX.ZENLANIA.Fitting.Framework.Contracts;
     using System.Linq;
     using System.Runtime.Serialization.Json;
     

@@ -1,10 +1,6 @@
 using System;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.ProductFapiService.PayloadBlocks;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiClient;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.DaSerializerService;
-using DORVINIX.ZENLANIA.Fitting.Da.FitterDevice;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 
 namespace FapiAccessLayer.ProductFapiService

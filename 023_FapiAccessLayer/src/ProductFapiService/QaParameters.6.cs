@@ -1,7 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService
 {
     using System;
-    using Contract = DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
     using FapiAccessLayer.ProductFapiConfiguration;
     
     public partial class QaParameters : FapiAccessLayer.ProductFapiConfiguration.QaParameters

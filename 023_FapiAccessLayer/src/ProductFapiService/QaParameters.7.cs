@@ -1,12 +1,5 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Attributes;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.BinaryParsers;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Impl;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.ParameterTypes;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Transport;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Transport.Impl;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiConfiguration;
 

@@ -13,9 +13,7 @@ namespace FapiAccessLayer.ProductFapiService
         /// changing one without the other makes queued requests go to a different service than the
         /// one this class claims to implement.
         /// </summary>
-        [ImplementsService(Name = "QaParameters", ID = 214, Version = "1.1", IsReleased = false)]
-        [System.Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public class Communication_1_1 : FapiCommunication
+        public partial class Communication_1_1 : FapiCommunication
         {
             /// <summary>
             /// Each Get method only queues a read on RequestBuilder and returns this, so several

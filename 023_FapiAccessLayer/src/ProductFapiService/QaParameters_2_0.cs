@@ -1,7 +1,4 @@
 #pragma warning disable 1591
-using FapiAccessLayer.Accessor;
-using DORVINIX.ZENLANIA.FittingModule.Contract;
-using DORVINIX.ZENLANIA.Fitting.FmReq;
 
 namespace FapiAccessLayer.ProductFapiService {
 	public partial class QaParameters {

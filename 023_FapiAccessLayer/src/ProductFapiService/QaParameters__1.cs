@@ -1,15 +1,6 @@
 namespace FapiAccessLayer.ProductFapiService {
     using System.Diagnostics.CodeAnalysis;
     
-    using FapiAccessLayer.BaseTypes;
-    using FapiAccessLayer.Exceptions;
-    using FapiAccessLayer.Runtime.Protocol;
-    using FapiAccessLayer.Runtime.Synchronization;
-    using FapiAccessLayer.ParameterMemoryManagement;
-    using FapiAccessLayer.Serializer;
-    using FapiAccessLayer.Services.Runtime;
-    using FapiAccessLayer.NativeTypes;
-    using FapiAccessLayer.ObjectDictionary;
 
     public partial class QaParameters : global::FapiAccessLayer.ProductFapiConfiguration.QaParameters {
 

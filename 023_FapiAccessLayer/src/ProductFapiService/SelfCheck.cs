@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiAccessLayer.FapiParameterBase;
-using FapiAccessLayer.FapiCommandBase;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.FapiCommunicationBase;
-using DORVINIX.FittingSoftware.DeviceAccess.BinaryFileReader;
 
 namespace FapiAccessLayer.ProductFapiService
 {

@@ -9,14 +9,12 @@ namespace FapiAccessLayer.ProductFapiService
     /// <summary>
     /// Sub branch for the feature QaParameters.
     /// </summary>
-    public class QaParameters : FapiAccessLayer.ProductFapiConfiguration.QaParameters
+    public partial class QaParameters : FapiAccessLayer.ProductFapiConfiguration.QaParameters
     {
         /// <summary>
         /// Viewer for the QaParameters, version 1.0.
         /// </summary>
-        [ImplementsService(Name = "QaParameters", ID = 214, Version = "1.0", IsReleased = false)]
-        [Obsolete("This is not the most recent FAPI service version, please update your feature implementation!")]
-        public class SettingViewer_1_0 : FapiSettingViewer
+        public partial class SettingViewer_1_0 : FapiSettingViewer
         {
             /// <summary>
             /// Initializes a new instance of the <see cref="SettingViewer_1_0"/> class.

@@ -1,5 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using ConvertTypeExtension = DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.ConvertTypeExtension;
 
 

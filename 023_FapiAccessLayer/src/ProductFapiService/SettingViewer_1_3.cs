@@ -1,6 +1,3 @@
-using DORVINIX.ZENLANIA.Message;
-using DORVINIX.ZENLANIA.Message.DownParsers;
-using DORVINIX.ZENLANIA.Message.DownParsers.Contracts;
 using System;
 
 namespace FapiAccessLayer.ProductFapiService

@@ -1,8 +1,7 @@
 namespace FapiAccessLayer.ProductFapiService
 {
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts.Service;
-    using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+    using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
     
     /// <summary>
     /// Type that provides all interface versions (InterfaceVersion) for the product interface. InterfaceVersion behaves like a

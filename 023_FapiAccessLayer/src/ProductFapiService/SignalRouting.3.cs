@@ -3,7 +3,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// <summary>
     /// Provides access to operate FAPI Service "SignalRouting", which defines controls for the audio signal flow (Primary Mic: Front, TCoil...).
     /// </summary>
-    public class SignalRouting : ProductFapiConfiguration.SignalRouting
+    public partial class SignalRouting : ProductFapiConfiguration.SignalRouting
     {
         /// <summary>
         /// The ID here must stay equal to the service number used in every NumericFapiParameterID

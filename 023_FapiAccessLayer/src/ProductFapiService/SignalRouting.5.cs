@@ -1,10 +1,6 @@
 using System;
 
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Implementation;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.ServiceCommunication;
-using DORVINIX.ZENLANIA.Fitting.Da.Util;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {
@@ -153,7 +149,6 @@ namespace FapiAccessLayer.ProductFapiService
             }
         }
 
-        [ImplementsService(Name = "SignalRouting", ID = 29u, Version = "8.0", IsReleased = true)]
         public partial class Communication_8_0 : FapiCommunication
         {
 

@@ -1,8 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
-using FapiAccessLayer.Utility;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace FapiAccessLayer.ProductFapiService {
     /// <summary>

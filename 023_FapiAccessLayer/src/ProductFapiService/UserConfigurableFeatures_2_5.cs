@@ -1,6 +1,5 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer.Contracts;
 
 namespace FapiAccessLayer.ProductFapiService
 {

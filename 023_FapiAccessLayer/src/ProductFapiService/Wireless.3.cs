@@ -1,7 +1,6 @@
 using System;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer.Session;
 using FapiAccessLayer.ProductFapiConfiguration;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System.Collections.Generic;
 
 

@@ -14,8 +14,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// types: index 0 is both WirelessEnable (ClientInput) and WirelessMiSyncState
     /// (ClientOutputStatus). So an id is only unique together with its FapiParameterType.
     /// </summary>
-    [ImplementsService(Name = "Wireless", ID = 38, Version = "2.7", IsReleased = true)]
-    public class Communication_2_7 : FapiCommunication
+    public partial class Communication_2_7 : FapiCommunication
     {
       #region Send Requests
 

@@ -12,7 +12,7 @@ namespace FapiAccessLayer.ProductFapiService
     /// way.
     /// </summary>
     [ImplementsService(Name = "Wireless", ID = 38, Version = "2.7", IsReleased = true)]
-    public class SettingViewer_2_7 : FapiSettingViewer
+    public partial class SettingViewer_2_7 : FapiSettingViewer
     {
       /// <summary>
       /// Creates the setting viewer for the wireless service.
@@ -125,30 +125,6 @@ namespace FapiAccessLayer.ProductFapiService
       public virtual ReadOnlyStepParameterAccessor<OnOffStep> WirelessEnable { get; }
 
       public virtual ReadOnlyStepParameterAccessor<WirelessMiSyncStateStep_2_7> WirelessMiSyncState { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<WirelessMiTrimSuccessStep_2_7> WirelessMiTrimSuccess { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<OnOffStep> WirelessProgrammingMiEnable { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<WlsAudioTransmissionSchemeStep_2_7> WlsAudioTransmissionScheme { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<YesNoStep> WlsBinauralSyncAvailable { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<OnOffStep> WlsBinauralSyncEnable { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<WlsMasterSlaveConfigOverrideStep_2_7> WlsMasterSlaveConfigOverride { get; }
-
-      public virtual ReadOnlyStepParameterAccessor<WlsTestModeStep_2_7> WlsTestMode { get; }
-
-      public virtual ReadOnlyNumberCommandParameterAccessor ConfigureRfKeepAlive { get; }
-
-      public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTable { get; }
-
-      public virtual ReadOnlyNumberCommandParameterAccessor RfClearBondingTableEepromSection { get; }
-
-      public virtual ReadOnlyNumberCommandParameterAccessor RfOperationMode { get; }
-
-      public virtual ReadOnlyNumberCommandParameterAccessor RfReboot { get; }
 
     }
   }

@@ -1,7 +1,7 @@
 namespace FapiAccessLayer.ProductFapiService
 {
 	using FapiAccessLayer.ProductFapiConfiguration;
-	using DORVINIX.ZENLANIA.Fitting.Da.FapiFramework.Contracts;
+	using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 	using System;
 	using System.Collections.Generic;
 	using PFC = FapiAccessLayer.ProductFapiConfiguration;

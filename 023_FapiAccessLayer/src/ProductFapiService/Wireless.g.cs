@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.FapiServiceBaseClasses;
-using FapiAccessLayer.ProductFapiService.Enums;
 namespace FapiAccessLayer.ProductFapiService
 {
 //Auto Generated 

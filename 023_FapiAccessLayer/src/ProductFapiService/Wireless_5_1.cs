@@ -1,8 +1,7 @@
 using System;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using FapiAccessLayer.ProductFapiConfiguration;
-using FapiAccessLayer.FsmReadWrite;
 
 namespace FapiAccessLayer.ProductFapiService
 {

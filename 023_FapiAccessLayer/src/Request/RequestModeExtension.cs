@@ -20,10 +20,11 @@ namespace FapiAccessLayer.Request
 			switch (fapiRequestMode)
 			{
 				case FapiRequestMode.Connect:
-				// Connect and Initialize accept the same product-side parameter kinds.
+				// Connect and Initialize accept the same input parameter kinds.
 				case FapiRequestMode.Initialize:
 				{
-					return fapiParameterType == FapiParameterType.ProductData || fapiParameterType == FapiParameterType.ProductInput;
+					return fapiParameterType == FapiParameterType.ProductData || fapiParameterType == FapiParameterType.ProductInput
+						|| fapiParameterType == FapiParameterType.ClientInput;
 				}
 
 				case FapiRequestMode.Update:

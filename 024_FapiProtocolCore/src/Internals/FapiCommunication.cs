@@ -15,6 +15,7 @@ using FapiProtocol.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Logger;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
+using Version = FapiProtocol.Core.Internals.Functions.Version;
 
 namespace FapiProtocol.Core.Internals
 {

@@ -7,7 +7,6 @@ namespace FapiProtocol.Core.Internals
     /// <summary>
     /// Specifies the FAPI service responses.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal enum ResponseCode
     {
         /// <summary>

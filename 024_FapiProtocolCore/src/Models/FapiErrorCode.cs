@@ -7,7 +7,6 @@ namespace FapiProtocol.Core.Models
     /// <summary>
     /// Specifies the FAPI error codes.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     public enum FapiErrorCode : byte
     {
         /// <summary>

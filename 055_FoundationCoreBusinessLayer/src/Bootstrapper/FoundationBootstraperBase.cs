@@ -1,5 +1,7 @@
 using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.HttpManager;
+using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
@@ -18,6 +20,7 @@ namespace Foundation.Core.BusinessLayer.Bootstrapper
     {
         /// <summary>
         /// Registers the services that are the same on every platform, each as one shared instance.
+        /// The database managers use the SQLiteConnection the app registers.
         /// </summary>
         public virtual void RegisterFoundationClasses(ILocator locator)
         {
@@ -28,6 +31,9 @@ namespace Foundation.Core.BusinessLayer.Bootstrapper
             locator.RegisterType<LifecycleManager>().As<ILifecycleManager>().SingleInstance();
             locator.RegisterType<BrandParser>().As<IInternalBrandParser>().As<IBrandParser>().SingleInstance();
             locator.RegisterType<ProgramNameLabelParser>().As<IProgramNameLabelParser>().SingleInstance();
+            locator.RegisterType<FoundationConfigurationManager>().As<IFoundationConfigurationManager>().SingleInstance();
+            locator.RegisterType<ProgramManager>().As<IProgramManager>().SingleInstance();
+            locator.RegisterType<FirmwareVolumeManager>().As<IFirmwareVolumeManager>().SingleInstance();
             locator.RegisterType<EnvironmentInfoProvider>().As<EnvironmentInfoProvider>().As<IEnvironmentInfoProvider>().SingleInstance();
         }
 

@@ -1,6 +1,8 @@
 using Foundation.Core.BusinessLayer.Bootstrapper;
+using Foundation.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.HttpManager;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
@@ -30,6 +32,9 @@ namespace Foundation.Core
             serviceCollection.RegisterSingleton<ILifecycleManager, LifecycleManager>();
             serviceCollection.RegisterSingleton<IInternalBrandParser, BrandParser>();
             serviceCollection.RegisterSingleton<IProgramNameLabelParser, ProgramNameLabelParser>();
+            serviceCollection.RegisterSingleton<IFoundationConfigurationManager, FoundationConfigurationManager>();
+            serviceCollection.RegisterSingleton<IProgramManager, ProgramManager>();
+            serviceCollection.RegisterSingleton<IFirmwareVolumeManager, FirmwareVolumeManager>();
         }
     }
 }

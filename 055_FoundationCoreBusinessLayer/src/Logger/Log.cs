@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.Logger.Configuration;
 using Foundation.Core.BusinessLayer.Logger.Repository;
 
 namespace Foundation.Core.BusinessLayer.Logger
@@ -116,6 +117,30 @@ namespace Foundation.Core.BusinessLayer.Logger
             var text = string.IsNullOrEmpty(message) ? exception?.ToString() : message + Environment.NewLine + exception;
             var sender = new[] { extraTags, tag, side, context, details, header, source }.FirstOrDefault(t => !string.IsNullOrEmpty(t));
             Write(LogMessageType.Exception, text, channel ?? returnChannel, sender);
+        }
+
+        /// <summary>
+        /// Writes a message of a log type configured through <see cref="ILogEntryConfigurator"/>: only
+        /// while its entry is started, unless channels are forced.
+        /// </summary>
+        public void CreateLogMessage(string logType, string message, LogChannels forcedLogChannels = LogChannels.None)
+        {
+            if (forcedLogChannels == LogChannels.None)
+            {
+                var entry = ResolveRegistered<ILogEntryConfigurator>()?.GetEntry(logType);
+                if (entry == null || !entry.Start)
+                {
+                    return;
+                }
+            }
+
+            Write(new LogMessage
+            {
+                Type = LogMessageType.Info,
+                Content = message,
+                Channel = forcedLogChannels == LogChannels.None ? LogChannels.Default : forcedLogChannels,
+                Tag = logType
+            });
         }
 
         public IEnumerable<LogMessage> GetAllEntries()

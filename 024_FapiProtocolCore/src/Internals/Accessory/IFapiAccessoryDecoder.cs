@@ -6,7 +6,6 @@ namespace FapiProtocol.Core.Internals.Accessory
     /// <summary>
     /// Retrieves the accessory's message.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal interface IFapiAccessoryDecoder
     {
         /// <summary>

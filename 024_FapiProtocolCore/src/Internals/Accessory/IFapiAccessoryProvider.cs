@@ -6,7 +6,6 @@ namespace FapiProtocol.Core.Internals.Accessory
     /// <summary>
     /// Retrieves the static FAPI Accessory dependency.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal interface IFapiAccessoryProvider
     {
         /// <summary>

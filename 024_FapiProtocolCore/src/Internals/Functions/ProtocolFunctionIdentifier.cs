@@ -7,7 +7,6 @@ namespace FapiProtocol.Core.Internals.Functions
     /// <summary>
     /// Specifies the FAPI protocol function identifiers.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal enum ProtocolFunctionIdentifier : byte
     {
         /// <summary>

@@ -6,7 +6,6 @@ namespace FapiProtocol.Core.Internals.Logging
     /// <summary>
     /// Provides a tracking methods for the FAPI Protocol.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal interface IFapiProtocolTrackHelper
     {
         /// <summary>

@@ -5,7 +5,6 @@ namespace FapiProtocol.Core.Internals.Request
     /// <summary>
     /// Specifies the FAPI service requests.
     /// </summary>
-    [ExcludeFromCodeCoverage]
     internal enum RequestCode
     {
         /// <summary>

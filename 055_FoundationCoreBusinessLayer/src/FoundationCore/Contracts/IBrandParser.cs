@@ -7,6 +7,6 @@ namespace Foundation.Core.Contracts
     /// </summary>
     public interface IBrandParser
     {
-        int GetBrandIdentifier(Brand brand);
+        byte GetBrandIdentifier(Brand brand);
     }
 }

@@ -13,9 +13,9 @@ namespace Foundation.Core.Internals.Parser
     {
         private const int HighestBrandCode = (int) Brand.lifetone;
 
-        public int GetBrandIdentifier(Brand brand)
+        public byte GetBrandIdentifier(Brand brand)
         {
-            return (int) brand;
+            return (byte) brand;
         }
 
         public Brand FromUniqueBrandIdentifier(int uniqueBrandIdentifier)

@@ -1,4 +1,4 @@
-namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
+namespace Foundation.Core.Models
 {
     public enum VolumeControlStepSize
     {
@@ -22,6 +22,9 @@ namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
         Undefined,
         QuarterSteps,
         OneSteps,
-        Stepsize3
+        Stepsize3,
+        NoStep,
+        LargeImpaired,
+        NoAvailable
     }
 }

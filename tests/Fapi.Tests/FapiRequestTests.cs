@@ -1,0 +1,77 @@
+using System.Security.Cryptography;
+using System.Threading;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
+using FapiAccessLayer;
+using FapiAccessLayer.ProductFapiService;
+using FapiProtocol.Core.Contracts;
+using FapiCommunicationFactory = FapiProtocol.Core.Internals.FapiCommunicationFactory;
+using FapiErrorCodeParser = FapiProtocol.Core.Internals.FapiErrorCodeParser;
+using FapiProtocol.Core.Internals.Accessory;
+using FapiProtocol.Core.Internals.Logging;
+using Xunit;
+using Step = FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy.TinnitusMasterGainStep_2_4;
+
+namespace Fapi.Tests
+{
+    public class FapiRequestTests
+    {
+        private readonly FapiDeviceStandIn _device = new FapiDeviceStandIn();
+        private readonly IFapiCommunication _communication;
+
+        public FapiRequestTests()
+        {
+            var args = new FapiAccessoryArgsFactory(new ClientKeys(), new EcdsaCalculation(), new DiffieHellmanCalculation(),
+                new ClientKeys(), new HmacCalculation());
+            _communication = new FapiCommunicationFactory(args, new FapiProtocolTrackHelper(new FapiErrorCodeParser()))
+                .Create(_device, new byte[] { 1, 2, 3, 4 });
+            Assert.True(_communication.OpenConnectionAsync(CancellationToken.None).Result);
+        }
+
+        [Fact]
+        public void WrittenSettingIsReadBackThroughTheSettingViewer()
+        {
+            var write = FapiCommunication.Create(new FapiRequestBuilder()).AsPermanentSetting()
+                .SelectService<TinnitusTherapy.Communication_2_4>().SetTinnitusMasterGain(Step.Minus13_50dB, 2);
+            Assert.True(_communication.SendRequestAsync(write.SerializeFapiCommunicationRequest(), CancellationToken.None).Result);
+
+            var read = FapiCommunication.Create(new FapiRequestBuilder())
+                .SelectService<TinnitusTherapy.Communication_2_4>().GetTinnitusMasterGain(2).SerializeFapiCommunicationRequest();
+            Assert.True(_communication.SendRequestAsync(read, CancellationToken.None).Result);
+
+            var viewer = FapiSettingViewer.Create(read, null).SelectService<TinnitusTherapy.SettingViewer_2_4>();
+            Assert.Same(Step.Minus13_50dB, viewer.TinnitusMasterGain.GetValueInProgram(2));
+            Assert.Null(viewer.TinnitusMasterGain.GetErrorCodeInProgram(2));
+        }
+
+        [Fact]
+        public void DeviceErrorReachesTheSettingViewer()
+        {
+            _device.EntityError = 5;
+            var read = FapiCommunication.Create(new FapiRequestBuilder())
+                .SelectService<TinnitusTherapy.Communication_2_4>().GetTinnitusMasterGain(1).SerializeFapiCommunicationRequest();
+            Assert.True(_communication.SendRequestAsync(read, CancellationToken.None).Result);
+
+            var viewer = FapiSettingViewer.Create(read, null).SelectService<TinnitusTherapy.SettingViewer_2_4>();
+            Assert.Equal(5, viewer.TinnitusMasterGain.GetErrorCodeInProgram(1));
+        }
+
+        /// <summary>The client's certificate and signing key.</summary>
+        private class ClientKeys : IFapiAccessoryProvider, ICertificateProvider, ICommHiAnalyzerProvider, ICommHiAnalyzerProviderManager
+        {
+            private readonly ECParameters _key = ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportParameters(true);
+
+            public ICertificateProvider ResolveCertificateProvider() => this;
+
+            public ICommHiAnalyzerProvider ResolveCommHiAnalyzerProvider() => this;
+
+            public byte[] GetCertificate() => _key.Q.X;
+
+            public byte[] GetCommHiAnalyzer() => _key.D;
+
+            public void Initialize()
+            {
+            }
+        }
+    }
+}
