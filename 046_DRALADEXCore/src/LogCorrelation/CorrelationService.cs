@@ -8,9 +8,9 @@ using Component.Http.Abstractions.Model;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.LifeCycle;
-using RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.LifeCycle;
+using WSA.Foundation.LifeCycle.Foundation.Core.Models;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.LogCorrelation
 {

@@ -1,6 +1,6 @@
 using Component.Contracts.Commands;
 
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Models;
 

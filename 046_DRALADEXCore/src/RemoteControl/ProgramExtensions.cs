@@ -2,7 +2,7 @@ using Component.RemoteControl.Models;
 
 using System.Collections.Generic;
 
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.RemoteControl
 {

@@ -4,7 +4,7 @@ using Component.Contracts.Models;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Builders;
 using DRALADEX.Sidebar.Models.Utilities;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 
 namespace DRALADEX.Core.Settings
 {

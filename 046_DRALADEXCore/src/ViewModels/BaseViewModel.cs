@@ -8,7 +8,7 @@ using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
 using DRALADEX.Navigation.MVVM;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -3,16 +3,16 @@ using System.IO;
 using System.Globalization;
 using DryIoc;
 using SQLite;
-using RENBEVIA.Foundation.General.Droid;
-using RENBEVIA.Foundation.LifeCycle.Droid;
-using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.Locator.Basic;
-using RENBEVIA.Foundation.Bluetooth.Droid;
-using RENBEVIA.Foundation.Persistency.Droid;
-using RENBEVIA.Foundation.Acoustic.Droid;
-using RENBEVIA.Foundation.Audio.Droid;
-using RENBEVIA.Foundation.Audio.Abstractions.Models;
-using RENBEVIA.Foundation.ActivityDetection.Droid;
+using WSA.Foundation.General.Droid;
+using WSA.Foundation.LifeCycle.Droid;
+using WSA.Foundation.Logger;
+using Foundation.Core.BusinessLayer.Locator;
+using WSA.Foundation.Bluetooth.Droid;
+using WSA.Foundation.Persistency.Droid;
+using WSA.Foundation.Acoustic.Droid;
+using WSA.Foundation.Audio.Droid;
+using WSA.Foundation.Audio.Abstractions.Models;
+using WSA.Foundation.ActivityDetection.Droid;
 using Component.Permission.Droid.Bluetooth;
 using Component.Core.Forms.Services;
 using Component.Contracts;
@@ -43,6 +43,7 @@ using DRALADEX.Droid.Services.Utilities;
 using DRALADEX.Droid.Services.Permission;
 using DRALADEX.Droid.Services.RateTheApp;
 using DRALADEX.Branding.Enum;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Droid.ApplicationLayer
 {

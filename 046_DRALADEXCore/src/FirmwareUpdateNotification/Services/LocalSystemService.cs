@@ -4,9 +4,9 @@ using DRALADEX.Core.FirmwareUpdateNotification.Abstractions;
 using DRALADEX.Core.FirmwareUpdateNotification.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Tracking;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.General;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.General;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.FirmwareUpdateNotification.Services;
 

@@ -1,6 +1,6 @@
 using Newtonsoft.Json;
 using System;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.Models.FitPacketTracking
 {

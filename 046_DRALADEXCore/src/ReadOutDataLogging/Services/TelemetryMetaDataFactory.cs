@@ -4,10 +4,10 @@ using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.ReadOutDataLogging.Abstractions;
 using DRALADEX.Core.ReadOutDataLogging.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions;
 
 namespace DRALADEX.Core.ReadOutDataLogging.Services
 {

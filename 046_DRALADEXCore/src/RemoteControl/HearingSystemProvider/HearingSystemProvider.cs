@@ -3,12 +3,14 @@ using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Services.HearingSystem;
 
-using RENBEVIA.Foundation.Acoustic.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using Side = RENBEVIA.Foundation.Shared.Abstractions.Models.Side;
+using WSA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions.Models;
+using WSA.Foundation.Logger;
+using WSA.Foundation.Shared.Abstractions.Models;
+using Side = WSA.Foundation.Shared.Abstractions.Models.Side;
+using RENBEVIA = WSA;
+using IHearingSystem = WSA.Foundation.Acoustic.Abstractions.IHearingSystem;
 
 
 

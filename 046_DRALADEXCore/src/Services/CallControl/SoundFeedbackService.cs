@@ -2,6 +2,7 @@ using Microsoft.Extensions.Logging;
 
 using DRALADEX.Core.Exceptions;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
+using RENBEVIA = WSA;
 
 
 

@@ -11,7 +11,7 @@ using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Models.WebService.ZENTANIXDetails;
 using DRALADEX.Core.Services.DBUpdate;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Services.DBManager
 {

@@ -1,16 +1,17 @@
 using Component.Contracts;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.BluetoothLE;
-using RENBEVIA.Foundation.Acoustic.Abstractions;
-using RENBEVIA.Foundation.TaskExtension;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.TaskExtension;
+using WSA.Foundation.Bluetooth.Abstractions;
 using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.Services.DBManager;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.Utilities;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.FlightMode;
 

@@ -5,12 +5,12 @@ using Component.Branding.Abstractions.Constants;
 using Component.Branding.Abstractions.Enums;
 using Component.Contracts;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.HeadsetMode.Abstractions;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.HeadsetMode.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Microsoft.Maui.Devices;
 using System.Threading;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Exceptions;
 using DRALADEX.Core.Services.Utilities;
 

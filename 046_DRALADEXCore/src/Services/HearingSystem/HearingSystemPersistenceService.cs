@@ -1,12 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using RENBEVIA.Foundation.Acoustic.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions;
 using Component.Contracts;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.HearingSystem
 {

@@ -59,10 +59,10 @@ using DRALADEX.Navigation.MVVM;
 using Color = Microsoft.Maui.Graphics.Color;
 using ConfigurationKeys = DRALADEX.Core.Services.Utilities.ConfigurationKeys;
 using StreamType = DRALADEX.Core.EnumTypes.StreamType;
-using RENBEVIA.Foundation.Locator.Basic;
-using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.QrCode.Enums;
-using RENBEVIA.Foundation.TaskExtension;
+using Foundation.Core.BusinessLayer.Locator;
+using WSA.Foundation.Logger;
+using WSA.Foundation.QrCode.Enums;
+using WSA.Foundation.TaskExtension;
 using ToggleFeatureConstantKeys = Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys;
 
 namespace DRALADEX.Core.Services.Managers;

@@ -6,8 +6,8 @@ using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Contracts;
 using Component.Contracts.Models;
-using RENBEVIA.Foundation.LifeCycle;
-using RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models;
+using WSA.Foundation.LifeCycle;
+using WSA.Foundation.LifeCycle.Foundation.Core.Models;
 using Component.Benchmark;
 
 namespace DRALADEX.Core.Services.Managers

@@ -13,7 +13,7 @@ using Component.Telecare.Connection.Contracts;
 using Component.Telecare.Connection.Models;
 using Microsoft.Extensions.Logging;
 using Microsoft.Maui.Devices;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.DBManager;
@@ -22,8 +22,8 @@ using DRALADEX.Core.Services.DBUpdate;
 using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.LifeCycle;
-using RENBEVIA.Foundation.LifeCycle.Foundation.Core.Models;
+using WSA.Foundation.LifeCycle;
+using WSA.Foundation.LifeCycle.Foundation.Core.Models;
 
 namespace DRALADEX.Core.Services.Managers
 {

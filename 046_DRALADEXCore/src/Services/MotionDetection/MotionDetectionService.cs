@@ -1,10 +1,10 @@
-using RENBEVIA.Foundation.ActivityDetection.Abstractions;
-using RENBEVIA.Foundation.ActivityDetection.Abstractions.Models;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
-using RENBEVIA.Foundation.TaskExtension;
+using WSA.Foundation.ActivityDetection.Abstractions;
+using WSA.Foundation.ActivityDetection.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions.Models;
+using WSA.Foundation.Logger;
+using WSA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.TaskExtension;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.EnumTypes;

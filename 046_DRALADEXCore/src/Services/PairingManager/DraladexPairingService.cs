@@ -1,8 +1,8 @@
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Prepare;
 using DRALADEX.Core.Services.Navigation;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.Utilities;

@@ -7,6 +7,7 @@ using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.RemoteFitting;
 

@@ -9,7 +9,7 @@ using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using ProgramModel = Component.RemoteControl.Models.Program;
 using HearingProductDataRawModel = DRALADEX.Core.Models.HearingProductDataRaw;
 using HearingProductDataRaw = Component.Telecare.Lessons.Models.HearingProductDataRaw;

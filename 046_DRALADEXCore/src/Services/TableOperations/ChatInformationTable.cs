@@ -1,7 +1,7 @@
 using System.Text;
 using DRALADEX.Core.Models.Chat;
 using SQLite;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.DBUpdate;
 namespace DRALADEX.Core.Services.TableOperations

@@ -3,7 +3,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;
 using DRALADEX.Core.Services.DBUpdate;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using DRALADEX.Core.Services.DBManager;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 namespace DRALADEX.Core.Services.TableOperations
 {
     /// <summary>

@@ -4,9 +4,9 @@ using System.Threading.Tasks;
 using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.ProgramManager;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.Services.TvSound
 {

@@ -12,9 +12,9 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Settings.Contracts;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Utilities;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Exceptions;
-using RENBEVIA.Foundation.Logger;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions.Exceptions;
+using WSA.Foundation.Logger;
+using WSA.Foundation.Shared.Abstractions.Models;
 using BrandingStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using App = Component.Branding.Abstractions.Enums.AppRecord;
 

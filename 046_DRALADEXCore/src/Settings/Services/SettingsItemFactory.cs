@@ -3,7 +3,7 @@ using DRALADEX.Core.Menu.MenuItem;
 using DRALADEX.Core.Settings.Contracts;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Utilities;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 
 namespace DRALADEX.Core.Settings.Services
 {

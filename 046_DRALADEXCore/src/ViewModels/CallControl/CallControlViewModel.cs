@@ -10,9 +10,9 @@ using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Services.CallControl;
 using DRALADEX.Core.Services.Notifications;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
-using RENBEVIA.Foundation.General;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Bluetooth.Abstractions.Models;
+using WSA.Foundation.General;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Localization;
 
 namespace DRALADEX.Core.ViewModels.CallControl;

@@ -1,13 +1,13 @@
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
-using RENBEVIA.Foundation.Audio.Abstractions.Exception;
+using WSA.Foundation.Audio.Abstractions.Exception;
 using Component.Command;
 using Component.Contracts.Commands;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Component.HearingAidConnection.Abstractions;
 using Component.Contracts;
-using RENBEVIA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Acoustic.Abstractions;
 
 namespace DRALADEX.Core.ViewModels.ControlCenter;
 

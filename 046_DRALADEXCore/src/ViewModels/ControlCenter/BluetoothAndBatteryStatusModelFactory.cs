@@ -3,7 +3,7 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.ViewModels.Controls;
 using Component.Contracts;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Component.HearingAidConnection.Abstractions;
 
 namespace DRALADEX.Core.ViewModels.ControlCenter;

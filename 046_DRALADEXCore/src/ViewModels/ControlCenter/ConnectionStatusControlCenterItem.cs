@@ -1,4 +1,4 @@
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Controls;
 using DRALADEX.Navigation.MVVM;

@@ -5,10 +5,10 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
 using Component.Benchmark;
 using Component.Contracts;
-using RENBEVIA.Foundation.Audio.Abstractions.Exception;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Audio.Abstractions.Exception;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Component.HearingAidConnection.Abstractions;
-using RENBEVIA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Acoustic.Abstractions;
 
 namespace DRALADEX.Core.ViewModels.Controls;
 

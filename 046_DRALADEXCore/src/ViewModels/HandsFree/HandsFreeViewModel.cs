@@ -8,7 +8,7 @@ using DRALADEX.Core.Services.HandsFree;
 using DRALADEX.Core.Services.Notifications;
 using System.Collections.ObjectModel;
 using DRALADEX.Core.Models;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.BluetoothLE;
 using Component.Consent.Abstraction.Enum;
 using DRALADEX.Core.Models.DataTracking;

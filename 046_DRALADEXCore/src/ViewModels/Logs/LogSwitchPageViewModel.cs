@@ -3,7 +3,7 @@ using Component.Contracts;
 using Component.Contracts.Commands;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Navigation.MVVM;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.Logs;
 

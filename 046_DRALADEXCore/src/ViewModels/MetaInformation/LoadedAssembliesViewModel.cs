@@ -1,6 +1,6 @@
 using System.Collections.ObjectModel;
 using DRALADEX.Core.Services.MetaInformation;
-using RENBEVIA.Foundation.MetaInformation;
+using WSA.Foundation.MetaInformation;
 
 namespace DRALADEX.Core.ViewModels.MetaInformation;
 

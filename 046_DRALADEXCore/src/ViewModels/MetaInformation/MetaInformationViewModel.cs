@@ -1,5 +1,5 @@
 using System.Collections.ObjectModel;
-using RENBEVIA.Foundation.MetaInformation;
+using WSA.Foundation.MetaInformation;
 
 namespace DRALADEX.Core.ViewModels.MetaInformation;
 

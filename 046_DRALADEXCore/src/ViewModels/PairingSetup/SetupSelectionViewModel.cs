@@ -1,4 +1,4 @@
-using Locator = RENBEVIA.Foundation.Locator.Basic.BasicLocator;
+using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
 
 
 namespace DRALADEX.Core.ViewModels.PairingSetup;

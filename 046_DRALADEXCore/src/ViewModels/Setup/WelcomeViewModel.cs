@@ -28,7 +28,7 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Utilities;
 using DRALADEX.Core.ViewModels.Imprint;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 using Xamarin.Essentials.Interfaces;
 
 namespace DRALADEX.Core.ViewModels.Setup

@@ -1,6 +1,6 @@
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Sidebar.Viewmodels;
-using RENBEVIA.Foundation.Bluetooth.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions.Models;
 
 namespace DRALADEX.Core.Views.CallControl;
 

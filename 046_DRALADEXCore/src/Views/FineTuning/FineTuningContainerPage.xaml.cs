@@ -1,11 +1,11 @@
 using Xamarin.Forms;
 using DRALADEX.Core.Base;
 using DRALADEX.Core.Shared;
-using RENBEVIA.Foundation.Acoustic.Abstractions;
-using RENBEVIA.Foundation.Audio.Abstractions;
+using WSA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Audio.Abstractions;
 using Component.Benchmark;
-using RENBEVIA.Foundation.Persistency.Abstractions;
-using RENBEVIA.Foundation;
+using WSA.Foundation.Persistency.Abstractions;
+using WSA.Foundation;
 namespace DRALADEX.Core.Views.FineTuning
 {
     [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]

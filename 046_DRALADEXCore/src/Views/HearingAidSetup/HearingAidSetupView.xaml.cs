@@ -1,6 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using DRALADEX.Core.ViewModels.HearingAidSetup;
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

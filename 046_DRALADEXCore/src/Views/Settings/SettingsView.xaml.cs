@@ -1,8 +1,8 @@
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 using Microsoft.Maui.Controls;
 using System.Runtime.CompilerServices;
 using DRALADEX.Core.ViewModels.Settings;
-using RENBEVIA.Foundation.Audio.Abstractions;
+using WSA.Foundation.Audio.Abstractions;
 using Microsoft.Maui;
 
 namespace DRALADEX.Core.Views.Settings

@@ -1,5 +1,6 @@
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Localization;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Views.Setup;
 

@@ -4,7 +4,7 @@ using Android.App;
 using Android.Bluetooth;
 using Android.Content;
 using DRALADEX.Core.Services.Notifications;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.Abstractions;
 using Component.Contracts;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;

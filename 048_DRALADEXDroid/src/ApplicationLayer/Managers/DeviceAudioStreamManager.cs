@@ -1,6 +1,6 @@
 using DRALADEX.Core.Services.Managers;
-using RENBEVIA.Foundation.Audio.Abstractions.Contracts;
-using RENBEVIA.Foundation.Audio.Abstractions.Models;
+using WSA.Foundation.Audio.Abstractions.Contracts;
+using WSA.Foundation.Audio.Abstractions.Models;
 
 namespace DRALADEX.Droid.ApplicationLayer.Managers
 {

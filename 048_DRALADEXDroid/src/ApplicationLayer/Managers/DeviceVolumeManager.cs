@@ -1,3 +1,4 @@
+using RENBEVIA = WSA;
 namespace DRALADEX.Droid.ApplicationLayer.Managers {
     /// <summary>
     /// Adapts the audio layer's volume manager to the core contract without changing values.

@@ -60,5 +60,14 @@ namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
         public bool TinnitusVolumeControlDecoupled { get; set; }
 
         public List<Program> Programs { get; set; } = new List<Program>();
+
+        /// <summary>
+        /// True when <see cref="Programs"/> holds an entry at the index of <paramref name="programId"/>.
+        /// </summary>
+        public bool HasProgram(ProgramId programId)
+        {
+            var index = (int)programId;
+            return index >= 0 && Programs != null && index < Programs.Count;
+        }
     }
 }

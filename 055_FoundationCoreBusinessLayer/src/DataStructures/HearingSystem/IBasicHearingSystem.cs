@@ -12,5 +12,9 @@ namespace Foundation.Core.BusinessLayer.DataStructures.HearingSystem
         THearingAid Right { get; }
 
         IEnumerable<THearingAid> HearingAids { get; }
+
+        bool HasLeft() => Left != null;
+
+        bool HasRight() => Right != null;
     }
 }

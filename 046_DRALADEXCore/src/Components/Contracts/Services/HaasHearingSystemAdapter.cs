@@ -5,8 +5,8 @@ using Component.Contracts;
 using Component.HearingAsAService;
 using Component.HearingAsAService.Models;
 using Component.HearingAsAService.Services;
-using RENBEVIA.Foundation.Bluetooth.Abstractions;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.Components.Contracts.Services
 {

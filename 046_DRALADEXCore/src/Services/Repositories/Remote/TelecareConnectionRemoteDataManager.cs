@@ -7,7 +7,7 @@ using DRALADEX.Core.LogCorrelation;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.DBManager;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Services.Repositories.Remote
 {

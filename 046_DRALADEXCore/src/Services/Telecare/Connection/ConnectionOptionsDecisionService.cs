@@ -8,7 +8,8 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Telecare.Interfaces;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.Telecare.Connection
 {

@@ -7,7 +7,7 @@ using DRALADEX.Core.ViewModels.Utilities;
 
 using System.Threading.Tasks;
 
-using RENBEVIA.Foundation.Locator.Basic;
+using WSA.Foundation.Locator.Basic;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
 

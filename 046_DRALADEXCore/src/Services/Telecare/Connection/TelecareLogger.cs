@@ -11,6 +11,7 @@ using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Utilities;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
 

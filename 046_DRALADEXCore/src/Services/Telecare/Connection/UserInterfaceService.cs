@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.Helpers;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Navigation.Contracts;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
 

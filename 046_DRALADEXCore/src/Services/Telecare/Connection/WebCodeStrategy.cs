@@ -4,6 +4,7 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
 

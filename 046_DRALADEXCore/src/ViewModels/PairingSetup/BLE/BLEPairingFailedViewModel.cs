@@ -5,6 +5,7 @@ using Component.Contracts.Models;
 using DRALADEX.Navigation.Contracts;
 using Component.Core.Navigation;
 using DRALADEX.Core.Localization;
+using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE;
 

@@ -1,8 +1,8 @@
 using DRALADEX.Core.Components.RemoteControl;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Utilities.TaskResult;
-using RENBEVIA.Foundation.QrCode.Contracts;
-using RENBEVIA.Foundation.Shared.Abstractions.Models;
+using WSA.Foundation.QrCode.Contracts;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 

@@ -17,7 +17,7 @@ using DRALADEX.Navigation.Contracts;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
 {

@@ -3,7 +3,7 @@ using DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.Utilities;
-using Locator = RENBEVIA.Foundation.Locator.Basic.BasicLocator;
+using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
 namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Interfaces.Native;
-using RENBEVIA.Foundation.Logger.Interfaces;
+using WSA.Foundation.Logger.Interfaces;
 
 namespace DRALADEX.Core.Views.PairingSetup.Telecare;
 

@@ -1,5 +1,5 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.DeviceIdentification;
+using static FapiAccessLayer.ProductFapiService.DeviceIdentification;
 using Fapi.Core.Contracts;
 using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 

@@ -7,7 +7,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.SendLogs;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.LoggingDB

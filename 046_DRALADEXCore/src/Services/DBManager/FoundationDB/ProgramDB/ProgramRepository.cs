@@ -4,7 +4,7 @@ using Component.RemoteControl.Models;
 using SQLite;
 using System;
 using System.Collections.Generic;
-using RENBEVIA.Foundation.Logger;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB
 {

@@ -1,0 +1,7 @@
+namespace WSA.Foundation.Bluetooth.Abstractions
+{
+    public interface ISoundBalanceExtension : ISliderSettingExtension
+    {
+
+    }
+}

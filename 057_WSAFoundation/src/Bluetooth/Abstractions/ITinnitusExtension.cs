@@ -1,0 +1,11 @@
+using System.Threading;
+using System.Threading.Tasks;
+using WSA.Foundation.Shared.Abstractions.Models;
+
+namespace WSA.Foundation.Bluetooth.Abstractions
+{
+    public interface ITinnitusExtension : ISliderSettingExtension
+    {
+        Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken = default);
+    }
+}

@@ -1,0 +1,8 @@
+namespace WSA.Foundation.Bluetooth.Abstractions.Models
+{
+    public enum AdapterState
+    {
+        Powered,
+        PoweredOff
+    }
+}

@@ -1,0 +1,13 @@
+namespace WSA.Foundation.General
+{
+    public class AppBaseException : System.Exception
+    {
+        public AppBaseException()
+        {
+        }
+
+        public AppBaseException(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace WSA.Foundation.Shared.Abstractions.Models
+{
+    public enum ProgramId
+    {
+        ComfortAdvanced,
+        MernisChica2Shine,
+        Program2,
+        ProgramChanger,
+        U01
+    }
+}

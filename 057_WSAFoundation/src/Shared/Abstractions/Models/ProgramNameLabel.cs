@@ -1,0 +1,37 @@
+namespace WSA.Foundation.Shared.Abstractions.Models
+{
+    public enum ProgramNameLabel
+    {
+        Unknown,
+        Background,
+        Binaural,
+        Cafe,
+        Car,
+        Comfort,
+        Comparison,
+        Directional,
+        Home,
+        InCar,
+        Lecture,
+        Maximum,
+        Mobile,
+        Multiphone,
+        Multiphone1And1B,
+        Music,
+        MusicClassic,
+        MusicPopular,
+        Noise,
+        Omni,
+        PersonalPr,
+        Presets,
+        Privacy,
+        Quiet,
+        Restaurant,
+        RestaurantMultiphone,
+        SpeechTriple,
+        SpeechTripleComfort,
+        Telecoil,
+        TvStreamer,
+        Yourspeech
+    }
+}

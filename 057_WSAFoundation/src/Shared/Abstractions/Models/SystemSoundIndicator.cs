@@ -1,0 +1,8 @@
+namespace WSA.Foundation.Shared.Abstractions.Models
+{
+    public enum SystemSoundIndicator
+    {
+        Off,
+        On
+    }
+}
