@@ -66,6 +66,28 @@ namespace BleHearingAidAccess
         }
 
         /// <summary>
+        /// The pairing state IsPaired reports, read synchronously.
+        /// </summary>
+        public BondState BondState
+        {
+            get { return CheckIsPaired().GetAwaiter().GetResult() ? BondState.Paired : BondState.Unpaired; }
+        }
+
+        /// <summary>
+        /// Sends the frame through the programming service, which must have been initialized by
+        /// Connect.
+        /// </summary>
+        public Task I2CSendFrame(byte[] request, byte[] answer, int transceiveTimeout = 0)
+        {
+            return ProgrammingService.I2CSendFrame(request, answer, transceiveTimeout);
+        }
+
+        public Task StopProgrammingService()
+        {
+            return ProgrammingService.Stop();
+        }
+
+        /// <summary>
         /// Only the left and right sides map. Any other ear side, such as Binaural, throws here, so
         /// a Binaural value must never reach this constructor.
         /// </summary>
@@ -153,7 +175,7 @@ namespace BleHearingAidAccess
             {
                 // A failing disconnect is only logged. The reported result comes from the device
                 // state afterwards, not from the call.
-                _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"adapter.DisconnectDeviceAsync failed: {ex}", Logger.Contracts.LogMessageType.DEBUG),
+                _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"adapter.DisconnectDeviceAsync failed: {ex}", Logger.Contracts.LogMessageType.Debug),
                 new Dictionary<string, string> { 
                     {"Handled Exception type", ex.GetType().ToString()}
                 },
@@ -195,7 +217,7 @@ namespace BleHearingAidAccess
             }
             catch (Exception e)
             {
-                _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage("Error while connecting to HI: ", Logger.Contracts.LogMessageType.WARN),
+                _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage("Error while connecting to HI: ", Logger.Contracts.LogMessageType.Warning),
                 new Dictionary<string, string> { 
                     {"Handled Exception type", e.GetType().ToString()},
                     {"Exception message", e.Message},
@@ -248,7 +270,7 @@ namespace BleHearingAidAccess
             // 36-character GUID form, that is the last group, for example
             // "0000...-...-aabbccddeeff" logs "aabbccddeeff". Any shorter id string makes
             // Substring throw.
-            _logger.Log(new Logger.Contracts.LogMessage($"Checking connection state...device [{_hearingAid.Id.ToString().Substring(24,12)}] is {state}", Logger.Contracts.LogMessageType.DEBUG));
+            _logger.Log(new Logger.Contracts.LogMessage($"Checking connection state...device [{_hearingAid.Id.ToString().Substring(24,12)}] is {state}", Logger.Contracts.LogMessageType.Debug));
             return state == DeviceState.Connected;
         }
 
@@ -277,7 +299,7 @@ namespace BleHearingAidAccess
             {
 
 
-                _logger.Log(new Logger.Contracts.LogMessage($"Checking pairing state...device [{_hearingAid.Id.ToString().Substring(24,12)}] is {state}", Logger.Contracts.LogMessageType.DEBUG));
+                _logger.Log(new Logger.Contracts.LogMessage($"Checking pairing state...device [{_hearingAid.Id.ToString().Substring(24,12)}] is {state}", Logger.Contracts.LogMessageType.Debug));
             }
 
             return state;

@@ -96,6 +96,16 @@ namespace BleHearingAidAccess
             _adapter.DeviceConnectionLost -= OnDeviceConnectionLoss;
         }
 
+        /// <summary>
+        /// Closes the programming service of each side and drops the adapter event handlers.
+        /// </summary>
+        public void Cleanup()
+        {
+            Left?.ProgrammingService?.Close();
+            Right?.ProgrammingService?.Close();
+            UnsubscribeFromBleAdapterEvents();
+        }
+
         public void Initialize(byte[] programmerId)
         {
             _logger.LogLocalAndAnalytics(nameof(BleHearingAidAccess), "START", null, nameof(Initialize));
@@ -191,17 +201,17 @@ namespace BleHearingAidAccess
             // The id slice starts at offset 24 with length 12. It assumes the 36-character GUID
             // string form and throws on anything shorter, which would surface inside the adapter's
             // event.
-            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceConnected. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.DEBUG), null, nameof(OnDeviceConnected));
+            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceConnected. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.Debug), null, nameof(OnDeviceConnected));
         }
 
         void OnDeviceDisonnected(object sender, DeviceEventArgs args)
         {
-            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceDisconnected. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.DEBUG), null, nameof(OnDeviceDisonnected));
+            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceDisconnected. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.Debug), null, nameof(OnDeviceDisonnected));
         }
 
         void OnDeviceConnectionLoss(object sender, DeviceEventArgs args)
         {
-            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceConnectionLost. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.DEBUG), null, nameof(OnDeviceConnectionLoss));
+            _logger.LogLocalAndAnalytics(new Logger.Contracts.LogMessage($"OnDeviceConnectionLost. [{args.Device.Id.ToString().Substring(24,12)}]",  Logger.Contracts.LogMessageType.Debug), null, nameof(OnDeviceConnectionLoss));
         }
     }
 }

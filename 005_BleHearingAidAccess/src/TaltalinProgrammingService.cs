@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using BleHearingAidAccess.Contracts;
 using Foundation.Core.BusinessLayer.MetaInformation;
+using OperationSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Logger.Contracts;
 using Plugin.BLE;
@@ -227,9 +228,9 @@ namespace BleHearingAidAccess
                         }
 
                         var exception = _hearingAid.State == DeviceState.Disconnected
-                            ? new TaltalinProgrammingServiceException(CloudProErrorCode.HearingDeviceProcessKilled,
+                            ? new TaltalinProgrammingServiceException(CloudProErrorCode.HearingAidNotConnected,
                                 "I2CSendFrame: HI got disconnected")
-                            : new TaltalinProgrammingServiceException(CloudProErrorCode.HearingDeviceTimeOut,
+                            : new TaltalinProgrammingServiceException(CloudProErrorCode.BleCommunicationError,
                                 "I2CSendFrame: Timeout occured");
                         _tsReadData.TrySetException(exception);
                         _logger.Log(new LogMessage(exception.Message, LogMessageType.Error));
@@ -256,7 +257,7 @@ namespace BleHearingAidAccess
                 {
                     throw;
                 }
-                throw new TaltalinProgrammingServiceException(CloudProErrorCode.CommandFailed, ex.Message, ex);
+                throw new TaltalinProgrammingServiceException(CloudProErrorCode.UnknownError, ex.Message, ex);
             }
         }
 
@@ -300,7 +301,7 @@ namespace BleHearingAidAccess
                 // Must be set before the write, because the response handler checks the echoed
                 // command against it.
                 _lastSentCommand = command;
-                _logger.Log(new LogMessage($"{command} [{_hearingAid.Id.ToString().Substring(24, 12)}]", LogMessageType.Info));
+                _logger.Log(new LogMessage($"{command} [{_hearingAid.Id.ToString().Substring(24, 12)}]", LogMessageType.Information));
                 await ControlTransmit.WriteAsync(data.ToArray());
                 await _tsControlResponse.Task;
             }
@@ -517,7 +518,7 @@ namespace BleHearingAidAccess
             _logger.LogLocalAndAnalytics(nameof(TaltalinProgrammingService), "START");
 
             _logger.Log(new LogMessage("Received 'StopProgramming' command.",
-                "After Sanity check command will be executed", LogMessageType.Info));
+                "After Sanity check command will be executed", LogMessageType.Information));
             // Throws if the adapter is off, the device is disconnected or programming mode was
             // never reached.
             SanityCheck();
@@ -554,7 +555,7 @@ namespace BleHearingAidAccess
                 // Catched because when iOS app is closed or hearing device is out of Range
             }
 
-            _logger.Log(new LogMessage("TaltalinProgrammingServices terminated.", LogMessageType.Info));
+            _logger.Log(new LogMessage("TaltalinProgrammingServices terminated.", LogMessageType.Information));
         }
 
         #region Helper
@@ -570,17 +571,17 @@ namespace BleHearingAidAccess
             bool isBluetoothenabled = bluetoothAdapter.IsAvailable;
             if (!isBluetoothenabled)
             {
-                throw new TaltalinProgrammingServiceException(CloudProErrorCode.DiBaseBluetoothOff, "Ble Adapter is OFF");
+                throw new TaltalinProgrammingServiceException(CloudProErrorCode.BleAdapterNotAvailable, "Ble Adapter is OFF");
             }
 
             if (_hearingAid.State != DeviceState.Connected)
             {
-                throw new TaltalinProgrammingServiceException(CloudProErrorCode.HearingDeviceProcessKilled, "Device disconnected");
+                throw new TaltalinProgrammingServiceException(CloudProErrorCode.HearingAidNotConnected, "Device disconnected");
             }
 
             if (!_hiInHighPerformanceMode)
             {
-                throw new TaltalinProgrammingServiceException(CloudProErrorCode.HearingDeviceTimeOut, "We are not in programming mode.");
+                throw new TaltalinProgrammingServiceException(CloudProErrorCode.BleCommunicationError, "We are not in programming mode.");
             }
         }
 
@@ -630,7 +631,7 @@ namespace BleHearingAidAccess
             if (!success && _lastSentCommand == ControlCommand.StartHighPerformanceMode &&ControlResponse.Value.Length > 1 && ControlResponse.Value[1] == 0x02)
             {
                 success = true;
-                _logger.Log(new LogMessage("StartHighPerformanceMode: already in High Performance Mode.", LogMessageType.Info));
+                _logger.Log(new LogMessage("StartHighPerformanceMode: already in High Performance Mode.", LogMessageType.Information));
             }
 
             // A response to a different command counts as a failure even when its error bit is

@@ -1,3 +1,4 @@
+using BleHearingAidAccess;
 using BleHearingAidAccess.Contracts;
 using CloudProgrammer.Contracts;
 using FitAppBaseShared.CloudPro;
@@ -301,7 +302,7 @@ namespace CloudProgrammer
                 var returnDto = new AckMessageDto { SessionId = signal.SessionId, MessageId = signal.MessageId };
                 switch (signal.SignalToExecute)
                 {
-                    case CloudProSignal.ReestablishConnection:
+                    case CloudProSignal.ReestablisheBleConnection:
                         {
                             try
                             {
@@ -312,7 +313,7 @@ namespace CloudProgrammer
                             {
                                 // A failed reconnect is still acknowledged, with an error code, so
                                 // the sender always gets an answer to this signal.
-                                returnDto.ErrorCode = CloudProErrorCode.ReconnectFailed;
+                                returnDto.ErrorCode = CloudProErrorCode.SignalReestablishBleFailed;
                                 returnDto.ErrorText = "Could not reestablish ble connection";
                             }
 
@@ -321,7 +322,7 @@ namespace CloudProgrammer
                         }
 
 
-                    case CloudProSignal.TerminateConnection:
+                    case CloudProSignal.EndFittingSession:
                         {
                             // Terminate stops only the programming services. The hub connection
                             // stays open.
@@ -404,7 +405,7 @@ namespace CloudProgrammer
                 answerDto.LeftHiConnected = _bleHearingAidAccess.Left != null && _bleHearingAidAccess.Left.IsConnected && _bleHearingAidAccess.Left.IsProgrammingServiceAvailable;
                 answerDto.RightHiConnected = _bleHearingAidAccess.Right != null && _bleHearingAidAccess.Right.IsConnected && _bleHearingAidAccess.Right.IsProgrammingServiceAvailable;
 
-                if (answerDto.ErrorCode != CloudProErrorCode.NoError)
+                if (answerDto.ErrorCode != CloudProErrorCode.None)
                 {
                     answerDto.ErrorText = "Error while connecting to HIs";
                     string transferedErrorMessage = "Error will be transfered to cxx\r" +
@@ -429,7 +430,7 @@ namespace CloudProgrammer
                 {
                     SessionId = connectToHearingAidsRequestDto.SessionId,
                     MessageId = connectToHearingAidsRequestDto.MessageId,
-                    ErrorCode = CloudProErrorCode.OsVersionNotSupported,
+                    ErrorCode = CloudProErrorCode.UnsupportedSmartphoneOperationSystemVersion,
                     ErrorText = $"OS Level is {_bleHearingAidAccess.OperatingSystemVersion}. Supported is >= {SupportedEnvironmentVersions.OperatingSystemVersion}"
                 };
 
@@ -605,7 +606,7 @@ namespace CloudProgrammer
                 (_bleHearingAidAccess.IsMonauralLeft && (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Left.BondState == BondState.Unpaired)) ||
                 (_bleHearingAidAccess.IsBinaural && (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Right == null || _bleHearingAidAccess.Left.BondState == BondState.Unpaired || _bleHearingAidAccess.Right.BondState == BondState.Unpaired)))
             {
-                throw new CloudProException(CloudProErrorCode.NotAllPatientAppsArePaired);
+                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
             }
         }
 
@@ -613,7 +614,7 @@ namespace CloudProgrammer
         {
             if (!_bleHearingAidAccess.IsBleAvailable || !_bleHearingAidAccess.IsBleEnabled)
             {
-                throw new CloudProException(CloudProErrorCode.BluetoothLeNotActivated);
+                throw new CloudProException(CloudProErrorCode.BleAdapterNotAvailable);
             }
         }
 
@@ -623,12 +624,12 @@ namespace CloudProgrammer
             // BleHearingAidException falls through and is rethrown unchanged by the caller.
             if (ex is BleHearingAidNotPairedException)
             {
-                throw new CloudProException(CloudProErrorCode.NotAllPatientAppsArePaired);
+                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
             }
 
             if (ex is BleHearingAidNotSupportedException)
             {
-                throw new CloudProException(CloudProErrorCode.PeripheralNotSupported);
+                throw new CloudProException(CloudProErrorCode.UnsupportedTaltalinHearingAidsPaired);
             }
         }
 
@@ -642,7 +643,7 @@ namespace CloudProgrammer
 
                 if (!success)
                 {
-                    throw new CloudProException(CloudProErrorCode.ConnectionCouldNotBeEstablished);
+                    throw new CloudProException(CloudProErrorCode.HearingAidConnectionError);
                 }
             }
         }

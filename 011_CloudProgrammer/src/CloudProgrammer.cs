@@ -45,6 +45,11 @@ namespace CloudProgrammer
             _options = cloudProgrammerOptionsProvider.Options;
         }
 
+        public void SetOptions(CloudProgrammerOptions options)
+        {
+            _options = options;
+        }
+
         /// <summary>
         /// Returns false without touching Bluetooth or the hub when no push content has been set or
         /// the confirmation callback is null.
@@ -63,7 +68,7 @@ namespace CloudProgrammer
 
             // Bluetooth access is initialized before the hub connection, so it is ready when the
             // hub starts sending commands.
-            _bleHearingAidAccess.Initialize();
+            _bleHearingAidAccess.Initialize(_options.ProgrammerId);
 
             var result = await _cloudConnectionService.RegisterAndConnectToHub(_options, onCxxConfirmationRequest);
 
@@ -116,6 +121,11 @@ namespace CloudProgrammer
             await _cloudConnectionService.Cleanup();
 
             _logger.LogAndPopulate("CloudProgrammerService", "END", null, "StopProgrammerService");
+        }
+
+        void ICloudProgrammerService.StopProgrammerService()
+        {
+            _ = StopProgrammerService();
         }
     }
 }

@@ -36,25 +36,25 @@ namespace CloudProgrammer
             var delayTime = _delayTimeout;
             try
             {
-                _logger.LogAndPopulate(new LogMessage("started", LogMessageType.Trace), methodName: nameof(CountDown));
+                _logger.LogAndPopulate(new LogMessage("started", LogMessageType.Debug), caller: nameof(CountDown));
 
                 _isCountDownRunning = true;
                 while (!_cancellationTokenSource.IsCancellationRequested)
                 {
-                    _logger.LogAndPopulate(new LogMessage($"sleeping for {delayTime}", LogMessageType.Trace), methodName: nameof(CountDown));
+                    _logger.LogAndPopulate(new LogMessage($"sleeping for {delayTime}", LogMessageType.Debug), caller: nameof(CountDown));
 
                     // Blocking Wait wraps a cancellation in an AggregateException, which the catch
                     // below treats as a normal abort.
                     Task.Delay(delayTime, _cancellationTokenSource.Token).Wait();
 
-                    _logger.LogAndPopulate(new LogMessage("checking for expiration", LogMessageType.Trace),
-                        methodName: nameof(CountDown));
+                    _logger.LogAndPopulate(new LogMessage("checking for expiration", LogMessageType.Debug),
+                        caller: nameof(CountDown));
                     // An ExtendCountdown during the sleep moves the start forward, so this check
                     // fails and the loop sleeps again instead of firing.
                     if (DateTime.Now - _countDownStart >= _delayTimeout)
                     {
-                        _logger.LogAndPopulate(new LogMessage("invoking callback", LogMessageType.Trace),
-                            methodName: nameof(CountDown));
+                        _logger.LogAndPopulate(new LogMessage("invoking callback", LogMessageType.Debug),
+                            caller: nameof(CountDown));
                         // The loop ends after one invocation; BeginCountdown is needed to arm it
                         // again.
                         _callbackToExecute?.Invoke();
@@ -70,7 +70,7 @@ namespace CloudProgrammer
                 // faults the task.
                 if (ex.InnerExceptions.Count == 1 && ex.InnerExceptions[0] is TaskCanceledException)
                 {
-                    _logger.LogAndPopulate(new LogMessage("aborted", LogMessageType.Trace), methodName: nameof(CountDown));
+                    _logger.LogAndPopulate(new LogMessage("aborted", LogMessageType.Debug), caller: nameof(CountDown));
                 }
                 else
                 {
@@ -80,7 +80,7 @@ namespace CloudProgrammer
             finally
             {
                 _isCountDownRunning = false;
-                _logger.LogAndPopulate(new LogMessage("stopped", LogMessageType.Trace), methodName: nameof(CountDown));
+                _logger.LogAndPopulate(new LogMessage("stopped", LogMessageType.Debug), caller: nameof(CountDown));
             }
         }
 

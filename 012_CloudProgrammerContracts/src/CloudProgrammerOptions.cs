@@ -65,5 +65,10 @@ namespace CloudProgrammer.Contracts
         /// Gets or sets the timeout for preventing infinite tasks on the HubConnection
         /// </summary>
         public int HubConnectionDeadlockErrorTimeout { get; set; } = 350000;
+
+        /// <summary>
+        /// Gets or sets the seconds without any hub message after which the hub connection is closed
+        /// </summary>
+        public int HubConnectionCloseOnIncactivityTimeoutSec { get; set; } = 300;
     }
 }

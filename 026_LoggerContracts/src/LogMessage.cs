@@ -32,7 +32,7 @@ namespace Logger.Contracts
 
         public string Detail { get; set; }
 
-        public LogMessage(string message, LogMessageType logLevel)
+        public LogMessage(string message, LogMessageType logLevel = LogMessageType.Information)
         {
 
             Message = message;
@@ -42,7 +42,7 @@ namespace Logger.Contracts
             TimeStamp = DateTime.UtcNow;
         }
 
-        public LogMessage(string message, string detail, LogMessageType logLevel) : this(message, logLevel)
+        public LogMessage(string message, string detail, LogMessageType logLevel = LogMessageType.Information) : this(message, logLevel)
         {
             Detail = detail;
         }

@@ -8,6 +8,7 @@ namespace Logger.Contracts
         Debug,
         Information,
         Error,
-        Statistics
+        Statistics,
+        Warning
     }
 }

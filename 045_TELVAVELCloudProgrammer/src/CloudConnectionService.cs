@@ -161,12 +161,12 @@ namespace TELVAVEL.CloudProgrammer
         public void SetPushNotificationContent(PushNotificationContent content)
         {
             _pushContent = content;
-            _logger.LogLocalAndAnalytics(new LogMessage("Received push content", $"SignalR Endpoint: {_pushContent.SignalrEndpoint}", LogMessageType.Info), new Dictionary<string, string> { { "SignalR Endpoint", $"{_pushContent.SignalrEndpoint}" } }, nameof(SetPushNotificationContent));
+            _logger.LogLocalAndAnalytics(new LogMessage("Received push content", $"SignalR Endpoint: {_pushContent.SignalrEndpoint}", LogMessageType.Information), new Dictionary<string, string> { { "SignalR Endpoint", $"{_pushContent.SignalrEndpoint}" } }, nameof(SetPushNotificationContent));
         }
 
         private async void OnHubStateChanged(StateChange obj)
         {
-            _logger.LogLocalAndAnalytics(new LogMessage("Hub State changed", string.Format("from {0} to {1}", obj.OldState, obj.NewState), LogMessageType.Info),
+            _logger.LogLocalAndAnalytics(new LogMessage("Hub State changed", string.Format("from {0} to {1}", obj.OldState, obj.NewState), LogMessageType.Information),
                 new Dictionary<string, string> { { "SignalRAutoReconnectEnabled", $"{_options.SignalRAutoReconnectEnabled}" } }, nameof(OnHubStateChanged));
 
             if (obj.NewState == ConnectionState.Connected)
@@ -180,7 +180,7 @@ namespace TELVAVEL.CloudProgrammer
                 // RegisterClientWithNotification, so the AckRegister answer has a handler when it
                 // arrives.
                 SubscribeToHubMessages();
-                InternalCallHub(PushedCloudProCommands.RegisterClientWithNotification.ToString(), _pushContent.ZentanixTorronixId, _pushContent.PatientAppId);
+                InternalCallHub(CloudProHubSendMethods.RegisterClientWithNotification.ToString(), _pushContent.ZentanixTorronixId, _pushContent.PatientAppId);
             }
             else if (obj.NewState == ConnectionState.Disconnected)
             {
@@ -215,23 +215,23 @@ namespace TELVAVEL.CloudProgrammer
 
         private void SubscribeToHubMessages()
         {
-            _hubProxy.On<string, IICSendFrameRequestDto>(PushedCloudProCommands.IICSendFrameReceived.ToString(), OnIicSendFrameReceived);
-            _hubProxy.On<string, ConfirmationRequestDto>(PushedCloudProCommands.ConfirmationRequestReceived.ToString(), OnConfirmationRequestReceived);
-            _hubProxy.On<string>(PushedCloudProCommands.AckRegister.ToString(), OnAckRegister);
-            _hubProxy.On<string, PingMessageDto>(PushedCloudProCommands.PingAnswerReceived.ToString(), OnPingAnswerReceived);
-            _hubProxy.On<string, CloudProSignalDto>(PushedCloudProCommands.SignalReceived.ToString(), OnSignalReceived);
-            _hubProxy.On<string, ConnectToHearingAidsRequestDto>(PushedCloudProCommands.ConnectToHearingAidsReceived.ToString(), OnConnectToHearingAidsReceived);
+            _hubProxy.On<string, IICSendFrameRequestDto>(CloudProHubReceiveMethods.IICSendFrameReceived.ToString(), OnIicSendFrameReceived);
+            _hubProxy.On<string, ConfirmationRequestDto>(CloudProHubReceiveMethods.ConfirmationRequestReceived.ToString(), OnConfirmationRequestReceived);
+            _hubProxy.On<string>(CloudProHubReceiveMethods.AckRegister.ToString(), OnAckRegister);
+            _hubProxy.On<string, PingMessageDto>(CloudProHubReceiveMethods.PingAnswerReceived.ToString(), OnPingAnswerReceived);
+            _hubProxy.On<string, CloudProSignalDto>(CloudProHubReceiveMethods.SignalReceived.ToString(), OnSignalReceived);
+            _hubProxy.On<string, ConnectToHearingAidsRequestDto>(CloudProHubReceiveMethods.ConnectToHearingAidsReceived.ToString(), OnConnectToHearingAidsReceived);
         }
 
         private void SendDtoNotSupportedAnswer(CloudBaseDto answer, CloudBaseDto requestDto, string sender)
         {
             answer.SessionId = requestDto.SessionId;
             answer.MessageId = requestDto.MessageId;
-            answer.ErrorCode = CloudProErrorCode.RequestDtoVersionNotSupported;
+            answer.ErrorCode = CloudProErrorCode.DtoVersionNotSupported;
             // Every unsupported-version answer goes out as ConnectToHearingAidsAnswer, whatever
             // the request type, carrying RequestDtoVersionNotSupported with the request's session
             // and message ids.
-            InternalCallHub(PushedCloudProCommands.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answer);
+            InternalCallHub(CloudProHubSendMethods.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answer);
         }
 
         private async void OnIicSendFrameReceived(string sender, IICSendFrameRequestDto requestDto)
@@ -267,7 +267,7 @@ namespace TELVAVEL.CloudProgrammer
 
             // The ack goes out before the user is asked, so the sender knows the request arrived
             // even while the confirmation dialog is still open.
-            InternalCallHub(PushedCloudProCommands.AckMessage.ToString(), sender, _pushContent.PatientAppId, new AckMessageDto { SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
+            InternalCallHub(CloudProHubSendMethods.AckMessage.ToString(), sender, _pushContent.PatientAppId, new AckMessageDto { SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
 
             //missing result would lead to yes
             var result = await _onCxxConfirmation(requestDto.ZentanixName, requestDto.Timeout);
@@ -279,7 +279,7 @@ namespace TELVAVEL.CloudProgrammer
                 _logger.LogLocalAndAnalytics(nameof(CloudConnectionService), $"answer: yes", null, nameof(OnConfirmationRequestReceived));
             }
 
-            InternalCallHub(PushedCloudProCommands.ConfirmationRequestAnswer.ToString(), sender, _pushContent.PatientAppId, new ConfirmationRequestAnswerDto {Result = result, SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
+            InternalCallHub(CloudProHubSendMethods.ConfirmationRequestAnswer.ToString(), sender, _pushContent.PatientAppId, new ConfirmationRequestAnswerDto {Result = result, SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
             _logger.LogLocalAndAnalytics(nameof(CloudConnectionService), "END", null, nameof(OnConfirmationRequestReceived));
         }
         
@@ -295,7 +295,7 @@ namespace TELVAVEL.CloudProgrammer
         private void OnPingAnswerReceived(string sender, PingMessageDto dto)
         {
             _logger.Log(new LogMessage("Ping received", $"from {sender}", LogMessageType.Debug));
-            InternalCallHub(PushedCloudProCommands.Ping.ToString(), sender, _pushContent.PatientAppId, dto);
+            InternalCallHub(CloudProHubSendMethods.Ping.ToString(), sender, _pushContent.PatientAppId, dto);
         }
 
         private async void OnSignalReceived(string sender, CloudProSignalDto signal)
@@ -322,7 +322,7 @@ namespace TELVAVEL.CloudProgrammer
             {
                 // Sent as an ack either way; on failure the ack carries the error code instead of
                 // reporting success.
-                case CloudProSignal.ReestablishConnection: // if the disconnectet event is not triggered (e.g. userbacktrace), we can call this as alternative to the disconnected event to Init the BLEs
+                case CloudProSignal.ReestablisheBleConnection: // if the disconnectet event is not triggered (e.g. userbacktrace), we can call this as alternative to the disconnected event to Init the BLEs
                     try
                     {
                         _logger.Log(new LogMessage("ReestablishConnection called", LogMessageType.Debug));
@@ -330,13 +330,13 @@ namespace TELVAVEL.CloudProgrammer
                     }
                     catch (CloudProException)
                     {
-                        returnDto.ErrorCode = CloudProErrorCode.CanNotReestablishHearingAidConnectionCommand;
+                        returnDto.ErrorCode = CloudProErrorCode.SignalReestablishBleFailed;
                         returnDto.ErrorText = "Could not reestablish ble connection";
                     }
 
-                    InternalCallHub(PushedCloudProCommands.AckMessage.ToString(), sender, _pushContent.PatientAppId, returnDto);
+                    InternalCallHub(CloudProHubSendMethods.AckMessage.ToString(), sender, _pushContent.PatientAppId, returnDto);
                     break;
-                case CloudProSignal.StopProgrammingMode:
+                case CloudProSignal.EndFittingSession:
                     try
                     {
                         if (_bleHearingAidAccess.Left != null && _bleHearingAidAccess.Left.IsProgrammingServiceAvailable)
@@ -407,7 +407,7 @@ namespace TELVAVEL.CloudProgrammer
                 _logger.LogLocalAndAnalytics(new LogMessage("ConnectToHearingAidsReceived", msg, LogMessageType.Debug), null, nameof(OnConnectToHearingAidsReceived));
             }
 
-            InternalCallHub(PushedCloudProCommands.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answerDto);
+            InternalCallHub(CloudProHubSendMethods.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answerDto);
             _logger.LogLocalAndAnalytics(nameof(CloudConnectionService), "END", null, nameof(OnConnectToHearingAidsReceived));
         }
 
@@ -420,10 +420,10 @@ namespace TELVAVEL.CloudProgrammer
                 {
                     SessionId = connectToHearingAidsRequestDto.SessionId,
                     MessageId = connectToHearingAidsRequestDto.MessageId,
-                    ErrorCode = CloudProErrorCode.AndroidVersionNotSupported,
+                    ErrorCode = CloudProErrorCode.UnsupportedSmartphoneOperationSystemVersion,
                     ErrorText = $"OS Level is {_bleHearingAidAccess.OperatingSystemVersion}. Supported is >= {SupportedEnvironmentVersions.OperatingSystemVersion}"
                 };
-                InternalCallHub(PushedCloudProCommands.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answerDto);
+                InternalCallHub(CloudProHubSendMethods.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answerDto);
                 _logger.LogLocalAndAnalytics(new LogMessage(answerDto.ErrorText, LogMessageType.Error), null, nameof(IsOperatingSystemVersionSupported));
                 return false;
             }
@@ -496,12 +496,12 @@ namespace TELVAVEL.CloudProgrammer
                 if (answer.Length != 0)
                 {
                     _logger.Log(new LogMessage($"IIC Data answer: {BitConverter.ToString(answer)}, Side: {requestDto.Side}", LogMessageType.Debug));
-                    InternalCallHub(PushedCloudProCommands.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, 
+                    InternalCallHub(CloudProHubSendMethods.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, 
                         new IICSendFrameRequestAnswerDto { AnswerData = answer , SessionId = sessionGuid, MessageId = requestDto.MessageId });
                 }
                 else
                 {
-                    InternalCallHub(PushedCloudProCommands.AckMessage.ToString(), _torronixId, _pushContent.PatientAppId, new AckMessageDto { SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
+                    InternalCallHub(CloudProHubSendMethods.AckMessage.ToString(), _torronixId, _pushContent.PatientAppId, new AckMessageDto { SessionId = requestDto.SessionId, MessageId = requestDto.MessageId });
                 }
             }
             catch (BleHearingAidAccess.TaltalinProgrammingServiceException ex)
@@ -513,7 +513,7 @@ namespace TELVAVEL.CloudProgrammer
                 answerDto.MessageId = requestDto.MessageId;
                 answerDto.ErrorCode = ex.ErrorCode;
                 answerDto.ErrorText = $"{ex}. Session: {sessionGuid}";
-                InternalCallHub(PushedCloudProCommands.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, answerDto);
+                InternalCallHub(CloudProHubSendMethods.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, answerDto);
             }
             catch (CloudProException ex)
             {
@@ -527,7 +527,7 @@ namespace TELVAVEL.CloudProgrammer
                 answerDto.MessageId = requestDto.MessageId;
                 answerDto.ErrorCode = ex.ErrorCode;
                 answerDto.ErrorText = $"{ex}. Session: {sessionGuid}";
-                InternalCallHub(PushedCloudProCommands.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, answerDto);
+                InternalCallHub(CloudProHubSendMethods.IICSendFrameAnswer.ToString(), _torronixId, _pushContent.PatientAppId, answerDto);
             }
             catch (Exception ex)
             {
@@ -562,7 +562,7 @@ namespace TELVAVEL.CloudProgrammer
         {
             if (!_bleHearingAidAccess.IsBleAvailable || !_bleHearingAidAccess.IsBleEnabled)
             {
-                throw new CloudProException(CloudProErrorCode.BleNotAvailable);
+                throw new CloudProException(CloudProErrorCode.BleAdapterNotAvailable);
             }
 
             // Both sides are disconnected and adapter events removed before the pairing check, so
@@ -581,7 +581,7 @@ namespace TELVAVEL.CloudProgrammer
                 || (_bleHearingAidAccess.IsMonauralLeft && (_bleHearingAidAccess.Left == null || !await _bleHearingAidAccess.Left.IsPaired()))
                 || (_bleHearingAidAccess.IsBinaural && (_bleHearingAidAccess.Left == null || _bleHearingAidAccess.Right == null || !await _bleHearingAidAccess.Left.IsPaired() || !await _bleHearingAidAccess.Right.IsPaired())))
             {
-                throw new CloudProException(CloudProErrorCode.FittingDataNotMatchingConfiguration);
+                throw new CloudProException(CloudProErrorCode.HearingAidNotPaired);
             }
 
             _bleHearingAidAccess.SubscribeToBleAdapterEvents();
@@ -602,15 +602,15 @@ namespace TELVAVEL.CloudProgrammer
                 {
                     if (!bleHearingAid.IsConnected)
                     {
-                        throw new CloudProException(CloudProErrorCode.HearingAidCouldNotBeConnected);
+                        throw new CloudProException(CloudProErrorCode.HearingAidConnectionError);
                     }
 
                     if (!bleHearingAid.IsProgrammingServiceAvailable)
                     {
-                        throw new CloudProException(CloudProErrorCode.InitProgrammingServiceFailed);
+                        throw new CloudProException(CloudProErrorCode.BleCommunicationError);
                     }
 
-                    throw new CloudProException(CloudProErrorCode.HearingAidCouldNotBeConnected);
+                    throw new CloudProException(CloudProErrorCode.HearingAidConnectionError);
                 }
             }
         }

@@ -1,0 +1,8 @@
+namespace BleHearingAidAccess.Contracts
+{
+    public enum BondState
+    {
+        Unpaired,
+        Paired
+    }
+}
