@@ -1,6 +1,7 @@
 using System;
 using Android.App;
 using Android.Content.PM;
+using Permission = Android.Content.PM.Permission;
 using Android.OS;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Manager;

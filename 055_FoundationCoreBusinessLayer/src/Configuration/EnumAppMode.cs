@@ -20,6 +20,8 @@ namespace Foundation.Core.BusinessLayer.Configuration
         AcousticPairing,
         ActiveMode,
         SideBySideMode,
-        Normal
+        Normal,
+        Custom1,
+        Radio
     }
 }

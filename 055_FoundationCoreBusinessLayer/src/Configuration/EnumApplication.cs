@@ -36,6 +36,7 @@ namespace Foundation.Core.BusinessLayer.Configuration
         SIMPLEX,
         CROSS_OVER_APP,
         CoreAppEsda,
-        Monitor
+        Monitor,
+        Watson
     }
 }

@@ -17,6 +17,7 @@ namespace Foundation.Core.BusinessLayer.Configuration
         NotPaired,
         Gmr,
         Undefined,
+        Any,
         LeftSide = Left,
         RightSide = Right,
         LeftEar = Left,

@@ -7,6 +7,14 @@ namespace Foundation.Core.BusinessLayer.DataStructures
     /// </summary>
     public class ConfigFile
     {
+        public int Id { get; set; }
+
+        public bool RfOffInd { get; set; }
+
+        public bool Ftbr { get; set; }
+
+        public bool EqMode { get; set; }
+
         public int NumberActivePrograms { get; set; }
 
         public int VcStepSize { get; set; }

@@ -18,7 +18,7 @@ namespace Foundation.Core.BusinessLayer.Locator
         /// <summary>
         /// Registers one shared <typeparamref name="TService"/> for each of the given service types.
         /// </summary>
-        void RegisterManySingleton<TService>(Type[] types) where TService : class;
+        void RegisterManySingleton<TService>(params Type[] types) where TService : class;
 
         void RegisterInstance<TService>(TService instance) where TService : class;
     }

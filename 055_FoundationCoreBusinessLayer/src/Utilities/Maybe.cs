@@ -15,5 +15,21 @@ namespace Foundation.Core.BusinessLayer.Utilities
         public bool IsValid { get; }
 
         public T Object { get; }
+
+        /// <summary>
+        /// A Maybe reads as true when it holds a valid value.
+        /// </summary>
+        public static implicit operator bool(Maybe<T> maybe)
+        {
+            return maybe != null && maybe.IsValid;
+        }
+
+        /// <summary>
+        /// A Maybe without a value.
+        /// </summary>
+        public static Maybe<T> CreateNonValid()
+        {
+            return new Maybe<T>(default, false);
+        }
     }
 }

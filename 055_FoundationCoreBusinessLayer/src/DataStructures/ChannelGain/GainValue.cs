@@ -12,6 +12,11 @@ namespace Foundation.Core.BusinessLayer.DataStructures.ChannelGain
             return new GainValue { Value = (int)rawValue };
         }
 
+        public static GainValue Create(int value)
+        {
+            return new GainValue { Value = value };
+        }
+
         public override string ToString()
         {
             return Value.ToString();

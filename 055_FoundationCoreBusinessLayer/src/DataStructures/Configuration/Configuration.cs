@@ -9,6 +9,11 @@ namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
     /// </summary>
     public class Configuration
     {
+        /// <summary>
+        /// Checksum of a configuration that was not read (yet).
+        /// </summary>
+        public const int InvalidChecksum = -1;
+
         public Version FirmwareVersion { get; set; }
 
         public int Checksum { get; set; }

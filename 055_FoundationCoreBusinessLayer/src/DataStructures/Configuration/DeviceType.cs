@@ -6,6 +6,7 @@ namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
         RIC,
         ITE,
         BTE,
-        NonExchangeableRIC
+        NonExchangeableRIC,
+        Unknown
     }
 }

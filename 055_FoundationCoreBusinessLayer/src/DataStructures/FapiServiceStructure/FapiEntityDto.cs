@@ -12,7 +12,7 @@ namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
             Id = id;
             NumberOfBits = numberOfBits;
             NumberOfVectorElements = numberOfVectorElements;
-            Type = type;
+            EntityType = type;
             IsProgramDependent = isProgramDependent;
         }
 
@@ -24,7 +24,7 @@ namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
 
         public int NumberOfVectorElements { get; }
 
-        public FapiEntityType Type { get; }
+        public FapiEntityType EntityType { get; }
 
         public bool IsProgramDependent { get; }
 
@@ -32,7 +32,7 @@ namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
 
         public override string ToString()
         {
-            return $"{Type} {Name} ({Id})";
+            return $"{EntityType} {Name} ({Id})";
         }
     }
 }

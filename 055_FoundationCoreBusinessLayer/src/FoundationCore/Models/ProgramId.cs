@@ -12,6 +12,8 @@ namespace Foundation.Core.Models
         Hp5 = 4,
         Hp6 = 5,
         Unknown = 0xFF,
+        AllPrograms = 0xFE,
+        CurrentProgram = 0xFD,
         ProgramUnknown = Unknown
     }
 }

@@ -6,6 +6,8 @@ namespace Foundation.Core.Models
     public enum State
     {
         Stop = 0,
-        Start = 1
+        Start = 1,
+        Off = Stop,
+        On = Start
     }
 }
