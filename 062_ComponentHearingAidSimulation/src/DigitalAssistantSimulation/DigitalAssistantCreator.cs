@@ -1,0 +1,19 @@
+using Component.HearingAidSimulation.Abstraction.Entities;
+using Component.HearingAidSimulation.Abstraction.Persistency;
+using Component.HearingAidSimulation.Persistency.Creation;
+
+namespace WSA.Foundation.Bluetooth.DigitalAssistant.Simulation.Persistency;
+
+public class DigitalAssistantCreator : EntityCreator<DigitalAssistantEntity>
+{
+    public DigitalAssistantCreator(IDatabaseFacade database, HearingSystemEntity hearingSystemEntity)
+        : base(database, hearingSystemEntity)
+    {
+    }
+
+    protected override void FillEntity(DigitalAssistantEntity left, DigitalAssistantEntity right)
+    {
+        left.IsAvailableAsync = right.IsAvailableAsync = true;
+        left.IsEnabled = right.IsEnabled = true;
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using Component.HearingAidSimulation.Abstraction.Entities;
+using SQLite;
+using WSA.Foundation.Shared.Abstractions.Models;
+
+namespace Component.HearingAidSimulation.Persistency.Entities;
+
+[Table("DiscoveryInformation")]
+public class DiscoveryInformationEntity : HearingAidEntity
+{
+    public Guid HearingAidId { get; set; }
+
+    public string Name { get; set; }
+
+    public string SerialNumber { get; set; }
+
+    public Brand Brand { get; set; }
+
+    public int HiType { get; set; }
+
+    public bool IsConfiguredBinaural { get; set; }
+}

@@ -1,0 +1,15 @@
+namespace Component.Branding.Abstractions.Enums
+{
+    /// <summary>
+    /// Brand identifier of a brand record.
+    /// </summary>
+    public enum EnumBrand
+    {
+        Undefined,
+        Brivivia,
+        ConvergeHearing,
+        CyvezoBrand,
+        Dorvenia,
+        Elroto
+    }
+}
