@@ -4,6 +4,7 @@ using BleWrapper.Core.Internals.Adapter;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.Discovery;
 using BleWrapper.Core.Internals.GattAccess;
+using BleWrapper.Core.Internals.GattAccess.Gap;
 using BleWrapper.Core.Internals.LowLevel;
 using BleWrapper.Core.Internals.Manager.AcousticAddressManager;
 using BleWrapper.Core.Internals.Manager.BondingTableManager;
@@ -17,7 +18,6 @@ using BleWrapper.Core.Internals.Tracking;
 using BleWrapper.Core.Utilities;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
-using Foundation.Core.Utils;
 using Plugin.BLE;
 using Plugin.BLE.Abstractions;
 using System;
@@ -71,7 +71,7 @@ namespace BleWrapper.Core
             serviceCollection.Register<IFitBitDataReader, FitBitDataReader>();
             serviceCollection.Register<IFitBitDataParser, FitBitDataParser>();
             serviceCollection.RegisterSingleton<IHearingSystemUtils, HearingSystemUtilsNonStatic>();
-            serviceCollection.RegisterSingleton<IBleWrapper, Internals.BleWrapper>();
+            serviceCollection.RegisterSingleton<IBleWrapper, Internals.InternalBleWrapper>();
             // Trace hookup comes last, after all registrations are in place.
             LogBlePlugin();
         }

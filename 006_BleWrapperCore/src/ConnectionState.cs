@@ -9,6 +9,7 @@ namespace BleWrapper.Core
         Disconnected,
         ReadyForUse,
         Reconnecting,
-        Undefined
+        Undefined,
+        Disconnecting
     }
 }

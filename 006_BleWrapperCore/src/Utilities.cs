@@ -131,7 +131,7 @@ namespace BleWrapper.Core
         }
     }
 
-    internal class Utilities
+    internal class ConversionUtilities
     {
         protected internal static string ToAsciiString(byte[] data)
         {
@@ -197,16 +197,16 @@ namespace BleWrapper.Core
                 switch (step)
                 {
                     case 0:
-                        major = Utilities.ToInt(Utilities.ToAsciiString(byteList.ToArray()));
+                        major = ToInt(ToAsciiString(byteList.ToArray()));
                         break;
                     case 1:
-                        minor = Utilities.ToInt(Utilities.ToAsciiString(byteList.ToArray()));
+                        minor = ToInt(ToAsciiString(byteList.ToArray()));
                         break;
                     case 2:
-                        patch = Utilities.ToInt(Utilities.ToAsciiString(byteList.ToArray()));
+                        patch = ToInt(ToAsciiString(byteList.ToArray()));
                         break;
                     case 3:
-                        build = Utilities.ToInt(Utilities.ToAsciiString(byteList.ToArray()));
+                        build = ToInt(ToAsciiString(byteList.ToArray()));
                         break;
                     default:
                         break;

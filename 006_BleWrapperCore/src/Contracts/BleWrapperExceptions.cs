@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Base of every library-specific error, so callers can catch BleWrapperException for all of
     /// them.
@@ -168,6 +169,11 @@ namespace BleWrapper.Core.Contracts
     public sealed class NoServicesAvailableException : BleWrapperException
     {
         public NoServicesAvailableException()
+        {
+        }
+
+        public NoServicesAvailableException(System.Collections.Generic.IReadOnlyCollection<Plugin.BLE.Abstractions.Contracts.IService> services)
+            : base($"No services available ({(services == null ? "not discovered" : services.Count + " discovered")}).")
         {
         }
 

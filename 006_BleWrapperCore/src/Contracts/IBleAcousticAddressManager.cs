@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Per-side contract for the acoustic address of a hearing system. Reads take a single Side,
     /// while updates go through ReceiverSide, so one call can reach left, right or both. Capability

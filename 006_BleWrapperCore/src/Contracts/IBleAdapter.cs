@@ -3,6 +3,7 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using AdapterState = BleWrapper.Core.Models.AdapterState;
     /// <summary>
     /// Reports the phone's own Bluetooth state, not the state of any hearing aid.
     /// BluetoothAvailable and BluetoothIsOn are separate flags: a device can have an adapter that

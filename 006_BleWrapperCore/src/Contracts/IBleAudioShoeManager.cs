@@ -7,6 +7,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Read-only contract for audio shoe detection. State is read per Side, and changes arrive
     /// through AudioShoeDetectedChanged; there is no write path.

@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Contract for the baby boomer state per side. Support depends on the program, so the overload
     /// that takes a ProgramId replaces the side-only check, which is kept Obsolete. Getting the

@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Battery level, low-battery beep interval and power-on delay for each side. Each value has
     /// its own change event, so a subscriber to BatteryLevelChanged sees no beep interval or delay

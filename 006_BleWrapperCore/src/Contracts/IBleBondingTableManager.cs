@@ -7,6 +7,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Read-only view of the accessories bonded to a side. The hearing system marks this manager
     /// Obsolete in favour of StreamingManager.

@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Configuration access per side. The change event and the forced-read overload are Obsolete,
     /// so callers are steered to read on demand. GetConfiguration is synchronous and reads no

@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// CROS and BiCROS volume per side. IsCrosAsync and IsBiCrosAsync are separate queries, so a
     /// side can report either one independently. Streaming availability depends on both the side

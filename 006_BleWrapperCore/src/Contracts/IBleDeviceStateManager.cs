@@ -5,6 +5,9 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     /// <summary>
     /// Synchronous snapshot of bond, connection and selection state per side. Both ConnectionStatus
     /// and ConnectionState are exposed as different types, and only ConnectionStatus has a change

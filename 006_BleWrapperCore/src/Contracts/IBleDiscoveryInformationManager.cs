@@ -4,6 +4,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Synchronous per-side identity data taken from discovery. IsAddressValid should be checked
     /// before GetAddress is used. Monaural and binaural are separate queries; this contract does

@@ -9,6 +9,7 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Transfer of fitting data through the Fapi protocol, per side. Explicit start and stop, the
     /// active check and the support check are all Obsolete because the service now starts lazily.

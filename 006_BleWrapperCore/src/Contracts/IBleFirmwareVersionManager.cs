@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Per-side firmware Version, with a change event.
     /// </summary>
@@ -22,6 +23,6 @@ namespace BleWrapper.Core.Contracts
         /// <param name="side">Read out side (<see cref="Side.Left"/>, <see cref="Side.Right"/>).</param>
         /// <param name="cancellationToken">Token to cancel the <see cref="Task"/>.</param>
         /// <returns>Returns a <see cref="ValueTask{T}"/>.</returns>
-        public ValueTask<Version> GetFirmwareVersionAsync(Side side, CancellationToken cancellationToken);
+        public ValueTask<Version> GetFirmwareVersionAsync(Side side, CancellationToken cancellationToken = default);
     }
 }

@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// FitBitData is delivered only through NewFitBitDataAvailable once StartFitBitDataUpdatesAsync
     /// succeeds. The start call itself returns no data. Support should be checked per side before

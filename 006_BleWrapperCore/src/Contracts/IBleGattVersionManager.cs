@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Per-side GATT Version, with a change event.
     /// </summary>

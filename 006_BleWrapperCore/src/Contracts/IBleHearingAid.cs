@@ -10,6 +10,8 @@ using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 
 namespace BleWrapper.Core.Contracts
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     /// <summary>
     /// Interface for Bluetooth low energy hearing aid that holds information about GATT and provides access to it.
     /// </summary>

@@ -8,6 +8,8 @@ using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Interface for any BLE hearingsystem.
     /// A hearingsystem is a seperation of individual <see cref="IBleHearingAid"/>s and their functionality for

@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// IntelliZoom position per side. Feature support is checked per side, and writes follow the
     /// usual overload pair, with and without ReceiverSide.

@@ -9,6 +9,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Mask mode per side. Feature support depends on the program, so the side-only check is
     /// Obsolete. Channel gain modification and getting the state each have their own support

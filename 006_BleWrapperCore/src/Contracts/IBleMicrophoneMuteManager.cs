@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Microphone mute state per side. One event covers changes on any microphone, so handlers need
     /// the side carried in the args. Writes follow the usual overload pair, with and without

@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Microphone volume per side. GetMaximalPositionAsync gives the upper bound for volume
     /// positions on that side. Getting the volume has a separate support check, which should be

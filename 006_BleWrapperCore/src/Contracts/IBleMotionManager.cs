@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// MotionInformation can only be written, and no read or event exists here.
     /// SettingMotionInformationIsSupportedAsync should be checked per side before writing.

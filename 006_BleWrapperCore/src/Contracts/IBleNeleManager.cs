@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Nele state per side. Feature support and support for getting the state are separate checks.
     /// Writes follow the usual overload pair, with and without ReceiverSide.

@@ -7,6 +7,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Per-side OperationTimer that can only be read, with a change event.
     /// </summary>

@@ -8,6 +8,7 @@ using Foundation.Core.BusinessLayer.DataStructures;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Reads and changes the hearing aid program; reads take a Side, writes take an optional
     /// ReceiverSide.

@@ -7,6 +7,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Controls the programming service of one side and the handler that receives its responses.
     /// </summary>

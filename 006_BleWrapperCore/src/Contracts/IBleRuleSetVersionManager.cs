@@ -7,6 +7,7 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Check SupportsRuleSet for a side before reading its rule set version.
     /// </summary>

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Reads and writes SLNF settings; SlnfInfoChanged reports changes coming from the devices.
     /// </summary>

@@ -8,6 +8,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Sound balance reads and writes; positions depend on the step size and the maximal position.
     /// </summary>

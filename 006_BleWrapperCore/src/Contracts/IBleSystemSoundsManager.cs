@@ -7,6 +7,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Covers system sound indicators, loudness, playback and activation, with one change event per
     /// indicator.

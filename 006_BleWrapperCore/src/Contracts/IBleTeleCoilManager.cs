@@ -7,6 +7,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Read-only: the telecoil state can be queried and observed, but it cannot be written.
     /// </summary>

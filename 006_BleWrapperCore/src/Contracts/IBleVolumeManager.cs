@@ -8,6 +8,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Main hearing aid volume control, with change notification and per-side reads.
     /// </summary>

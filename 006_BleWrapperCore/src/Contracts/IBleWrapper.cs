@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 
 namespace BleWrapper.Core.Contracts
 {
+    using AdapterState = BleWrapper.Core.Models.AdapterState;
 
     /// <summary>
     /// Deprecated facade; new code should use IBleAdapter and IBleDiscovery as each attribute

@@ -1,11 +1,8 @@
 using System.Security.Cryptography;
-using BleWrapper.Core.BleConfig;
-using BleWrapper.Core.BleConnector;
 using BleWrapper.Core.GattConfig.DeviceInformation;
 using BleWrapper.Core.Models;
 using Device = Plugin.BLE.Abstractions.Contracts.IDevice;
 using Foundation.Core.BusinessLayer.Logger;
-using DORVINIX.ZENLANIA.CommFW.FapiFramework.CommHiAnalyzerProvider.Contracts.ICommHiAnalyzerExceptions;
 
 namespace BleWrapper.Core.FapiService
 {

@@ -7,6 +7,7 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.GattConfig
 {
+    using HiService = BleWrapper.Core.Internals.GattServices.HiService;
     internal class AttributeSetter
     {
         /// <summary>

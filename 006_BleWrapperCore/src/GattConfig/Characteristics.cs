@@ -7,6 +7,7 @@ namespace BleWrapper.Core.GattConfig
     using System.Threading.Tasks;
     using Exceptions;
     using Plugin.BLE.Abstractions.Contracts;
+    using Utilities = BleWrapper.Core.ConversionUtilities;
 
     // ReSharper disable once InconsistentNaming
     public class Characteristics

@@ -18,6 +18,9 @@ using Plugin.BLE.Abstractions.EventArgs;
 
 namespace BleWrapper.Core.Internals
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     using System.ComponentModel;
     using System.Threading;
     using System.Threading.Tasks;
@@ -63,7 +66,7 @@ namespace BleWrapper.Core.Internals
         public event EventHandler<ConnectionState> ConnectionStateChanged;
         public event PropertyChangedEventHandler PropertyChanged;
 
-        internal BleHearingAid(IBleDevice bleDevice, IBasicHearingAid basicHearingAid = null, ISubscriptions subscriptions = null, IBleTrackHelper bleTrackHelper = null)
+        internal BleHearingAid(IBleDevice bleDevice, IBasicHearingAid basicHearingAid = null, ISubscriptions subscriptions = null, IBleTrackHelper _bleTrackHelper = null)
         {
             BleDevice = bleDevice;
             BleDevice.ConnectionStatusChanged += OnConnectionStatusChanged;
@@ -77,7 +80,7 @@ namespace BleWrapper.Core.Internals
             Subscriptions = subscriptions ?? new Subscriptions(BleDevice, NotificationReceived);
             // If no helper is passed in, BasicLocator.CurrentBasic must already be able to resolve
             // IBleTrackHelper.
-            _bleTrackHelper = bleTrackHelper ?? BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
+            this._bleTrackHelper = _bleTrackHelper ?? BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
         }
 
         private void OnConnectionStatusChanged(object sender, ConnectionStatus e)
@@ -269,7 +272,7 @@ namespace BleWrapper.Core.Internals
             Guid = BleDevice.Id;
             // A side reported by the device overrides the copied side, unless the device reports
             // Unknown.
-            if (BleDevice.Side != Side.Unknown)
+            if (BleDevice.Side != Side.None)
             {
                 Side = BleDevice.Side;
             }

@@ -41,7 +41,6 @@ using BleWrapper.Core.Internals.Manager.TinnitusManager;
 using BleWrapper.Core.Internals.Manager.VersionManager;
 using BleWrapper.Core.Internals.Manager.VolumeManager;
 using BleWrapper.Core.Models;
-using Foundation.Core.BusinessLayer.Da.HiCommands;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.HiCommands;
@@ -50,6 +49,9 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     /// <summary>
     /// Represent a mono- or a binaural hearing system.
     /// </summary>
@@ -820,7 +822,7 @@ namespace BleWrapper.Core.Internals
         /// </returns>
         public bool HasSide(Side side)
         {
-            // Side.Undefined and any other value give false instead of throwing.
+            // Side.None and any other value give false instead of throwing.
             switch (side)
             {
                 case Side.Left:
@@ -1136,7 +1138,7 @@ namespace BleWrapper.Core.Internals
         #region Private Methods
 
         /// <summary>
-        /// Rules: at least one device, no device with Side.Undefined, and two devices must be on
+        /// Rules: at least one device, no device with Side.None, and two devices must be on
         /// different sides. Argument order does not matter; sides come from each device's own Side.
         /// </summary>
         private void CreateHearingSystem(IBleHearingAid first, IBleHearingAid second)
@@ -1148,7 +1150,7 @@ namespace BleWrapper.Core.Internals
 
             if (HasInvalidSide(first, second))
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             if (first != null && second != null)
@@ -1241,8 +1243,8 @@ namespace BleWrapper.Core.Internals
 
         private static bool HasInvalidSide(IBleHearingAid first, IBleHearingAid second)
         {
-            return (first != null && first.Side == Side.Undefined)
-                   || (second != null && second.Side == Side.Undefined);
+            return (first != null && first.Side == Side.None)
+                   || (second != null && second.Side == Side.None);
         }
 
         private void SetBinaural(IBleHearingAid first, IBleHearingAid second)

@@ -15,7 +15,8 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Internals
 {
-    internal class BleWrapper : IBleWrapper
+    using AdapterState = BleWrapper.Core.Models.AdapterState;
+    internal class InternalBleWrapper : IBleWrapper
     {
         private readonly IBleTrackHelper _bleTrackHelper;
 
@@ -32,7 +33,7 @@ namespace BleWrapper.Core.Internals
 
         public string Header => "[BleWrapper]";
 
-        public BleWrapper(IBluetoothLE bluetoothLe, IDiscoveryService discoveryService, IBleTrackHelper bleTrackHelper)
+        public InternalBleWrapper(IBluetoothLE bluetoothLe, IDiscoveryService discoveryService, IBleTrackHelper bleTrackHelper)
         {
             _bleTrackHelper = bleTrackHelper;
             try

@@ -3,6 +3,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// BabyBoomerStateChanged Model for serving property BabyBoomerState changes
     /// </summary>

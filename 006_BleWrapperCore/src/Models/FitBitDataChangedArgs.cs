@@ -3,6 +3,7 @@ using System.Collections.Generic;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Model for FitBitDataChanged
     /// </summary>

@@ -31,7 +31,7 @@ namespace BleWrapper.Core.Models
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        public event EventHandler<ConnectionState> OnConnectionStateChanged;
+        public event EventHandler<Core.ConnectionState> OnConnectionStateChanged;
 
         private readonly BleWrapper _bleWrapper;
         private readonly IDevice _device;
@@ -79,15 +79,15 @@ namespace BleWrapper.Core.Models
             set => SetPropertyValue(ref _isSelected, value);
         }
 
-        private BondState _bondState;
-        public BondState BondState
+        private Core.BondState _bondState;
+        public Core.BondState BondState
         {
             get => _bondState;
             internal set => SetPropertyValue(ref _bondState, value);
         }
 
-        private ConnectionState _connectionState;
-        public ConnectionState ConnectionState
+        private Core.ConnectionState _connectionState;
+        public Core.ConnectionState ConnectionState
         {
             get => _connectionState;
             internal set => SetPropertyValue(ref _connectionState, value);
@@ -104,17 +104,17 @@ namespace BleWrapper.Core.Models
             _subscribedCharacteristics = new List<ICharacteristic>();
         }
 
-        protected internal void SetConnectionState(ConnectionState connectionState)
+        protected internal void SetConnectionState(Core.ConnectionState connectionState)
         {
             Log.Message($"Connection State changed to {connectionState} for {DeviceInformation.Name} [{DeviceInformation.Address}]");
 
             ConnectionState = connectionState;
             switch (connectionState)
             {
-                case ConnectionState.Connected:
-                case ConnectionState.Disconnected:
-                case ConnectionState.Reconnecting:
-                case ConnectionState.Disconnecting:
+                case Core.ConnectionState.Connected:
+                case Core.ConnectionState.Disconnected:
+                case Core.ConnectionState.Reconnecting:
+                case Core.ConnectionState.Disconnecting:
                     if (OnConnectionStateChanged != null)
                     {
                         foreach (var d in OnConnectionStateChanged.GetInvocationList().ToList())
@@ -157,7 +157,7 @@ namespace BleWrapper.Core.Models
             ReconnectionCancellationTokenSource = new CancellationTokenSource();
             // Reconnect runs in the background only when not already ready; its failures are
             // logged inside Reconnect.
-            if (ConnectionState != ConnectionState.ReadyForUse)
+            if (ConnectionState != Core.ConnectionState.ReadyForUse)
             {
                 Task.Run(async () =>
                 {
@@ -175,7 +175,7 @@ namespace BleWrapper.Core.Models
 
         public bool IsReconnecting()
         {
-            return ConnectionState == ConnectionState.Reconnecting;
+            return ConnectionState == Core.ConnectionState.Reconnecting;
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace BleWrapper.Core.Models
         /// </summary>
         public void CleanUp([CallerMemberName] string memberName = "")
         {
-            SetConnectionState(ConnectionState.Disconnected);
+            SetConnectionState(Core.ConnectionState.Disconnected);
             SetFapiServiceInactive();
             SetProgrammingServiceInactive();
             ClearOldNotificationEvents();
@@ -229,11 +229,11 @@ namespace BleWrapper.Core.Models
                 if (!_bleWrapper.BluetoothIsOn)
                 {
                     Log.Error($"Adapter is switched off, no need for a reconnection ({id})[{DeviceInformation.Address}]");
-                    SetConnectionState(ConnectionState.Disconnected);
+                    SetConnectionState(Core.ConnectionState.Disconnected);
                     return;
                 }
 
-                SetConnectionState(ConnectionState.Reconnecting);
+                SetConnectionState(Core.ConnectionState.Reconnecting);
 
                 // Back-off grows with the number of consecutive attempts; the counter is only
                 // reset after a full RestoreSettings succeeds.
@@ -268,7 +268,7 @@ namespace BleWrapper.Core.Models
 
                 // Skipped when already ReadyForUse so a duplicate reconnect does not restore
                 // subscriptions and sessions twice.
-                if (GetDevice().State == DeviceState.Connected && ConnectionState != ConnectionState.ReadyForUse)
+                if (GetDevice().State == DeviceState.Connected && ConnectionState != Core.ConnectionState.ReadyForUse)
                 {
                     // 2. Restore settings
                     if (await RestoreSettings(token, id))
@@ -356,7 +356,7 @@ namespace BleWrapper.Core.Models
             }
             Log.Message($"Restored FAPI Session successfully. [{DeviceInformation.Address}]({id})");
 
-            SetConnectionState(ConnectionState.ReadyForUse);
+            SetConnectionState(Core.ConnectionState.ReadyForUse);
             // Resetting here returns the back-off to the short 0.5 s delay for the next outage.
             _reconnectionCounter = 0;
             return true;
@@ -414,7 +414,7 @@ namespace BleWrapper.Core.Models
                 return true;
             }
 
-            if (BondState == BondState.Bonded)
+            if (BondState == Core.BondState.Bonded)
             {
                 return true;
             }
@@ -448,7 +448,7 @@ namespace BleWrapper.Core.Models
             }
             // The connect result is ignored; the device is marked bonded regardless.
             await _bleWrapper.Connect(_device, cancellationToken: externalToken);
-            BondState = BondState.Bonded;
+            BondState = Core.BondState.Bonded;
             Log.Message($"{DeviceInformation.Name} [{DeviceInformation.Address}] is bonded.");
             return true;
         }
@@ -688,7 +688,7 @@ namespace BleWrapper.Core.Models
 
             // Before ReadyForUse only programming responses get through, because the programming
             // session is restarted inside RestoreSettings before that state is set.
-            if (ConnectionState != ConnectionState.ReadyForUse &&
+            if (ConnectionState != Core.ConnectionState.ReadyForUse &&
                 !IsProgrammingServiceResponse(characteristicUpdatedEventArgs.Characteristic.Id))
             {
                 Log.Warning($"We're not ready for use yet - ignore Notification. \nConnection State: {ConnectionState} \nIsn\'tProgrammingResponse {!IsProgrammingServiceResponse(characteristicUpdatedEventArgs.Characteristic.Id)}");
@@ -985,7 +985,7 @@ namespace BleWrapper.Core.Models
                 throw new HearingAidNotSelectedException(this);
             }
             // Either a native connection or ReadyForUse is enough to pass.
-            if (GetDevice().State != DeviceState.Connected && ConnectionState != ConnectionState.ReadyForUse)
+            if (GetDevice().State != DeviceState.Connected && ConnectionState != Core.ConnectionState.ReadyForUse)
             {
                 throw new PeripheralNotConnectedException(this);
             }

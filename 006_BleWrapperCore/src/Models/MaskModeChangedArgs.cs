@@ -3,6 +3,7 @@ using BleWrapper.Core.Internals.Manager.MaskModeManager;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// MaskModeChanged Model for serving property changes
     /// </summary>

@@ -3,6 +3,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// OperationTimerChanged Model for serving property changes
     /// </summary>

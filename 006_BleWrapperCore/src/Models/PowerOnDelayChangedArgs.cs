@@ -2,6 +2,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Model for power on delay changes.
     /// The sides are identified by the values of the property Side, the values stored in property Delay are valid for the event action invocation.

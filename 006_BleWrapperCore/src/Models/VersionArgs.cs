@@ -3,6 +3,7 @@ using System;
 
 namespace BleWrapper.Core.Models
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Carries the FapiServiceVersion and the Side the device is
     /// </summary>

@@ -524,7 +524,7 @@ namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
                 {
                     // Single throws when no program has the active id or when several do; either
                     // case falls back to shape 0, which uses the value + 8 mapping.
-                    soundControlShape = hearingAid.Configuration.Programs.Where(x => x.Id==activeProgramId).Select(x => x.SoundControlShape).Single();
+                    soundControlShape = hearingAid.Configuration.Programs.Where(x => (int)x.Id == (int)activeProgramId).Select(x => x.SoundControlShape).Single();
                 }
                 catch (Exception)
                 {

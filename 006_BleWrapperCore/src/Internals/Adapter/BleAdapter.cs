@@ -7,6 +7,7 @@ using System;
 
 namespace BleWrapper.Core.Internals.Adapter
 {
+    using AdapterState = BleWrapper.Core.Models.AdapterState;
     /// <summary>
     /// Converts Plugin.BLE adapter state changes into the library's On and Off events.
     /// </summary>

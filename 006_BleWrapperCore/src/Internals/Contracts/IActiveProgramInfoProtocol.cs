@@ -36,7 +36,7 @@ namespace BleWrapper.Core.Internals.Contracts
         /// Its return type is a type nested in MaskModeManager, which ties this contract to that
         /// class.
         /// </summary>
-        MaskModeManager.MaskMode ToMaskModeState(Guid characteristicId, IReadOnlyList<byte> data);
+        Manager.MaskModeManager.MaskMode ToMaskModeState(Guid characteristicId, IReadOnlyList<byte> data);
         MicrophoneState ToMicrophoneMuted(Guid characteristicId, IReadOnlyList<byte> data);
         NeleState ToNeleState(Guid characteristicId, IReadOnlyList<byte> data);
         OperationTimer ToOperationTimer(Guid characteristicId, IReadOnlyList<byte> data);

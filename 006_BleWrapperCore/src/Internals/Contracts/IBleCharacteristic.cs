@@ -1,7 +1,7 @@
 namespace BleWrapper.Core.Internals.Contracts
 {
     using System;
-    using BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
+    using static BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
     using Plugin.BLE.Abstractions;
     using Plugin.BLE.Abstractions.Contracts;
     using Plugin.BLE.Abstractions.EventArgs;

@@ -1,12 +1,13 @@
 namespace BleWrapper.Core.Internals.Contracts
 {
+    using BondState = BleWrapper.Core.Models.BondState;
     using System;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;
     using System.Threading;
     using System.Threading.Tasks;
     using BleWrapper.Core.Internals.GattAccess;
-    using BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
+    using static BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
     using BleWrapper.Core.Models;
     using Foundation.Core.BusinessLayer.DataStructures.Configuration;
     using Foundation.Core.Models;

@@ -1,5 +1,6 @@
 namespace BleWrapper.Core.Internals.Contracts
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     using System;
     using System.Threading;
     using System.Threading.Tasks;
@@ -25,7 +26,7 @@ namespace BleWrapper.Core.Internals.Contracts
 
         Task TrackBondingResult(IBleDevice device, string reason, CancellationToken cancellationToken);
 
-        Task TrackCharacteristicResult(IBleDevice device, string title, string reason, IBleCharacteristic characteristic, CancellationToken cancellationToken);
+        Task TrackCharacteristicResult(IBleDevice device, string title, string reason, IBleCharacteristic characteristic, CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Has no device argument, so it can be used after the device is gone; bluetoothIsOn

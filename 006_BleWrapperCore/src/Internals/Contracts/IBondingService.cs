@@ -1,5 +1,6 @@
 namespace BleWrapper.Core.Internals.Contracts
 {
+    using BondState = BleWrapper.Core.Models.BondState;
     using System.Threading;
     using System.Threading.Tasks;
     using BleWrapper.Core.Models;

@@ -3,7 +3,7 @@ namespace BleWrapper.Core.Internals.Contracts
     using System.Collections.Generic;
     using System.Threading;
     using System.Threading.Tasks;
-    using BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
+    using static BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
     using BleWrapper.Core.Internals.Models;
 
     /// <summary>

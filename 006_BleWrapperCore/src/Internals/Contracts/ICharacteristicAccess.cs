@@ -3,7 +3,7 @@ namespace BleWrapper.Core.Internals.Contracts
     using System.Runtime.CompilerServices;
     using System.Threading;
     using System.Threading.Tasks;
-    using BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
+    using static BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
     using BleWrapper.Core.Models;
     using Plugin.BLE.Abstractions;
     using Plugin.BLE.Abstractions.Contracts;

@@ -2,7 +2,7 @@ namespace BleWrapper.Core.Internals.Contracts
 {
     using System.Threading;
     using System.Threading.Tasks;
-    using BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
+    using static BleWrapper.Core.Internals.GattAccess.CharacteristicAccess;
     using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
     /// <summary>

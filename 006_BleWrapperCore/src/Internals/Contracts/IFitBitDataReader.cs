@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Contracts
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 	/// <summary>
 	/// Reads per side; a binaural system needs two calls.
 	/// </summary>

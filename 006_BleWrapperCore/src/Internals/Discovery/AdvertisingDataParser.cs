@@ -12,6 +12,7 @@ using System.Text;
 
 namespace BleWrapper.Core.Internals.Discovery
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Parser class for <see cref="Dv.Transport.Ble.AdvertisingData"/>.
     /// </summary>
@@ -189,7 +190,7 @@ namespace BleWrapper.Core.Internals.Discovery
         {
             if (device.AdvertisementRecords is null)
             {
-                return Side.Undefined;
+                return Side.None;
             }
 
             foreach (var record in device.AdvertisementRecords)
@@ -202,7 +203,7 @@ namespace BleWrapper.Core.Internals.Discovery
                         // index 20, so they give Undefined.
                         if (record.Data.Length <= 20)
                         {
-                            return Side.Undefined;
+                            return Side.None;
                         }
 
                         // The top two bits of byte 20 give the side; for example, 0x80 gives (0x80
@@ -212,7 +213,7 @@ namespace BleWrapper.Core.Internals.Discovery
                 }
             }
 
-            return Side.Undefined;
+            return Side.None;
         }
 
         /// <summary>

@@ -1,6 +1,5 @@
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
-using BleWrapper.Core.Internals.Mapper;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.Logger;
 using Plugin.BLE.Abstractions.Contracts;
@@ -13,6 +12,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Discovery
 {
+    using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration;
     internal class BleDiscovery : IBleDiscovery
     {
         #region Fields
@@ -450,7 +450,7 @@ namespace BleWrapper.Core.Internals.Discovery
                 {
                     // Selection succeeds even if the wrapper cannot be resolved or is of another
                     // type; the selected system is then simply not recorded there.
-                    if (Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<IBleWrapper>() is BleWrapper bleWrapper)
+                    if (Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<IBleWrapper>() is InternalBleWrapper bleWrapper)
                     {
                         bleWrapper.SelectedHearingSystem = hearingSystem;
                     }
@@ -481,7 +481,7 @@ namespace BleWrapper.Core.Internals.Discovery
 
                 try //Because of the FapiAccessLayer-MAUI. ApplicationController.SelectHearingSystemAsync
                 {
-                    if (Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<IBleWrapper>() is BleWrapper bleWrapper)
+                    if (Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<IBleWrapper>() is InternalBleWrapper bleWrapper)
                     {
                         bleWrapper.SelectedHearingSystem = null;
                     }

@@ -15,6 +15,10 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Discovery
 {
+    using GenericAccessService = BleWrapper.Core.Internals.GattServices.GenericAccessService;
+    using DeviceInformation = BleWrapper.Core.Internals.GattServices.DeviceInformation;
+    using HiService = BleWrapper.Core.Internals.GattServices.HiService;
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Reads a hearing aid's identity, preferring values already parsed from advertising data and
     /// falling back to GATT reads. Length and value checks throw InvalidValueException after
@@ -88,7 +92,7 @@ namespace BleWrapper.Core.Internals.Discovery
             Side side = _advertisingDataParser.GetSide(bleDevice);
             // Advertising wins whenever it yields a side, which saves a characteristic read during
             // discovery.
-            if (side != Side.Unknown)
+            if (side != Side.None)
             {
                 Log.Message($"Side (from advertising) is {side}", bleDevice.ToString(), LogChannels.Ble);
                 return side;
@@ -288,7 +292,7 @@ namespace BleWrapper.Core.Internals.Discovery
             byte[] hiType = await ReadHiType(bleDevice, token);
             bool isCrosSender = _hiTypeParser.IsCrosSender(hiType);
             Log.Message($"Is {(isCrosSender ? "": "not")} a CROS Sender.", string.Empty, LogChannels.Ble);
-            return isCrosSender ? CrosSenderType.Yes : CrosSenderType.No;
+            return isCrosSender ? CrosSenderType.CrosSender : CrosSenderType.NoCrosSender;
         }
 
         private async Task<byte[]> ReadHiType(IBleDevice bleDevice, CancellationToken token)

@@ -1,6 +1,7 @@
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.Discovery;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using System;
 using System.Collections.Generic;
@@ -8,6 +9,7 @@ using System.Linq;
 
 namespace BleWrapper.Core.Internals.Discovery
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Groups one discovered hearing aid, and its partner if found, into a hearing system; a null
     /// HearingSystem means the result is empty.

@@ -6,6 +6,15 @@ using Plugin.BLE.Abstractions.Contracts;
 
 namespace BleWrapper.Core.Internals.GattAccess
 {
+    using GenericAccessService = BleWrapper.Core.Internals.GattServices.GenericAccessService;
+    using GenericAttributeService = BleWrapper.Core.Internals.GattServices.GenericAttributeService;
+    using DeviceInformation = BleWrapper.Core.Internals.GattServices.DeviceInformation;
+    using BatteryService = BleWrapper.Core.Internals.GattServices.BatteryService;
+    using BondingService = BleWrapper.Core.Internals.GattServices.BondingService;
+    using HiService = BleWrapper.Core.Internals.GattServices.HiService;
+    using ProgrammingService = BleWrapper.Core.Internals.GattServices.ProgrammingService;
+    using FapiService = BleWrapper.Core.Internals.GattServices.FapiService;
+    using TerminalIoService = BleWrapper.Core.Internals.GattServices.TerminalIoService;
     #region Attitude
 
     /// <summary>

@@ -2,7 +2,6 @@ using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattAccess;
 using BleWrapper.Core.Models;
-using Foundation.Core.BusinessLayer.DataStructures.Other;
 using Foundation.Core.BusinessLayer.Logger;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;

@@ -6,7 +6,6 @@ using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
-using Foundation.Core.BusinessLayer.Manager.Exception;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
 using Foundation.Core.Models;
 using Plugin.BLE.Abstractions;
@@ -21,6 +20,8 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Internals.LowLevel
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using BondState = BleWrapper.Core.Models.BondState;
     internal class BleDevice : IBleDevice
     {
         private readonly IGapService _gapService;

@@ -1,5 +1,7 @@
 namespace BleWrapper.Core.Internals.Prepare
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     using System;
     using System.Linq;
     using System.Threading;

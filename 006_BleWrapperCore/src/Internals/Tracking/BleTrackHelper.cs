@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Logger.AppCenter;
@@ -17,6 +18,9 @@ using BleWrapper.Core.Models;
 using OperatingSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 namespace BleWrapper.Core.Internals.Tracking
 {
+    using GenericAccessService = BleWrapper.Core.Internals.GattServices.GenericAccessService;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     /// <summary>
     /// Builds analytics events for BLE, device-info and programming failures and mirrors each one
     /// to the log through Print; the tracker is optional, so with none injected events are only

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using BleWrapper.Core;
 using BleWrapper.Core.Exceptions;
 using BleWrapper.Core.GattConfig;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.AudioStreaming;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.AudioStreaming;
 using BleWrapper.Core.GattConfig.BondingInformation;
 using BleWrapper.Core.GattConfig.ObleVolumeInformation;
 using BleWrapper.Core.Models;

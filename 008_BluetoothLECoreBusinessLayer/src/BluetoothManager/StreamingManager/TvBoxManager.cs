@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using BleWrapper.Core;
 using BleWrapper.Core.GattConfig;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.AudioStreaming;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.AudioStreaming;
 using BleWrapper.Core.GattConfig.BondingInformation;
 using BleWrapper.Core.Models;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager;

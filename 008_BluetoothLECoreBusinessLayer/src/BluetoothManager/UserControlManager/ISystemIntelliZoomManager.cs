@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
 using BleWrapper.Core.Models;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager

@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using BleWrapper.Core.GattConfig.ActiveProgramInfo;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
 using BleWrapper.Core.Models;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager

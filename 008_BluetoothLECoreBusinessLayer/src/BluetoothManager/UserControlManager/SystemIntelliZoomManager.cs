@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using BleWrapper.Core;
 using BleWrapper.Core.GattConfig;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
 using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.Logger;
 using static BleWrapper.Core.GattConfig.Characteristics;

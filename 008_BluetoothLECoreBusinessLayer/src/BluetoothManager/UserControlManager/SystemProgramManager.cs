@@ -5,7 +5,7 @@ using BleWrapper.Core;
 using BleWrapper.Core.Models;
 using BleWrapper.Core.GattConfig;
 using BleWrapper.Core.GattConfig.ActiveProgramInfo;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using BleWrapper.Core;
 using BleWrapper.Core.Models;
 using BleWrapper.Core.GattConfig;
-using BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
+using static BleWrapper.Core.GattConfig.ActiveProgramInformation.UserControl;
 using Foundation.Core.BusinessLayer.Logger;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager

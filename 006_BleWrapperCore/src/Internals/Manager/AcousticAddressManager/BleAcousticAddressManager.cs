@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Models;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Locator;
@@ -13,6 +14,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.AcousticAddressManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Caches the ARC acoustic address per side, derived from active program info. It writes a new
     /// random address when the current one is missing, zero or equal to the other side's.
@@ -50,9 +52,9 @@ namespace BleWrapper.Core.Internals.Manager.AcousticAddressManager
 
         public async ValueTask<bool> IsArcFeatureSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             var arcEnabled = (await HearingSystem.ConfigurationManagerInternal.ReadConfigurationAsync(side, cancellationToken)).ArcEnabled;
@@ -62,9 +64,9 @@ namespace BleWrapper.Core.Internals.Manager.AcousticAddressManager
 
         public async ValueTask<bool> IsWritingArcAddressSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             // The flag is inverted: writing is allowed unless ArcPairingOverRfDisabled is set.
@@ -75,9 +77,9 @@ namespace BleWrapper.Core.Internals.Manager.AcousticAddressManager
 
         public async ValueTask<bool> IsGettingArcAddressSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             // Support is probed by actually reading the address, which also caches it on success.
@@ -101,9 +103,9 @@ namespace BleWrapper.Core.Internals.Manager.AcousticAddressManager
 
         public async ValueTask<AcousticAddress> GetArcAddressAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             await InitializeAsync(cancellationToken, side);

@@ -12,6 +12,9 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.ActiveProgramInfoManager
 {
+    using HiService = BleWrapper.Core.Internals.GattServices.HiService;
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the last active program info per side and keeps a notification subscription for it.
     /// On disconnect the cache and subscription flag are cleared, and on ReadyForUse a side is

@@ -12,6 +12,8 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals.Manager.AudioShoeManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches one accessory state per ear. Undefined means "not read yet". Unlike the mode manager,
     /// this cache is cleared only on disconnect.
@@ -53,8 +55,8 @@ namespace BleWrapper.Core.Internals.Manager.AudioShoeManager
         /// </summary>
         public async ValueTask<AudioShoeState> GetAudioShoeStateAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
-                throw new InvalidSideException(Side.Unknown);
+            if (side == Side.None)
+                throw new InvalidSideException(Side.None);
 
             await InitializeAsync(cancellationToken, side);
             return GetAudioShoeState(side);

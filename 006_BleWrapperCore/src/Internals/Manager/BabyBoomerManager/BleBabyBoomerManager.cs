@@ -14,6 +14,8 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals.Manager.BabyBoomerManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches one mode value per ear. Undefined means "not read yet", and the next get reloads the
     /// value from active-program data.
@@ -76,7 +78,7 @@ namespace BleWrapper.Core.Internals.Manager.BabyBoomerManager
         /// </summary>
         public async Task<bool> IsBabyBoomerFeatureSupportedAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             if (!HearingSystem.ProtocolsManagerInternal.SupportsFapiProtocol(side))
@@ -102,7 +104,7 @@ namespace BleWrapper.Core.Internals.Manager.BabyBoomerManager
         /// </summary>
         public async ValueTask<bool> IsGettingBabyBoomerStateSupported(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
             try
             {
@@ -121,7 +123,7 @@ namespace BleWrapper.Core.Internals.Manager.BabyBoomerManager
         }
         public async ValueTask<Foundation.Core.Models.BabyBoomer> GetBabyBoomerStateAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             await InitializeAsync(cancellationToken, side);

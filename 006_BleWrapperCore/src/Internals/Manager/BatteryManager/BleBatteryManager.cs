@@ -3,8 +3,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using BleWrapper.Core.Contracts;
-using BleWrapper.Core.Extensions;
-using BleWrapper.Core.Features;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.Manager.BatteryManager;
 using BleWrapper.Core.Models;
@@ -18,6 +16,8 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.BatteryManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches battery level, low-battery beep interval and power-on delay per side. A null battery
     /// level or an Unknown interval or delay means "not read yet", so the next Get call reads it
@@ -81,7 +81,7 @@ namespace BleWrapper.Core.Internals.Manager.BatteryManager
 
         public async ValueTask<BatteryLevel> GetBatteryLevelAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -93,7 +93,7 @@ namespace BleWrapper.Core.Internals.Manager.BatteryManager
 
         public async ValueTask<BeepInterval> GetLowBatteryBeepIntervalAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -106,11 +106,11 @@ namespace BleWrapper.Core.Internals.Manager.BatteryManager
         /// <summary>
         /// Returns false rather than throwing when the active program info version cannot carry a
         /// power-on delay, or when reading fails for any other reason (that failure is logged).
-        /// Side.Unknown still throws.
+        /// Side.None still throws.
         /// </summary>
         public async ValueTask<bool> IsGettingPowerOnDelaySupported(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -137,7 +137,7 @@ namespace BleWrapper.Core.Internals.Manager.BatteryManager
 
         public async ValueTask<Delay> GetPowerOnDelayAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -263,7 +263,7 @@ namespace BleWrapper.Core.Internals.Manager.BatteryManager
 
         public async ValueTask<bool> IsRechargeableAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

@@ -10,6 +10,8 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals.Manager.BondingTableManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Keeps one cached BondedAccessories per side. A side's cache is filled on first request and
     /// cleared when that side disconnects. Active program info notifications overwrite it and raise
@@ -50,7 +52,7 @@ namespace BleWrapper.Core.Internals.Manager.BondingTableManager
 
         public async ValueTask<BondedAccessories> GetBondedAccessoriesAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

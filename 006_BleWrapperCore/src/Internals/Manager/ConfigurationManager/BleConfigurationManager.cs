@@ -4,11 +4,14 @@ using System.Threading.Tasks;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Models;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.ConfigurationManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Per-side cache of the last known checksum, kept in memory and used to skip re-reading
     /// settings a hearing aid still holds unchanged. A disconnect resets it, so the next read asks
@@ -71,9 +74,9 @@ namespace BleWrapper.Core.Internals.Manager.ConfigurationManager
 
         public async Task<Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration> ReadConfigurationAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             // Waiting may throw on cancellation before the try is entered. In that case nothing is

@@ -12,6 +12,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.ConfigurationManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     internal class ConfigFileReader : IConfigFileReader
     {
         private readonly IConfigFileParser _configFileParser;

@@ -1,6 +1,7 @@
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Models;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.ExtensionMethods;
 using Foundation.Core.BusinessLayer.Locator;
@@ -15,6 +16,8 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the CROS volume per side, fills it from active program info, keeps it in step with
     /// device notifications and writes it using the first protocol the aid supports.
@@ -62,9 +65,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 
         public async ValueTask<bool> IsCrosAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration configuration =
@@ -80,9 +83,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 
         public async ValueTask<bool> IsBiCrosAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration configuration =
@@ -96,9 +99,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 
         public async ValueTask<CrosVolume> GetCrosVolumeAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             // Fills the cache from active program info on first use; afterwards the cached value
@@ -141,9 +144,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 
         public async ValueTask<bool> IsCrosStreamingAvailableAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             if (programId == ProgramId.Unknown)
@@ -170,9 +173,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
 
         public ValueTask<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Unknown);
+                throw new InvalidSideException(Side.None);
             }
 
             // The maximum is a constant, the same for both sides and every device.

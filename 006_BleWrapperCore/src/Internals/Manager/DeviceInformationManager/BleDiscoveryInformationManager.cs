@@ -6,6 +6,7 @@ using System;
 
 namespace BleWrapper.Core.Internals.Manager.DeviceInformationManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Reads identity data of each aid straight from its BLE device on every call, with no caching.
     /// </summary>

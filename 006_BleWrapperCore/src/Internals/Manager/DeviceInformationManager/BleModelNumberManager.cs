@@ -11,6 +11,8 @@ using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 
 namespace BleWrapper.Core.Internals.Manager.DeviceInformationManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the model number per side, reading it over BLE only while the cache is empty and
     /// clearing it on disconnect.
@@ -41,7 +43,7 @@ namespace BleWrapper.Core.Internals.Manager.DeviceInformationManager
 
         public async ValueTask<string> GetModelNumberAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

@@ -7,6 +7,9 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.DeviceStateManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+    using BondState = BleWrapper.Core.Models.BondState;
     /// <summary>
     /// Exposes bonding, connection and selection state per side and forwards each aid's connection
     /// changes as one event tagged with its side.

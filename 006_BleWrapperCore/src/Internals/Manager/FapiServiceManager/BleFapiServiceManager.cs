@@ -16,6 +16,7 @@ using IFapiCommunication = FapiProtocol.Core.Contracts.IFapiCommunication;
 
 namespace BleWrapper.Core.Internals.Manager.FapiServiceManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Holds one lazily created FAPI communication per side and forwards their transaction counter
     /// changes with the side attached.

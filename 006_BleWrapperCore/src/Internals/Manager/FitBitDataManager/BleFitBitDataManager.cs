@@ -11,6 +11,8 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.FitBitDataManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Keeps the latest parsed frames and a started flag per side; only Side.Left and Side.Right
     /// have storage, any other side reads the right-hand fields.

@@ -11,6 +11,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.FitBitDataManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Reads the data as frames 0..4 requested one at a time; each frame is requested only after
     /// the previous one has arrived.

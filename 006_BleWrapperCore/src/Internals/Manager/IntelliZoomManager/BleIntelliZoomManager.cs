@@ -15,6 +15,8 @@ using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 
 namespace BleWrapper.Core.Internals.Manager.IntelliZoomManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the directional focus position per ear and keeps it in step with program info
     /// notifications, writes and disconnects.
@@ -60,7 +62,7 @@ namespace BleWrapper.Core.Internals.Manager.IntelliZoomManager
 
         public async ValueTask<bool> IsIntelliZoomFeatureSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             var configuration = await HearingSystem.ConfigurationManagerInternal.ReadConfigurationAsync(side, cancellationToken);
             // Either configuration flag is enough to count as supported.
@@ -73,7 +75,7 @@ namespace BleWrapper.Core.Internals.Manager.IntelliZoomManager
 
         public async ValueTask<IntelliZoomPosition> GetIntelliZoomPositionAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             // May throw if program info cannot be initialized.
             await InitializeAsync(cancellationToken, side);

@@ -14,6 +14,8 @@ using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 
 namespace BleWrapper.Core.Internals.Manager.MaskModeManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the mask mode per ear and keeps it in step with program info notifications, writes,
     /// disconnects and transaction counter changes.
@@ -76,7 +78,7 @@ namespace BleWrapper.Core.Internals.Manager.MaskModeManager
                                                                         ProgramId programId,
                                                                         CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             if (!HearingSystem.ProtocolsManagerInternal.SupportsFapiProtocol(side))
             {
@@ -107,7 +109,7 @@ namespace BleWrapper.Core.Internals.Manager.MaskModeManager
                                                                 ProgramId programId,
                                                                 CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             if (!HearingSystem.ProtocolsManagerInternal.SupportsFapiProtocol(side))
             {
@@ -148,7 +150,7 @@ namespace BleWrapper.Core.Internals.Manager.MaskModeManager
         public async ValueTask<bool> IsGettingMaskModeStateSupported(Side side,
                                                                      CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             try
             {
@@ -174,7 +176,7 @@ namespace BleWrapper.Core.Internals.Manager.MaskModeManager
             Side side,
             CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown) { throw new InvalidSideException(side); }
+            if (side == Side.None) { throw new InvalidSideException(side); }
 
             await InitializeAsync(cancellationToken, side);
 

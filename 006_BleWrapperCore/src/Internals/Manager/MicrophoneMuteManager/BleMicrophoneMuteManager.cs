@@ -15,6 +15,8 @@ using System.Linq;
 
 namespace BleWrapper.Core.Internals.Manager.MicrophoneMuteManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the mute state of each side. Unknown means "not loaded" and triggers a device read on
     /// the next request.
@@ -51,7 +53,7 @@ namespace BleWrapper.Core.Internals.Manager.MicrophoneMuteManager
         /// <exception cref="InvalidSideException">when Side Unknown</exception>
         public async ValueTask<MicrophoneState> GetMicrophoneMuteAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             await InitializeAsync(cancellationToken, side);

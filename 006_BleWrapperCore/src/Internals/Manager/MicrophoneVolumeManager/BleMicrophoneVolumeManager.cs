@@ -1,6 +1,5 @@
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
-using BleWrapper.Core.Internals.Manager.PresetsManager;
 using BleWrapper.Core.Models;
 
 using Foundation.Core.BusinessLayer.DataStructures;
@@ -17,6 +16,8 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.MicrophoneVolumeManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the microphone volume of each side and keeps it in step with the devices. A null
     /// entry means "not known yet" and makes the next read fetch it again.
@@ -63,7 +64,7 @@ namespace BleWrapper.Core.Internals.Manager.MicrophoneVolumeManager
         public async ValueTask<bool> IsGettingMicrophoneVolumeSupported(Side side, CancellationToken cancellationToken)
         {
 
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
             try
             {
@@ -85,7 +86,7 @@ namespace BleWrapper.Core.Internals.Manager.MicrophoneVolumeManager
         public async ValueTask<MicrophoneVolume> GetMicrophoneVolumeAsync(Side side, CancellationToken cancellationToken)
         {
 
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             // Loads the value only when this side has none cached. A disconnect clears the cache,
@@ -126,7 +127,7 @@ namespace BleWrapper.Core.Internals.Manager.MicrophoneVolumeManager
 
         public ValueTask<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
             // The maximum is a fixed converter constant and is the same for both sides.
             return new ValueTask<int>(MicrophoneVolumeConverter.MaxSteps);

@@ -12,6 +12,7 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.MotionManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Checks per ear whether motion information can be set, and sends it to one or both hearing
     /// aids.
@@ -29,7 +30,7 @@ namespace BleWrapper.Core.Internals.Manager.MotionManager
 
         public async ValueTask<bool> SettingMotionInformationIsSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             // Motion information needs the advanced control protocol; without it support is

@@ -13,6 +13,8 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.NeleManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Tracks the speech-enhancement state per ear in a cache filled lazily from the active program
     /// info, refreshed by device notifications and cleared on disconnect.
@@ -54,7 +56,7 @@ namespace BleWrapper.Core.Internals.Manager.NeleManager
 
         public async ValueTask<bool> IsNeleFeatureSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             var result = (await HearingSystem.ConfigurationManagerInternal.ReadConfigurationAsync(side, cancellationToken))
@@ -71,7 +73,7 @@ namespace BleWrapper.Core.Internals.Manager.NeleManager
         /// </summary>
         public async ValueTask<bool> IsGettingNeleStateSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             try
@@ -94,7 +96,7 @@ namespace BleWrapper.Core.Internals.Manager.NeleManager
 
         public async ValueTask<NeleState> GetNeleStateAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
                 throw new InvalidSideException(side);
 
             await InitializeAsync(cancellationToken, side);

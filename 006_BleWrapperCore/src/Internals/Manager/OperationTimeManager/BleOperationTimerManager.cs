@@ -15,6 +15,8 @@ using LogChannels = Foundation.Core.BusinessLayer.Logger.LogChannels;
 
 namespace BleWrapper.Core.Internals.Manager.OperationTimeManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the operation timer of each side from active program info notifications. Null means
     /// not yet read or disconnected.
@@ -49,7 +51,7 @@ namespace BleWrapper.Core.Internals.Manager.OperationTimeManager
 
         public async ValueTask<OperationTimer> GetOperationTimerAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

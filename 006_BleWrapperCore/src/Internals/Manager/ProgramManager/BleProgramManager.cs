@@ -17,6 +17,8 @@ using LogChannels = Foundation.Core.BusinessLayer.Logger.LogChannels;
 
 namespace BleWrapper.Core.Internals.Manager.ProgramManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the active program of each side and raises ProgramChanged when a device reports a
     /// different one. ProgramId.Unknown marks a side whose program has not been read yet or whose
@@ -62,7 +64,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public async ValueTask<ProgramId> GetCurrentProgramIdAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -96,7 +98,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public async ValueTask<int> GetNumberOfProgramsAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -110,7 +112,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public async ValueTask<ProgramNameLabel> GetNameLabelAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -134,7 +136,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public async ValueTask<bool> IsSelectableAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -158,7 +160,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public ValueTask<bool> AreCustomProgramNamesSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -168,7 +170,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         public async ValueTask<string> GetCustomProgramNameAsync(Side side, ProgramId programId, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -219,7 +221,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
 
         private async Task<bool> WriteCustomProgramNameAsync(string programName, ProgramId programId, Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

@@ -9,6 +9,8 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals.Manager.ProgrammingServiceManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Serves one lazily created programming connection per side, so repeated calls for the same
     /// side reuse the same connection object.

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using BleWrapper.Core.Contracts;
-using BleWrapper.Core.Extensions;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattServices.BondingService;
 using BleWrapper.Core.Internals.GattServices.ProgrammingService;
@@ -18,6 +17,9 @@ using OperatingSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSys
 
 namespace BleWrapper.Core.Internals.Manager.ProgrammingServiceManager
 {
+    using ProgrammingService = BleWrapper.Core.Internals.GattServices.ProgrammingService.ProgrammingService;
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     internal class ProgrammingConnection : IProgrammingConnection
     {
         private readonly IBleHearingSystemInternal _hearingSystem;

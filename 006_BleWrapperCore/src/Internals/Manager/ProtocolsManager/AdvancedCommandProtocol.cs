@@ -3,7 +3,6 @@ using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattServices.HiService;
 using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.Helper;
 using Foundation.Core.Models;
 using MicrophoneVolume = Foundation.Core.Models.MicrophoneVolume;
 using SlnfInfo = Foundation.Core.Models.SlnfInfo;
@@ -11,6 +10,7 @@ using State = Foundation.Core.Models.State;
 
 namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     using System.Threading;
     using System.Threading.Tasks;
 

@@ -7,6 +7,7 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Two-byte packets for the basic control characteristic: a command id followed by the raw
     /// value. Unlike the advanced protocol, no value is masked, so the full byte range reaches the

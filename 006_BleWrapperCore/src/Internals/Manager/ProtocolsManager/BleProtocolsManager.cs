@@ -9,6 +9,9 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 {
+    using FapiService = BleWrapper.Core.Internals.GattServices.FapiService.FapiService;
+    using ProgrammingService = BleWrapper.Core.Internals.GattServices.ProgrammingService.ProgrammingService;
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     //Internals
 
     internal class BleProtocolsManager : IBleProtocolsManagerInternal, IBleProtocolsManager
@@ -28,14 +31,13 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 
         public bool SupportsFapiProtocol(Side side)
         {
-            // Blocks on .Result, so the calling thread waits for service discovery. A failure
-            // arrives wrapped in an AggregateException, unlike the awaited checks below.
-            return HearingSystem.GetHearingAidInternal(side).BleDevice.HasServiceAsync(FapiService.Service).Result;
+            // Looks only at the services already discovered, so no GATT traffic is needed.
+            return HearingSystem.GetHearingAidInternal(side).BleDevice.HasServiceAsync(FapiService.Service);
         }
 
         public bool SupportsProgrammingService(Side side)
         {
-            return HearingSystem.GetHearingAidInternal(side).BleDevice.HasServiceAsync(ProgrammingService.Service).Result;
+            return HearingSystem.GetHearingAidInternal(side).BleDevice.HasServiceAsync(ProgrammingService.Service);
         }
 
         public async Task<bool> SupportsAdvancedControlProtocol(Side side)

@@ -1,5 +1,6 @@
 namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     using System;
     using System.Collections.Generic;
     using System.Linq;

@@ -9,6 +9,7 @@ using Foundation.Core.BusinessLayer.Logger;
 
 namespace BleWrapper.Core.Internals.Manager.RfManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
     /// <summary>
     /// Chooses how to send the flight-mode command to one side of a hearing system, preferring the
     /// advanced control protocol over FAPI.

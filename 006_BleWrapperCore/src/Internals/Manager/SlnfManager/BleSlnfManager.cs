@@ -1,5 +1,6 @@
 namespace BleWrapper.Core.Internals.Manager.SlnfManager
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     using System;
     using System.Linq;
     using System.Threading;
@@ -58,7 +59,7 @@ namespace BleWrapper.Core.Internals.Manager.SlnfManager
         /// <inheritdoc />
         public async ValueTask<bool> IsSlnfFeatureSupportedAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -78,7 +79,7 @@ namespace BleWrapper.Core.Internals.Manager.SlnfManager
         
         public async ValueTask<SlnfInfo> GetSlnfInfoAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }

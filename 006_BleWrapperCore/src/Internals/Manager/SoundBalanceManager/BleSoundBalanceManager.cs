@@ -1,5 +1,6 @@
 namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     using System;
     using System.Linq;
     using System.Threading;
@@ -66,9 +67,9 @@ namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
 
         public async ValueTask<SoundBalance> GetSoundBalanceAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             // Fills the cache from the device only when this ear has no cached value. It throws
@@ -108,9 +109,9 @@ namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
 
         public async ValueTask<VolumeControlStepSize> GetSoundBalanceControlStepSizeAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             var sbStepSize = (await HearingSystem.ConfigurationManagerInternal.ReadConfigurationAsync(side, cancellationToken)).ScStepSize;
@@ -135,9 +136,9 @@ namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
 
         public async ValueTask<byte> GetSoundControlShapeAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             var configuration = await HearingSystem.ConfigurationManagerInternal.ReadConfigurationAsync(side, cancellationToken);
@@ -161,9 +162,9 @@ namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
         /// <inheritdoc />
         public async ValueTask<bool> IsSoundControlAvailableAsync(ProgramId programId, Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Undefined)
+            if (side == Side.None)
             {
-                throw new InvalidSideException(Side.Undefined);
+                throw new InvalidSideException(Side.None);
             }
 
             if (programId == ProgramId.Unknown)
@@ -194,8 +195,8 @@ namespace BleWrapper.Core.Internals.Manager.SoundBalanceManager
         {
             // The maximum is a constant and needs no device access. The side is still validated so
             // callers get the same error as the other getters.
-            return side == Side.Undefined
-                ? throw new InvalidSideException(Side.Undefined)
+            return side == Side.None
+                ? throw new InvalidSideException(Side.None)
                 : new ValueTask<int>(SoundBalanceConverter.MaxSteps);
         }
 

@@ -12,6 +12,8 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.SoundsManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     internal class BleSystemSoundsManager : IBleSystemSoundsManager
     {
         #region Private Properties
@@ -92,8 +94,8 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
 
         public async ValueTask<bool> IsProgramChangeIndicatorEnabledAsync(Side side, CancellationToken cancellationToken)
         {
-            // Side.Unknown is rejected before any device access.
-            if (side == Side.Unknown)
+            // Side.None is rejected before any device access.
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -107,7 +109,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
 
         public async ValueTask<bool> IsLowBatteryIndicatorEnabledAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -119,7 +121,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
 
         public async ValueTask<bool> IsVolumeControlChangeIndicatorEnabledAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -131,7 +133,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
 
         public async ValueTask<bool> IsVolumeControlLimitIndicatorEnabledAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -143,7 +145,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
 
         public async ValueTask<bool> IsPowerOnPositionIndicatorEnabledAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -159,7 +161,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
         /// </summary>
         public async ValueTask<SystemSounds> GetSystemSoundsAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Unknown)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -266,7 +268,7 @@ namespace BleWrapper.Core.Internals.Manager.SoundsManager
         {
             try
             {
-                // With Side.Unknown, GetLoudness falls through to the right-ear cache, because it
+                // With Side.None, GetLoudness falls through to the right-ear cache, because it
                 // only tests for Left.
                 if (GetLoudness(side) == systemSoundLoudness)
                 {

@@ -16,6 +16,8 @@ using Foundation.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.StreamingManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Holds the streaming source, volume, initialisation state and volume-subscription state
     /// separately for the left and right hearing aid. It relays device notifications as events.

@@ -14,6 +14,8 @@ using System.Threading.Tasks;
 
 namespace BleWrapper.Core.Internals.Manager.TeleAudiologyManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Keeps one cached equalizer value per side, filled lazily on first read and cleared when that
     /// side disconnects.

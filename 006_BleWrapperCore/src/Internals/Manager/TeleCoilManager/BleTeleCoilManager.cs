@@ -12,6 +12,8 @@ using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 
 namespace BleWrapper.Core.Internals.Manager.TeleCoilManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Tracks the telecoil state per side from active program info notifications; Unknown means
     /// "not read yet" and is restored on disconnect.
@@ -20,7 +22,7 @@ namespace BleWrapper.Core.Internals.Manager.TeleCoilManager
     {
         private readonly IActiveProgramInfoProtocol _activeProgramInfoProtocol;
 
-        public event EventHandler<Models.TeleCoilDetectedChangedArgs> TeleCoilDetectedChanged;
+        public event EventHandler<Core.Models.TeleCoilDetectedChangedArgs> TeleCoilDetectedChanged;
 
         private IBleHearingSystemInternal HearingSystem { get; }
 
@@ -53,7 +55,7 @@ namespace BleWrapper.Core.Internals.Manager.TeleCoilManager
 
         public async ValueTask<TeleCoilState> GetTeleCoilStateAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -65,7 +67,7 @@ namespace BleWrapper.Core.Internals.Manager.TeleCoilManager
             return GetTeleCoilState(side);
         }
 
-        private void OnActiveProgramInfoChanged(object sender, Models.CharacteristicEventArgs args)
+        private void OnActiveProgramInfoChanged(object sender, Core.Models.CharacteristicEventArgs args)
         {
             var side = args.Side;
 
@@ -125,7 +127,7 @@ namespace BleWrapper.Core.Internals.Manager.TeleCoilManager
                 return;
             }
 
-            TeleCoilDetectedChanged?.Invoke(this, new Models.TeleCoilDetectedChangedArgs(side, value));
+            TeleCoilDetectedChanged?.Invoke(this, new Core.Models.TeleCoilDetectedChangedArgs(side, value));
         }
 
         private async Task InitializeAsync(CancellationToken cancellationToken, Side side)

@@ -14,6 +14,8 @@ using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 
 namespace BleWrapper.Core.Internals.Manager.TinnitusManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches the last known tinnitus volume per side, fills it lazily from the active program
     /// info, updates it on notifications and successful writes, and clears it when a side
@@ -34,7 +36,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
 
         private IBleHearingSystemInternal HearingSystem { get; }
 
-        public event EventHandler<Models.TinnitusVolumeChangedArgs> TinnitusVolumeChanged;
+        public event EventHandler<Core.Models.TinnitusVolumeChangedArgs> TinnitusVolumeChanged;
 
         internal BleTinnitusManager(
             IBleHearingSystemInternal hearingSystem,
@@ -73,7 +75,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
         public async ValueTask<Foundation.Core.Models.TinnitusVolume> GetTinnitusVolumeAsync(Side side,
             CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -119,7 +121,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
         public async ValueTask<VolumeControlStepSize> GetTinnitusVolumeControlStepSizeAsync(Side side,
             CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -152,7 +154,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
         public async ValueTask<bool> IsTinnitusVolumeDecoupledAsync(Side side,
             CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -171,7 +173,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
         public async ValueTask<bool> IsTinnitusVolumeControlAvailableAsync(Side side, ProgramId programId,
             CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -204,7 +206,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
 
         public ValueTask<int> GetMaximalPositionAsync(Side side, CancellationToken cancellationToken)
         {
-            if (side == Side.Invalid)
+            if (side == Side.None)
             {
                 throw new InvalidSideException(side);
             }
@@ -279,7 +281,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
             }
         }
 
-        private void OnActiveProgramInfoChanged(object sender, Models.CharacteristicEventArgs args)
+        private void OnActiveProgramInfoChanged(object sender, Core.Models.CharacteristicEventArgs args)
         {
             var side = args.Side;
 
@@ -343,7 +345,7 @@ namespace BleWrapper.Core.Internals.Manager.TinnitusManager
                 return;
             }
 
-            TinnitusVolumeChanged?.Invoke(this, new Models.TinnitusVolumeChangedArgs(side, value));
+            TinnitusVolumeChanged?.Invoke(this, new Core.Models.TinnitusVolumeChangedArgs(side, value));
         }
 
        private async Task InitializeAsync(CancellationToken cancellationToken, Side side)

@@ -17,6 +17,7 @@ using BleWrapper.Core.Models;
 // ReSharper disable once CheckNamespace
 namespace BleWrapper.Core.Internals.Manager.VersionManager
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches one firmware version per ear, read once from the device firmware revision
     /// characteristic and cleared on disconnect, so a reconnected device, possibly updated, is read

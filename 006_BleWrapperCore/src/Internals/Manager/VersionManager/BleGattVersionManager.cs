@@ -10,6 +10,8 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.VersionManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 	/// <summary>
 	/// Caches the service version per ear and clears the cache when that ear disconnects, so the
 	/// next request after a reconnect reads the device again.

@@ -8,6 +8,7 @@ using BleWrapper.Core.Internals.Contracts;
 
 namespace BleWrapper.Core.Internals.Manager.VersionManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 	/// <summary>
 	/// Maps the service major version to a hardware platform and caches it per ear; unlike the
 	/// version managers, the cache is never cleared on disconnect.

@@ -10,6 +10,8 @@ using BleWrapper.Core.Models;
 
 namespace BleWrapper.Core.Internals.Manager.VersionManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 	/// <summary>
 	/// Caches the radio firmware version per ear from the software revision characteristic, cleared
 	/// when that ear disconnects.

@@ -12,6 +12,8 @@ using FapiProtocol.Core.Exceptions;
 
 namespace BleWrapper.Core.Internals.Manager.VersionManager
 {
+    using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 	/// <summary>
 	/// Caches the rule-set version per ear; it is read over the command protocol or, from service
 	/// major 11 on, arrives through the firmware version read.

@@ -15,6 +15,7 @@ using static Foundation.Core.BusinessLayer.Logger.Log;
 // ReSharper disable once CheckNamespace
 namespace BleWrapper.Core.Internals.Manager.VolumeManager
 {
+    using ConnectionState = BleWrapper.Core.Models.ConnectionState;
     /// <summary>
     /// Caches one volume per ear and keeps it in step with the device. The cache is filled lazily
     /// on first read, refreshed from active program info notifications, and set to null when that

@@ -1,0 +1,17 @@
+using System;
+using BleWrapper.Core.Internals.Contracts;
+using BleWrapper.Core.Internals.GattAccess;
+
+namespace BleWrapper.Core.Internals.GattServices.ProgrammingService
+{
+    /// <summary>
+    /// Data requests to the programming service.
+    /// </summary>
+    internal static class DataRequest
+    {
+        public const string Id1 = "c8f7a8e4-21b2-45b8-87f8-bd49a13eff49";
+        public const string Id2 = "c8f72804-21b2-45b8-87f8-bd49a13eff49";
+
+        public static readonly IBleCharacteristic Characteristic = new BleCharacteristic("Data REQ", new[] { Guid.Parse(Id1), Guid.Parse(Id2) }, BleWrapper.Core.Internals.GattServices.ProgrammingService.ProgrammingService.Service);
+    }
+}

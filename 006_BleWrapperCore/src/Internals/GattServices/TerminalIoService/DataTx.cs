@@ -1,0 +1,16 @@
+using System;
+using BleWrapper.Core.Internals.Contracts;
+using BleWrapper.Core.Internals.GattAccess;
+
+namespace BleWrapper.Core.Internals.GattServices.TerminalIoService
+{
+    /// <summary>
+    /// Terminal I/O Data TX.
+    /// </summary>
+    internal static class DataTx
+    {
+        public const string Id = "8b82b999-0f0c-40bb-b422-3770fa72a864";
+
+        public static readonly IBleCharacteristic Characteristic = new BleCharacteristic("Data TX", new[] { Guid.Parse(Id) }, BleWrapper.Core.Internals.GattServices.TerminalIoService.TerminalIoService.Service);
+    }
+}
