@@ -268,8 +268,8 @@ namespace Component.DigitalAssistant.Facade
             var menuEntryFactory = new MenuEntryFactory(_digitalAssistantAdapter, _hearingSystemAdapter, _digitalAssistantUsageTracker, _logAdapter);
             // Zero means no options; the flags are combined so debug logging and revert commands
             // can appear independently.
-            SettingsMenuOptions menuOptions = isDebugMode ? SettingsMenuOptions.ShowLoggingCommands : 0;
-            SettingsMenuOptions showRevertSettings = await ShouldAddRevertSettingsMenu() ? SettingsMenuOptions.ShowRevertSettingsCommands : 0;
+            SettingsMenuOptions menuOptions = isDebugMode ? SettingsMenuOptions.AddDebugEntries : 0;
+            SettingsMenuOptions showRevertSettings = await ShouldAddRevertSettingsMenu() ? SettingsMenuOptions.AddRevertEntry : 0;
             var settingsMenuOptions = menuOptions | showRevertSettings;
             return new SettingsMenu(_digitalAssistantAdapter, menuEntryFactory , () => RestartConversation(), settingsMenuOptions);         
         }

@@ -7,7 +7,7 @@ using System.Threading.Tasks;
 using Newtonsoft.Json;
 using DRALADEX.DigitalAssistant.Bot.Interfaces;
 using DRALADEX.DigitalAssistant.Bot.Models;
-using DRALADEX.DigitalAssistant.Bot.Models.Payload;
+using Component.DigitalAssistant.Models;
 using DRALADEX.DigitalAssistant.Facade;
 
 namespace DRALADEX.DigitalAssistant.Bot

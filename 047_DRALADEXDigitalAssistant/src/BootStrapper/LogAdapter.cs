@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.Logger;
-using DRALADEX.DigitalAssistant.Facade;
+using Component.DigitalAssistant.Facade;
+using Component.DigitalAssistant.Utils;
+using Foundation.Core.BusinessLayer.Logger.AppCenter;
 
 namespace DRALADEX.DigitalAssistant.BootStrapper
 {

@@ -3,7 +3,7 @@ namespace DRALADEX.DigitalAssistant.Bot.Interfaces
     using System.Threading.Tasks;
 
     using DRALADEX.DigitalAssistant.Bot.Models;
-    using DRALADEX.DigitalAssistant.Bot.Models.Payload;
+    using Component.DigitalAssistant.Models;
 
     /// <summary>
     /// Sends user text or named events to the chatbot and returns its answer.

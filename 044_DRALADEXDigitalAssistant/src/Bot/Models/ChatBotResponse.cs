@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DRALADEX.DigitalAssistant.Bot.Models.Payload;
+using Component.DigitalAssistant.Models;
 
 namespace DRALADEX.DigitalAssistant.Bot.Models
 {

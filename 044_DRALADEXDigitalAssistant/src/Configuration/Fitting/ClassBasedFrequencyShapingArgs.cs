@@ -1,3 +1,4 @@
+using Component.DigitalAssistant.Configuration.Fitting;
 namespace DRALADEX.DigitalAssistant.Configuration.Fitting
 {
 	/// <summary>

@@ -1,6 +1,6 @@
-using DRALADEX.DigitalAssistant.Wrapper.Adapter;
-using DRALADEX.DigitalAssistant.Wrapper.Model;
-using DRALADEX.DigitalAssistant.Utility;
+using Component.DigitalAssistant.Wrapper.Adapter;
+using Component.DigitalAssistant.Wrapper.Model;
+using Component.DigitalAssistant.Utils;
 using System.Threading.Tasks;
 
 namespace DRALADEX.DigitalAssistant.Wrapper.PayloadProcessing

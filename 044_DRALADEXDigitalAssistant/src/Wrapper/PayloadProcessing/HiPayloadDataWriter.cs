@@ -1,7 +1,7 @@
-using DRALADEX.DigitalAssistant.Bot.Models.Payload;
-using DRALADEX.DigitalAssistant.Utility;
-using DRALADEX.DigitalAssistant.Wrapper.Adapter;
-using DRALADEX.DigitalAssistant.Wrapper.Model;
+using Component.DigitalAssistant.Models;
+using Component.DigitalAssistant.Utils;
+using Component.DigitalAssistant.Wrapper.Adapter;
+using Component.DigitalAssistant.Wrapper.Model;
 using System;
 using System.Threading.Tasks;
 

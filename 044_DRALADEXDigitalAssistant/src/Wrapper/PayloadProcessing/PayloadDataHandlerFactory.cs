@@ -1,5 +1,5 @@
-using DRALADEX.DigitalAssistant.Utility;
-using DRALADEX.DigitalAssistant.Wrapper.Adapter;
+using Component.DigitalAssistant.Utils;
+using Component.DigitalAssistant.Wrapper.Adapter;
 
 
 namespace DRALADEX.DigitalAssistant.Wrapper.PayloadProcessing

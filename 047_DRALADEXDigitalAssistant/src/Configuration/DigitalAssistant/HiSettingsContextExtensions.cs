@@ -20,7 +20,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
             return hiSettingsContext;
         }
 
-        public static HiSettingsContext WithActorSettings(this HiSettingsContext hiSettingsContext, Component.DigitalAssistant.Models.ActorSettings actorSettings)
+        public static HiSettingsContext WithActorSettings(this HiSettingsContext hiSettingsContext, ActorSettings actorSettings)
         {
             hiSettingsContext.ActorSettings = actorSettings;
             return hiSettingsContext;

@@ -1,3 +1,4 @@
+using Component.DigitalAssistant.Configuration.Fitting;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 
@@ -21,8 +22,8 @@ namespace DRALADEX.DigitalAssistant.Configuration.Fitting
         }
 
         /// <summary>
-        /// Copies entries into a new dictionary keyed by ClassBasedFrequencyBands, relying on an
-        /// implicit conversion from ClassBasedFrequencyOffsetBands; an empty input yields an empty
+        /// Copies entries into a new dictionary keyed by ClassBasedFrequencyBands, converting each
+        /// ClassBasedFrequencyOffsetBands key by value; an empty input yields an empty
         /// dictionary.
         /// </summary>
         public static IDictionary<ClassBasedFrequencyBands, int> ConvertToCbfOffsetDtoDictionary(
@@ -33,7 +34,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.Fitting
             {
                 // Add throws on a duplicate key, so two offset bands that convert to the same band
                 // would fail here.
-                result.Add(entry.Key, entry.Value);
+                result.Add((ClassBasedFrequencyBands)entry.Key, entry.Value);
             }
             return result;
         }

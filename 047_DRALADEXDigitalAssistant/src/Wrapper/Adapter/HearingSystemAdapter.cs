@@ -1,10 +1,11 @@
+using Component.DigitalAssistant.Wrapper.Adapter;
 using System;
 using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 using DRALADEX.DigitalAssistant.Configuration.DigitalAssistant;
-using DRALADEX.DigitalAssistant.Utility;
-using DRALADEX.DigitalAssistant.Wrapper.Model;
+using Component.DigitalAssistant.Utils;
+using Component.DigitalAssistant.Wrapper.Model;
 
 namespace DRALADEX.DigitalAssistant.Wrapper.Adapter
 {

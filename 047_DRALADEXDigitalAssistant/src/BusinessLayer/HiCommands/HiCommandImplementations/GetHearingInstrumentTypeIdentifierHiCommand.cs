@@ -1,4 +1,5 @@
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 
