@@ -24,6 +24,12 @@ namespace Fapi.Tests
 
         public int MaximumPackageLength => 1024;
 
+        /// <summary>Arguments of the commands the device ran, by service and command id.</summary>
+        internal List<(uint Service, uint Command, uint[] Arguments)> Commands { get; } = new();
+
+        /// <summary>Sets a value the device reports, e.g. an output, in the program independent slot.</summary>
+        internal void SetValue(uint service, uint entity, uint value) => _values[(15, service, entity, 0)] = value;
+
         /// <summary>Error the device reports for every entity access; 0 for none.</summary>
         public byte EntityError { get; set; }
 
@@ -45,7 +51,7 @@ namespace Fapi.Tests
             return Task.FromResult(true);
         }
 
-        private byte[] Answer(byte[] payload)
+        internal byte[] Answer(byte[] payload)
         {
             var answer = new List<byte>();
             for (int i = 0; i < payload.Length;)
@@ -83,7 +89,11 @@ namespace Fapi.Tests
                         answer.AddRange(new byte[] { 0, 0, 0, EntityError });
                         i += 8 + (int)count * 4;
                         break;
-                    case 10: answer.AddRange(new byte[4]); i += 8 + (int)next * 4; break; // command
+                    case 10: // command
+                        Commands.Add((service, entity, Enumerable.Range(0, (int)next).Select(a => BitConverter.ToUInt32(payload, i + 8 + a * 4)).ToArray()));
+                        answer.AddRange(new byte[4]);
+                        i += 8 + (int)next * 4;
+                        break;
                     default: answer.AddRange(new byte[4]); i += 4; break;                  // lock, store, unlock, close
                 }
             }

@@ -14,6 +14,7 @@ using Step = FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy.TinnitusMa
 
 namespace Fapi.Tests
 {
+    [Collection("FapiRepository")]
     public class FapiRequestTests
     {
         private readonly FapiDeviceStandIn _device = new FapiDeviceStandIn();

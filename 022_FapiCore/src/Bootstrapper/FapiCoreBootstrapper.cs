@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.ServiceLocator;
 using System;
 using Foundation.Core.BusinessLayer.Locator;
 

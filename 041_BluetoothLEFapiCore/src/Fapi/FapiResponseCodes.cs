@@ -36,5 +36,12 @@ namespace BluetoothLE.Fapi.Core.Fapi
         /// Fragmented part of Hi-FAPI response.
         /// </summary>
         FAPI_PROG_RESP_FRAG = 0x05,
+
+        // the names the session and request managers read these codes under
+        SUCCESS = SESSION_STARTED,
+        ANSWER = FAPI_PROG_RESP,
+        ANSWER_4_EXPERTS = FAPI_PROG_RESP_FRAG,
+        DEVICE_BUSY = SESSION_EXPIRED,
+        SESSION_ALREADY_OPEN = SESSION_ENDED,
     }
 }

@@ -1,3 +1,4 @@
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Command;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -30,6 +31,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands
         protected IFapiDeserializer FapiDeserializer;
         protected IFapiProtocolFunctionFactory FapiProtocolFunctionFactory;
         
+        /// <summary>
+        /// Slot of the commands that read or write what belongs to no single program.
+        /// </summary>
+        protected const ProgramSlot DEFAULT_PROGRAM = ProgramSlot.ProgramIndependent;
+
         protected ProgramSlot FapiProgramSlot;
         protected Workmode FapiWorkmode;
         protected abstract FapiRequest InitFapiRequest();

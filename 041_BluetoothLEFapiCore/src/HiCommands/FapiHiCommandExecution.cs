@@ -13,7 +13,7 @@ using BluetoothLE.Core.Extension;
 using BluetoothLE.Fapi.Core.Fapi;
 using Foundation.Core.BusinessLayer.Logger;
 using Plugin.BLE.Abstractions.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
 using BluetoothLE.Fapi.Core.Security;

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+
 namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
 {
     /// <summary>
@@ -5,21 +8,26 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
     /// </summary>
     public class FapiCommandBuilder
     {
-        private readonly FapiServiceBuilder _serviceBuilder;
+        private readonly ServiceBuilder _serviceBuilder;
         private readonly FapiId _identity;
 
-        internal FapiCommandBuilder(FapiServiceBuilder serviceBuilder, FapiId identity)
+        internal FapiCommandBuilder(ServiceBuilder serviceBuilder, FapiId identity)
         {
             _serviceBuilder = serviceBuilder;
             _identity = identity;
         }
 
-        public FapiServiceBuilder WithParameters(params FapiCommandDataDescription[] parameters)
+        public ServiceBuilder WithParameters(params FapiCommandDataDescription[] parameters)
         {
             return _serviceBuilder.Add(new FapiEntityRequest(_identity, null, false, parameters));
         }
 
-        public FapiServiceBuilder WithoutParameters()
+        public ServiceBuilder WithParameters(IEnumerable<FapiCommandDataDescription> parameters)
+        {
+            return WithParameters(parameters.ToArray());
+        }
+
+        public ServiceBuilder WithoutParameters()
         {
             return WithParameters();
         }

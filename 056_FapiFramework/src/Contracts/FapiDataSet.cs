@@ -7,7 +7,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
     /// </summary>
     public class FapiDataSet
     {
-        public FapiDataSet(ProgramSlot slot, IList<FapiRequestData> data)
+        public FapiDataSet(ProgramSlot slot, IList<FapiData> data)
         {
             Slot = slot;
             Data = data;
@@ -15,6 +15,6 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
 
         public ProgramSlot Slot { get; }
 
-        public IList<FapiRequestData> Data { get; }
+        public IList<FapiData> Data { get; }
     }
 }

@@ -37,9 +37,13 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
             return this;
         }
 
-        public FapiDataSetBuilder WithClosing(Workmode workmode)
+        /// <summary>
+        /// Closes the slot; further slots can then be added to the exchange.
+        /// </summary>
+        public FapiExchangeBuilder WithClosing(Workmode workmode)
         {
-            return AddControl((uint)workmode, FapiRequestMode.Closing);
+            AddControl((uint)workmode, FapiRequestMode.Closing);
+            return _exchangeBuilder;
         }
 
         public FapiExchange Build()

@@ -8,38 +8,48 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
     /// </summary>
     public class FapiEntityBuilder
     {
-        private readonly FapiServiceBuilder _serviceBuilder;
+        private readonly ServiceBuilder _serviceBuilder;
         private readonly bool _write;
         private readonly FapiId _identity;
 
-        internal FapiEntityBuilder(FapiServiceBuilder serviceBuilder, bool write, FapiId identity)
+        internal FapiEntityBuilder(ServiceBuilder serviceBuilder, bool write, FapiId identity)
         {
             _serviceBuilder = serviceBuilder;
             _write = write;
             _identity = identity;
         }
 
-        public FapiServiceBuilder WithScalar(uint numberOfBits)
+        public ServiceBuilder WithScalar(uint numberOfBits)
         {
             return Add(new FapiScalarValue(0, numberOfBits));
         }
 
-        public FapiServiceBuilder WithVector(int numberOfElements, uint numberOfBits)
+        public ServiceBuilder WithScalar(int numberOfBits)
+        {
+            return WithScalar((uint)numberOfBits);
+        }
+
+        public ServiceBuilder WithVector(int numberOfElements, uint numberOfBits)
         {
             return Add(new FapiVectorValue(new uint[numberOfElements], numberOfBits));
         }
 
-        public FapiServiceBuilder WithValue(uint value, uint numberOfBits)
+        public ServiceBuilder WithValue(uint value, uint numberOfBits)
         {
             return Add(new FapiScalarValue(value, numberOfBits));
         }
 
-        public FapiServiceBuilder WithValues(IEnumerable<uint> values, uint numberOfBits)
+        public ServiceBuilder WithValue(uint value, int numberOfBits)
+        {
+            return WithValue(value, (uint)numberOfBits);
+        }
+
+        public ServiceBuilder WithValues(IEnumerable<uint> values, uint numberOfBits)
         {
             return Add(new FapiVectorValue(values.ToList(), numberOfBits));
         }
 
-        private FapiServiceBuilder Add(FapiValue value)
+        private ServiceBuilder Add(FapiValue value)
         {
             return _serviceBuilder.Add(new FapiEntityRequest(_identity, value, _write));
         }

@@ -9,9 +9,14 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
     {
         internal List<FapiEntityRequest> Requests { get; } = new List<FapiEntityRequest>();
 
-        public FapiServiceBuilder WithService(uint serviceId)
+        public ServiceBuilder WithService(uint serviceId)
         {
-            return new FapiServiceBuilder(this, serviceId);
+            return new ServiceBuilder(this, serviceId);
+        }
+
+        public ServiceBuilder WithService(int serviceId)
+        {
+            return WithService((uint)serviceId);
         }
     }
 }

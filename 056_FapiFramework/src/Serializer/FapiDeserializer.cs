@@ -1,3 +1,4 @@
+using System.Linq;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
@@ -18,7 +19,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
         {
             foreach (var dataSet in request.Data.Values)
             {
-                foreach (var data in dataSet.Data)
+                foreach (var data in dataSet.Data.OfType<FapiRequestData>())
                 {
                     _functionFactory.ParseAnswer(data);
                 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Command;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
@@ -36,7 +37,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
         {
             var words = new List<uint> { FirstWord(FapiFunction.Command, identity, 0), (uint)arguments.Length };
             words.AddRange(arguments.Select(a => Mask(a.Value, a.NumberOfBits)));
-            return Create(identity, null, words, 1);
+            return Create(identity, new FapiCommandParameters(arguments), words, 1);
         }
 
         public FapiRequestData CreateSlotStep(FapiId identity)
@@ -73,6 +74,16 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
             data.Value = data.Value is FapiVectorValue
                 ? (FapiValue)new FapiVectorValue(values, bits)
                 : new FapiScalarValue(values[0], bits);
+        }
+
+        public FapiAuthenticationCommand CreateAuthenticationCommand(byte[] certificate, byte[] analyzingString, byte[] signature)
+        {
+            return new FapiAuthenticationCommand(certificate, analyzingString, signature);
+        }
+
+        public FapiInvalidateAuthenticationCommand CreateInvalidateAuthenticationCommand()
+        {
+            return new FapiInvalidateAuthenticationCommand();
         }
 
         private static FapiRequestData Create(FapiId identity, FapiValue value, List<uint> words, int answerWords)

@@ -21,7 +21,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
             var request = new FapiRequest();
             foreach (var slot in exchange.Slots)
             {
-                var data = slot.Value.Select(Encode).ToList();
+                var data = slot.Value.Select(Encode).ToList<FapiData>();
                 request.Data[slot.Key] = new FapiDataSet(slot.Key, data);
             }
 

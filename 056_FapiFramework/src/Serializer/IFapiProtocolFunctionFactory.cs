@@ -22,5 +22,9 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
         /// Sets the error code and, for reads, the value from the answer bytes.
         /// </summary>
         void ParseAnswer(FapiRequestData data);
+
+        FapiAuthenticationCommand CreateAuthenticationCommand(byte[] certificate, byte[] analyzingString, byte[] signature);
+
+        FapiInvalidateAuthenticationCommand CreateInvalidateAuthenticationCommand();
     }
 }

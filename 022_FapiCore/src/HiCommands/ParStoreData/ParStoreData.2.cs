@@ -1,9 +1,6 @@
 #pragma warning disable
 using System;
-using Fapi.Core.DeviceAbstractions;
-using Fapi.Core.Protocol;
 using Fapi.Core;
-using Fapi.Core.Platform;
 
 
 namespace Fapi.Core.HiCommands.ParStoreData

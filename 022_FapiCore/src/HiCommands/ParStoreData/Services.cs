@@ -1,9 +1,5 @@
 using System;
 using System.Linq;
-using FapiAccess;
-using FapiStrongTypes;
-using DORVINIX.ZENLANIA.Hsml.ParStoreApi.Ref;
-using DORVINIX.ZENLANIA.Hsml.ParStoreApi;
 
 namespace Fapi.Core.HiCommands.ParStoreData
 {

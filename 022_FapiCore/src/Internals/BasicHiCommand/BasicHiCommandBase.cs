@@ -2,7 +2,6 @@ using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Foundation.Core.BusinessLayer.Logger;
-using BleWrapper.Core.Bsp.Models.Window;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals;
 using BleWrapper.Core.Internals.Contracts;

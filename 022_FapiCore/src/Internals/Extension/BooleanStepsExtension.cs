@@ -1,6 +1,6 @@
 using FapiAccessLayer;
 using System;
-using SoundIndicator = Foundation.Core.BusinessLayer.SoundIndicator;
+using SoundIndicator = Foundation.Core.BusinessLayer.Commands.SoundIndicator;
 
 namespace Fapi.Core.Internals.Extension
 {

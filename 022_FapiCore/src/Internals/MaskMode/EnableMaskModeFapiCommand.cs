@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
-using FapiAccessLayer.ProductFapiService.ChannelGain;
+using static FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.ChannelGain;
 using FapiRequest = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest;
 
 namespace Fapi.Core.Internals.MaskMode

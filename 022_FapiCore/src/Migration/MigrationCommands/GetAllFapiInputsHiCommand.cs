@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.HiCommands;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;

@@ -1,3 +1,4 @@
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Command;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,3 +1,6 @@
+using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.DataInterfaces;
+using Foundation.Core.BusinessLayer.Configuration;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,3 +1,5 @@
+using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.DataInterfaces;
 using BluetoothLE.Fapi.Core.Fapi.Command;
 using BluetoothLE.Fapi.Core.Fapi.Session;
 using Foundation.Core.BusinessLayer.Commands;
@@ -230,14 +232,6 @@ namespace BluetoothLE.Fapi.Core.Fapi.DeviceAccess
         /// <param name="enable">state to set true or false</param>
         /// <returns>FapiCommandExecutionResult</returns>
         Task<FapiCommandExecutionResult> SetMicEnabledStatus(IDevice device, FapiSession fapiSession, bool enable);
-
-        /// <summary>
-        /// Gets the microphone mute state
-        /// </summary>
-        /// <param name="device">the device the command is set to</param>
-        /// <param name="fapiSession">current fapi session</param>
-        /// <returns>FapiCommandExecutionResult<EnumMicMuteState> where T is ready, muted true or muted false</returns>
-        Task<FapiCommandExecutionResult<EnumMicMuteState>> GetMicrophoneMuteState(IDevice device, FapiSession fapiSession);
 
         /// <summary>
         /// Sets the microphone mute state

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using BluetoothLE.Fapi.Core.Fapi.Command;
 using BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation;
 using BluetoothLE.Fapi.Core.Fapi.Request;

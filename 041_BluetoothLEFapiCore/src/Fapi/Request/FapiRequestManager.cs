@@ -69,7 +69,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Request
             var commandData = new byte[requestPosition + 4];
             System.Array.Copy(requestBuffer, 0, commandData, 4, requestPosition);
 
-            commandData[0] = (byte)FapiBleCommandCodes.REQUEST;
+            commandData[0] = (byte)FapiRequestCodes.FAPI_PROG_REQ;
             commandData[1] = fapiSession.Token;
             commandData[2] = 0x00;
             commandData[3] = 0x00;

@@ -39,6 +39,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
             return commandFactoryMapping.CommandResolveFunc(resolveArgs);
         }
 
+        public bool HasCommand(IHiCommand hiCommand)
+        {
+            return _commandFactoryMappings.Any(x => x.HiCommandType == hiCommand.GetType());
+        }
+
         public void RegisterCommandFactoryMapping(HiCommandFactoryMapping<FapiHiCommandBase> hiCommandFactoryMapping)
         {
             // Duplicates are not rejected; a later mapping for the same type is never reached.

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 using System;
 using System.Collections.Generic;
 using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations;

@@ -16,7 +16,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
             // The "as" cast yields null if the mapping is registered for another type, and the
             // next access to GainValueCollection would then throw a NullReferenceException instead
             // of an InvalidCastException.
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetGainLimitOffsetsHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetGainLimitOffsetsHiCommand;
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             // Both halves receive this same collection, so each command writes its own index range
@@ -46,7 +46,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetPhysicalGainsMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetPhysicalGainsHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetPhysicalGainsHiCommand))
                 .WithResolveFunc(this.GetGetPhysicalGainsFapiCommand)
                 .Build();
 
@@ -60,7 +60,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private IEnumerable<FapiHiCommandBase> GetGetPhysicalGainsFapiCommand(HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {
             // A null result from this cast fails on the GainValueCollection access below.
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetPhysicalGainsHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetPhysicalGainsHiCommand;
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             var gainValueCollection = command.GainValueCollection;
@@ -81,7 +81,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetCbfsCr1OffsetMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetCbfsCr1OffsetHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsCr1OffsetHiCommand))
                 .WithResolveFunc(this.GetGetCbfsCr1OffsetFapiCommand)
                 .Build();
 
@@ -95,7 +95,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private IEnumerable<FapiHiCommandBase> GetGetCbfsCr1OffsetFapiCommand(HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {
             // A command of another type gives null here and fails when FrequencyDto is read.
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetCbfsCr1OffsetHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsCr1OffsetHiCommand;
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             var frequencyDto = command.FrequencyDto;
@@ -116,7 +116,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetCbfsCr2OffsetMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetCbfsCr2OffsetHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsCr2OffsetHiCommand))
                 .WithResolveFunc(this.GetGetCbfsCr2OffsetFapiCommand)
                 .Build();
 
@@ -128,7 +128,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         /// </summary>
         private IEnumerable<FapiHiCommandBase> GetGetCbfsCr2OffsetFapiCommand(HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetCbfsCr2OffsetHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsCr2OffsetHiCommand;
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             var frequencyDto = command.FrequencyDto;
@@ -149,7 +149,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetCbfsEnableMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetCbfsEnableHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsEnableHiCommand))
                 .WithResolveFunc(this.GetGetCbfsEnableFapiCommand)
                 .Build();
 
@@ -175,7 +175,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetCbfsGainOffsetMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetCbfsGainOffsetHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsGainOffsetHiCommand))
                 .WithResolveFunc(this.GetGetCbfsGainOffsetFapiCommand)
                 .Build();
 
@@ -188,7 +188,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         /// </summary>
         private IEnumerable<FapiHiCommandBase> GetGetCbfsGainOffsetFapiCommand(HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetCbfsGainOffsetHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetCbfsGainOffsetHiCommand;
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             var frequencyDto = command.FrequencyDto;
@@ -334,7 +334,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterSetCbfsFreezeUnfreezeMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.SetCbfsFreezeUnfreezeHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.SetCbfsFreezeUnfreezeHiCommand))
                 .WithResolveFunc(this.GetSetCbfsFreezeUnfreezeFapiCommand)
                 .Build();
 
@@ -349,7 +349,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         {
             // This type is referenced from a different namespace than the other Set commands, and
             // the cast must name the same type the mapping was registered with.
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.SetCbfsFreezeUnfreezeHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.SetCbfsFreezeUnfreezeHiCommand;
             var value = command.CbfsClass;
             var commandPart1 = new SetCbfsFreezeUnfreezeFapiCommand(_parStoreAccess, value);
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
@@ -364,7 +364,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetDigitalAssistantAvailableMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetDigitalAssistantAvailableHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetDigitalAssistantAvailableHiCommand))
                 .WithResolveFunc(this.GetGetDigitalAssistantAvailableFapiCommand)
                 .Build();
 
@@ -389,7 +389,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetDigitalAssistantSettingsChangedMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetDigitalAssistantSettingsChangedHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetDigitalAssistantSettingsChangedHiCommand))
                 .WithResolveFunc(this.GetGetDigitalAssistantSettingsChangedFapiCommand)
                 .Build();
 
@@ -415,7 +415,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetDigitalAssistantGuidMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetDigitalAssistantGuidHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetDigitalAssistantGuidHiCommand))
                 .WithResolveFunc(this.GetGetDigitalAssistantGuidFapiCommand)
                 .Build();
 
@@ -440,7 +440,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         private HiCommandFactoryMapping<FapiHiCommandBase> RegisterGetFourBandLevelMeterMapping()
         {
             var commandFactoryMapping = new HiCommandFactoryMappingBuilder<FapiHiCommandBase>()
-                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.GetFourBandLevelMeterHiCommand))
+                .ForType(typeof(Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetFourBandLevelMeterHiCommand))
                 .WithResolveFunc(this.GetGetFourBandLevelMeterFapiCommand)
                 .Build();
 
@@ -455,7 +455,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
         {
             // A null from this cast makes reading FourBandLevelMeter throw, so no command is
             // queued.
-            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.GetFourBandLevelMeterHiCommand;
+            var command = hiCommandFactoryResolveArgs.HiCommand as Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations.GetFourBandLevelMeterHiCommand;
             var fourBandLevelMeter = command.FourBandLevelMeter;
             var commandPart1 = new GetFourBandLevelMeterFapiCommand(_parStoreAccess, fourBandLevelMeter);
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;

@@ -1,4 +1,3 @@
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandBases;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 

@@ -1,7 +1,6 @@
 #region
 
 using System;
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations.Base;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

@@ -2,7 +2,6 @@
 
 using System.Collections.Generic;
 using BluetoothLE.Fapi.Core.Fapi;
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations.Base;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;

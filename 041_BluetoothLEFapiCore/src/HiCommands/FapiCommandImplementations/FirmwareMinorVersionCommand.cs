@@ -1,6 +1,5 @@
 #region
 
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations.Base;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

@@ -1,7 +1,6 @@
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-using Org.DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiEntityDto = Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure.FapiEntityDto;
 using FapiServiceDto = Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure.FapiServiceDto;

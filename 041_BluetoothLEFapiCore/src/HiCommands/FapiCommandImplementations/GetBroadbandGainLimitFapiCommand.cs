@@ -1,7 +1,6 @@
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.DataStructures.ChannelGain;
-using Org.DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations

@@ -1,6 +1,5 @@
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
-using Org.DORVINIX.SAT.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations

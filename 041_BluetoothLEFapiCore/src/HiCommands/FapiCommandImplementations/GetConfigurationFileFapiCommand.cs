@@ -5,12 +5,10 @@ using System.Reflection;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-using Foundation.Core.BusinessLayer.ParameterTranslation.MethodWrapper;
-using Foundation.Core.BusinessLayer.ParameterTranslation.TranslationImplementation;
 using BluetoothLE.Fapi.Core.Fapi;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations

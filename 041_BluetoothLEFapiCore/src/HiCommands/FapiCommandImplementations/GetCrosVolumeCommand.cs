@@ -1,4 +1,3 @@
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandBases;
 using BluetoothLE.Fapi.Core.ParStore;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations

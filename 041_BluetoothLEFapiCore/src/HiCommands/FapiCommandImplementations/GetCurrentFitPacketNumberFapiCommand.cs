@@ -1,5 +1,4 @@
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandBases;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

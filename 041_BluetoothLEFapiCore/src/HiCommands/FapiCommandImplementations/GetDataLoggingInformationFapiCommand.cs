@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandBases;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;

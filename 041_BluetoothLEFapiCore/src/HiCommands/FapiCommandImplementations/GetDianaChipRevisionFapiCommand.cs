@@ -1,4 +1,3 @@
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandBases;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

@@ -2,7 +2,6 @@
 
 using System;
 using System.Collections.Generic;
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations.Base;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

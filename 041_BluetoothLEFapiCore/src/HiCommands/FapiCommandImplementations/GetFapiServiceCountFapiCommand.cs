@@ -1,6 +1,5 @@
 #region
 
-using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations.Base;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 

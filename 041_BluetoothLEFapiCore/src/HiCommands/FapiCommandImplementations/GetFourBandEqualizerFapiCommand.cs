@@ -1,5 +1,6 @@
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
+    using Foundation.Core.BusinessLayer.Configuration;
     using Foundation.Core.BusinessLayer.Commands;
 
     using global::BluetoothLE.Fapi.Core.HiCommands.ParStoreData;

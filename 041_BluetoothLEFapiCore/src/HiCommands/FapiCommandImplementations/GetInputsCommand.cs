@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {

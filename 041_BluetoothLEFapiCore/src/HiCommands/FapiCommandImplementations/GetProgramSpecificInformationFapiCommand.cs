@@ -12,7 +12,7 @@ using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Domain.Contracts;
 using Foundation.Core.BusinessLayer.Utilities;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Fitting.Da.FapiSerializer;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {

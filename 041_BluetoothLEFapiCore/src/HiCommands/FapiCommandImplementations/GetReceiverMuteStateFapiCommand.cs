@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.Commands;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Linq;
-using Foundation.Core.BusinessLayer.DataStructures.FapiFramework;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;

@@ -2,7 +2,6 @@ using System.Linq;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using Foundation.Core.BusinessLayer.DataStructures.FapiFramework;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {

@@ -1,6 +1,5 @@
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;
-using Foundation.Core.BusinessLayer.DataStructures.FapiFramework;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.AuxModeService;
+using HiService = Fapi.Core.HiCommands.ParStoreData.AuxModeService;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {

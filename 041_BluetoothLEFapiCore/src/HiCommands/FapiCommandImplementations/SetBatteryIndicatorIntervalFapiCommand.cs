@@ -1,8 +1,8 @@
+using Foundation.Core.BusinessLayer.DataStructures;
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.Commands;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.IndicatorsService;
-using IndicatorVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.IndicatorsService.Version_2_1;
+using HiService = Fapi.Core.HiCommands.ParStoreData.IndicatorsService;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -65,7 +65,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             // The interval is a client input of the indicator service and is written directly,
             // with no command id.
             FapiEntity = ResolveFapiClientInput(FapiService,
-                IndicatorVersion.ClientInputs.IndicatorBatteryInterval);
+                HiService.Version_2_1.ClientInputs.IndicatorBatteryInterval);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

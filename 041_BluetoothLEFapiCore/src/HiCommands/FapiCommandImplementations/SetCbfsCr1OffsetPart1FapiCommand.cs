@@ -4,7 +4,6 @@ using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService;
-using HiVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService.Version_5_1;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -39,9 +38,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         {
             FapiService = ResolveFapiService(HiService.ServiceId);
             _cbfsCr1OffsetRelax = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr1OffsetRelax);
+                HiService.Version_5_1.ClientInputs.CbfsCr1OffsetRelax);
             _cbfsCr1OffsetChallenging = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr1OffsetChallenging);
+                HiService.Version_5_1.ClientInputs.CbfsCr1OffsetChallenging);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

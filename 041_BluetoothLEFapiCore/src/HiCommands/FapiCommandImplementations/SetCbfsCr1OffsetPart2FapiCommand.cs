@@ -4,7 +4,6 @@ using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService;
-using HiVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService.Version_5_1;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -39,9 +38,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         {
             FapiService = ResolveFapiService(HiService.ServiceId);
             _cbfsCr1OffsetMusic = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr1OffsetMusic);
+                HiService.Version_5_1.ClientInputs.CbfsCr1OffsetMusic);
             _cbfsCr1OffsetCar = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr1OffsetCar);
+                HiService.Version_5_1.ClientInputs.CbfsCr1OffsetCar);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

@@ -4,7 +4,6 @@ using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using System.Collections.Generic;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService;
-using HiVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService.Version_5_1;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -39,9 +38,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         {
             FapiService = ResolveFapiService(HiService.ServiceId);
             _cbfsCr2OffsetRelax = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr2OffsetRelax);
+                HiService.Version_5_1.ClientInputs.CbfsCr2OffsetRelax);
             _cbfsCr2OffsetChallenging = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsCr2OffsetChallenging);
+                HiService.Version_5_1.ClientInputs.CbfsCr2OffsetChallenging);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

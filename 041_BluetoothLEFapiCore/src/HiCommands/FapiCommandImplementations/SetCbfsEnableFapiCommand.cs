@@ -1,7 +1,6 @@
 using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService;
-using HiVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService.Version_5_1;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -43,7 +42,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             // The enable flag is a client input that is written directly, with no command id,
             // unlike freeze and unfreeze, which are sent as a command.
             FapiEntity = ResolveFapiClientInput(FapiService,
-                HiVersion.ClientInputs.CbfsEnable);
+                HiService.Version_5_1.ClientInputs.CbfsEnable);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

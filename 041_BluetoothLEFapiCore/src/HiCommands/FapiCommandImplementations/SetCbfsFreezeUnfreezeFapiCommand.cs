@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -5,7 +6,6 @@ using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.Commands;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using HiService = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService;
-using FapiServiceVersion = BluetoothLE.Fapi.Core.HiCommands.ParStoreData.ClassBasedFrequencyShapingService.Version_5_1;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
@@ -88,9 +88,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             // Freeze and unfreeze is a service command whose only input selects the class. The
             // same command is sent for both directions, and this code never chooses between them.
             FapiCommand = ResolveFapiCommand(FapiService,
-                FapiServiceVersion.Commands.CbfsClassFreezeUnfreeze.Name);
+                HiService.Version_5_1.Commands.CbfsClassFreezeUnfreeze.Name);
             FapiEntity = ResolveFapiCommandInput(FapiService, FapiCommand,
-                FapiServiceVersion.Commands.CbfsClassFreezeUnfreeze.CommandInputs.CbfsClassSelection);
+                HiService.Version_5_1.Commands.CbfsClassFreezeUnfreeze.CommandInputs.CbfsClassSelection);
             FapiProgramSlot = ProgramSlot.ActiveProgram;
             FapiWorkmode = Workmode.EngineeringTest;
 

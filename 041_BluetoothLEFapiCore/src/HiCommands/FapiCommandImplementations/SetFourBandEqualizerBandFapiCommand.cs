@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Commands;
 using System;
 using System.Collections.Generic;

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer;
 using System;
 using BluetoothLE.Fapi.Core.HiCommands.ParStoreData;
 using BluetoothLE.Fapi.Core.ParStore;

@@ -1,4 +1,4 @@
-using DORVINIX.ZENLANIA.Fitting.Apps.FapiInputMigration;
+using DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration;
 
 namespace BluetoothLE.Fapi.Core.HiCommands.ParStoreData
 {

@@ -10,12 +10,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 {
     internal partial class FapiHiCommandFactoryRegistration
     {
-        /// <summary>
-        /// The one callback instance shared by every command created in this class. Each resolver
-        /// passes it into the command's constructor.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
-
         private IEnumerable<FapiHiCommandBase> GetSetCurrentFitPacketOffsetFapiCommand(
             HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {

@@ -14,12 +14,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
     internal partial class FapiHiCommandFactoryRegistration
     {
         /// <summary>
-        /// Every FAPI command built in this class gets this same callback instance. Replacing or
-        /// nulling it affects all mappings at once.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
-
-        /// <summary>
         /// Gets list of <see cref="FapiHiCommandBase"/>.
         /// </summary>
         /// <param name="hiCommandFactoryResolveArgs">The resolving arguments.</param>

@@ -12,12 +12,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
     #region Fapi.Core.Internals.HiCommands.CommandFactory.FapiHiCommandFactoryRegistration Implementation
 
         /// <summary>
-        /// Shared by every command this factory creates. Each resolver hands over this same
-        /// instance, so all commands report unknown steps through one callback.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
-
-        /// <summary>
         /// Builds the set command for the natural focus strength preset. The preset value is taken
         /// from the high-level command unchanged, so any range check is left to the command or the
         /// device.

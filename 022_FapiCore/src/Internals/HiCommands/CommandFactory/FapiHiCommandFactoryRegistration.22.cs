@@ -10,12 +10,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 	internal partial class FapiHiCommandFactoryRegistration
 	{
 		/// <summary>
-		/// Handed to every protocol command created here. It is the only per-instance state these
-		/// resolve methods use.
-		/// </summary>
-		private readonly IUnknownStepCallback _unknownStepCallback;
-
-		/// <summary>
 		/// Appends one direction query to the shared buffer and returns that same buffer. It does
 		/// not return a new list, so commands added earlier in the same resolve stay in place and
 		/// in order.

@@ -2,8 +2,8 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 {
     using System.Collections.Generic;
 
-    using Fapi.Core.Internals.HiCommands.FapiCommandImplementations;
-    using Fapi.Core.Internals.MaskMode;
+    using global::Fapi.Core.Internals.HiCommands.FapiCommandImplementations;
+    using global::Fapi.Core.Internals.MaskMode;
     using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
     using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 
@@ -13,12 +13,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
     internal partial class FapiHiCommandFactoryRegistration
     {
         #region Fields
-
-        /// <summary>
-        /// Passed to every device-protocol command built in this part, so each command receives the
-        /// same callback instance held by this registration.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
 
         #endregion
 

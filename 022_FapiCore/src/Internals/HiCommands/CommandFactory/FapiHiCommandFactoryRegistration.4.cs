@@ -4,26 +4,13 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
     using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
     using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
     using Contracts;
-    using Fapi.Core.Migration.MigrationCommands;
+    using global::Fapi.Core.Migration.MigrationCommands;
     using FapiCommandImplementations = Internals.HiCommands.FapiCommandImplementations;
     using Internals.Migration.MigrationCommands;
     
 
     internal partial class FapiHiCommandFactoryRegistration
     {
-        /// <summary>
-        /// Injected store access; only the GetAllFapiInputs resolver passes it on, so reading
-        /// fitting inputs from the instrument depends on this being set before that mapping is
-        /// resolved.
-        /// </summary>
-        private readonly IParStoreAccess _parStoreAccess;
-
-        /// <summary>
-        /// Shared by every Fapi command built here; each resolver hands the same callback instance
-        /// to its command, so all of them report unknown steps through one place.
-        /// </summary>
-        private readonly FapiAccessLayer.IUnknownStepCallback _unknownStepCallback;
-
         /// <summary>
         /// Maps one master gain command to exactly one Fapi command for the same program.
         /// </summary>

@@ -1,7 +1,7 @@
 namespace Fapi.Core.Internals.HiCommands.CommandFactory
 {
-    using Fapi.Core.Contracts;
-    using Fapi.Core.Internals.HiCommands.FapiCommandImplementations;
+    using global::Fapi.Core.Contracts;
+    using global::Fapi.Core.Internals.HiCommands.FapiCommandImplementations;
     using FapiAccessLayer;
     using Foundation.Core.BusinessLayer;
     using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
@@ -9,11 +9,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
     internal partial class FapiHiCommandFactoryRegistration
     {
-        /// <summary>
-        /// This callback is handed unchanged to every protocol command that the resolvers build.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
-
         /// <summary>
         /// Builds one battery-warning interval command from a LowBatteryIntervalHiCommand and
         /// appends it to the shared buffer.

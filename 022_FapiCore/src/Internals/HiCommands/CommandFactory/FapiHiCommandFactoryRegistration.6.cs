@@ -12,12 +12,6 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
     internal partial class FapiHiCommandFactoryRegistration
     {
         /// <summary>
-        /// Every device command built in this class receives this same callback. It is readonly, so
-        /// it is fixed once the instance is constructed.
-        /// </summary>
-        private readonly IUnknownStepCallback _unknownStepCallback;
-
-        /// <summary>
         /// Each Register method pairs one HiCommand type with one resolver, which appends exactly
         /// one device command or throws.
         /// </summary>

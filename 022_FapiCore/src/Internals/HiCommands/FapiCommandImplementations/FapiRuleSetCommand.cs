@@ -2,7 +2,7 @@ using System;
 using FapiProtocol.Core.Models;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.VersionInfo;
+using static FapiAccessLayer.ProductFapiService.VersionInfo;
 using Fapi.Core.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -2,7 +2,7 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
+using static FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -1,6 +1,6 @@
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.VersionInfo;
+using static FapiAccessLayer.ProductFapiService.VersionInfo;
 using Fapi.Core.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -1,6 +1,6 @@
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.AcousticCoupling;
+using static FapiAccessLayer.ProductFapiService.AcousticCoupling;
 using Fapi.Core.Internals.Extension;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

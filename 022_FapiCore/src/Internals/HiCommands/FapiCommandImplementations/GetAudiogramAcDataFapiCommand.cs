@@ -3,7 +3,7 @@ using AudiogramAcDataResult = Foundation.Core.BusinessLayer.DataStructures.Audio
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
 using Fapi.Core.Contracts;
-using FapiAccessLayer.ProductFapiService.Audiogram;
+using static FapiAccessLayer.ProductFapiService.Audiogram;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -3,7 +3,7 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Logger;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 

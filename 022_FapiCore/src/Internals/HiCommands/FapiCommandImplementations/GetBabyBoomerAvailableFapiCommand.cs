@@ -5,7 +5,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
 using FapiAccessLayer;
 using Fapi.Core.Contracts;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 using Fapi.Core.Internals.Extension;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -7,7 +7,7 @@ using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

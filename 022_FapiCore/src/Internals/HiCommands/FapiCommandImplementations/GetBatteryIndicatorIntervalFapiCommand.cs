@@ -6,7 +6,7 @@ using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Indicators;
+using static FapiAccessLayer.ProductFapiService.Indicators;
 
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

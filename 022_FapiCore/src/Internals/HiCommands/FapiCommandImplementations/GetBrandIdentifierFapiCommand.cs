@@ -1,9 +1,9 @@
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {
     using FapiAccessLayer;
-    using FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
+    using static FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
 
-    using Fapi.Core.Contracts;
+    using global::Fapi.Core.Contracts;
 
     using Foundation.Core.Models;
 

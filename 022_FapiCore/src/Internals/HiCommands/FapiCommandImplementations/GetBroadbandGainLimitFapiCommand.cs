@@ -3,9 +3,9 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
     using System;
 
     using FapiAccessLayer;
-    using FapiAccessLayer.ProductFapiService.ChannelGain;
+    using static FapiAccessLayer.ProductFapiService.ChannelGain;
 
-    using Fapi.Core.Contracts;
+    using global::Fapi.Core.Contracts;
 
     using Foundation.Core.BusinessLayer.DataStructures.ChannelGain;
     using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

@@ -3,9 +3,9 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
     using System.Linq;
 
     using FapiAccessLayer;
-    using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+    using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
-    using Fapi.Core.Contracts;
+    using global::Fapi.Core.Contracts;
 
     using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 

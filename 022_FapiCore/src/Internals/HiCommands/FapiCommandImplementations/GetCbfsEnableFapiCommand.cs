@@ -1,9 +1,9 @@
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {
     using FapiAccessLayer;
-    using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+    using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
-    using Fapi.Core.Contracts;
+    using global::Fapi.Core.Contracts;
 
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

@@ -5,7 +5,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 
     using FapiAccessLayer;
 
-    using Fapi.Core.Contracts;
+    using global::Fapi.Core.Contracts;
 
     using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 

@@ -1,5 +1,5 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.ChannelGain;
+using static FapiAccessLayer.ProductFapiService.ChannelGain;
 using Fapi.Core.Contracts;
 using Foundation.Core.Models;
 

@@ -2,7 +2,7 @@ using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
 using FapiAccessLayer.ProductFapiService;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Datalogging = FapiAccessLayer.ProductFapiService.Datalogging;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

@@ -1,16 +1,13 @@
 using System;
 using System.Linq;
 using Fapi.Core.Contracts;
-using Fapi.Core.Helper;
 using FapiAccessLayer;
-using FapiAccessLayer.DataProvider;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedParameterCollection;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.Hsml.ParStoreApi;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

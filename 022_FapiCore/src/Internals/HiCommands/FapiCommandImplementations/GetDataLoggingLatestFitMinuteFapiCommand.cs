@@ -1,6 +1,6 @@
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;

@@ -1,7 +1,8 @@
+using Fapi.Core.Contracts;
 using System;
 using System.Linq;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.DigitalAssistant;
+using static FapiAccessLayer.ProductFapiService.DigitalAssistant;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -1,7 +1,7 @@
 using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.FittingParameters;
+using static FapiAccessLayer.ProductFapiService.FittingParameters;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

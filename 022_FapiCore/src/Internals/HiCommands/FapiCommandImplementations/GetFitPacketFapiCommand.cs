@@ -4,7 +4,7 @@ using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.ExtendedDataCollection;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Communication_9_0 = FapiAccessLayer.ProductFapiService.Datalogging.Communication_9_0;
 using SettingViewer_9_0 = FapiAccessLayer.ProductFapiService.Datalogging.SettingViewer_9_0;
 using Service = FapiAccessLayer.ProductFapiService.Datalogging.Service;

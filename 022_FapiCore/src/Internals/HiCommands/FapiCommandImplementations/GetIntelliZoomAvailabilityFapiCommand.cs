@@ -1,7 +1,7 @@
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.MicMode;
+using static FapiAccessLayer.ProductFapiConfiguration.MicMode;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 

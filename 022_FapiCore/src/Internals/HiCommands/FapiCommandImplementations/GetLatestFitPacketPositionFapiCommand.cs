@@ -2,7 +2,6 @@ using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using FapiAccessLayer;
-using Foundation.Core.Datalogging;
 using Fapi.Core.Contracts;
 using Foundation.Core.Models;
 

@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.AuxMode;
-using FapiAccessLayer.ProductFapiService.ProgramHandling;
+using static FapiAccessLayer.ProductFapiConfiguration.AuxMode;
+using static FapiAccessLayer.ProductFapiService.ProgramHandling;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer;
@@ -8,8 +8,8 @@ using Foundation.Core.Models;
 using Program = Foundation.Core.BusinessLayer.DataStructures.Configuration.Program;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
-using FapiAccessLayer.ProductFapiService.AuxMode;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.AuxMode;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

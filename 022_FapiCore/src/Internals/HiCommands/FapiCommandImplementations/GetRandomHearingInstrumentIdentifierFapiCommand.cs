@@ -1,5 +1,5 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.Models;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

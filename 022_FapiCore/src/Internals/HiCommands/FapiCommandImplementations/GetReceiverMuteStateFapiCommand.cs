@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.SignalRouting;
-using FapiAccessLayer.ProductFapiService.SignalRouting;
+using static FapiAccessLayer.ProductFapiConfiguration.SignalRouting;
+using static FapiAccessLayer.ProductFapiService.SignalRouting;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

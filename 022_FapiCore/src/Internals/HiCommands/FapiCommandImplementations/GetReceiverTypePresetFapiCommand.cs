@@ -1,5 +1,5 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.AutomaticReceiverDetection;
+using static FapiAccessLayer.ProductFapiService.AutomaticReceiverDetection;
 using Fapi.Core.Internals.Extension;
 using Foundation.Core.BusinessLayer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.MicMode;
-using FapiAccessLayer.ProductFapiService.MicMode;
+using static FapiAccessLayer.ProductFapiConfiguration.MicMode;
+using static FapiAccessLayer.ProductFapiService.MicMode;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;

@@ -6,7 +6,7 @@ using Foundation.Core.Models;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -1,6 +1,6 @@
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
+using static FapiAccessLayer.ProductFapiService.FwSystemConfiguration;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

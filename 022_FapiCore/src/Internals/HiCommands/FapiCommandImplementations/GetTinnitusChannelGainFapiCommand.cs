@@ -5,7 +5,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Tinnitus;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.Models;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -3,7 +3,7 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.Models;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -3,8 +3,8 @@ using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.Models;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
-using FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

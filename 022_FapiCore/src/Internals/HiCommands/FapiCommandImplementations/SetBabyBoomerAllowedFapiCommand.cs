@@ -1,11 +1,10 @@
 using System;
-using Fapi.Core.Properties;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
+using static FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Logger;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 using Fapi.Core.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -1,9 +1,9 @@
-using FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
+using FapiAccessLayer;
+using static FapiAccessLayer.ProductFapiConfiguration.BabyBoomer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;
-using Fapi.Core.Properties;
 using BabyBoomerMode = Foundation.Core.Models.BabyBoomerMode;
-using FapiAccessLayer.ProductFapiService.BabyBoomer;
+using static FapiAccessLayer.ProductFapiService.BabyBoomer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Logger;
 using System;

@@ -1,7 +1,8 @@
+using Foundation.Core.BusinessLayer.DataStructures;
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.Indicators;
-using FapiAccessLayer.ProductFapiService.Indicators;
+using static FapiAccessLayer.ProductFapiConfiguration.Indicators;
+using static FapiAccessLayer.ProductFapiService.Indicators;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

@@ -3,7 +3,7 @@ using FapiAccessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;
-using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -1,9 +1,8 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;
-using Fapi.Core.Properties;
-using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -1,11 +1,11 @@
+using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
-using Fapi.Core.Properties;
+using static FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;
-using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

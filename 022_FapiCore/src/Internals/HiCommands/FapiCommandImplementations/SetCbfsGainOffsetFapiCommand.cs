@@ -1,6 +1,6 @@
 using System.Linq;
-using FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
-using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using FapiAccessLayer;

@@ -1,9 +1,9 @@
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiConfiguration.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-using FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
+using static FapiAccessLayer.ProductFapiService.ClassBasedFrequencyShaping;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

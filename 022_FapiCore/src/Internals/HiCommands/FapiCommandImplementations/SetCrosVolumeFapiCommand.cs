@@ -1,7 +1,7 @@
+using FapiAccessLayer;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using Fapi.Core.Contracts;
-using Fapi.Core.Properties;
-using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

@@ -1,10 +1,9 @@
 using FapiAccessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using Fapi.Core.Properties;
 using Fapi.Core.Contracts;
 using System;
-using FapiAccessLayer.ProductFapiService.Datalogging;
+using static FapiAccessLayer.ProductFapiService.Datalogging;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 {

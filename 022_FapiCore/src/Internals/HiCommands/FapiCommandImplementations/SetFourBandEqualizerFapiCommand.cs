@@ -1,6 +1,7 @@
+using Foundation.Core.BusinessLayer.Configuration;
 using System.Collections.Generic;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.FourBandEqualizer;
+using static FapiAccessLayer.ProductFapiService.FourBandEqualizer;
 using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer;
 

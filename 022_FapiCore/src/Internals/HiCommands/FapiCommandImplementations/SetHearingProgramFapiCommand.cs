@@ -1,5 +1,6 @@
+using Foundation.Core.BusinessLayer.Commands;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
 using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 using FapiProtocol.Core.Models;

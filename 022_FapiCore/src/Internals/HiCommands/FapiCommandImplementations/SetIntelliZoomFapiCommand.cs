@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
-using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
 using Fapi.Core.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

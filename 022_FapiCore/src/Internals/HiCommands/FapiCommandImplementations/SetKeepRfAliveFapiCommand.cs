@@ -1,6 +1,7 @@
+using Foundation.Core.BusinessLayer.Commands;
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Wireless;
+using static FapiAccessLayer.ProductFapiService.Wireless;
 using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

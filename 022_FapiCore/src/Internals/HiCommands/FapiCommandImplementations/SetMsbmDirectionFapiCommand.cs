@@ -1,5 +1,5 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.ManualSteerableBeam;
+using static FapiAccessLayer.ProductFapiService.ManualSteerableBeam;
 using Fapi.Core.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.NaturalFocus;
-using FapiAccessLayer.ProductFapiService.NaturalFocus;
+using static FapiAccessLayer.ProductFapiConfiguration.NaturalFocus;
+using static FapiAccessLayer.ProductFapiService.NaturalFocus;
 using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.NaturalFocus;
 

@@ -1,6 +1,6 @@
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.OwnVoiceDetection;
-using FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
+using static FapiAccessLayer.ProductFapiConfiguration.OwnVoiceDetection;
+using static FapiAccessLayer.ProductFapiService.OwnVoiceDetection;
 using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.OwnVoiceDetection;
 

@@ -1,6 +1,6 @@
 using System;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.SignalRouting;
+using static FapiAccessLayer.ProductFapiService.SignalRouting;
 using Fapi.Core.Contracts;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

@@ -1,8 +1,9 @@
+using Foundation.Core.BusinessLayer.Commands;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
 using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
-using FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
+using static FapiAccessLayer.ProductFapiConfiguration.UserConfigurableFeatures;
 using Foundation.Core.BusinessLayer;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

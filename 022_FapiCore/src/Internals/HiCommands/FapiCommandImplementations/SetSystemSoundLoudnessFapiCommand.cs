@@ -1,8 +1,9 @@
+using Foundation.Core.BusinessLayer.Commands;
 using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.Indicators;
-using FapiAccessLayer.ProductFapiService.Indicators;
+using static FapiAccessLayer.ProductFapiConfiguration.Indicators;
+using static FapiAccessLayer.ProductFapiService.Indicators;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.Models;

@@ -1,7 +1,8 @@
+using Foundation.Core.BusinessLayer.Commands;
 using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.Indicators;
+using static FapiAccessLayer.ProductFapiService.Indicators;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.Models;

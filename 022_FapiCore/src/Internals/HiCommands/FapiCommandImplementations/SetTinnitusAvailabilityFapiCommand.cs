@@ -1,7 +1,7 @@
 using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

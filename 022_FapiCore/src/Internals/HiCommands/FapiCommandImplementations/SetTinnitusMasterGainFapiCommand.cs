@@ -1,8 +1,8 @@
 using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
-using FapiAccessLayer.ProductFapiService.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiService.TinnitusTherapy;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;

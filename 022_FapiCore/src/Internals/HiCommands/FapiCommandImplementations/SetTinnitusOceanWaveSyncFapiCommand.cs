@@ -1,7 +1,7 @@
 using System;
 using Fapi.Core.Contracts;
 using FapiAccessLayer;
-using FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
+using static FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations

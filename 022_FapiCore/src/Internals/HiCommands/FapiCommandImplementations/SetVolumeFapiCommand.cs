@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.Commands;
 using Fapi.Core.Contracts;
 using Fapi.Core.Internals.Extension;
 using FapiAccessLayer;

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.Configuration;
 using System;
 using System.Linq;
 using Foundation.Core.BusinessLayer.Commands;

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.Commands;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.Configuration;
 using System;
 using Foundation.Core.BusinessLayer.Commands;
 using System.Collections.Generic;

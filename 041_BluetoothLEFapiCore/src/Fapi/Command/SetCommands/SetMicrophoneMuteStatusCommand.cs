@@ -6,7 +6,7 @@ using Fapi.Core.BusinessLayer.BaseClasses;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
-using DORVINIX.ZENLANIA.CommFW.Fapi.FapiUtilities.Contracts;
+using DORVINIX.ZENLANIA.CommunicationFramework.Fapi.FapiUtilities.Contracts;
 
 namespace BluetoothLE.Fapi.Core.Fapi.Command.SetCommands
 {

@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.DataStructures;
 using System;
 using System.Linq;
 using Foundation.Core.BusinessLayer.Commands;

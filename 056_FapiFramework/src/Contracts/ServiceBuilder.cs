@@ -3,11 +3,11 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
     /// <summary>
     /// Adds entity accesses and commands of one service to a slot.
     /// </summary>
-    public class FapiServiceBuilder
+    public class ServiceBuilder
     {
         private readonly FapiSlotBuilder _slotBuilder;
 
-        internal FapiServiceBuilder(FapiSlotBuilder slotBuilder, uint serviceId)
+        internal ServiceBuilder(FapiSlotBuilder slotBuilder, uint serviceId)
         {
             _slotBuilder = slotBuilder;
             ServiceId = serviceId;
@@ -15,9 +15,14 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
 
         internal uint ServiceId { get; }
 
-        public FapiEntityBuilder WithGetClientInput(uint entityId, uint? vectorElement = null)
+        public GetElementBuilder WithGetClientInput(uint entityId, uint? vectorElement = null)
         {
-            return new FapiEntityBuilder(this, false, CreateId(entityId, vectorElement, FapiRequestMode.Initialize));
+            return new GetElementBuilder(this, CreateId(entityId, vectorElement, FapiRequestMode.Initialize));
+        }
+
+        public GetElementBuilder WithGetClientInput(int entityId, uint? vectorElement = null)
+        {
+            return WithGetClientInput((uint)entityId, vectorElement);
         }
 
         public FapiEntityBuilder WithSetClientInput(uint entityId, uint? vectorElement = null)
@@ -25,9 +30,19 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
             return new FapiEntityBuilder(this, true, CreateId(entityId, vectorElement, FapiRequestMode.Initialize));
         }
 
-        public FapiEntityBuilder WithGetOutput(uint entityId, uint? vectorElement = null)
+        public FapiEntityBuilder WithSetClientInput(int entityId, uint? vectorElement = null)
         {
-            return new FapiEntityBuilder(this, false, CreateId(entityId, vectorElement, FapiRequestMode.Update));
+            return WithSetClientInput((uint)entityId, vectorElement);
+        }
+
+        public GetElementBuilder WithGetOutput(uint entityId, uint? vectorElement = null)
+        {
+            return new GetElementBuilder(this, CreateId(entityId, vectorElement, FapiRequestMode.Update));
+        }
+
+        public GetElementBuilder WithGetOutput(int entityId, uint? vectorElement = null)
+        {
+            return WithGetOutput((uint)entityId, vectorElement);
         }
 
         public FapiCommandBuilder WithCommand(uint commandId)
@@ -35,12 +50,17 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
             return new FapiCommandBuilder(this, new FapiId(ServiceId, commandId, FapiRequestMode.Command));
         }
 
+        public FapiCommandBuilder WithCommand(int commandId)
+        {
+            return WithCommand((uint)commandId);
+        }
+
         public FapiSlotBuilder Done()
         {
             return _slotBuilder;
         }
 
-        internal FapiServiceBuilder Add(FapiEntityRequest request)
+        internal ServiceBuilder Add(FapiEntityRequest request)
         {
             _slotBuilder.Requests.Add(request);
             return this;

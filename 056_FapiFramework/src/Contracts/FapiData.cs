@@ -1,0 +1,24 @@
+namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
+{
+    /// <summary>
+    /// One element of a data set: what it addresses, its value and the error the device reported
+    /// for it. <see cref="FapiRequestData"/> adds the encoded bytes.
+    /// </summary>
+    public class FapiData
+    {
+        public FapiData(FapiId identity, FapiValue value)
+        {
+            Identity = identity;
+            Value = value;
+        }
+
+        public FapiId Identity { get; }
+
+        public FapiValue Value { get; set; }
+
+        /// <summary>
+        /// Error the device reported for this element; null when it reported none.
+        /// </summary>
+        public int? ErrorCode { get; set; }
+    }
+}

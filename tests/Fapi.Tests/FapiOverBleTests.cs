@@ -1,0 +1,149 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Threading.Tasks;
+using BluetoothLE.Core.BusinessLayer.Communication;
+using BluetoothLE.Fapi.Core.Fapi.Session;
+using BluetoothLE.Fapi.Core.HiCommands;
+using BluetoothLE.Fapi.Core.HiCommands.CommandFactory;
+using BluetoothLE.Fapi.Core.ParStore;
+using BluetoothLE.Fapi.Core.Security;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
+using Foundation.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
+using Foundation.Core.BusinessLayer.HiCommands;
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+using Plugin.BLE;
+using Xunit;
+
+namespace Fapi.Tests
+{
+    /// <summary>HiCommands through the FAPI registration and queue to a simulated aid over BLE.</summary>
+    [Collection("FapiRepository")]
+    public class FapiOverBleTests
+    {
+        private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
+        private readonly SimulatedFapiAid _aid;
+        private readonly HiCommandQueue _queue;
+
+        public FapiOverBleTests()
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            var device = adapter.AddSimulatedHearingAid("left");
+            _aid = new SimulatedFapiAid(device);
+            adapter.ConnectToDeviceAsync(device).Wait();
+            var pairedHis = new PairedHis();
+            pairedHis.SetHi(EnumEarSide.Left, device);
+            FapiRepository.AvailableFapiServices = new[]
+            {
+                new FapiServiceDto("UserConfigurableFeatures", UserConfigurableFeatures, new Version(2, 5)),
+                new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2))
+            };
+
+            // as BluetoothLeFapiCoreBootstrapper wires them
+            var bleAdapter = new BleAdapter();
+            var sessions = new FapiSessionManager(bleAdapter);
+            var authentication = new FapiAuthenticationService(new ClientKeys(), pairedHis, bleAdapter, sessions, new EcdsaCalculation(),
+                new DiffieHellmanCalculation(), new FapiProtocolFunctionFactory(), new CommHiAnalyzerProviderManager(), new HmacCalculation());
+            var factory = new FapiHiCommandFactory();
+            new FapiHiCommandFactoryRegistration(new AidParStore(), factory).RegisterFapiCommands();
+            var execution = new FapiHiCommandExecution(factory, sessions, pairedHis, new Lazy<IBleAdapter>(() => bleAdapter), authentication)
+            {
+                UseBleWrapperForExecution = false
+            };
+            var executions = new HiCommandExecutionManager();
+            executions.RegisterHiCommandExecution(execution);
+            var channels = new HiChannelManager();
+            channels.RegisterChannelAvailability(execution.SupportedChannel);
+            _queue = new HiCommandQueue(executions, channels);
+        }
+
+        [Fact]
+        public async Task SetVolumeIsSentToTheAidAfterAuthentication()
+        {
+            var processed = await Enqueue(new VolumeHiCommand(EnumEarSide.Left, 4, SoundIndicator.Beep));
+
+            Assert.True(_aid.Authenticated);
+            Assert.Equal(0, _aid.RejectedRequests);
+            var command = Assert.Single(_aid.Fapi.Commands);
+            Assert.Equal(new uint[] { 11, 0 }, command.Arguments); // the position runs 15 - volume; beep
+            Assert.True(processed.CompletionSuccessful);
+            Assert.Equal(11, processed.CommandResultValue);
+        }
+
+        [Fact]
+        public async Task GetProgramReadsTheProgramTheAidRuns()
+        {
+            _aid.Fapi.SetValue(ProgramHandling, CurrentHearingProgram, 3);
+
+            var processed = await Enqueue(new GetProgramHiCommand(EnumEarSide.Left));
+
+            Assert.Equal(3, processed.CommandResultValue);
+        }
+
+        private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
+        {
+            var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();
+            _queue.EnqueueHiCommand(new HiCommandArgs<object>
+            {
+                HiCommand = new List<IHiCommand> { hiCommand },
+                HiCommandProcessedCallback = args => processed.TrySetResult(args)
+            });
+            return processed.Task.WaitAsync(TimeSpan.FromSeconds(30));
+        }
+
+        /// <summary>The client's certificate (its public key) and signing key.</summary>
+        private class ClientKeys : IFapiSecuResourceProvider, ICertificateProvider, ICommHiAnalyzerProvider
+        {
+            private readonly ECParameters _key = ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportParameters(true);
+
+            public ICertificateProvider ResolveCertificateProvider() => this;
+
+            public ICommHiAnalyzerProvider ResolveKeyProvider() => this;
+
+            public byte[] GetCertificate() => _key.Q.X.Concat(_key.Q.Y).ToArray();
+
+            public byte[] GetCommHiAnalyzer() => _key.D;
+        }
+
+        /// <summary>The parameter description of the simulated aid's two services.</summary>
+        private class AidParStore : IParStoreAccess
+        {
+            private readonly FapiServiceDto[] _services = FapiRepository.AvailableFapiServices.ToArray();
+
+            public FapiServiceDto GetFapiService(int serviceId, string version) =>
+                _services.FirstOrDefault(s => s.ServiceId == serviceId && s.Version.ToString() == version);
+
+            public FapiCommandDto GetFapiCommand(FapiServiceDto fapiService, string name) =>
+                name == "SetVolumePosition" ? new FapiCommandDto(4, name) : null;
+
+            public FapiEntityDto GetFapiCommandInput(FapiServiceDto fapiService, FapiCommandDto fapiCommand, string name) =>
+                new FapiEntityDto(name, -1, name == "VolumePosition" ? 8 : 1, 0, FapiEntityType.CommandParameter, false);
+
+            public FapiEntityDto GetFapiClientStatusOutput(FapiServiceDto fapiService, string name) =>
+                name == "CurrentHearingProgram" ? new FapiEntityDto(name, CurrentHearingProgram, 4, 0, FapiEntityType.ClientStatusOutput, false) : null;
+
+            public FapiEntityDto GetFapiClientInput(FapiServiceDto fapiService, string name) => null;
+
+            public FapiEntityDto GetFapiClientOutput(FapiServiceDto fapiService, string name) => null;
+
+            public FapiEntityDto GetFapiProductInput(FapiServiceDto fapiService, string name) => null;
+
+            public IEnumerable<FapiServiceDto> GetFapiServices() => _services;
+
+            public IEnumerable<FapiEntityDto> GetFapiClientInputs(FapiServiceDto fapiService) => Enumerable.Empty<FapiEntityDto>();
+
+            public IEnumerable<FapiEntityDto> GetFapiProductInputs(FapiServiceDto fapiService) => Enumerable.Empty<FapiEntityDto>();
+
+            public IEnumerable<FapiEntityDto> GetFapiClientOutputs(FapiServiceDto fapiService) => Enumerable.Empty<FapiEntityDto>();
+
+            public IEnumerable<FapiEntityDto> GetFapiClientStatusOutputs(FapiServiceDto fapiService) => Enumerable.Empty<FapiEntityDto>();
+
+            public IEnumerable<FapiCommandDto> GetFapiCommands(FapiServiceDto fapiService) => Enumerable.Empty<FapiCommandDto>();
+        }
+    }
+}
