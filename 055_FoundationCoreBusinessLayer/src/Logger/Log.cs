@@ -99,7 +99,8 @@ namespace Foundation.Core.BusinessLayer.Logger
 
         /// <summary>
         /// Logs an exception with its message and stack trace. The sender may be named under any
-        /// of the tag parameters (extraTags, tag, side, context, details, header, source).
+        /// of the tag parameters (extraTags, tag, side, context, details, header, source, memberName, type);
+        /// channels is another name of channel.
         /// </summary>
         public static void Exception(
             System.Exception exception,
@@ -112,11 +113,14 @@ namespace Foundation.Core.BusinessLayer.Logger
             string context = null,
             string details = null,
             string header = null,
-            string source = null)
+            string source = null,
+            string memberName = null,
+            LogChannels? channels = null,
+            string type = null)
         {
             var text = string.IsNullOrEmpty(message) ? exception?.ToString() : message + Environment.NewLine + exception;
-            var sender = new[] { extraTags, tag, side, context, details, header, source }.FirstOrDefault(t => !string.IsNullOrEmpty(t));
-            Write(LogMessageType.Exception, text, channel ?? returnChannel, sender);
+            var sender = new[] { extraTags, tag, side, context, details, header, source, memberName, type }.FirstOrDefault(t => !string.IsNullOrEmpty(t));
+            Write(LogMessageType.Exception, text, channel ?? channels ?? returnChannel, sender);
         }
 
         /// <summary>

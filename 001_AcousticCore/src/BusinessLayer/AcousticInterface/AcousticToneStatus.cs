@@ -21,6 +21,13 @@ namespace Acoustic.Core.BusinessLayer.AcousticInterface
         /// <summary>
         /// 0xFF covers any failure without a specific code.
         /// </summary>
-        AcousticToneUnknownFailure = 0xFF
+        AcousticToneUnknownFailure = 0xFF,
+
+        UnderCalibrated = VolumeLow,
+        OverCalibrated = VolumeHigh,
+        BluetoothHeadsetConnected = BluetoothAudioConnceted,
+        PhoneCallInProgress = CallInProgress,
+        DoNotDisturbModeEngaged = DoNotDisturb,
+        UnknownTonePlayingFailure = AcousticToneUnknownFailure
     }
 }

@@ -5,7 +5,8 @@ using Acoustic.Core.BusinessLayer.DebugOptions;
 using Acoustic.Core.BusinessLayer.DeviceAccess;
 using Acoustic.Core.BusinessLayer.HiCommands;
 using Acoustic.Core.BusinessLayer.HiCommands.CommandFactory;
-using Acoustic.Core.BusinessLayer.ToneGeneration;
+using Acoustic.Core.Internal;
+using Acoustic.Core.Models;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Foundation.Core.BusinessLayer.MetaInformation;
@@ -159,7 +160,12 @@ namespace Acoustic.Core.BusinessLayer.Bootstrapper
             }
 
             var nativeVolumeManager = locator.Resolve<INativeVolumeManager>();
-            nativeVolumeManager.OutputStream = AcousticConfiguration.StreamToUseForTones;
+            nativeVolumeManager.OutputStream = AcousticConfiguration.StreamToUseForTones switch
+            {
+                OutputStream.Media => AcousticOutputStream.Media,
+                OutputStream.Ring => AcousticOutputStream.Ringer,
+                _ => AcousticOutputStream.None
+            };
         }
 
         public virtual void WaitForLocatorToBeInitializedToUpdateOutputStream()

@@ -1,5 +1,5 @@
 using Acoustic.Core.BusinessLayer.Frame;
-using Acoustic.Core.BusinessLayer.ToneGeneration;
+using Acoustic.Core.Internal;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;

@@ -1,5 +1,5 @@
 using Acoustic.Core.BusinessLayer.Frame;
-using Acoustic.Core.BusinessLayer.ToneGeneration;
+using Acoustic.Core.Internal;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Commands;
@@ -48,7 +48,7 @@ namespace Acoustic.Core.BusinessLayer.Commands
 
         public override byte GetAcousticValue(byte value)
         {
-            return (byte)CommandEnum.PwmControlL_Pairing_Start;
+            return (byte)CommandEnum.CFG_ARC_PAIR_EN;
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using Acoustic.Core.BusinessLayer.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 
 namespace Acoustic.Core.BusinessLayer.Exceptions
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Acoustic.Core.BusinessLayer.HiCommands.CommandFactory;
 using Acoustic.Core.Contracts;
@@ -120,12 +121,12 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
                         // aid's brand and address are used.
                         if(hiCommand.Left?.ArcAddress == hiCommand.Right?.ArcAddress)
                         {
-                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Right);
+                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Right, hiCommandArgs.CancellationToken);
                         }
                         else
                         {
-                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Left); 
-                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Right);
+                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Left, hiCommandArgs.CancellationToken); 
+                            await ExecuteCommandsForHearingAidAsync(acousticCommands, hiCommand.Right, hiCommandArgs.CancellationToken);
                         }
                     }
                     else
@@ -133,7 +134,7 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
                         // At least one side is non-null here, because the loop has already
                         // returned when both are null.
                         IBasicHearingAid hearingAid = (hiCommand.Left ?? hiCommand.Right)!;
-                        await ExecuteCommandsForHearingAidAsync(acousticCommands, hearingAid);
+                        await ExecuteCommandsForHearingAidAsync(acousticCommands, hearingAid, hiCommandArgs.CancellationToken);
                     }
 
                     commandExecutionSuccessful = true;
@@ -159,7 +160,7 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
         /// Builds one tone per command, with an extra sniff-suspend tone in front of it where
         /// requested, then plays everything as a single sound.
         /// </summary>
-        private async Task ExecuteCommandsForHearingAidAsync(IEnumerable<AcousticCommandBase> acousticCommands, IBasicHearingAid hearingAid)
+        private async Task ExecuteCommandsForHearingAidAsync(IEnumerable<AcousticCommandBase> acousticCommands, IBasicHearingAid hearingAid, CancellationToken cancellationToken)
         {
             if(hearingAid is null)
             {
@@ -215,7 +216,7 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
 
             if (generatedAcousticTone is not null)
             {
-                await _acousticAdapter.PlayToneAsync(generatedAcousticTone);
+                await _acousticAdapter.PlayToneAsync(generatedAcousticTone, cancellationToken);
             }
         }
 

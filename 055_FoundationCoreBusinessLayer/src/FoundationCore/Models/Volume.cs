@@ -21,7 +21,7 @@ namespace Foundation.Core.Models
 
         public int Percentage { get; }
 
-        public ReceiverMute ReceiverState { get; }
+        public ReceiverMute ReceiverState { get; set; }
 
         /// <summary>
         /// Volume read from the device. Where the firmware needs the explicit mute there are 16 steps

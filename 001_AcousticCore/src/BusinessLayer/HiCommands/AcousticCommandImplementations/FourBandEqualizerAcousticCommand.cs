@@ -1,5 +1,6 @@
 using Acoustic.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Configuration;
 using System;
 using System.Collections.Generic;
 

@@ -1,6 +1,7 @@
 using System;
 using Acoustic.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace Acoustic.Core.BusinessLayer.HiCommands.AcousticCommandImplementations
 {

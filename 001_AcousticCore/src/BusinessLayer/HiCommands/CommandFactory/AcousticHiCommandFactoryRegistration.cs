@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Acoustic.Core.BusinessLayer.HiCommands.AcousticCommandImplementations;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 using Foundation.Core.BusinessLayer.Manager;

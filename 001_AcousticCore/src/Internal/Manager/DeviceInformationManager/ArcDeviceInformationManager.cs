@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Acoustic.Core.BusinessLayer.Contracts;
 using Acoustic.Core.Internal.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures;
+using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
 
 namespace Acoustic.Core.Internal.Manager.DeviceInformationManager

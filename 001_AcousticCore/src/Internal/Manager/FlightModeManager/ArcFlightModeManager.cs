@@ -3,6 +3,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using Acoustic.Core.BusinessLayer.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures;
+using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration;
 
 namespace Acoustic.Core.Internal.Manager.FlightModeManager
 {

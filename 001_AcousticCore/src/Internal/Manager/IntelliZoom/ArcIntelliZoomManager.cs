@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using Acoustic.Core.BusinessLayer.Contracts;
 using Acoustic.Core.Internal.Models;
 using Foundation.Core.BusinessLayer.DataStructures;
+using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
 

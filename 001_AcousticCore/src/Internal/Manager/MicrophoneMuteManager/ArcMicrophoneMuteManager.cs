@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Acoustic.Core.BusinessLayer.Contracts;
 using Acoustic.Core.BusinessLayer.Exceptions;
 using Foundation.Core.BusinessLayer.DataStructures;
+using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
 

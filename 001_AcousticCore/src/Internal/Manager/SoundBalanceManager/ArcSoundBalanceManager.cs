@@ -1,5 +1,4 @@
 using System;
-using System.Ext;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -12,6 +11,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities.Volume;
 using Foundation.Core.Models;
 using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+using SoundBalance = Foundation.Core.Models.SoundBalance;
 
 namespace Acoustic.Core.Internal.Manager.SoundBalanceManager
 {
