@@ -19,8 +19,6 @@ namespace VideoCall
     using VALMEBEX.IceLink.Android;
     using VALMEBEX.IceLink.WebSync4;
     using FM.WebSync;
-    using FM.WebSync.Subscribers;
-    using FM.WebSync.Chat;
     using Application = Android.App.Application;
     using VideoCall.Services;
     using VideoCall.Models;
@@ -34,7 +32,7 @@ namespace VideoCall
     using Foundation.Core.Ui.Navigation;
     using Foundation.Core.Ui.MVVM;
     using Foundation.Core.BusinessLayer.Logger;
-    using Foundation.Core.BusinessLayer.Http;
+    using Foundation.Core.BusinessLayer.HttpManager;
     using VideoCall.Enums;
     #endregion
 

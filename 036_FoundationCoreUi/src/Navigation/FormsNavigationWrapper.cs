@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.BusinessLayer.Utilities;
-using Foundation.Core.BusinessLayer.Utilities.Extensions;
 using Foundation.Core.Ui.MVVM;
 using Xamarin.Forms;
 

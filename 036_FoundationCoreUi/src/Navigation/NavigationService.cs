@@ -2,12 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Foundation.Core.BusinessLayer.CrossCutting;
-using Foundation.Core.BusinessLayer.Extensions;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.BusinessLayer.Utilities;
-using Foundation.Core.BusinessLayer.Utilities.Extensions;
 using Foundation.Core.Ui.Navigation.Builder;
 using Xamarin.Forms;
 

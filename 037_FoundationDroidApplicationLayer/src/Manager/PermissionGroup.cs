@@ -39,6 +39,11 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             Android.Manifest.Permission.ReadPhoneState
         };
 
+        public readonly string[] ActivityRecognitionPermission =
+        {
+            Android.Manifest.Permission.ActivityRecognition
+        };
+
         public string[] GetPermissions(EnumPermission requestedPermission)
         {
             // An unmapped category yields an empty array, on which callers indexing the first
@@ -68,6 +73,10 @@ namespace Foundation.Droid.ApplicationLayer.Manager
 
                 case EnumPermission.PhoneState:
                     permission = PhoneStatePermission;
+                    break;
+
+                case EnumPermission.ActivityRecognition:
+                    permission = ActivityRecognitionPermission;
                     break;
             }
 

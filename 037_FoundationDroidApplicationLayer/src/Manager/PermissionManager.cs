@@ -46,6 +46,55 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             PermissionEventHandler?.Invoke(this, new RequestPermissionResultArgs(true));
         }
 
+        /// <summary>
+        /// Reads the current grant without asking; before API 23 every permission counts as
+        /// granted, as in AskPermission.
+        /// </summary>
+        public PermissionStatus GetPermissionStatus(PermissionType permissionType)
+        {
+            if ((int) Build.VERSION.SdkInt < (int) BuildVersionCodes.M)
+            {
+                return PermissionStatus.Granted;
+            }
+
+            var permission = _permissionCategory.GetPermissions(ToEnumPermission(permissionType));
+            if (permission.Length == 0)
+            {
+                return PermissionStatus.Unknown;
+            }
+
+            return Application.Context.CheckSelfPermission(permission[0]) == Permission.Granted
+                ? PermissionStatus.Granted
+                : PermissionStatus.Denied;
+        }
+
+        private static EnumPermission ToEnumPermission(PermissionType permissionType)
+        {
+            switch (permissionType)
+            {
+                case PermissionType.Camera:
+                case PermissionType.QrCodeCameraPermission:
+                    return EnumPermission.Camera;
+                case PermissionType.Contacts:
+                case PermissionType.ContactPermission:
+                    return EnumPermission.Contacts;
+                case PermissionType.Microphone:
+                case PermissionType.TeleCareMediaPermission:
+                    return EnumPermission.Microphone;
+                case PermissionType.Storage:
+                case PermissionType.StoragePermission:
+                    return EnumPermission.Storage;
+                case PermissionType.PhoneState:
+                    return EnumPermission.PhoneState;
+                case PermissionType.ActivityRecognition:
+                    return EnumPermission.ActivityRecognition;
+                case PermissionType.Bluetooth:
+                    return EnumPermission.Bluetooth;
+                default:
+                    return EnumPermission.Location;
+            }
+        }
+
         public void OnRequestPermissionsResult(EnumPermission requestedPermission, string[] permissions,
             int[] grantResults)
         {

@@ -7,6 +7,7 @@ namespace VideoCall.Enums
     {
         Cxx,
         Torronix,
-        Portal
+        Portal,
+        VideoCallDebugPage
     }
 }

@@ -227,7 +227,7 @@ namespace VideoCall.ViewModels
         /// </summary>
         private void InitAcceptCommand()
         {
-            AcceptCommand = _commandFactoryService.Create(delegate
+            AcceptCommand = _commandFactoryService.Create(delegate ()
             {
                 StopTimer();
 
@@ -249,7 +249,7 @@ namespace VideoCall.ViewModels
         /// </summary>
         private void InitDeclineCommand()
         {
-            DeclineCommand = _commandFactoryService.Create(delegate
+            DeclineCommand = _commandFactoryService.Create(delegate ()
             {
                 StopTimer();
                 

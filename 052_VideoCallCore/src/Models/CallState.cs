@@ -10,6 +10,12 @@ namespace VideoCall.Core.Models
         Declined = 2,
         Leave = 3,
         Accepted = 4,
-        UnAnswered = 5
+        Unanswered = 5,
+        Missed = 6,
+        Canceled = 7,
+        Ended = 8,
+        SignalReceived = 9,
+        JoinedRoom = 10,
+        Negotiate = 11
     }
 }

@@ -10,11 +10,12 @@ using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.HttpManager;
 using Foundation.Core.Models;
-using Foundation.Core.Manager;
 
 using BleWrapper.Core;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Models;
+using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 
 using VideoCall.Core.Models;
 namespace VideoCall.Core.Services
@@ -99,7 +100,7 @@ namespace VideoCall.Core.Services
 
             try
             {
-                BatteryLevel batteryLevel = await _bleHearingSystem.BatteryManager.GetBatteryLevelAsync(side);
+                BatteryLevel batteryLevel = await _bleHearingSystem.BatteryManager.GetBatteryLevelAsync(side, System.Threading.CancellationToken.None);
                 _videoCallLogger.Message($"BatteryLevel: {batteryLevel.Percentage} Side: {side}");
 
                 return GetHiBatteryLevel(batteryLevel.Percentage);
@@ -126,7 +127,7 @@ namespace VideoCall.Core.Services
             {
                 var connectionState = _bleHearingSystem.DeviceStateManager.GetConnectionStatus(side);
                 _videoCallLogger.Message($"BleConnectionState: {connectionState} Side: {side}");
-                return connectionState;
+                return (BleConnectionState)connectionState;
             }
             catch (Exception e)
             {
@@ -183,12 +184,12 @@ namespace VideoCall.Core.Services
         {
             if (SideType.Both == _sideType || SideType.Left == _sideType)
             {
-                NotifyConnectionStateChanged(ConnectionState.Connected, Side.Left);
+                NotifyConnectionStateChanged(ConnectionState.ReadyForUse, Side.Left);
             }
 
             if (SideType.Both == _sideType || SideType.Right == _sideType)
             {
-                NotifyConnectionStateChanged(ConnectionState.Connected, Side.Right);
+                NotifyConnectionStateChanged(ConnectionState.ReadyForUse, Side.Right);
             }
         }
 
@@ -238,7 +239,7 @@ namespace VideoCall.Core.Services
         private void NotifyConnectionStateChanged(ConnectionState connectionState, Side side)
         {
             BleConnectionState bleConnectionState = BleConnectionState.Disconnected;
-            if (connectionState == ConnectionState.Connected) bleConnectionState = BleConnectionState.Connected;
+            if (connectionState == ConnectionState.ReadyForUse) bleConnectionState = BleConnectionState.Connected;
 
             BleConnectionStateChanged?.Invoke(bleConnectionState, side);
         }

@@ -159,7 +159,7 @@ namespace VideoCall.Core.Services
                 _videoCallLogger.Message("StartPrepareVideoCallInternalAsync END");
 
                 // A backend that returns null settings without throwing still counts as failed.
-                return _voipConfiguration == null ? PreparationStatus.Failed : PreparationStatus.Succeeded;
+                return _voipConfiguration == null ? PreparationStatus.Failed : PreparationStatus.Success;
             }
             catch (OperationCanceledException)
             {

@@ -22,7 +22,7 @@ namespace VideoCall.Core.Services
         {
 
             // One property per event, so muting produces a separate event from ending a call.
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"AudioMuted", isAudioMuted },
             };
@@ -34,7 +34,7 @@ namespace VideoCall.Core.Services
         {
             // Enum values are stored as objects; their final text form depends on the tracking
             // service.
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"CallEnded", true },
                 {"EndCallOrigin" , endCallOrigin }
@@ -45,7 +45,7 @@ namespace VideoCall.Core.Services
        
         public void TrackCallFailed(string failMessage)
         {
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"CallFailed", failMessage },
             };
@@ -59,7 +59,7 @@ namespace VideoCall.Core.Services
         /// </summary>
         public void TrackCallPermission(PermissionStatus permissionStatus, string declinedPermission)
         {
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"CallPermissionsGranted", permissionStatus },
                 {"DeclinedPermission", declinedPermission },
@@ -71,7 +71,7 @@ namespace VideoCall.Core.Services
         public void TrackIncomingCall(CallType callType, CallState callState, CallOrigin callOrigin)
         {
             // callState is recorded under the key "UserActionType", not "CallState".
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"CallType", callType },
                 {"UserActionType", callState },
@@ -84,7 +84,7 @@ namespace VideoCall.Core.Services
         public void TrackVideoState(bool isVideoOff)
         {
 
-            var dataTrackingEvent = new DataTrackingEvent(eventName: "Call")
+            var dataTrackingEvent = new DataTrackingEvent(eventType: "Call")
             {
                 {"VideoOff", isVideoOff },
             };

@@ -1,5 +1,4 @@
 using System;
-using Foundation.Core.BusinessLayer.RemoteFitting;
 
 namespace VideoCall.Core.Services
 {

@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Foundation.Core.Adapter;
 
 using Foundation.Core.Ui.Navigation;
 using Foundation.Core.Ui.MVVM;

@@ -1,11 +1,6 @@
 using System;
 using VideoCall.Core.ViewModels;
-using Foundation.Core.Ui.TemplatePage.Xam;
-using Foundation.Core.Ui.Utils.UiUtility;
 using Xamarin.Forms;
-using Foundation.Core.Adapter;
-using Component.State.Extensions;
-using Foundation.Core.Ui.Adapter;
 
 namespace VideoCall.Core.Views
 {

@@ -19,6 +19,7 @@ using Android.Views;
 using Android.Widget;
 using System.Timers;
 using Foundation.Droid.ApplicationLayer.Manager;
+using ConnectivityState = Foundation.Core.BusinessLayer.Manager.ConnectivityState;
 
 
 namespace VideoCall.Droid
@@ -190,7 +191,7 @@ namespace VideoCall.Droid
         {
             if (_permissionManager is PermissionManager permissionManager)
             {
-                permissionManager.OnPermissionRequestResult(requestCode, permissions, grantResults);
+                permissionManager.OnRequestPermissionsResult((EnumPermission)requestCode, permissions, Array.ConvertAll(grantResults, result => (int)result));
             }
         }
 
@@ -382,20 +383,20 @@ namespace VideoCall.Droid
                     _topLayout.Visibility = ViewStates.Visible;
                     break;
                 // If the lost-internet alert is open, it is closed on connection loss.
-                case ConnectionState.ConnectionLost:
+                case ConnectionState.Failed:
                     if (IsInternetConnectionAlertShown())
                     {
                         _dialogService.CloseDialogBox();
                     }
                     break;
-                case ConnectionState.Interrupted:
+                case ConnectionState.Closing:
                     _videoCallLogger.Message("Hide BleConnection/Battery status if PairingType is TelecareBle");
                     // Invisible, not Gone, so the layout keeps its space for when the connection
                     // returns.
                     _topLayout.Visibility = ViewStates.Invisible;
                     _fittingLayout.Visibility = ViewStates.Invisible;
                     break;
-                case ConnectionState.TerminatedByHost:
+                case ConnectionState.Closed:
                     OnConnectionClosed();
                     break;
                 default:
@@ -657,7 +658,7 @@ namespace VideoCall.Droid
 
         private bool ShouldShowVideoMuteButton()
         {
-            return _videoCallService.CallType == CallType.OneToOneVideo;
+            return _videoCallService.CallType == CallType.Video;
         }
 
         private void ShowVideoMuteButton()

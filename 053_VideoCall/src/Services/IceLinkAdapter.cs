@@ -5,6 +5,7 @@ using VideoCall.Core.Models;
 using VideoCall.Core.Services;
 using VideoCall.IceLink;
 using Log = VALMEBEX.IceLink.Log;
+using ConnectionState = VideoCall.Core.Models.ConnectionState;
 
 namespace VideoCall.Services
 {
@@ -90,12 +91,12 @@ namespace VideoCall.Services
 
                 _videoCallLogger.Error("Local media could not be started.");
                 _videoCallLogger.Exception(ex);
-                ConnectionStateChanged?.Invoke(this, ConnectionState.Disconnected);
+                ConnectionStateChanged?.Invoke(this, ConnectionState.Closed);
             }).Fail(ex =>
             {
                 _videoCallLogger.Error("Could not join conference");
                 _videoCallLogger.Exception(ex);
-                ConnectionStateChanged?.Invoke(this, ConnectionState.Disconnected);
+                ConnectionStateChanged?.Invoke(this, ConnectionState.Closed);
             });
         }
 
@@ -183,13 +184,13 @@ namespace VideoCall.Services
         private void OnPeerLeaving(string peerName)
         {
             _videoCallLogger.Message("Peer leaving the conference");
-            ConnectionStateChanged?.Invoke(this, ConnectionState.Leaving);
+            ConnectionStateChanged?.Invoke(this, ConnectionState.Closing);
         }
 
         private void OnPeerLeft(string peerName)
         {
             _videoCallLogger.Message("Peer left the conference");
-            ConnectionStateChanged?.Invoke(this, ConnectionState.Disconnected);
+            ConnectionStateChanged?.Invoke(this, ConnectionState.Closed);
         }
 
         private void OnMessageReceived(object sender, MessageReceivedArgs e)
@@ -232,7 +233,7 @@ namespace VideoCall.Services
             // changes.
             DeactivateIceLinkLogs();
 
-            _iceLinkLogProvider.Level = logLevel;
+            _iceLinkLogProvider.Level = (LogLevel)logLevel;
             Log.RegisterProvider(_iceLinkLogProvider);
         }
 

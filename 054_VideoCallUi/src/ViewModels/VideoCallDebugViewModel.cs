@@ -79,7 +79,7 @@ namespace VideoCall.Ui.ViewModels
 			// Faking a received call needs the concrete service, because the interface does not
 			// expose MockReceivedCall.
 			var mockVoIPCallService = _voIpCallService as VoIPCallService;
-			mockVoIPCallService.MockReceivedCall(EntryText, VoipCallType.Video);
+			mockVoIPCallService.MockReceivedCall(EntryText, VoipCallType.VIDEO);
         }
 
         private async void OnGetConfigurationsButtonClicked()

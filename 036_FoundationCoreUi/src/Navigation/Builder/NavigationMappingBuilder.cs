@@ -1,4 +1,3 @@
-using Foundation.Core.Ui.MVVM.ViewModel;
 
 namespace Foundation.Core.Ui.Navigation.Builder
 {

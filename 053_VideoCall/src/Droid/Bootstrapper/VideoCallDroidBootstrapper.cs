@@ -1,5 +1,4 @@
 using Foundation.Core.BusinessLayer.ServiceLocator;
-using Foundation.Core.Services;
 
 using VideoCall.Bootstrapper;
 using VideoCall.Droid.Services;
