@@ -84,23 +84,23 @@ namespace ActivityDetection.Droid
         /// <param name="detectedActivity">The activity.</param>
         private static MotionInformation ToMotionInformation(DetectedActivity detectedActivity)
         {
-            // Several detected types collapse into one: running and on foot count as walking,
-            // tilting counts as stationary, and anything else is unknown.
+            // Several detected types collapse into one: running and on foot count as moving,
+            // tilting counts as not moving, and anything else is no data.
             switch (detectedActivity.Type)
             {
                 case DetectedActivity.InVehicle:
-                    return MotionInformation.Automotive;
+                    return MotionInformation.Car;
                 case DetectedActivity.OnBicycle:
-                    return MotionInformation.Cycling;
+                    return MotionInformation.Bike;
                 case DetectedActivity.OnFoot:
                 case DetectedActivity.Walking:
                 case DetectedActivity.Running:
-                    return MotionInformation.Walking;
+                    return MotionInformation.Moving;
                 case DetectedActivity.Still:
                 case DetectedActivity.Tilting:
-                    return MotionInformation.Stationary;
+                    return MotionInformation.NotMoving;
                 default:
-                    return MotionInformation.Unknown;
+                    return MotionInformation.NoData;
             }
         }
     }

@@ -63,7 +63,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
 
             // The intentActions argument is not used; the lookup always checks the reconnection
             // action.
-            var intent = new Intent(CustomIntentActions.InitiateBleReconnection.ToString());
+            var intent = new Intent(CustomIntentActions.ReconnectionPolling.ToString());
 
             var pendingIntent = PendingIntent.GetBroadcast((Context)AppData.ApplicationContext, 1, intent,
                    PendingIntentFlags.NoCreate);

@@ -21,7 +21,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
             // locator.
             ResolveContainerObjects();
 
-            if (CustomIntentActions.InitiateBleReconnection.ToString()
+            if (CustomIntentActions.ReconnectionPolling.ToString()
                .Equals(intent.Action))
             {
                 var pm = (PowerManager)((Context)AppData.ApplicationContext).GetSystemService(Context.PowerService);

@@ -12,6 +12,7 @@ namespace Android
         public static class Permission
         {
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
+            public const string ActivityRecognition = "android.permission.ACTIVITY_RECOGNITION";
             public const string Camera = "android.permission.CAMERA";
             public const string GetAccounts = "android.permission.GET_ACCOUNTS";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";

@@ -16,6 +16,8 @@ using Foundation.Core.Models;
 using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
 using Device = Plugin.BLE.Android.Device;
+using static BleWrapper.Core.TaskExtensions;
+using AppState = Foundation.Core.BusinessLayer.Manager.Lifecycle.AppLifecycleChange;
 
 namespace BleWrapper.Droid.Services
 {
@@ -493,6 +495,11 @@ namespace BleWrapper.Droid.Services
             // Requires the proxy from SetUpHearingAidProfileListener; HearingAidProfile is null
             // until setup succeeds.
             return HearingAidProfile.GetDevicesMatchingConnectionStates(new[] { ProfileState.Connected });
+        }
+
+        private IList<BluetoothDevice> GetAllHearingAidProfileDevices()
+        {
+            return HearingAidProfile.GetDevicesMatchingConnectionStates(new[] { ProfileState.Disconnected, ProfileState.Connecting, ProfileState.Connected, ProfileState.Disconnecting });
         }
 
         //WORKAROUND: We allow device connection if a BluetoothHearingAid does not exist in order to workaround the issue whereas this exception is returned, but the BluetoothHearingAid can actually still connect.
