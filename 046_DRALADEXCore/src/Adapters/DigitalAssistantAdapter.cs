@@ -3,7 +3,6 @@ using Component.Contracts;
 using Component.DigitalAssistant;
 using Component.DigitalAssistant.Facade;
 using Component.Telecare.Core.Abstractions;
-using Component.Telecare.DailySatisfaction.Services.Interfaces;
 
 namespace DRALADEX.Core.Adapters
 {

@@ -12,7 +12,6 @@ using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.DigitalAssistant.Configuration;
 using Component.DigitalAssistant.Interfaces;
 using Component.Telecare.Chat;
-using Component.Telecare.DailySatisfaction.Services.Interfaces;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Analytics.DataCollection;
 

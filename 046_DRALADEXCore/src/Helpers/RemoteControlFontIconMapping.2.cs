@@ -4,7 +4,7 @@ namespace DRALADEX.Core.Helpers
     /// Icon font glyphs for hearing-aid programs, given as private-use code points in the font
     /// named below.
     /// </summary>
-    internal static class RemoteControlFontIconMapping
+    static partial class RemoteControlFontIconMapping
     {
         // Program changer
         internal static readonly string ProgramUniversal = "\ue900";

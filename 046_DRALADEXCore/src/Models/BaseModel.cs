@@ -1,10 +1,15 @@
 namespace DRALADEX.Core.Models;
 
-using DRALADEX.Navigation.MVVM;
+using System.Runtime.CompilerServices;
+using Foundation.Core.Ui.MVVM;
 
 /// <summary>
 /// Shared base so models can raise property-change notifications through SetProperty.
 /// </summary>
 public class BaseModel : PropertyChangedHandlerBase
 {
+    protected bool SetProperty<TValue>(ref TValue property, TValue value, [CallerMemberName] string propertyName = null)
+    {
+        return SetValue(ref property, value, propertyName);
+    }
 }

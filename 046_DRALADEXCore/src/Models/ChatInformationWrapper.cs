@@ -9,7 +9,7 @@ namespace DRALADEX.Core.Models
     /// </summary>
     public class ChatInformationWrapper
     {
-        public ChatInformationWrapper(IList<ChatInformation> chatMessages, HttpOperationResultState state, string msg)
+        public ChatInformationWrapper(IList<ChatInformation> chatMessages, HttpOperationResultState state, string msg = null)
         {
             // The list is stored as given, so it may be null after a failure.
             ChatMessages = chatMessages;

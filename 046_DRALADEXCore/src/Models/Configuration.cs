@@ -5,6 +5,7 @@ namespace DRALADEX.Core.Models;
 using System;
 
 using Component.Branding.Abstractions.Enums;
+using Foundation.Core.LegacyTypes;
 
 using SQLite;
 
@@ -45,7 +46,7 @@ public class Configuration
     public bool IsAccessCodeApproved { get; set; }
     public bool IsTelecareBluetoothConnectionEnabled { get; set; }
     public DateTime WearTimeLastSyncDate { get; set; }
-    public AppRecord AppRecord { get; set; }
+    public Component.Branding.Abstractions.Enums.AppRecord AppRecord { get; set; }
     /// <summary>
     /// Stored by SQLite-net as the enum's underlying value, so renumbering members changes what
     /// saved rows mean.

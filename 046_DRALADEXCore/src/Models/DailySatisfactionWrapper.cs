@@ -10,7 +10,7 @@ namespace DRALADEX.Core.Models
         public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
         public string Message { get; set; }
 
-        public DailySatisfactionWrapper(DailySatisfaction dailySatisfaction, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state, string msg)
+        public DailySatisfactionWrapper(DailySatisfaction dailySatisfaction, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state, string msg = null)
         {
             DailySatisfaction = dailySatisfaction;
             ResultState = state;

@@ -1,4 +1,5 @@
 using Component.Contracts.Commands;
+using DRALADEX.Core.Models.Utilities;
 
 using WSA.Foundation.Logger;
 

@@ -1,4 +1,3 @@
-using Foundation.Core.Utils;
 using Newtonsoft.Json;
 
 namespace DRALADEX.Core.Models
@@ -13,7 +12,7 @@ namespace DRALADEX.Core.Models
         public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
         public string Message { get; set; }
 
-        public ZentanixInformationWrapper(ZentanixInformation zentanix, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state, string msg)
+        public ZentanixInformationWrapper(ZentanixInformation zentanix, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state, string msg = null)
         {
             zentanixInformation = zentanix;
             ResultState = state;

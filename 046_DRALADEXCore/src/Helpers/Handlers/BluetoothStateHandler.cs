@@ -3,6 +3,7 @@ using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Exceptions.Catcher;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Managers;

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using DRALADEX.Core.Models.Branding.Enums;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.Models.Branding
 {

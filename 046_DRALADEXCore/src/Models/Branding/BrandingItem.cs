@@ -1,5 +1,5 @@
 using Foundation.Core.LegacyTypes;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 
 namespace DRALADEX.Core.Models.Branding
 {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 
 namespace DRALADEX.Core.Models.Chat
 {

@@ -1,4 +1,4 @@
-using DRALADEX.Core.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts;
 using System;
 
 namespace DRALADEX.Core.Models.DataSender

@@ -1,7 +1,8 @@
 using Newtonsoft.Json;
-using DRALADEX.Core.DataSender.Contracts;
-using DRALADEX.Core.DataSender.Contracts.Enumerations;
-using DRALADEX.Core.DataSender.Data;
+using Taltalin.DataCollection.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts.Enumerations;
+using Taltalin.DataCollection.DataSender.Data;
+using Taltalin.DataCollection.PremiseCore.Interfaces.Data;
 using System;
 using System.Text;
 

@@ -1,5 +1,5 @@
 using Newtonsoft.Json;
-using DRALADEX.Core.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts;
 using System.Text;
 
 namespace DRALADEX.Core.Models.DataSender

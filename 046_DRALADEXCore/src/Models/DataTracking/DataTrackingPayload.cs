@@ -49,7 +49,7 @@ namespace DRALADEX.Core.Models.DataTracking
             TimeStamp = new DateTimeOffset(DateTime.Now).UtcDateTime;
             EventType = dataTrackingEvent.EventType;
             Fields = new Dictionary<string, string>();
-            foreach (var field in dataTrackingEvent.Fields)
+            foreach (var field in dataTrackingEvent)
             {
                 // Every value is flattened to its string form through interpolation; a null value
                 // becomes an empty string, and a duplicate key throws ArgumentException.

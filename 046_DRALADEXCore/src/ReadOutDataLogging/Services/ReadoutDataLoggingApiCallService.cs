@@ -4,12 +4,13 @@ using Component.Consent.Configurations;
 using Component.Contracts;
 using Component.Http.Model;
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.ReadOutDataLogging.Abstractions;
 using DRALADEX.Core.ReadOutDataLogging.Models;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.Utilities;
-using Component.Http.Services.Contracts;
 
 namespace DRALADEX.Core.ReadOutDataLogging.Services
 {

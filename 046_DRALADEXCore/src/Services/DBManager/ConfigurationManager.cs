@@ -1,5 +1,7 @@
 using Component.Branding.Abstractions.Enums;
+using Foundation.Core.LegacyTypes;
 using Component.Contracts;
+using DRALADEX.Core.Services.Utilities;
 using Component.Telecare.Connection.Contracts;
 using DRALADEX.Core.Models.WebService;
 using WSA.Foundation.Logger;

@@ -9,7 +9,6 @@ using DRALADEX.Core.Models.Config;
 using DRALADEX.Core.Models.DataSender;
 using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Models.WebService;
-using DRALADEX.Core.Models.WebService.ZENTANIXDetails;
 using DRALADEX.Core.Services.DBUpdate;
 using WSA.Foundation.Logger;
 

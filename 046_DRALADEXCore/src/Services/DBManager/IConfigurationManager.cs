@@ -1,4 +1,5 @@
 using Component.Branding.Abstractions.Enums;
+using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.Models.WebService;
 using System;
 

@@ -4,7 +4,6 @@ using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Models.Chat;
-using DRALADEX.Core.Models.WebService.ZENTANIXDetails;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models.DataSender;
 

@@ -10,7 +10,6 @@ using DRALADEX.Core.Services.TableOperations;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Chat;
 using DRALADEX.Core.Models.WebService;
-using DRALADEX.Core.Models.WebService.ZENTANIXDetails;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -13,7 +13,6 @@ using Component.RemoteControl.Contracts;
 using Component.RemoteControl.Utilities.Enum;
 using Component.Telecare.Connection;
 using Component.Telecare.Connection.Models;
-using Component.Telecare.DailySatisfaction.Contract;
 using Component.Wellbeing.Abstractions.Enums;
 using Component.Wellbeing.Abstractions.Interfaces;
 using Component.Wellbeing.Abstractions.Models;

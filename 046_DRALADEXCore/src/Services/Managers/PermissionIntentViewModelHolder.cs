@@ -1,4 +1,4 @@
-using Component.Permission.Abstractions;
+using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.Services.Managers;
 

@@ -9,6 +9,8 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.Core.Logging;
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using Component.Telecare.Connection.Contracts;
 using Component.Telecare.Connection.Models;
 using Microsoft.Extensions.Logging;

@@ -6,6 +6,7 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.RemoteControl.Models;
 using Component.Telecare.Connection;
+using ConfigurationKeys = Component.Telecare.Connection.ConfigurationKeys;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;

@@ -13,6 +13,7 @@ using Component.Contracts.Models;
 using Component.HearingAidConnection.Abstractions;
 using Component.RemoteControl.Contracts;
 using Component.Telecare.Core.Abstractions;
+using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Components.RemoteControl;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models.DataTracking;

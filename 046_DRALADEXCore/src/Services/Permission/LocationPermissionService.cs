@@ -1,4 +1,4 @@
-using Component.Permission.Abstractions.Enums;
+using Foundation.Core.BusinessLayer.Manager;
 using Microsoft.Maui.Devices;
 using DRALADEX.Core.Services.Utilities;
 

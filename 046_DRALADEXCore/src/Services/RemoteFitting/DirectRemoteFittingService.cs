@@ -1,4 +1,4 @@
-using Component.CloudProMobile.CloudProgrammer.Contracts;
+using CloudProgrammer.Contracts;
 using Component.Contracts;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Core.Localization;

@@ -1,7 +1,7 @@
 using Component.AudioVideoCall.Services.ApplicationContext;
-using Component.AudioVideoCall.Services.RemoteFitting;
-using Component.CloudProMobile.CloudProgrammer.Contracts;
-using Component.CloudProMobile.SignalRClient.Contracts;
+using VideoCall.Core.Services;
+using CloudProgrammer.Contracts;
+using SignalRClient.Contracts;
 using Component.CloudProMobile.SignalRClient.Services;
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;

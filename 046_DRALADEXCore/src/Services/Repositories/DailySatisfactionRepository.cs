@@ -3,6 +3,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Local;
+using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.Remote;
 using System;
 using System.Threading.Tasks;

@@ -7,6 +7,7 @@ using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.OfflineLessons;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Services.Repositories.Local;

@@ -1,8 +1,8 @@
 using AutoMapper;
 using Component.Contracts;
 using Component.Http.Services.HttpManager;
-using Component.Telecare.Lessons;
-using Component.Telecare.Lessons.Models;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using Newtonsoft.Json;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models;

@@ -1,5 +1,5 @@
 using System.Text;
-using DRALADEX.Core.Models.Chat;
+using DRALADEX.Core.Models;
 using SQLite;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Repositories.Local;

@@ -2,7 +2,6 @@ using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Chat;
 using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Models.WebService;
-using DRALADEX.Core.Models.WebService.ZENTANIXDetails;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 
 using Component.RemoteControl.Models;

@@ -1,5 +1,6 @@
 using Component.Telecare.Core.Abstractions;
-using Component.Telecare.Core.Abstractions.Models;
+using DRALADEX.Core.Services.Local;
+using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.DBUpdate;
 using SQLite;
 using System;

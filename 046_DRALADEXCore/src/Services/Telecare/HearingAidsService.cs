@@ -1,5 +1,6 @@
 using Component.Telecare.Connection.Contracts;
 using Component.Telecare.Connection.Models;
+using DRALADEX.Core.EnumTypes;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.RemoteControl;
@@ -9,6 +10,8 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using Component.Contracts.Models;
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 
 namespace DRALADEX.Core.Services.Telecare;
 

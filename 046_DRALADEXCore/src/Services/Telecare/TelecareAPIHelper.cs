@@ -1,6 +1,5 @@
 using Component.Telecare.Core.Abstractions;
-using Component.Telecare.DailySatisfaction.Services.Interfaces;
-using Component.Telecare.Lessons.Services.Interfaces;
+using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Telecare.Interfaces;
 
 namespace DRALADEX.Core.Services.Telecare;

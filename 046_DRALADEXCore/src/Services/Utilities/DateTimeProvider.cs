@@ -9,7 +9,7 @@ namespace DRALADEX.Core.Services.Utilities
     [ExcludeFromCodeCoverage]
     public class DateTimeProvider: IDateTimeProvider
     {
-        public DateTime DateTimeNow => DateTime.Now;
-        public DateTime DateTimeUtcNow => DateTime.UtcNow;
+        public DateTime Now => DateTime.Now;
+        public DateTime UtcNow => DateTime.UtcNow;
     }
 }

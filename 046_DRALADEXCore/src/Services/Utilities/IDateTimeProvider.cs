@@ -7,8 +7,8 @@ namespace DRALADEX.Core.Services.Utilities
     /// </summary>
     public interface IDateTimeProvider
     {
-        DateTime DateTimeNow { get; }
+        DateTime Now { get; }
 
-        DateTime DateTimeUtcNow { get; }
+        DateTime UtcNow { get; }
     }
 }

@@ -4,6 +4,7 @@ using Component.HearingAidConnection.Abstractions;
 using Component.RemoteControl;
 using Component.RemoteControl.Models;
 using Component.Telecare.Core.Abstractions;
+using DRALADEX.Core.Services.Repositories;
 using Component.Telecare.Chat.Services.Interfaces;
 using Microsoft.Extensions.Logging;
 using WSA.Foundation.Acoustic.Abstractions;

@@ -1,4 +1,4 @@
-using Component.AudioVideoCall.Services.Utilities;
+using VideoCall.Core.Services.Utilities;
 
 using DRALADEX.Core.Services.PairingManager;
 

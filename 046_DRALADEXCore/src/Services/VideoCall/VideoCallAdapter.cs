@@ -1,10 +1,11 @@
-using Component.AudioVideoCall.Core.Models;
-using Component.AudioVideoCall.Services.VideoCall;
+using VideoCall.Core.Models;
+using VideoCall.Core.Services;
 
 using Microsoft.Maui.ApplicationModel;
 
 using Component.Contracts;
 using Component.Telecare.Core.Abstractions;
+using DRALADEX.Core.Services.Repositories;
 using Component.Contracts.Models;
 
 using DRALADEX.Core.Services.Managers;

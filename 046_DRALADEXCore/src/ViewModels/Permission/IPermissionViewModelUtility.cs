@@ -1,4 +1,4 @@
-using Component.Permission.Abstractions.Enums;
+using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.ViewModels.Permission;
 

@@ -1,13 +1,12 @@
 using Component.Contracts;
 using Component.Core.Navigation;
-using Component.Permission.Abstractions;
-using Component.Permission.Abstractions.Enums;
+using Foundation.Core.BusinessLayer.Manager;
 using Component.Telecare.Connection.Contracts;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Navigation.Contracts;
 
-using PermissionModel = Component.Permission.Abstractions.Models.Permission;
+using PermissionModel = Foundation.Core.BusinessLayer.Manager.Permission;
 
 namespace DRALADEX.Core.ViewModels.Permission
 {

@@ -10,7 +10,7 @@ using Xamarin.Essentials;
 using Component.Branding.Enums;
 using Component.Branding.Services;
 using Component.Contracts;
-using Component.Permission.Abstractions.Enums;
+using Foundation.Core.BusinessLayer.Manager;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Utilities;

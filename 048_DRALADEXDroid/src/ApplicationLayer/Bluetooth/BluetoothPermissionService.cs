@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Android.OS;
 
 using Component.Permission.Abstractions.Bluetooth;
+using PermissionStatus = Foundation.Core.BusinessLayer.Manager.PermissionStatus;
 
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Notifications;

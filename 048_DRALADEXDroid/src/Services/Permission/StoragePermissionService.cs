@@ -1,8 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Component.Permission.Abstractions;
-using Component.Permission.Abstractions.Enums;
-using Component.Permission.Abstractions.Models;
+using Foundation.Core.BusinessLayer.Manager;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Permission;

@@ -1,3 +1,5 @@
+using Microsoft.Maui.Graphics;
+
 namespace DRALADEX.Core.Interfaces.Views.Utilities
 {
     /// <summary>

@@ -1,4 +1,5 @@
 using Component.Contracts;
+using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Models.DataSender;
 
 namespace DRALADEX.Core.Services.DBManager.DataSender;

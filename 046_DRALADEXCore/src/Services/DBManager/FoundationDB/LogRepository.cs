@@ -115,8 +115,8 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB
 
         public IEnumerable<LogMessage> GetAllEntries()
         {
-            // The stored Type string is passed back unchanged, not parsed to the original type.
-            return Table.ToList().Select(dao => new LogMessage { Timestamp = dao.Timestamp, Content = dao.Content, Type = dao.Type });
+            // The Type is stored by name (StoreEntry) and read back as the message type.
+            return Table.ToList().Select(dao => new LogMessage { Timestamp = dao.Timestamp, Content = dao.Content, Type = Enum.TryParse(dao.Type, out LogMessageType type) ? type : default });
         }
     }
 }

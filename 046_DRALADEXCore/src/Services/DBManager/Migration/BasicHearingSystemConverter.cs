@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;

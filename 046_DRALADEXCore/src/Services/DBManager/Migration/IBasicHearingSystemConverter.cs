@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using Foundation.Core.Models;
 using System.Collections.Generic;

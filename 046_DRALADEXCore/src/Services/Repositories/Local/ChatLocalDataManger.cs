@@ -1,4 +1,4 @@
-using DRALADEX.Core.Models.Chat;
+using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.DBManager;
 using System.Collections.Generic;
 

@@ -1,4 +1,4 @@
-using DRALADEX.Core.Models.Chat;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Services.Repositories.Local
 {

@@ -1,4 +1,6 @@
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;

@@ -1,6 +1,5 @@
 using Component.Contracts;
-using Component.Permission.Abstractions.Enums;
-using Component.Permission.Abstractions.Models;
+using Foundation.Core.BusinessLayer.Manager;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Permission;

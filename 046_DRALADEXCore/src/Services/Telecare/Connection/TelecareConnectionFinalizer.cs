@@ -4,6 +4,7 @@ using Component.Contracts.Models;
 using Component.DigitalAssistant.Interfaces;
 using Component.Telecare.Connection;
 using Component.Telecare.Connection.Contracts;
+using ConfigurationKeys = Component.Telecare.Connection.ConfigurationKeys;
 using Component.Consent;
 using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;

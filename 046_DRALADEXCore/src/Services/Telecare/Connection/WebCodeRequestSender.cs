@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Component.Http.Model;
-using Component.Http.Services.Contracts;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using Component.Http.Services.HttpManager;
 using DRALADEX.Core.LogCorrelation;
 using DRALADEX.Core.Models.WebService;

@@ -1,4 +1,5 @@
 using Component.Contracts;
+using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;

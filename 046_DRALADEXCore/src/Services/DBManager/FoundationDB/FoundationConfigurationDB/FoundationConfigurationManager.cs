@@ -1,4 +1,5 @@
 using Component.Branding.Abstractions.Enums;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using Component.Contracts.Models;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.EnumTypes;

@@ -1,5 +1,6 @@
 using DRALADEX.Core.EnumTypes;
 using Component.Branding.Abstractions.Enums;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using Component.Contracts.Models;
 using System;

@@ -3,6 +3,7 @@ using Component.Contracts.Models;
 using DRALADEX.Core.EnumTypes;
 using SQLite;
 using Component.Branding.Abstractions.Enums;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
 {

@@ -13,6 +13,10 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
         [PrimaryKey, AutoIncrement]
         public int Id { get; set; }
 
+        /// <summary>
+        /// Indexed because old-entry cleanup filters on Timestamp.
+        /// </summary>
+        [Indexed]
         public DateTime Timestamp { get; set; }
 
         /// <summary>

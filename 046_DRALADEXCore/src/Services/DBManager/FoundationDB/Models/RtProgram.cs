@@ -26,6 +26,8 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
         /// </summary>
         public bool CrosVcAvailableLeft { get; set; }
         public bool CrosVcAvailableRight { get; set; }
+        public bool CrosEnabledLeft { get; set; }
+        public bool CrosEnabledRight { get; set; }
         public bool VcAvailable { get; set; }
         public bool ScAvailable { get; set; }
         public int SoundControlShape { get; set; }

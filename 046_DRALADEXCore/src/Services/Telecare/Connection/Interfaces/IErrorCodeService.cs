@@ -1,4 +1,6 @@
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 
 namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces
 {

@@ -1,4 +1,4 @@
-using Component.Permission.Abstractions.Models;
+using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 

@@ -1,9 +1,11 @@
 using Component.Http.Model;
 using Component.Http.Services.HttpManager;
+using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
+using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Managers;
-using Component.Permission.Abstractions.Models;
+using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 

@@ -1,0 +1,15 @@
+using System.Threading.Tasks;
+using Component.Contracts;
+
+namespace Component.Consent.Abstraction.Services
+{
+    /// <summary>
+    /// Lets the user review and change the consents of a feature.
+    /// </summary>
+    public interface IConsentManagementService
+    {
+        Task ManageConsents(string featureKey);
+
+        Task ManageConsentStatus(string featureKey, INavigationParameters navigationParameters);
+    }
+}
