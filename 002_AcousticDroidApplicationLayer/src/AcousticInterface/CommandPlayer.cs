@@ -15,7 +15,7 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
     /// <summary>
     /// Plays PCM tones through AudioTrack and reports whether a tone can be played right now.
     /// </summary>
-    public class CommandPlayer : IAcousticAdapter, IAcousticDebugOptionProvider
+    public class CommandPlayer : IAcousticAdapter, Acoustic.Core.Internal.Contracts.IAcousticAdapter, IAcousticDebugOptionProvider
     {
         /// <summary>
         /// Upper bound on how long PlayToneAsync waits for the marker callback before completing
@@ -146,7 +146,15 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             ResetAudioRouting();
         }
 
-        public async Task PlayToneAsync(byte[] tone)
+        public Task PlayToneAsync(byte[] tone)
+        {
+            return PlayToneAsync(tone, CancellationToken.None);
+        }
+
+        /// <summary>
+        /// True once the track reached its end marker, false on timeout or error.
+        /// </summary>
+        public async Task<bool> PlayToneAsync(byte[] tone, CancellationToken cancellationToken)
         {
             var taskCompletionSource = new TaskCompletionSource<bool>();
             try
@@ -167,7 +175,7 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
                 // quickly.
                 _latestTaskCompletionSource = taskCompletionSource;
                 PlayTone(tone);
-                await taskCompletionSource.Task;
+                return await taskCompletionSource.Task;
             }
             catch (System.Exception exception)
             {
@@ -175,6 +183,7 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
                 // Errors are logged and not rethrown, so callers always get a task that completes
                 // normally.
                 taskCompletionSource.TrySetResult(false);
+                return false;
             }
         }
 

@@ -15,7 +15,7 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
         Speakerphone = 1,
     };
 
-    public class VolumeManager : IAcousticDebugOptionProvider, INativeVolumeManager
+    public class VolumeManager : IAcousticDebugOptionProvider, INativeVolumeManager, Acoustic.Core.Contracts.ISoundPlayManager
     {
         readonly AudioManager _audioManager;
         readonly int _deviceMaxVolume;
@@ -180,6 +180,39 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             // On versions before Android 6.0 only the Silent ringer mode is checked; vibrate does
             // not count.
             return dndActivated || ringerMode == RingerMode.Silent;
+        }
+
+        /// <summary>
+        /// The same checks, in the same order, as CommandPlayer.GetPlayStatus.
+        /// </summary>
+        public Acoustic.Core.Models.SoundPlayStatus GetPlayStatus()
+        {
+            if (IsCallInProgress())
+                return Acoustic.Core.Models.SoundPlayStatus.CallInProgress;
+
+            if (IsDoNotDisturbActivated())
+                return Acoustic.Core.Models.SoundPlayStatus.DoNotDisturb;
+
+            if (IsHeadsetConnected())
+                return Acoustic.Core.Models.SoundPlayStatus.WiredHeadsetConnected;
+
+            if (IsVolumeLow())
+                return Acoustic.Core.Models.SoundPlayStatus.VolumeTooLow;
+
+            if (IsVolumeHigh())
+                return Acoustic.Core.Models.SoundPlayStatus.VolumeTooHigh;
+
+            return Acoustic.Core.Models.SoundPlayStatus.Success;
+        }
+
+        public void SetDeviceStream(Acoustic.Core.Models.OutputStream outputStream)
+        {
+            DeviceStream = outputStream == Acoustic.Core.Models.OutputStream.Ring ? Stream.Ring : Stream.Music;
+        }
+
+        public Acoustic.Core.Models.OutputStream GetDeviceStream()
+        {
+            return DeviceStream == Stream.Ring ? Acoustic.Core.Models.OutputStream.Ring : Acoustic.Core.Models.OutputStream.Media;
         }
 
         public bool IsBluetothStreamingConnected()

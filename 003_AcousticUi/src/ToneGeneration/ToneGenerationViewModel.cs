@@ -201,10 +201,10 @@ namespace Acoustic.Ui.ToneGeneration
         /// </summary>
         async Task PlaySampleTone()
         {
-            AudibleTone handshakeTone = _acousticTone.GenerateControlTone(98, 255);
+            byte[] handshakeTone = _acousticTone.GenerateControlTone(98, 255);
             await _acousticAdapter.PlayToneAsync(handshakeTone);
 
-            AudibleTone dateofisssueTone = _acousticTone.GenerateControlTone(4, 255);
+            byte[] dateofisssueTone = _acousticTone.GenerateControlTone(4, 255);
             await _acousticAdapter.PlayToneAsync(dateofisssueTone);
         }
 

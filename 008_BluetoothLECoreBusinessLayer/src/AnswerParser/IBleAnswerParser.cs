@@ -15,6 +15,6 @@ namespace BluetoothLE.Core.BusinessLayer.AnswerParser
         /// <param name="uuid">uuid of the characteristic which raised the oberservable</param>
         /// <param name="answerData">response data</param>
         /// <returns>Parsed data object. Type of object depends on the uuid.</returns>
-        object Parse(string uuid, byte[] answerData);
+        dynamic Parse(string uuid, byte[] answerData);
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using BluetoothLE.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer.Configuration;
 
 #pragma warning disable 612
 namespace BluetoothLE.Core.BusinessLayer.AnswerParser

@@ -5,9 +5,9 @@ using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandsImplementations;
 using Foundation.Core.BusinessLayer;
-using Foundation.Core.BusinessLayer.CompanyBootstrapper;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.MetaInformation;
+using Foundation.Core.BusinessLayer.ServiceLocator;
 
 namespace BluetoothLE.Core.BusinessLayer.Bootstrapper
 {

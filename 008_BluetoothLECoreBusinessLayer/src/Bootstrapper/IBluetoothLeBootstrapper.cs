@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.ServiceLocator;
 
 namespace BluetoothLE.Core.BusinessLayer.Bootstrapper
 {

@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
+using EnumBleOperation = Foundation.Core.BusinessLayer.Commands.EnumBleOperation;
 
 namespace BluetoothLE.Core.BusinessLayer.Commands
 {

@@ -2,8 +2,8 @@ using System;
 using BluetoothLE.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
-using Foundation.Core.Diagnotics;
 using Plugin.BLE.Abstractions;
+using EnumBleOperation = Foundation.Core.BusinessLayer.Commands.EnumBleOperation;
 
 namespace BluetoothLE.Core.BusinessLayer.Commands
 {

@@ -1,6 +1,7 @@
 using BluetoothLE.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
+using EnumBleOperation = Foundation.Core.BusinessLayer.Commands.EnumBleOperation;
 
 namespace BluetoothLE.Core.BusinessLayer.Commands
 {

@@ -2,7 +2,7 @@ using System;
 using BluetoothLE.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
-using Foundation.Core.Diagnotics;
+using EnumBleOperation = Foundation.Core.BusinessLayer.Commands.EnumBleOperation;
 
 namespace BluetoothLE.Core.BusinessLayer.Commands
 {

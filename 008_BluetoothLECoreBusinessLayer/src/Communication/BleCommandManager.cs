@@ -9,7 +9,6 @@ using BluetoothLE.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.BleSupport;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.CommandProcessor;
-using Foundation.Core.BusinessLayer.LogUploader;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 
 using Plugin.BLE.Abstractions.Contracts;

@@ -6,11 +6,9 @@ using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.Logger;
-using Foundation.Core.BusinessLayer.Utils;
 using Plugin.BLE.Abstractions.Contracts;
 using BluetoothLE.Core.BusinessLayer.AnswerParser;
 using BluetoothLE.Core.BusinessLayer.Configuration;
-using Foundation.Core.BusinessLayer.LogUploader;
 
 namespace BluetoothLE.Core.BusinessLayer.Communication
 {

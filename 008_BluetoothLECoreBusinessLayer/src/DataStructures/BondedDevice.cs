@@ -1,5 +1,6 @@
 using System;
 using Foundation.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace BluetoothLE.Core.BusinessLayer.DataStructures
 {

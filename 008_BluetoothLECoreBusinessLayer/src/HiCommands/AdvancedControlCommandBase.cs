@@ -1,6 +1,7 @@
 using BluetoothLE.Core.BusinessLayer.HiCommands.Builder;
 using Foundation.Core.BusinessLayer;
 using JetBrains.Annotations;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands
 {

@@ -12,6 +12,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using HiService = BleWrapper.Core.Internals.GattServices.HiService;
+using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands
 {
@@ -187,7 +189,7 @@ namespace BluetoothLE.Core.BusinessLayer.HiCommands
 				retryExecution = false;
 
 				// A connected device skips the prompt, leaving discardCommand false.
-				if (hearingAid.ConnectionState != ConnectionState.Connected)
+				if (hearingAid.ConnectionState != ConnectionState.ReadyForUse)
 				{
 					Log.Error("Is not ready for use.", hearingAid.ToString());
 

@@ -1,8 +1,6 @@
 using System;
 using Foundation.Core.BusinessLayer.Commands;
 using BluetoothLE.Core.BusinessLayer.Commands;
-using BluetoothLE.Core.BusinessLayer.HiAdapter;
-using BluetoothLE.Core.Data.Internal.Tables;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands
 {

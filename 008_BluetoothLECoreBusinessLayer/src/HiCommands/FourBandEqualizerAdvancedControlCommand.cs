@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.Commands;
 using BluetoothLE.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands
 {

@@ -1,6 +1,7 @@
 using System;
 using Foundation.Core.BusinessLayer.Commands;
 using BluetoothLE.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands
 {

@@ -1,7 +1,5 @@
 using System;
 using BluetoothLE.Core.BusinessLayer.Commands;
-using BluetoothLE.Core.BusinessLayer.HiAdapter;
-using BluetoothLE.Core.Data.Internal.Tables;
 using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands

@@ -1,6 +1,7 @@
 using System;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataStructures;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace BluetoothLE.Core.BusinessLayer.Manager
 {   

@@ -1,12 +1,10 @@
 using System;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
-using Foundation.Core.BusinessLayer.Device.Internal;
 using Foundation.Core.BusinessLayer.Logger;
 using Plugin.BLE.Abstractions.Contracts;
 using BluetoothLE.Core.BusinessLayer.DataStructures.ActiveProgramInfo;
 using BluetoothLE.Core.BusinessLayer.DBManager;
-using BluetoothLE.Core.Data.Internal.Tables;
 
 namespace BluetoothLE.Core.BusinessLayer.Utilities
 {

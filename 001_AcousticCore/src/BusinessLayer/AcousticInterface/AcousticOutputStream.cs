@@ -19,6 +19,16 @@ namespace Acoustic.Core.BusinessLayer.AcousticInterface
         /// <summary>
         /// Represents the media output stream
         /// </summary>
-        Media
+        Media,
+
+        /// <summary>
+        /// The platform picks the stream itself
+        /// </summary>
+        Detect,
+
+        /// <summary>
+        /// Represents the assistant (music) output stream
+        /// </summary>
+        Assistant
     }
 }

@@ -201,8 +201,7 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
                 acousticTones.Add(controlTone);
                 
                 Log.TestAutomation($"Writing ARC: Type = {acousticCommand.GetType().Name}, ArcAddress = {hearingAid.ArcAddress}, " +
-                                   $"PairingAddress = {pairingAddress}, BrandId = {brandId}, Brand = {hearingAid.Configuration.Brand}, CommandId = {commandId}, Sniff suspend = {sniffSuspendCommand}",
-                                   hearingAid.ToString());
+                                   $"PairingAddress = {pairingAddress}, BrandId = {brandId}, Brand = {hearingAid.Configuration.Brand}, CommandId = {commandId}, Sniff suspend = {sniffSuspendCommand}, HearingAid = {hearingAid}");
             }
 
             // A single tone is played without merging; an empty list plays nothing.

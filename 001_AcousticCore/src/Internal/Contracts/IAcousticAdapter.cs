@@ -13,6 +13,6 @@ namespace Acoustic.Core.Internal.Contracts
         /// <summary>
         /// The result reports whether playback went through; cancellation may stop it early.
         /// </summary>
-        Task<bool> PlayToneAsync(byte[] tone, CancellationToken cancellationToken);
+        Task<bool> PlayToneAsync(byte[] tone, CancellationToken cancellationToken = default);
     }
 }

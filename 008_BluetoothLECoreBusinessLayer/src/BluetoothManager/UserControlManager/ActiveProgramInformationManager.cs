@@ -8,6 +8,9 @@ using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer;
 using BleWrapper.Core.Internals.GattServices;
 using Foundation.Core.BusinessLayer.Logger;
+using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+using HiService = BleWrapper.Core.Internals.GattServices.HiService;
+using System.Threading;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 {
@@ -32,7 +35,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         /// </summary>
         private async void OnConnectionStateChanged(object sender, ConnectionState e)
         {
-            if (e != ConnectionState.Connected)
+            if (e != ConnectionState.ReadyForUse)
             {
                 return;
             }
@@ -46,7 +49,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
             // escape to the caller's synchronization context.
             try
             {
-                await ((IBleHearingAidInternal)BleHearingAid).SubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange);
+                await ((IBleHearingAidInternal)BleHearingAid).SubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange, CancellationToken.None);
             }
             catch (Exception e1)
             {
@@ -60,7 +63,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         /// <returns>JobTask</returns>
         public async Task UpdateActiveProgramInfo()
         {
-            await ((IBleHearingAidInternal)BleHearingAid).ReadAsync(HiService.ActiveProgramInfo.Characteristic);
+            await ((IBleHearingAidInternal)BleHearingAid).ReadAsync(HiService.ActiveProgramInfo.Characteristic, CancellationToken.None);
         }
 
         /// <summary>
@@ -71,7 +74,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         public async Task StartNotification(EventHandler<ActiveProgramInformation> onActiveProgramInfoChange)
         {
             _onActiveProgramInfoChange = onActiveProgramInfoChange;
-            await ((IBleHearingAidInternal)BleHearingAid).SubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange);
+            await ((IBleHearingAidInternal)BleHearingAid).SubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange, CancellationToken.None);
             // Set only after the subscribe succeeds, so a failed subscribe is not retried on
             // reconnect.
             _wasSubscribed = true;
@@ -86,7 +89,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
             // Cleared before unsubscribing so a reconnect during the await does not subscribe
             // again.
             _wasSubscribed = false;
-            await ((IBleHearingAidInternal)BleHearingAid).UnsubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange);
+            await ((IBleHearingAidInternal)BleHearingAid).UnsubscribeAsync(HiService.ActiveProgramInfo.Characteristic, OnActiveProgramInfoChange, CancellationToken.None);
         }
 
         /// <summary>

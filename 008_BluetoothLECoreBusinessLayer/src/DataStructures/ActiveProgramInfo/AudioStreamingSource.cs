@@ -2,6 +2,7 @@ namespace BluetoothLE.Core.BusinessLayer.DataStructures.ActiveProgramInfo
 {
     using Foundation.Core.BusinessLayer.Commands;
     using System;
+    using Foundation.Core.BusinessLayer.Configuration;
 
     [Obsolete("Not used any more")]
     public class AudioStreamingSource

@@ -1,7 +1,6 @@
 using System;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
-using Foundation.Core.Data.Internal;
 using SQLite;
 
 namespace BluetoothLE.Core.BusinessLayer.DataStructures.ActiveProgramInfo

@@ -1,5 +1,6 @@
 using System;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandsImplementations
 {

@@ -1,5 +1,7 @@
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandsImplementations
 {

@@ -1,4 +1,5 @@
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandsImplementations
 {

@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.HiCommands;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandsImplementations
 {

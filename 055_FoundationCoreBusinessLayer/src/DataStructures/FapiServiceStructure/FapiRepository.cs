@@ -15,7 +15,7 @@ namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
         /// <summary>
         /// Contract version of the service; null when the service is not available.
         /// </summary>
-        public static Version GetContractVersion(int serviceId)
+        public static Version GetContractVersion(uint serviceId)
         {
             return AvailableFapiServices?.FirstOrDefault(s => s.ServiceId == serviceId)?.Version;
         }

@@ -18,13 +18,14 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
     using Foundation.Core.BusinessLayer.Locator;
     using Foundation.Core.BusinessLayer.Logger;
     using Foundation.Core.Models;
+    using BabyBoomer = Foundation.Core.Models.BabyBoomer;
     using FapiAccessLayer;
     using System.Runtime.CompilerServices;
     using FapiAccessLayer.ProductFapiConfiguration.PowerManagement;
-    using FapiAccessLayer.ProductFapiConfiguration.Wireless;
+    using static FapiAccessLayer.ProductFapiConfiguration.Wireless;
     using FapiAccessLayer.ProductFapiService;
-    using FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
-    using FapiAccessLayer.ProductFapiService.Wireless;
+    using static FapiAccessLayer.ProductFapiService.UserConfigurableFeatures;
+    using static FapiAccessLayer.ProductFapiService.Wireless;
     using FapiProtocol.Core.Models;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
     using Options = Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration;

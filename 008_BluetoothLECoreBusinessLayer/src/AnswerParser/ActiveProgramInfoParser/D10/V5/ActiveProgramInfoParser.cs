@@ -7,6 +7,7 @@ using Consumer = BluetoothLE.Core.BusinessLayer.DataStructures.ActiveProgramInfo
 using BluetoothLE.Core;
 using BluetoothLE.Core.BusinessLayer.DataStructures.D10.V5;
 using BluetoothLE.Core.BusinessLayer.Manager;
+using Foundation.Core.BusinessLayer.Configuration;
 
 
 namespace BluetoothLE.Core.BusinessLayer.AnswerParser.ActiveProgramInfoParser.D10.V5

@@ -1,5 +1,4 @@
 using System;
-using BluetoothLE.Core.DeviceData;
 using Foundation.Core.BusinessLayer.Commands;
 
 namespace BluetoothLE.Core.DeviceMock.Characteristic

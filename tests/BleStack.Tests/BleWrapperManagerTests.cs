@@ -1,0 +1,79 @@
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Foundation.Core.Models;
+using Xunit;
+
+namespace BleStack.Tests
+{
+    /// <summary>
+    /// Jobs 13, 14, 15, 16, 23, 51: 006's managers write the basic control command and read the
+    /// active program info of a simulated hearing aid.
+    /// </summary>
+    [Collection("Ble")]
+    public class BleWrapperManagerTests
+    {
+        // Active program info v2 (20 bytes): program 3 in bits 4-6 of byte 0, battery code 5 in bits 0-2 of byte 4.
+        private static byte[] ActiveProgramInfo()
+        {
+            var data = new byte[20];
+            data[0] = 0x30;
+            data[4] = 0x05;
+            return data;
+        }
+
+        [Fact]
+        public async Task Volume_IsWrittenAsBasicControlCommand()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+            var volume = Volume.FromSlider(10);
+
+            Assert.True(await aid.HearingSystem.VolumeManager.WriteVolumeAsync(volume, CancellationToken.None));
+
+            Assert.Equal(new byte[] { 0x04, volume.Position }, aid.BasicControlCommand.WrittenValues.Last());
+        }
+
+        [Fact]
+        public async Task Program_IsWrittenAsBasicControlCommand()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+
+            Assert.True(await aid.HearingSystem.ProgramManager.WriteProgramAsync((ProgramId)2, CancellationToken.None));
+
+            Assert.Equal(new byte[] { 0x05, 2 }, aid.BasicControlCommand.WrittenValues.Last());
+        }
+
+        [Fact]
+        public async Task SoundBalance_IsWrittenAsBasicControlCommand()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+            var balance = SoundBalance.FromPercentage(75);
+
+            Assert.True(await aid.HearingSystem.SoundBalanceManager.WriteSoundBalanceAsync(balance, CancellationToken.None));
+
+            Assert.Equal(new byte[] { 0x06, balance.Position }, aid.BasicControlCommand.WrittenValues.Last());
+        }
+
+        [Fact]
+        public async Task TinnitusVolume_IsWrittenAsBasicControlCommand()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+            var tinnitus = TinnitusVolume.FromSlider(4);
+
+            Assert.True(await aid.HearingSystem.TinnitusManager.WriteTinnitusVolumeAsync(tinnitus, CancellationToken.None));
+
+            Assert.Equal(new byte[] { 0x07, tinnitus.Position }, aid.BasicControlCommand.WrittenValues.Last());
+        }
+
+        [Fact]
+        public async Task Battery_IsReadFromActiveProgramInfo()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+
+            var battery = await aid.HearingSystem.BatteryManager.GetBatteryLevelAsync(
+                Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, CancellationToken.None);
+
+            Assert.Equal(80, battery.Percentage);
+        }
+    }
+}
