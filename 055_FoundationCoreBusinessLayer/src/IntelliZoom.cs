@@ -16,6 +16,18 @@ namespace Foundation.Core.BusinessLayer
         Plus08,
         Plus14,
         Plus20,
-        Plus28
+        Plus28,
+
+        // the aid's steps 1 to 10 as the FAPI commands name them
+        Local148 = Min34,
+        Local158 = Min28,
+        Local168 = Min22,
+        Local178 = Min16,
+        Local188 = Min10,
+        Local2s = Min04,
+        Local3s = Plus02,
+        Local4s = Plus08,
+        Local56s = Plus14,
+        Local8s = Plus20
     }
 }

@@ -42,6 +42,7 @@ namespace FoundationUI.Core.Bootstrapper {
                 .SingleInstance();
             locator.RegisterType<CenteredNotificationViewModelBuilder>();
             locator.RegisterType<TopNotificationViewModelBuilder>();
+            locator.RegisterType<NotificationViewModelGenericBuilder>();
 
             locator.RegisterType<NotificationDebugViewViewModel>();
         }

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.Execution;
-using Foundation.Core.BusinessLayer.Extensions;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Ui.MVVM;

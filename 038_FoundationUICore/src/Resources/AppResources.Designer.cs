@@ -131,5 +131,14 @@ namespace FoundationUI.Core.Resources {
                 return ResourceManager.GetString("MockPage_Title", resourceCulture);
             }
         }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Real Device.
+        /// </summary>
+        internal static string RealDevice_Title {
+            get {
+                return ResourceManager.GetString("RealDevice_Title", resourceCulture);
+            }
+        }
     }
 }

@@ -38,6 +38,12 @@ namespace Foundation.Core.BusinessLayer.Configuration
         EnumHighGain,
         EnumMidLowGain,
         EnumLowGain,
-        EnumMidHighGain
+        EnumMidHighGain,
+
+        // the bands as the FAPI commands name them
+        Band1_250Hz = Band1,
+        Band2_1000Hz = Band2,
+        Band3_2800Hz = Band3,
+        Band4_8200Hz = Band4
     }
 }

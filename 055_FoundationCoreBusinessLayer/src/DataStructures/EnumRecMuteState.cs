@@ -6,6 +6,14 @@ namespace Foundation.Core.BusinessLayer.DataStructures
     public enum EnumRecMuteState
     {
         UnMuted,
-        Muted
+        Muted,
+
+        // names the FAPI commands use
+        Unmute = UnMuted,
+        Mute = Muted,
+        Off = UnMuted,
+        On = Muted,
+        NotActive = UnMuted,
+        Active = Muted
     }
 }

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FoundationUI.Core.Views.MainDrawer
 {
-    [XamlFilePath("Views\\MainDrawer\\MainDrawerPage.xaml")]
     public partial class MainDrawerPage : MasterDetailPage
     {
         /// <summary>

@@ -2,7 +2,6 @@ using Xamarin.Forms.Xaml;
 
 namespace FoundationUI.Core.Views.MainDrawer
 {
-    [XamlFilePath("Views\\MainDrawer\\MasterPage.xaml")]
     public partial class MasterPage : MasterContentPage
     {
         /// <summary>

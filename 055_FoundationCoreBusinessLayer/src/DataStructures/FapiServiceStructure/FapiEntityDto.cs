@@ -6,11 +6,11 @@ namespace Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure
     /// </summary>
     public class FapiEntityDto
     {
-        public FapiEntityDto(string name, int id, int numberOfBits, int numberOfVectorElements, FapiEntityType type, bool isProgramDependent)
+        public FapiEntityDto(string name, int id, uint numberOfBits, int numberOfVectorElements, FapiEntityType type, bool isProgramDependent)
         {
             Name = name;
             Id = id;
-            NumberOfBits = numberOfBits;
+            NumberOfBits = (int)numberOfBits;
             NumberOfVectorElements = numberOfVectorElements;
             EntityType = type;
             IsProgramDependent = isProgramDependent;

@@ -10,15 +10,25 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private DataStructures.Configuration.Configuration _configFileDto;
 
+        private DataStructures.ConfigFile _configFile;
+
         public GetConfigurationFileHiCommandBuilder WithConfigFileDto(DataStructures.Configuration.Configuration value)
         {
             _configFileDto = value;
             return this;
         }
 
+        public GetConfigurationFileHiCommandBuilder WithConfigFileDto(DataStructures.ConfigFile value)
+        {
+            _configFile = value;
+            return this;
+        }
+
         public GetConfigurationFileHiCommand Build() =>
-            HasHearingAids
-                ? new GetConfigurationFileHiCommand(Left, Right, _configFileDto)
-                : new GetConfigurationFileHiCommand(EarSide, _configFileDto);
+            _configFile != null
+                ? (HasHearingAids ? new GetConfigurationFileHiCommand(Left, Right, _configFile) : new GetConfigurationFileHiCommand(EarSide, _configFile))
+                : HasHearingAids
+                    ? new GetConfigurationFileHiCommand(Left, Right, _configFileDto)
+                    : new GetConfigurationFileHiCommand(EarSide, _configFileDto);
     }
 }

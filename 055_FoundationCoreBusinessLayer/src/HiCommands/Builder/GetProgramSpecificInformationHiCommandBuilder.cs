@@ -10,15 +10,25 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private DataStructures.Configuration.Configuration _configFileDto;
 
+        private DataStructures.ConfigFile _configFile;
+
         public GetProgramSpecificInformationHiCommandBuilder WithConfigFileDto(DataStructures.Configuration.Configuration value)
         {
             _configFileDto = value;
             return this;
         }
 
+        public GetProgramSpecificInformationHiCommandBuilder WithConfigFileDto(DataStructures.ConfigFile value)
+        {
+            _configFile = value;
+            return this;
+        }
+
         public GetProgramSpecificInformationHiCommand Build() =>
-            HasHearingAids
-                ? new GetProgramSpecificInformationHiCommand(Left, Right, _configFileDto)
-                : new GetProgramSpecificInformationHiCommand(EarSide, _configFileDto);
+            _configFile != null
+                ? (HasHearingAids ? new GetProgramSpecificInformationHiCommand(Left, Right, _configFile) : new GetProgramSpecificInformationHiCommand(EarSide, _configFile))
+                : HasHearingAids
+                    ? new GetProgramSpecificInformationHiCommand(Left, Right, _configFileDto)
+                    : new GetProgramSpecificInformationHiCommand(EarSide, _configFileDto);
     }
 }

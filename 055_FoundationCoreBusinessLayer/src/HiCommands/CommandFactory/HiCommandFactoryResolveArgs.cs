@@ -11,5 +11,10 @@ namespace Foundation.Core.BusinessLayer.HiCommands.CommandFactory
         public IHiCommand HiCommand { get; set; }
 
         public IList<T> HiCommandBuffer { get; set; }
+
+        /// <summary>
+        /// Type of the HiCommand to resolve.
+        /// </summary>
+        public System.Type HiCommandType => HiCommand?.GetType();
     }
 }

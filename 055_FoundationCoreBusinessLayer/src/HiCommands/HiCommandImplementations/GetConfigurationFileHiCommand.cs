@@ -21,6 +21,23 @@ namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
             ConfigFileDto = configFileDto;
         }
 
+        public GetConfigurationFileHiCommand(IBasicHearingAid left, IBasicHearingAid right, DataStructures.ConfigFile configFile)
+            : base(left, right)
+        {
+            ConfigFile = configFile;
+        }
+
+        public GetConfigurationFileHiCommand(EnumEarSide earSide, DataStructures.ConfigFile configFile)
+            : base(earSide)
+        {
+            ConfigFile = configFile;
+        }
+
         public DataStructures.Configuration.Configuration ConfigFileDto { get; }
+
+        /// <summary>
+        /// The configuration file the FAPI command fills (the form the BLE core reads).
+        /// </summary>
+        public DataStructures.ConfigFile ConfigFile { get; }
     }
 }

@@ -22,5 +22,10 @@ namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
         }
 
         public BabyBoomerMode BabyBoomerMode { get; }
+
+        /// <summary>
+        /// The mode as the aid's enable value: Boost is Enable1, Relax is Enable2.
+        /// </summary>
+        public DataStructures.BabyBoomerEnable BabyBoomerEnable => (DataStructures.BabyBoomerEnable)BabyBoomerMode;
     }
 }

@@ -25,6 +25,11 @@ namespace Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations
 
         public Program Program { get; }
 
+        /// <summary>
+        /// Slot of the program.
+        /// </summary>
+        public DataStructures.EnumProgramId ProgramId => (DataStructures.EnumProgramId)Program.Id;
+
         public bool Availability { get; }
     }
 }

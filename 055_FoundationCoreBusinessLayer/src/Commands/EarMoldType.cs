@@ -1,4 +1,4 @@
-namespace Foundation.Core.BusinessLayer.DataStructures.FittingParameters
+namespace Foundation.Core.BusinessLayer.Commands
 {
     /// <summary>
     /// Ear mold of the acoustic coupling; the aid's step n reads as n + 1, None stands for unread.

@@ -1,4 +1,4 @@
-namespace Foundation.Core.BusinessLayer.DataStructures.FittingParameters
+namespace Foundation.Core.BusinessLayer.Commands
 {
     /// <summary>
     /// Vent of the acoustic coupling, in the order of the aid's steps.

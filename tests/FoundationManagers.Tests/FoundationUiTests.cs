@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Threading;
+using DryIoc;
+using Foundation.Core;
+using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.ServiceLocator;
+using Foundation.Core.Ui.Bootstrapper;
+using Foundation.Core.Ui.MetaInformation;
+using Foundation.Core.Ui.MVVM;
+using Foundation.Core.Ui.Navigation;
+using Foundation.Locator.DryIoc;
+using FoundationUI.Core.Bootstrapper;
+using FoundationUI.Core.Notifications;
+using Xamarin.Forms;
+using Xunit;
+
+namespace FoundationManagers.Tests
+{
+    /// <summary>
+    /// The Foundation UI as the app wires it: the locator, the foundation services and both UI
+    /// bootstrappers, on a navigation page without a screen.
+    /// </summary>
+    public class FoundationUiTests
+    {
+        public class ScreenViewModel : PropertyChangedHandlerBase, INotificationSupport
+        {
+            public NotificationViewModel NotificationViewModel { get; set; }
+        }
+
+        private static (ILocator locator, FormsNavigationWrapper platformNavigation) StartUi()
+        {
+            Forms.Init(null, null);
+            var container = new DryIocLocatorAdapter(new Container());
+            BasicLocator.Initialize(container);
+            FoundationBase.Init(container, container);
+            ILocator locator = Locator.Current;
+            FoundationCoreUiBootstrapper.Create().RegisterFoundationUiClasses(locator);
+            new FoundationUiBootstrapper().RegisterFoundationUiClasses(locator);
+            foreach (var onInitialized in container.GetAllOnInitializedListener().ToList())
+            {
+                onInitialized(container);
+            }
+
+            var platformNavigation = (FormsNavigationWrapper) locator.Resolve<IPlatformNavigationProvider>();
+            platformNavigation.SetCurrentNavigation(new ContentPage());
+            return (locator, platformNavigation);
+        }
+
+        [Fact]
+        public void Navigate_PushesThePageMappedToTheViewModel()
+        {
+            var (locator, platformNavigation) = StartUi();
+            var navigationService = locator.Resolve<INavigationService<PropertyChangedHandlerBase>>();
+
+            navigationService.Navigate<MetaInformationViewModel>();
+
+            var shown = platformNavigation.GetCurrentNavigationPage().CurrentPage;
+            Assert.IsType<MetaInformationPage>(shown);
+            Assert.IsType<MetaInformationViewModel>(shown.BindingContext);
+        }
+
+        [Fact]
+        public void TopNotification_AppearsOnTheCurrentScreenAndIsDismissed()
+        {
+            var (locator, _) = StartUi();
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(ScreenViewModel), typeof(ContentPage)));
+            var screen = new ScreenViewModel();
+            locator.Resolve<INavigationService<PropertyChangedHandlerBase>>().Navigate(screen);
+
+            locator.CreateInstance<NotificationDebugViewViewModel>().TriggerTopNotificationCommand.Execute(null);
+            SpinWait.SpinUntil(() => screen.NotificationViewModel != null, TimeSpan.FromSeconds(5));
+            var shown = Assert.IsType<TopNotificationViewModel>(screen.NotificationViewModel);
+
+            shown.PopupFooterViewModel.PopupFooterButtonViewModel1.Command.Execute(null);
+            SpinWait.SpinUntil(() => screen.NotificationViewModel == null, TimeSpan.FromSeconds(5));
+            Assert.Null(screen.NotificationViewModel);
+        }
+    }
+}
