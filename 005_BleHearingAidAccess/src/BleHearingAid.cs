@@ -10,6 +10,7 @@ using Plugin.BLE.Abstractions;
 using Plugin.BLE.Abstractions.Contracts;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using ILogger = Logger.Contracts.ILogger;
+using OperationSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 
 namespace BleHearingAidAccess
 {
@@ -283,7 +284,7 @@ namespace BleHearingAidAccess
             var state = false;
             try
             {
-                var isAndroidPlatform = _environmentInfo.OperationSystem == EnumPlatform.Android;
+                var isAndroidPlatform = _environmentInfo.OperationSystem == OperationSystem.Android;
                 var devicesBonded = await _bleAdapter.GetDevices();
                 if (isAndroidPlatform)
                 {

@@ -10,6 +10,7 @@ using Plugin.BLE.Abstractions.Contracts;
 using Plugin.BLE.Abstractions.EventArgs;
 using ILogger = Logger.Contracts.ILogger;
 using AppOperatingSystem = BleHearingAidAccess.Contracts.AppOperatingSystem;
+using OperationSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 
 namespace BleHearingAidAccess
 {
@@ -178,10 +179,10 @@ namespace BleHearingAidAccess
             EnvironmentInfo environment = GetEnvironemtInfo();
             switch (environment.OperationSystem)
             {
-                case EnumPlatform.Android:
-                    return BleHearingAidAccess.Contracts.AppOperatingSystem.Android;
-                case EnumPlatform.IOS:
-                    return BleHearingAidAccess.Contracts.AppOperatingSystem.Ios;
+                case OperationSystem.Android:
+                    return AppOperatingSystem.Android;
+                case OperationSystem.Ios:
+                    return AppOperatingSystem.Ios;
                 default:
                     // Platforms other than Android and iOS make the OperatingSystem property throw
                     // on every read.

@@ -74,6 +74,8 @@ namespace TELVAVEL.CloudProgrammer
         /// </summary>
         public virtual void RegisterDependencies()
         {
+            Mvx.RegisterSingleton<ILogger>(_logger);
+            Mvx.RegisterSingleton<IBleHearingAidAccess>(_bleHearingAidAccess);
             Mvx.RegisterSingleton<IHubConnectionWrapperFactory>(Mvx.IocConstruct<HubConnectionWrapperFactory>);
             Mvx.RegisterSingleton<ICloudConnectionService>(Mvx.IocConstruct<CloudConnectionService>);
         }

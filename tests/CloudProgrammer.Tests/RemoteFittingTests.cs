@@ -2,9 +2,18 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using CloudProgrammer.Contracts;
+using BleHearingAidAccess;
+using BluetoothLE.Core.BusinessLayer.Communication;
 using CloudProgrammerHub;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DBManager;
+using Foundation.Core.BusinessLayer.MetaInformation;
+using Plugin.BLE;
+using Plugin.BLE.Abstractions;
+using SQLite;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using Xunit;
+using OperatingSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 
 namespace CloudProgrammer.Tests
 {
@@ -18,14 +27,24 @@ namespace CloudProgrammer.Tests
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(15);
 
         /// <summary>
-        /// Wired as the app's bootstrapper registers the cloud programmer classes.
+        /// Wired as the app's bootstrapper registers the cloud programmer classes; the hearing aid access
+        /// reaches the simulated left aid, stored as paired monaural left.
         /// </summary>
-        private static (CloudProgrammerService, CloudConnectionService) CreateService(FakeHearingAidAccess access)
+        private static (CloudProgrammerService, CloudConnectionService) CreateService(SimulatedProgrammingAid aid)
         {
             var logger = new Logger.Logger(new Logger.LogMessagePopulator(), new Logger.LogMessageWriter());
             var optionsProvider = new OptionsProvider();
             var delayedCallback = new DelayedCallback(optionsProvider, logger);
             var signalRClient = new SignalRClient.SignalRClient(logger, new SignalRClient.HubConnectionWrapperFactory(), delayedCallback);
+            var configuration = new FoundationConfigurationManager(new SQLiteConnection(":memory:"))
+            {
+                RfAddressLeft = aid.Device.Id.ToString(),
+                PairedHiSide = EnumEarSide.SideLeft
+            };
+            var environment = new EnvironmentInfoProvider { EnvironmentInformation = new EnvironmentInfo { OperationSystem = OperatingSystem.Android, Version = new Version(13, 0) } };
+            AppData.ApplicationPlatform = EnumPlatform.ANDROID; // as 037's FoundationBootstrapper sets it
+            var access = new BleHearingAidAccess.BleHearingAidAccess(CrossBluetoothLE.Current, new TaltalinProgrammingServiceFactory(CrossBluetoothLE.Current, logger),
+                logger, environment, configuration, new PairedHis(), new BleAdapter(), new PhoneBondingAdapter());
             var connectionService = new CloudConnectionService(logger, access, delayedCallback, signalRClient, new SemaphoreSlimWrapper());
             return (new CloudProgrammerService(connectionService, access, logger, optionsProvider), connectionService);
         }
@@ -48,14 +67,14 @@ namespace CloudProgrammer.Tests
         public async Task AcceptedRequest_RelaysHubFrameToHearingAidAndAnswerBack()
         {
             await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, Frame = "10-20-30", AnswerLength = 3, StepDelayMs = 100 });
-            var access = new FakeHearingAidAccess();
-            var (service, _) = CreateService(access);
+            var aid = new SimulatedProgrammingAid();
+            var (service, _) = CreateService(aid);
 
             Assert.True(await Setup(service, hub, ConfirmationResult.Yes));
             var answer = await hub.Session.FrameAnswer.Task.WaitAsync(Timeout);
             await service.StopProgrammerService();
 
-            Assert.Equal(new byte[] { 0x10, 0x20, 0x30 }, access.LeftAid.Frames.Single());
+            Assert.Equal(new byte[] { 0x10, 0x20, 0x30 }, aid.DataTransmit.WrittenValues.Single());
             Assert.Equal(new byte[] { 0xEF, 0xDF, 0xCF }, answer.AnswerData);
             Assert.Equal(CloudProErrorCode.None, answer.ErrorCode);
         }
@@ -64,8 +83,8 @@ namespace CloudProgrammer.Tests
         public async Task DeclinedRequest_SetsUpNoSession()
         {
             await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
-            var access = new FakeHearingAidAccess();
-            var (service, connectionService) = CreateService(access);
+            var aid = new SimulatedProgrammingAid();
+            var (service, connectionService) = CreateService(aid);
 
             Assert.True(await Setup(service, hub, ConfirmationResult.No));
             var confirmation = await hub.Session.ConfirmationAnswer.Task.WaitAsync(Timeout);
@@ -73,7 +92,7 @@ namespace CloudProgrammer.Tests
 
             Assert.Equal(ConfirmationResult.No, confirmation.Result);
             Assert.Null(connectionService.CurrentConfirmedSession);
-            Assert.Equal(0, access.LeftAid.ConnectCalls);
+            Assert.Equal(DeviceState.Disconnected, aid.Device.State);
         }
     }
 }
