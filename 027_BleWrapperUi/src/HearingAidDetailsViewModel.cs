@@ -1,16 +1,11 @@
 using BleWrapper.Core.Contracts;
 using Foundation.Core;
-using Foundation.Core.Assets;
 using Foundation.Core.BusinessLayer;
-using Foundation.Core.BusinessLayer.Connection.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.Exception;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Models;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using Foundation.Core.Ui.Navigation.Settings.Views;
-using Foundation.Core.Ui.Navigation.Views;
 using System;
 using System.Text;
 using System.Threading;

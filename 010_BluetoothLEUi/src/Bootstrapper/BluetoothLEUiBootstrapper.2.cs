@@ -2,7 +2,7 @@ using BluetoothLE.Ui.BleWraper;
 using BluetoothLE.Ui.BleWrapper;
 using BluetoothLE.Ui.DeviceInformation;
 using BluetoothLE.Ui.DeviceMock;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.MetaInformation;
 using Foundation.Core.BusinessLayer.ServiceLocator;
@@ -13,7 +13,7 @@ using System.Collections.Generic;
 
 namespace BluetoothLE.Ui.Bootstrapper
 {
-    public class BluetoothLEUiBootstrapper
+    public partial class BluetoothLeUiBootstrapper
     {
         public void RegisterBluetoothLEUiClasses(ILocator locator)
         {
@@ -143,11 +143,6 @@ namespace BluetoothLE.Ui.Bootstrapper
                 NavigationMapping<Type, Type>.FromTypes(typeof (BLEWrapperDetailsViewModel), typeof (BLEWrapperDetailsPage))
             };
             navigationMappingsService.RegisterMappings(navigationMappings);
-        }
-
-        public static BluetoothLEUiBootstrapper Create()
-        {
-            return new BluetoothLEUiBootstrapper();
         }
     }
 }

@@ -2,16 +2,17 @@ using BluetoothLE.Ui.DeviceInformation;
 using System;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.MetaInformation;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Xamarin.Forms;
 
 namespace BluetoothLE.Ui.Bootstrapper
 {
-    public class BluetoothLeUiBootstrapper
+    public partial class BluetoothLeUiBootstrapper
     {
         #region Methods
 

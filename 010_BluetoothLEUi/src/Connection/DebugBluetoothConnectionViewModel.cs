@@ -8,7 +8,6 @@ using BluetoothLE.Core.BusinessLayer.Communication;
 using BluetoothLE.Core.BusinessLayer.Configuration;
 using BluetoothLE.Core.BusinessLayer.PairingManager;
 using BluetoothLE.Core.BusinessLayer.Utilities;
-using BluetoothLE.Ui.Navigation;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.BusinessLayer.Utilities;

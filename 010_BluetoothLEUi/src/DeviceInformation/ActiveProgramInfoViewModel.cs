@@ -6,12 +6,8 @@ using System.Reflection;
 using System.Threading;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Models;
-using BluetoothLE.Ui.Resources;
-using Foundation.Core.BusinessLayer.Assets;
-using Foundation.Core.BusinessLayer.Calculations;
+using FoundationUI.Core.Resources;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.DataStructures.Interfaces;
-using Foundation.Core.BusinessLayer.DataStructures.Timing;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
@@ -190,7 +186,7 @@ namespace BluetoothLE.Ui.DeviceInformation
                 // ArcAddressChanged is subscribed below.
                 foreach (var ha in bleHearingSystem.HearingAids)
                 {
-                    await bleHearingSystem.AcousticAddressManager.GetArcAddressAsync(ha.Side);
+                    await bleHearingSystem.AcousticAddressManager.GetArcAddressAsync(ha.Side, default);
                 }
 
                 // From here on, every manager event feeds one field of the matching ear's snapshot

@@ -1,5 +1,5 @@
 using System.Collections.ObjectModel;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.Ui.MVVM;
@@ -48,7 +48,7 @@ namespace BluetoothLE.Ui.DeviceInformation
 
         public DeviceViewModel(INavigationService<PropertyChangedHandlerBase> navigationService)
         {
-            Title = Resources.AppResources.RealDevice_Title;
+            Title = AppResources.RealDevice_Title;
             _navigationService = navigationService;
             // Taken before InitOptions, because the Open actions read _locator when they run.
             _locator = BasicLocator.CurrentBasic;

@@ -2,7 +2,7 @@ using System.Reflection;
 using BluetoothLE.Core.DeviceMock.Data;
 using BluetoothLE.Core.DeviceMock.Manager;
 using Foundation.Core.Ui.MVVM;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 
 namespace BluetoothLE.Ui.DeviceMock
 {

@@ -1,7 +1,6 @@
 using BluetoothLE.Core.DeviceMock.Data;
 using BluetoothLE.Core.DeviceMock.Manager;
-using BluetoothLE.Core.DeviceMock.Model.General;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Foundation.Core.Ui.MVVM;
 using System;
 using System.Collections.ObjectModel;

@@ -2,8 +2,7 @@ using System;
 using System.Reflection;
 using BluetoothLE.Core.DeviceMock.Data;
 using BluetoothLE.Core.DeviceMock.Manager;
-using BluetoothLE.Core.DeviceMock.Model.General;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Foundation.Core.Ui.MVVM;
 
 namespace BluetoothLE.Ui.DeviceMock

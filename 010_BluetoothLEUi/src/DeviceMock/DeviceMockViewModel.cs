@@ -1,6 +1,6 @@
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.Ui.MVVM;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
 using Foundation.Core.Ui.Navigation;

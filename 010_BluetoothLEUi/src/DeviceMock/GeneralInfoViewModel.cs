@@ -1,7 +1,7 @@
 using System.Reflection;
 using BluetoothLE.Core.DeviceMock.Data;
 using BluetoothLE.Core.DeviceMock.Manager;
-using BluetoothLE.Ui.Resources;
+using FoundationUI.Core.Resources;
 using Foundation.Core.Ui.MVVM;
 
 namespace BluetoothLE.Ui.DeviceMock

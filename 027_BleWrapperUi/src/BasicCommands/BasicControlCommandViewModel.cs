@@ -3,7 +3,6 @@ using BleWrapper.Core.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
-using Foundation.Core.BusinessLayer.DataStructures.Managers.VolumeManager;
 using Foundation.Core.Models;
 using Foundation.Core.Ui.MVVM;
 
@@ -110,7 +109,7 @@ namespace BleWrapper.Ui.BasicCommands
             TinnitusVolumeLeftSliderFinished = _commandFactoryService.CreateAsync(OnTinnitusLeftSliderFinished);
             TinnitusVolumeRightSliderFinished = _commandFactoryService.CreateAsync(OnTinnitusRightSliderFinished);
 
-            ProgramChangeButtonPressed = _commandFactoryService.CreateAsync<object>(OnProgramChange);
+            ProgramChangeButtonPressed = _commandFactoryService.CreateAsync(OnProgramChange);
 
             SoundBalanceLeftSliderFinished = _commandFactoryService.CreateAsync(OnSoundBalanceLeftSliderFinished);
             SoundBalanceRightSliderFinished = _commandFactoryService.CreateAsync(OnSoundBalanceRightSliderFinished);

@@ -1,21 +1,15 @@
 using BleWrapper.Core.Contracts;
-using BleWrapper.Core.Contracts.Statistic;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattServices.HiService;
 using BleWrapper.Core.Internals.Manager.BondingTableManager;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.DataStructures.Programs;
-using Foundation.Core.BusinessLayer.Extension;
-using Foundation.Core.BusinessLayer.Helpers;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;
-using Foundation.Core.Ui.Localization;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using Foundation.Core.Ui.Navigation.Alert;
-using Foundation.Core.Ui.Navigation.Views;
 using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
@@ -77,7 +71,7 @@ namespace BleWrapper.Ui.ReadFailure
             // before any parallel load starts.
             try
             {
-                await HearingSystem.ProgramManager.GetNumberOfProgramsAsync(side);
+                await HearingSystem.ProgramManager.GetNumberOfProgramsAsync(side, default);
             }
             catch (Exception exception)
             {
@@ -97,7 +91,7 @@ namespace BleWrapper.Ui.ReadFailure
                     {
                         // The upper bound of Next is exclusive, so slider values are 0 to 15.
                         var value = random.Next(0, 16);
-                        await HearingSystem.VolumeManager.WriteVolumeAsync(Volume.FromSlider((byte) value), receiverSide: receiverSide);
+                        await HearingSystem.VolumeManager.WriteVolumeAsync(Volume.FromSlider((byte) value), default, receiverSide);
                     }
                     catch (Exception e)
                     {
@@ -114,7 +108,7 @@ namespace BleWrapper.Ui.ReadFailure
                     try
                     {
                         var value = random.Next(0, 16);
-                        await HearingSystem.TinnitusManager.WriteTinnitusVolumeAsync(TinnitusVolume.FromSlider((byte) value), receiverSide: receiverSide);
+                        await HearingSystem.TinnitusManager.WriteTinnitusVolumeAsync(TinnitusVolume.FromSlider((byte) value), default, receiverSide);
                     }
                     catch (Exception e)
                     {
@@ -133,7 +127,7 @@ namespace BleWrapper.Ui.ReadFailure
                         // The range is 0 to 100 percent, and the byte cast leaves these values
                         // unchanged.
                         var value = random.Next(0, 101);
-                        await HearingSystem.SoundBalanceManager.WriteSoundBalanceAsync(SoundBalance.FromPercentage((int) (byte) value), receiverSide: receiverSide);
+                        await HearingSystem.SoundBalanceManager.WriteSoundBalanceAsync(SoundBalance.FromPercentage((int) (byte) value), default, receiverSide);
                     }
                     catch (Exception e)
                     {
@@ -150,7 +144,7 @@ namespace BleWrapper.Ui.ReadFailure
                     try
                     {
                         var value = random.Next(0, 101);
-                        await HearingSystem.CrosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromPercentage((int) (byte) value), receiverSide: receiverSide);
+                        await HearingSystem.CrosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromPercentage((int) (byte) value), default, receiverSide);
                     }
                     catch (Exception e)
                     {
@@ -168,7 +162,7 @@ namespace BleWrapper.Ui.ReadFailure
                 {
                     try
                     {
-                        await bondingTableManager.ReadBondingTableAsync();
+                        await bondingTableManager.ReadBondingTableAsync(default);
                     }
                     catch (Exception e)
                     {
@@ -184,7 +178,7 @@ namespace BleWrapper.Ui.ReadFailure
                 {
                     try
                     {
-                        await hearingAid.ReadAsync(ActiveProgramInfo.Characteristic, context: "StressCommunication");
+                        await hearingAid.ReadAsync(ActiveProgramInfo.Characteristic, default, "StressCommunication");
                     }
                     catch (Exception e)
                     {
@@ -202,8 +196,8 @@ namespace BleWrapper.Ui.ReadFailure
                     {
                         // Writes the pass index as one byte and reads it back. The index stays
                         // below 50, so it fits in a byte.
-                        await hearingAid.WriteAsync(AppData.Characteristic, new byte[] {(byte) i}, context: "StressCommunication");
-                        await hearingAid.ReadAsync(AppData.Characteristic, context: "StressCommunication");
+                        await hearingAid.WriteAsync(AppData.Characteristic, new byte[] {(byte) i}, default, "StressCommunication");
+                        await hearingAid.ReadAsync(AppData.Characteristic, default, "StressCommunication");
                     }
                     catch (Exception e)
                     {

@@ -95,7 +95,7 @@ namespace BluetoothLe.Fapi.Ui.BabyBoomer
             GetBabyBoomerAvailableCommand = _commandFactoryService.Create(GetBabyBoomerAvailable);
             // Only command built with a parameter type, because the allowed flag comes from the
             // view as a command parameter rather than a bound property.
-            SetBabyBoomerAllowedCommand = _commandFactoryService.Create<object>(SetBabyBoomerAllowed);
+            SetBabyBoomerAllowedCommand = _commandFactoryService.Create(SetBabyBoomerAllowed);
         }
         
 

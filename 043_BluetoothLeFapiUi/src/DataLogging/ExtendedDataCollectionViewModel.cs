@@ -3,15 +3,10 @@ using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using BluetoothLe.Fapi.Core;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands;
-using Foundation.Core.BusinessLayer.Communication;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
-using Foundation.Core.Ui.MVVM.Helper;
-using Foundation.Core.Ui.SystemAdapter;
-using Foundation.Core.BusinessLayer.SystemAdapter;
 
 namespace BluetoothLe.Fapi.Ui.DataLogging
 {

@@ -104,7 +104,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void ResolveCommands()
         {
             GetCbfsEnableCommand = _commandFactoryService.Create(GetCbfsEnabledState);
-            ToggleCbfsCommand = _commandFactoryService.Create<object>(ToggleCbfsEnabledState);
+            ToggleCbfsCommand = _commandFactoryService.Create(ToggleCbfsEnabledState);
             GetCbfsCr1OffsetCommand = _commandFactoryService.Create(GetCbfsCr1Offset);
             GetCbfsCr2OffsetCommand = _commandFactoryService.Create(GetCbfsCr2Offset);
             GetCbfsGainOffsetCommand = _commandFactoryService.Create(GetCbfsGainOffset);

@@ -91,7 +91,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 			GetDigitalAssistantAvailableCommand = _commandFactoryService.Create(GetDigitalAssistantAvailable);
 			// This command is the only generic one, because the page has to pass the desired flag
 			// state as its parameter.
-			ToggleDigitalAssistantSettingsChangedCommand = _commandFactoryService.Create<object>(ToggleDigitalAssistantSettingsChanged);
+			ToggleDigitalAssistantSettingsChangedCommand = _commandFactoryService.Create(ToggleDigitalAssistantSettingsChanged);
 			GetDigitalAssistantSettingsChangedCommand = _commandFactoryService.Create(GetDigitalAssistantSettingsChanged);
 			GetDigitalAssistantGuidCommand = _commandFactoryService.Create(GetDigitalAssistantGuid);
 			GetFourBandLevelMeterCommand = _commandFactoryService.Create(GetFourBandLevelMeter);

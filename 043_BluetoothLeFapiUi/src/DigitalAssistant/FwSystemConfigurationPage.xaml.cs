@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("DigitalAssistant\\FwSystemConfigurationPage.xaml")]
     public partial class FwSystemConfigurationPage : ContentPage
     {
         /// <summary>

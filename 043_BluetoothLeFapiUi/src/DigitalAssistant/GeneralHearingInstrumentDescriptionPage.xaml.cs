@@ -5,7 +5,6 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
 
-    [XamlFilePath("DigitalAssistant\\GeneralHearingInstrumentDescriptionPage.xaml")]
     public partial class GeneralHearingInstrumentDescriptionPage : ContentPage
     {
         /// <summary>

@@ -274,13 +274,13 @@ namespace BluetoothLe.Fapi.Ui.Tinnitus
         private void CreateCommands()
         {
             GetTinnitusNoiserStateCommand = _commandFactoryService.Create(GetTinnitusNoiserState);
-            SetTinnitusNoiserStateCommand = _commandFactoryService.Create<object>(SetTinnitusNoiserState);
+            SetTinnitusNoiserStateCommand = _commandFactoryService.Create(SetTinnitusNoiserState);
 
             GetTinnitusNoiserMicStateCommand = _commandFactoryService.Create(GetTinnitusNoiserMicState);
-            SetTinnitusNoiserMicStateCommand = _commandFactoryService.Create<object>(SetTinnitusNoiserMicState);
+            SetTinnitusNoiserMicStateCommand = _commandFactoryService.Create(SetTinnitusNoiserMicState);
 
             GetTinnitusOceanWaveStateCommand = _commandFactoryService.Create(GetTinnitusOceanWaveState);
-            SetTinnitusOceanWaveStateCommand = _commandFactoryService.Create<object>(SetTinnitusOceanWaveState);
+            SetTinnitusOceanWaveStateCommand = _commandFactoryService.Create(SetTinnitusOceanWaveState);
 
             GetTinnitusOceanWaveSettingStateCommand = _commandFactoryService.Create(GetTinnitusOceanWaveSettingState);
             // This setter takes no parameter, unlike the boolean setters. It sends
@@ -289,7 +289,7 @@ namespace BluetoothLe.Fapi.Ui.Tinnitus
             SetTinnitusOceanWaveSettingStateCommand = _commandFactoryService.Create(SetTinnitusOceanWaveSettingState);
 
             GetTinnitusOceanWaveSyncStateCommand = _commandFactoryService.Create(GetTinnitusOceanWaveSyncState);
-            SetTinnitusOceanWaveSyncStateCommand = _commandFactoryService.Create<object>(SetTinnitusOceanWaveSyncState);
+            SetTinnitusOceanWaveSyncStateCommand = _commandFactoryService.Create(SetTinnitusOceanWaveSyncState);
 
             GetTinnitusNoisePresetStateCommand = _commandFactoryService.Create(GetTinnitusNoisePresetState);
             // The noise preset setter works the same way as the ocean-wave setting setter. It

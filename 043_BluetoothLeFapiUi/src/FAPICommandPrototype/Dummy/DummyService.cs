@@ -38,9 +38,9 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.Dummy
             return task.Task;
         }
 
-        public Task<IList<ICharacteristic>> GetCharacteristicsAsync()
+        public Task<IReadOnlyList<ICharacteristic>> GetCharacteristicsAsync()
         {
-            var task = new TaskCompletionSource<IList<ICharacteristic>>();
+            var task = new TaskCompletionSource<IReadOnlyList<ICharacteristic>>();
             task.SetResult(new List<ICharacteristic>(characteristics.Values));
             return task.Task;
         }
