@@ -34,9 +34,6 @@ namespace WSAFoundation.Tests
             BasicLocator.Initialize(locator);
             FoundationBase.Init(locator, locator);
             locator.RegisterInstance(new SQLiteConnection(":memory:"));
-            locator.RegisterSingleton<IHiCommandExecutionManager, HiCommandExecutionManager>();
-            locator.RegisterSingleton<IHiChannelManager, HiChannelManager>();
-            locator.RegisterSingleton<IHiCommandQueue, HiCommandQueue>();
             WSA.Foundation.Acoustic.Droid.Acoustic.Init(locator, locator, OutputStream.Ringer);
             foreach (var onInitialized in locator.GetAllOnInitializedListener())
             {

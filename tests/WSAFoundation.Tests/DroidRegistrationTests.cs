@@ -83,5 +83,17 @@ namespace WSAFoundation.Tests
 
             Assert.Equal(OutputStream.Ringer, soundPlayManager.GetDeviceStream());
         }
+
+        [Fact]
+        public void AStreamChosenThroughAudioIsTheOneTheTonePlayerUses()
+        {
+            new Android.App.Application();
+            var locator = CreateLocator();
+            WSA.Foundation.Acoustic.Droid.Acoustic.Init(locator, locator, OutputStream.Ringer);
+
+            locator.Resolve<ISoundPlayManager>().SetDeviceStream(OutputStream.Media);
+
+            Assert.Equal(Acoustic.Core.Models.OutputStream.Media, locator.Resolve<Acoustic.Core.Contracts.ISoundPlayManager>().GetDeviceStream());
+        }
     }
 }

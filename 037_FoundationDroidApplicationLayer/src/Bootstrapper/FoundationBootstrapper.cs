@@ -4,7 +4,6 @@ using Android.OS;
 using Foundation.Core.BusinessLayer.Bootstrapper;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
-using Foundation.Core.BusinessLayer.Http;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.MetaInformation;
@@ -17,6 +16,7 @@ using Application = Android.App.Application;
 using Environment = System.Environment;
 using Path = System.IO.Path;
 using Version = System.Version;
+using OperatingSystem = Foundation.Core.BusinessLayer.Configuration.OperatingSystem;
 
 namespace Foundation.Droid.ApplicationLayer.Bootstrapper
 {
@@ -80,7 +80,7 @@ namespace Foundation.Droid.ApplicationLayer.Bootstrapper
             // would throw; the ".0" appended above turns it into "9.0". A release with letters or
             // more than four parts would still throw here.
             var osVersion = new Version(version);
-            var envInfo = new EnvironmentInfo {OperationSystem = EnumPlatform.ANDROID, Version = osVersion};
+            var envInfo = new EnvironmentInfo {OperationSystem = OperatingSystem.ANDROID, Version = osVersion};
 
             provider.EnvironmentInformation = envInfo;
         }

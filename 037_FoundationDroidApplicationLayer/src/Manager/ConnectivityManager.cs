@@ -2,7 +2,6 @@ using System;
 // ReSharper disable once RedundantUsingDirective
 using System.Collections.Generic;
 using Android.Net;
-using Foundation.Core.BusinessLayer.Http;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer;
 // ReSharper disable once RedundantUsingDirective

@@ -1,12 +1,16 @@
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
+using Foundation.Core.BusinessLayer.Execution;
+using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HttpManager;
+using Foundation.Core.BusinessLayer.Logger.Configuration;
 using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
 using Foundation.Core.BusinessLayer.MetaInformation;
 using Foundation.Core.BusinessLayer.ServiceLocator;
+using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Contracts;
 using Foundation.Core.Internals.Parser;
 
@@ -35,6 +39,12 @@ namespace Foundation.Core.BusinessLayer.Bootstrapper
             locator.RegisterType<ProgramManager>().As<IProgramManager>().SingleInstance();
             locator.RegisterType<FirmwareVolumeManager>().As<IFirmwareVolumeManager>().SingleInstance();
             locator.RegisterType<EnvironmentInfoProvider>().As<EnvironmentInfoProvider>().As<IEnvironmentInfoProvider>().SingleInstance();
+            locator.RegisterType<HiCommandExecutionManager>().As<IHiCommandExecutionManager>().SingleInstance();
+            locator.RegisterType<HiChannelManager>().As<IHiChannelManager>().SingleInstance();
+            locator.RegisterType<HiCommandQueue>().As<IHiCommandQueue>().SingleInstance();
+            locator.RegisterType<ActionExecutionManager>().As<IActionExecutionManager>().SingleInstance();
+            locator.RegisterType<LogEntryConfigurator>().As<ILogEntryConfigurator>().SingleInstance();
+            locator.RegisterType<FirmwareVersionCheck>().As<IFirmwareVersionCheck>().SingleInstance();
         }
 
         /// <summary>

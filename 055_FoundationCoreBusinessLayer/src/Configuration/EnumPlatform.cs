@@ -4,9 +4,10 @@ namespace Foundation.Core.BusinessLayer.Configuration
     {
         Android,
         iOS,
-        ANDROID,
-        IOS,
-        Ios,
-        IOs
+        // the other spellings the callers use name the same two platforms
+        ANDROID = Android,
+        IOS = iOS,
+        Ios = iOS,
+        IOs = iOS
     }
 }

@@ -4,7 +4,8 @@ namespace Foundation.Core.BusinessLayer.Configuration
     {
         Android,
         iOS,
-        ANDROID,
-        Ios
+        // the other spellings the callers use name the same two systems
+        ANDROID = Android,
+        Ios = iOS
     }
 }

@@ -1,23 +1,19 @@
 namespace Foundation.Core.BusinessLayer.DataStructures
 {
     /// <summary>
-    /// Interval of the low battery indicator.
+    /// Interval of the low battery indicator; the values are the wire codes 0 to 3.
     /// </summary>
     public enum IndicatorBatteryInterval
     {
-        EverySecond,
-        Every5Seconds,
-        Every15Seconds,
-        Every30Seconds,
+        Off,
+        Min,
+        Sec10,
+        Sec30,
 
-        // the same four steps as the FAPI commands name them
-        Battery0 = EverySecond,
-        Battery10 = Every5Seconds,
-        Battery20 = Every15Seconds,
-        Battery30 = Every30Seconds,
-        Off = EverySecond,
-        Min = Every5Seconds,
-        Sec10 = Every15Seconds,
-        Sec30 = Every30Seconds
+        // the same four steps as the HiCommand-side FAPI command names them
+        Battery0 = Off,
+        Battery10 = Min,
+        Battery20 = Sec10,
+        Battery30 = Sec30
     }
 }

@@ -1,12 +1,16 @@
 using Foundation.Core.BusinessLayer.Bootstrapper;
 using Foundation.Core.BusinessLayer.DBManager;
+using Foundation.Core.BusinessLayer.Execution;
+using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HttpManager;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.Logger.Configuration;
 using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.Manager.DebugItems;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
 using Foundation.Core.BusinessLayer.MetaInformation;
+using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Contracts;
 using Foundation.Core.Internals.Parser;
 
@@ -35,6 +39,12 @@ namespace Foundation.Core
             serviceCollection.RegisterSingleton<IFoundationConfigurationManager, FoundationConfigurationManager>();
             serviceCollection.RegisterSingleton<IProgramManager, ProgramManager>();
             serviceCollection.RegisterSingleton<IFirmwareVolumeManager, FirmwareVolumeManager>();
+            serviceCollection.RegisterSingleton<IHiCommandExecutionManager, HiCommandExecutionManager>();
+            serviceCollection.RegisterSingleton<IHiChannelManager, HiChannelManager>();
+            serviceCollection.RegisterSingleton<IHiCommandQueue, HiCommandQueue>();
+            serviceCollection.RegisterSingleton<IActionExecutionManager, ActionExecutionManager>();
+            serviceCollection.RegisterSingleton<ILogEntryConfigurator, LogEntryConfigurator>();
+            serviceCollection.RegisterSingleton<IFirmwareVersionCheck, FirmwareVersionCheck>();
         }
     }
 }

@@ -16,5 +16,10 @@ namespace Foundation.Core.BusinessLayer.HiCommands
         public bool CompletionSuccessful { get; set; }
 
         public bool IsCancelled { get; set; }
+
+        /// <summary>
+        /// What went wrong when the command did not complete.
+        /// </summary>
+        public string Details { get; set; }
     }
 }

@@ -14,6 +14,7 @@ namespace Foundation.Core.BusinessLayer.HiCommands
         private T _commandResultValue;
         private bool _completionSuccessful;
         private bool _isCancelled;
+        private string _details;
 
         public HiCommandProcessedArgsBuilder<T> WithProcessedCommand(IHiCommand processedCommand)
         {
@@ -52,6 +53,12 @@ namespace Foundation.Core.BusinessLayer.HiCommands
             return this;
         }
 
+        public HiCommandProcessedArgsBuilder<T> WithDetails(string details)
+        {
+            _details = details;
+            return this;
+        }
+
         public HiCommandProcessedArgs<T> Build() =>
             new HiCommandProcessedArgs<T>
             {
@@ -59,7 +66,8 @@ namespace Foundation.Core.BusinessLayer.HiCommands
                 ProcessedEarSide = _processedEarSide,
                 CommandResultValue = _commandResultValue,
                 CompletionSuccessful = _completionSuccessful,
-                IsCancelled = _isCancelled
+                IsCancelled = _isCancelled,
+                Details = _details
             };
     }
 }

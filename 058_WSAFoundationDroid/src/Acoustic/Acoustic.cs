@@ -4,6 +4,7 @@ using Foundation.Core.BusinessLayer.Locator;
 using Acoustic.Droid.ApplicationLayer.AcousticInterface;
 using WSA.Foundation.Audio.Abstractions.Contracts;
 using WSA.Foundation.Audio.Abstractions.Models;
+using WSA.Foundation.Audio.Droid;
 using EngineAdapter = Acoustic.Core.Internal.Contracts.IAcousticAdapter;
 using EngineOutputStream = Acoustic.Core.Models.OutputStream;
 using EngineSoundPlayManager = Acoustic.Core.Contracts.ISoundPlayManager;
@@ -31,7 +32,10 @@ namespace WSA.Foundation.Acoustic.Droid
             serviceCollection.RegisterSingleton<IToneGenerationConfigurator, ToneGenerationConfigurator>();
             if (locator.IsRegistered<ISoundPlayManager>())
             {
-                locator.Resolve<ISoundPlayManager>().SetDeviceStream(outputStream);
+                var soundPlayManager = locator.Resolve<ISoundPlayManager>();
+                // one stream for both: what Audio's sound play manager is told reaches the player
+                (soundPlayManager as DeviceVolumeManager)?.JoinAcousticEngine(volumeManager);
+                soundPlayManager.SetDeviceStream(outputStream);
             }
         }
     }

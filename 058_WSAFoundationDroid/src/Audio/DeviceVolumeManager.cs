@@ -5,6 +5,8 @@ using WSA.Foundation.Audio.Abstractions.Contracts;
 using WSA.Foundation.Audio.Abstractions.Models;
 using WSA.Foundation.Audio.Droid.Contracts;
 using Stream = Android.Media.Stream;
+using EngineOutputStream = Acoustic.Core.Models.OutputStream;
+using EngineSoundPlayManager = Acoustic.Core.Contracts.ISoundPlayManager;
 
 namespace WSA.Foundation.Audio.Droid
 {
@@ -21,6 +23,12 @@ namespace WSA.Foundation.Audio.Droid
         private readonly AudioManager _audioManager;
         private OutputStream _outputStream;
 
+        /// <summary>
+        /// The acoustic engine's sound play manager, once Acoustic.Init has joined it: the stream is then
+        /// the one its player plays on.
+        /// </summary>
+        private EngineSoundPlayManager _engine;
+
         public DeviceVolumeManager(OutputStream outputStream)
         {
             _audioManager = (AudioManager)(Application.Context ?? new Context()).GetSystemService(Context.AudioService);
@@ -30,9 +38,16 @@ namespace WSA.Foundation.Audio.Droid
         public void SetDeviceStream(OutputStream outputStream)
         {
             _outputStream = outputStream == OutputStream.Default ? OutputStream.Media : outputStream;
+            _engine?.SetDeviceStream(_outputStream == OutputStream.Ringer ? EngineOutputStream.Ring : EngineOutputStream.Media);
         }
 
-        public OutputStream GetDeviceStream() => _outputStream;
+        public OutputStream GetDeviceStream() =>
+            _engine == null ? _outputStream : _engine.GetDeviceStream() == EngineOutputStream.Ring ? OutputStream.Ringer : OutputStream.Media;
+
+        internal void JoinAcousticEngine(EngineSoundPlayManager engine)
+        {
+            _engine = engine;
+        }
 
         public int GetVolumeTooLowThreshold() => VolumeTooLowThresholdPercent;
 
@@ -45,6 +60,6 @@ namespace WSA.Foundation.Audio.Droid
             _audioManager.SetStreamVolume(AndroidStream, volumeLevel, VolumeNotificationFlags.ShowUi);
         }
 
-        private Stream AndroidStream => _outputStream == OutputStream.Ringer ? Stream.Ring : Stream.Music;
+        private Stream AndroidStream => GetDeviceStream() == OutputStream.Ringer ? Stream.Ring : Stream.Music;
     }
 }
