@@ -25,6 +25,10 @@ namespace FoundationCore.Tests
         {
         }
 
+        private sealed class Visit
+        {
+        }
+
         private static DryIocLocatorAdapter StartLocator()
         {
             // As the app's bootstrapper wires it.
@@ -65,6 +69,20 @@ namespace FoundationCore.Tests
             var greeter = BasicLocator.CurrentBasic.Resolve<IGreeter>();
             Assert.IsType<Greeter>(greeter);
             Assert.Same(greeter, Locator.Current.Resolve<IGreeter>());
+        }
+
+        [Fact]
+        public void AdapterRegistrationsResolveThroughTheLocatorWithTheirLifetimes()
+        {
+            StartLocator();
+            var services = new LocatorBasicServiceCollectionAdapter(Locator.Current);
+
+            // As the obsolete bootstrapper entry points register: one shared instance, one per resolve.
+            services.RegisterSingleton<IGreeter, Greeter>();
+            services.Register<Visit>();
+
+            Assert.Same(Locator.Current.Resolve<IGreeter>(), BasicLocator.CurrentBasic.Resolve<IGreeter>());
+            Assert.NotSame(Locator.Current.Resolve<Visit>(), BasicLocator.CurrentBasic.Resolve<Visit>());
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.ServiceLocator;
 
 namespace ActivityDetection.Droid.Bootstrapper
 {

@@ -1,4 +1,5 @@
 using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.BusinessLayer.ServiceLocator;
 
 namespace BleWrapper.Ui.Bootstrapper
 {

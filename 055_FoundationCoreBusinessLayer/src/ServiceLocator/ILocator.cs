@@ -1,12 +1,14 @@
 using System;
+using Foundation.Core.BusinessLayer.Locator;
 
 namespace Foundation.Core.BusinessLayer.ServiceLocator
 {
     /// <summary>
     /// Registers and resolves services; registrations are made with a fluent
     /// <see cref="RegistrationBuilder"/> (RegisterType&lt;T&gt;().As&lt;I&gt;().SingleInstance()).
+    /// It is also the <see cref="IBasicLocator"/> its services are resolved from.
     /// </summary>
-    public interface ILocator
+    public interface ILocator : IBasicLocator
     {
         /// <summary>
         /// True once all registrations are done and the on-initialized listeners run.
@@ -16,12 +18,6 @@ namespace Foundation.Core.BusinessLayer.ServiceLocator
         RegistrationBuilder RegisterType<TClass>() where TClass : class;
 
         RegistrationBuilder RegisterInstance<TService>(TService instance) where TService : class;
-
-        TService Resolve<TService>() where TService : class;
-
-        TService CreateInstance<TService>() where TService : class;
-
-        bool IsRegistered<TService>() where TService : class;
 
         void RegisterOnLocatorIsInitialized(Action<ILocator> listener);
 

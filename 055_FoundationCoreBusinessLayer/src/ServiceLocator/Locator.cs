@@ -104,6 +104,21 @@ namespace Foundation.Core.BusinessLayer.ServiceLocator
             _basicLocator.UnregisterFromLocatorIsInitialized(basicListener);
         }
 
+        public void RegisterOnLocatorIsInitialized(Action<IBasicLocator> listener)
+        {
+            _basicLocator.RegisterOnLocatorIsInitialized(listener);
+        }
+
+        public void UnregisterFromLocatorIsInitialized(Action<IBasicLocator> listener)
+        {
+            _basicLocator.UnregisterFromLocatorIsInitialized(listener);
+        }
+
+        public IEnumerable<Action<IBasicLocator>> GetAllOnInitializedListener()
+        {
+            return _basicLocator.GetAllOnInitializedListener();
+        }
+
         private IBasicServiceCollection Services =>
             _basicLocator as IBasicServiceCollection
             ?? throw new InvalidOperationException("The current locator takes no registrations.");

@@ -37,6 +37,12 @@ namespace Foundation.Core.BusinessLayer.ServiceLocator
             return this;
         }
 
+        internal RegistrationBuilder As(Type serviceType)
+        {
+            _serviceTypes.Add(serviceType);
+            return this;
+        }
+
         public RegistrationBuilder SingleInstance()
         {
             _singleInstance = true;
