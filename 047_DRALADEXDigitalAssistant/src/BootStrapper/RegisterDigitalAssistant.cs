@@ -10,6 +10,7 @@ using System.Net.Http;
 using Component.DigitalAssistant.Models;
 using WSA.Foundation.Locator.Basic;
 using Component.DigitalAssistant.Chat;
+using Foundation.Core.BusinessLayer.Locator;
 
 namespace DRALADEX.DigitalAssistant.BootStrapper
 {
@@ -38,7 +39,7 @@ namespace DRALADEX.DigitalAssistant.BootStrapper
             containerBuilder.Register<IHearingInstrumentTypeIdentifier, HearingInstrumentTypeIdentifier>();
             containerBuilder.Register<IDigitalAssistantManager, Configuration.DigitalAssistant.DigitalAssistantManager>();
             containerBuilder.Register<IDigitalAssistantConfigurationManager, DigitalAssistantConfigurationManager>();
-            containerBuilder.Register<IHearingSystemAdapter, Wrapper.HearingSystemAdapter>();
+            containerBuilder.Register<IHearingSystemAdapter, Wrapper.Adapter.HearingSystemAdapter>();
             RegisterDigitalAssistantBase(containerBuilder);
         }
 

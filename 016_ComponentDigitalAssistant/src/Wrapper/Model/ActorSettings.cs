@@ -17,5 +17,7 @@ namespace Component.DigitalAssistant.Wrapper.Model
 		public ClassBasedFrequencyOffset CBFS_CR1Offsets { get; set; }
 
 		public ClassBasedFrequencyOffset CBFS_CR2Offsets { get; set; }
+
+		public Component.DigitalAssistant.Models.Sbss Sbss { get; set; }
 	}
 }

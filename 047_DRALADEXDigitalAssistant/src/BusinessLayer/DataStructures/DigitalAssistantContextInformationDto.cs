@@ -141,5 +141,20 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.DataStructures
         public int FapiRulesetVersionInfoMinor { get; set; }
         public int FapiRulesetVersionInfoBuild { get; set; }
         public int FapiRulesetVersionInfoRevision { get; set; }
+
+        /// <summary>
+        /// Streaming settings: microphone attenuation and gain offset while audio, telephone or TV
+        /// is streamed.
+        /// </summary>
+        public bool NearEndListeningEnhancementUserDisable { get; set; }
+        public bool SbssMicAttenuationForAudioStreamingEnable { get; set; }
+        public int SbssMicAttenuationForAudioStreaming { get; set; }
+        public int SbssGainOffsetAudio { get; set; }
+        public bool SbssMicAttenuationForTelephoneStreamingEnable { get; set; }
+        public int SbssMicAttenuationForTelephoneStreaming { get; set; }
+        public int SbssGainOffsetTelephone { get; set; }
+        public bool SbssMicAttenuationForTvStreamingEnable { get; set; }
+        public int SbssMicAttenuationForTvStreaming { get; set; }
+        public int SbssGainOffsetTv { get; set; }
     }
 }

@@ -2,6 +2,7 @@ using System.Diagnostics.CodeAnalysis;
 using Component.DigitalAssistant.Wrapper.Adapter;
 using Component.DigitalAssistant.Wrapper.Model;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {

@@ -4,6 +4,9 @@ using Component.DigitalAssistant.Wrapper.Adapter;
 using Component.DigitalAssistant.Wrapper.Model;
 using WSA.Foundation.Bluetooth.DigitalAssistant;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
+using ReceiverTypePreset = Foundation.Core.BusinessLayer.DataStructures.Receiver.ReceiverTypePreset;
+using ShellType = Foundation.Core.BusinessLayer.Commands.ShellType;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {
@@ -30,7 +33,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 
             return new DeviceInformationContext()
                 .WithAcousticCoupling(BuildAcousticCoupling(primaryHi))
-                .WithReceiverType(BuildHearingSystemValue(rightHi, leftHi, hi => _enumTypeMapper.ConvertToString(hi?.ReceiverTypePreset ?? ReceiverTypePreset.CoreRTE)))
+                .WithReceiverType(BuildHearingSystemValue(rightHi, leftHi, hi => _enumTypeMapper.ConvertToString(hi?.ReceiverTypePreset ?? ReceiverTypePreset.None)))
                 .WithBrandId(BuildHearingSystemValue(rightHi, leftHi, hi => (int)(hi?.BrandIdentifier ?? 0)))
                 .WithDeviceType(BuildDeviceType(rightHi, leftHi))
                 .WithOperationTimeCounter(BuildHearingSystemValue(rightHi, leftHi, hi => hi?.SystemOperationTime ?? 0))

@@ -2,13 +2,16 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
+using BleWrapper.Core.Models;
 using Component.Contracts;
+using Component.Contracts.Models;
 using Component.DigitalAssistant;
 using Component.DigitalAssistant.Utils;
 using Component.HearingAidConnection.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 using WSA.Foundation.Bluetooth.DigitalAssistant;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {
@@ -21,6 +24,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
         private readonly IBleHearingSystemProvider _hearingSystemProvider;
         private readonly ILogAdapter _logAdapter;
         private readonly IConfigurationService _configurationService;
+        private static readonly ConfigurationKey<Guid> DigitalAssistantGuidKey = new ConfigurationKey<Guid>("DigitalAssistant", ConfigurationKeys.DigitalAssistantGUID);
 
         public DigitalAssistantConfigurationManager(IBleHearingSystemProvider hearingSystemProvider, ILogAdapter logadpater, IConfigurationService configurationService)
         {
@@ -39,11 +43,11 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
         public async Task<Maybe<Guid>> GetDigitalAssistantGuidAsync()
         {
             // Guid.Empty means nothing was stored, so the identifier is then fetched from the aid.
-            var storedGuid = await _configurationService.GetConfiguration<Guid>(ConfigurationKeys.DigitalAssistantGUID);
+            var storedGuid = await _configurationService.GetConfiguration(DigitalAssistantGuidKey);
 
             if (!Guid.Empty.Equals(storedGuid))
             {
-                _logAdapter.DebugMessage($"[DA] read DaId from configuration {storedGuid}");
+                _logAdapter.Message($"[DA] read DaId from configuration {storedGuid}");
                 return new Maybe<Guid>(storedGuid);
             }
 
@@ -52,7 +56,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
             var onlineGuid = await HearingSystem.DigitalAssistant().GetIdAsync(HearingSystem.MasterSide, default);
 
             // Stores the fetched identifier so later calls are answered from configuration.
-            await _configurationService.SetConfiguration(ConfigurationKeys.DigitalAssistantGUID, onlineGuid);
+            await _configurationService.SetConfiguration(DigitalAssistantGuidKey, onlineGuid);
             return new Maybe<Guid>(onlineGuid);
         }
     }

@@ -5,8 +5,16 @@ using Component.DigitalAssistant.Configuration.DigitalAssistant;
 using Component.DigitalAssistant.Models;
 using Component.DigitalAssistant.Wrapper.Model;
 using DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes;
+using DRALADEX.DigitalAssistant.Configuration.Fitting;
+using Component.DigitalAssistant.Configuration.Fitting;
 using WSA.Foundation.Bluetooth.DigitalAssistant;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
+using FourBandLevel = Foundation.Core.BusinessLayer.DataStructures.DigitalAssistant.FourBandLevel;
+using NaturalFocusStrengthPreset = Foundation.Core.BusinessLayer.DataStructures.NaturalFocus.NaturalFocusStrengthPreset;
+using OvdStrength = Foundation.Core.BusinessLayer.DataStructures.OwnVoiceDetection.OvdStrength;
+using ClassBasedFrequencyBands = Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping.ClassBasedFrequencyBands;
+using ShellType = Foundation.Core.BusinessLayer.Commands.ShellType;
+using MicrophoneOperationMode = Foundation.Core.BusinessLayer.DataStructures.MicMode.MicrophoneOperationMode;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {
@@ -24,16 +32,16 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
         {
             { typeof(FourBandLevel), typeof(FourBandLevelMeter) },
             { typeof(NaturalFocusStrengthPreset), typeof(StrengthPreset) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.ExperienceLevel), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.ExperienceLevel) },
+            { typeof(Foundation.Core.BusinessLayer.DataStructures.FittingParameters.ExperienceLevel), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.ExperienceLevel) },
             { typeof(OvdStrength), typeof(OwnVoiceDetectionStrength) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.EarhookType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.EarhookType) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.EarMoldType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.EarMoldType) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.VentType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.VentType) },
+            { typeof(Foundation.Core.BusinessLayer.Commands.EarhookType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.EarhookType) },
+            { typeof(Foundation.Core.BusinessLayer.Commands.EarMoldType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.EarMoldType) },
+            { typeof(Foundation.Core.BusinessLayer.Commands.VentType), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.VentType) },
             { typeof(ClassBasedFrequencyBands), typeof(ClassBasedFrequencyOffsetBands) },
             { typeof(ShellType), typeof(HiShellType) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.ReceiverTypePreset), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.ReceiverTypePreset) },
+            { typeof(Foundation.Core.BusinessLayer.DataStructures.Receiver.ReceiverTypePreset), typeof(DRALADEX.DigitalAssistant.Configuration.Fitting.MappedTypes.ReceiverTypePreset) },
             { typeof(MicrophoneOperationMode), typeof(TypePreset) },
-            { typeof(WSA.Foundation.Bluetooth.DigitalAssistant.AirConditionFrequencyPoints), typeof(Component.DigitalAssistant.Configuration.Therapy.AirConditionFrequencyPoints) },
+            { typeof(Foundation.Core.BusinessLayer.DataStructures.Audiogram.AirConditionFrequencyPoints), typeof(Component.DigitalAssistant.Configuration.Therapy.AirConditionFrequencyPoints) },
             { typeof(ActiveStreamedSource), typeof(StreamingSource) }
         };
 

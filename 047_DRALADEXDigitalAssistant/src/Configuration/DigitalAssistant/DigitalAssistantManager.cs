@@ -1,4 +1,5 @@
 using System;
+using BleWrapper.Core.Models;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -12,6 +13,7 @@ using WSA.Foundation.Bluetooth.DigitalAssistant;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {

@@ -6,6 +6,9 @@ using System.Linq;
 using WSA.Foundation.Bluetooth.DigitalAssistant;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
 using EnumModel = Component.DigitalAssistant.Wrapper.Adapter;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
+using Component.DigitalAssistant.Configuration.Fitting;
+using ClassBasedFrequencyBands = Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping.ClassBasedFrequencyBands;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {
@@ -122,7 +125,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
         {
             return new GainLimit()
             {
-                BroadbandGainLimit = (int)primaryHi.BroadbandGainLimit,
+                BroadbandGainLimit = primaryHi.BroadbandGainLimit?.Value ?? 0,
                 GainLimitOffsets = primaryHi.GainLimitOffsets.Select(x => x.Value)
             };
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {

@@ -4,6 +4,8 @@ using Component.DigitalAssistant.Wrapper.Model;
 using System;
 using System.Threading.Tasks;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {

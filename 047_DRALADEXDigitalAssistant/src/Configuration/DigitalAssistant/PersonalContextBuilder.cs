@@ -5,6 +5,7 @@ using DRALADEX.DigitalAssistant.Configuration.DigitalAssistant;
 using System.Collections.Generic;
 using System.Linq;
 using WSA.Foundation.Bluetooth.DigitalAssistant.Abstractions.Models;
+using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 
 namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
 {

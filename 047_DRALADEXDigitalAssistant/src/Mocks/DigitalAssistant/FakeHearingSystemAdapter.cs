@@ -60,6 +60,7 @@ namespace DRALADEX.DigitalAssistant.Mocks.DigitalAssistant
             stored.CBFS_CR2Offsets = actorSettings.CBFS_CR2Offsets ?? stored.CBFS_CR2Offsets;
             stored.OwnVoiceStrength = actorSettings.OwnVoiceStrength ?? stored.OwnVoiceStrength;
             stored.NaturalFocusStrength = actorSettings.NaturalFocusStrength ?? stored.NaturalFocusStrength;
+            stored.Sbss = actorSettings.Sbss ?? stored.Sbss;
             _contextInformation.HiSettingsContext.DigitalAssistantStatus.DigitalAssistantSettingsChanged = true;
             return Task.FromResult(true);
         }

@@ -70,6 +70,15 @@ namespace DRALADEX.DigitalAssistant.Wrapper.Adapter
             return ContextInformationMapper.MapFrom(GetValue(result), _appContextInformationService, null);
         }
 
+        public async Task ResetHearingProgramToDefault()
+        {
+            await EnableLogging(async () =>
+            {
+                await _digitalAssistantManager.ResetHearingProgramToDefaultAsync();
+                return true;
+            });
+        }
+
         /// <summary>
         /// CallerMemberName supplies the public method's name, so each timing log entry is labelled
         /// with the operation that made it.
@@ -88,7 +97,7 @@ namespace DRALADEX.DigitalAssistant.Wrapper.Adapter
         /// Unwraps the Maybe; when it holds no value the callback marks the last device access as
         /// failed.
         /// </summary>
-        private T GetValue<T>(Foundation.Core.BusinessLayer.Utilities.Maybe<T> value, [CallerMemberName] string callerName = "")
+        private T GetValue<T>(WSA.Foundation.Shared.Abstractions.Models.Maybe<T> value, [CallerMemberName] string callerName = "")
         {
             return DRALADEX.DigitalAssistant.Helpers.GetValue(value, () => { DidErrorOccurOnLastDeviceAccess = true; }, callerName);
         }

@@ -11,6 +11,13 @@ namespace WSA.Foundation.Shared.Abstractions.Models
             IsValid = isValid;
         }
 
+        /// <summary>
+        /// A valid Maybe holding <paramref name="value"/>.
+        /// </summary>
+        public Maybe(T value) : this(value, true)
+        {
+        }
+
         public T Value { get; }
 
         public bool IsValid { get; }
