@@ -8,6 +8,8 @@ using Component.HearingAidSimulation.Abstraction.Entities;
 using Component.HearingAidSimulation.Abstraction.Persistency;
 using Component.HearingAidSimulation.Persistency.Entities;
 using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.DigitalAssistant;
+using WSA.Foundation.Bluetooth.DigitalAssistant.Simulation;
 using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace Component.HearingAidSimulation;
@@ -19,6 +21,7 @@ public class SimulatedHearingSystem : IFakeHearingSystem
 {
     private readonly IDatabaseFacade _database;
     private readonly Dictionary<Type, object> _extensions;
+    private readonly SimulatedDeviceState _deviceState;
 
     public SimulatedHearingSystem(IDatabaseFacade database, HearingSystemEntity entity, IReadOnlyList<DiscoveryInformationEntity> discoveryInformation)
     {
@@ -27,13 +30,16 @@ public class SimulatedHearingSystem : IFakeHearingSystem
         Sides = discoveryInformation.Select(x => x.Side).OrderBy(x => x).ToList();
 
         var discovery = new SimulatedDiscoveryInformation(database, entity.Id, discoveryInformation);
+        _deviceState = new SimulatedDeviceState(entity, this);
         _extensions = new Dictionary<Type, object>
         {
             [typeof(IDiscoveryInformationExtension)] = discovery,
             [typeof(IProgramExtension)] = new SimulatedProgram(database, entity.Id),
             [typeof(IVolumeExtension)] = new SimulatedVolume(database, entity.Id),
             [typeof(IBatteryExtension)] = new SimulatedBattery(database, entity.Id),
-            [typeof(IWellbeingExtension)] = new Wellbeing.SimulatedWellbeing(database, entity.Id)
+            [typeof(IWellbeingExtension)] = new Wellbeing.SimulatedWellbeing(database, entity.Id),
+            [typeof(IDigitalAssistantExtension)] = new SimulatedDigitalAssistant(database, entity.Id),
+            [typeof(IDeviceStateExtension)] = _deviceState
         };
     }
 
@@ -48,13 +54,16 @@ public class SimulatedHearingSystem : IFakeHearingSystem
     public async Task<bool> SelectAsync(CancellationToken cancellationToken = default)
     {
         Entity.IsSelected = true;
-        return await _database.UpdateAsync(Entity) == 1;
+        bool selected = await _database.UpdateAsync(Entity) == 1;
+        _deviceState.OnSelectionChanged();
+        return selected;
     }
 
     public async Task DeselectAsync(CancellationToken cancellationToken = default)
     {
         Entity.IsSelected = false;
         await _database.UpdateAsync(Entity);
+        _deviceState.OnSelectionChanged();
     }
 
     public IDiscoveryInformationExtension DiscoveryInformation() => GetExtension<IDiscoveryInformationExtension>();

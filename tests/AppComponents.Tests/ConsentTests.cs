@@ -30,6 +30,10 @@ public class ConsentTests
             _values[key.Id] = value;
             return Task.CompletedTask;
         }
+
+        public Task DeleteConfiguration<T>(ConfigurationKey<T> key) => Task.FromResult(_values.Remove(key.Id));
+
+        public Task<bool> ContainsConfiguration<T>(ConfigurationKey<T> key) => Task.FromResult(_values.ContainsKey(key.Id));
     }
 
     private class AnsweringAlert : IAlertService

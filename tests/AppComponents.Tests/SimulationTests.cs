@@ -93,4 +93,20 @@ public class SimulationTests
 
         Assert.Equal(active, await system.Program().GetAsync(Side.Left));
     }
+
+    [Fact]
+    public async Task AidsAreConnectedOnlyWhileTheSystemIsSelected()
+    {
+        string path = Path.Combine(Path.GetTempPath(), $"sim-{Guid.NewGuid()}.db");
+        var system = await CreateAsync(Configure(path));
+        var changes = new System.Collections.Generic.List<BleWrapper.Core.Models.ConnectionStatus>();
+        system.DeviceState().ConnectionStatusChanged += (_, e) => changes.Add(e.ConnectionStatus);
+
+        await system.SelectAsync();
+        Assert.Equal(BleWrapper.Core.Models.ConnectionStatus.Connected, system.DeviceState().GetConnectionStatus(Side.Right));
+
+        await system.DeselectAsync();
+        Assert.Equal(BleWrapper.Core.Models.ConnectionStatus.Disconnected, system.DeviceState().GetConnectionStatus(Side.Right));
+        Assert.Equal(BleWrapper.Core.Models.ConnectionStatus.Disconnected, changes.Last());
+    }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Threading;
@@ -11,9 +12,24 @@ using Component.DigitalAssistant.Facade;
 using Component.DigitalAssistant.Services;
 using Component.DigitalAssistant.Utility;
 using Component.DigitalAssistant.Utils;
-using Component.DigitalAssistant.Wrapper.PayloadProcessing;
+using Component.Contracts;
+using Component.Contracts.Models;
+using Component.HearingAidConnection.Abstractions;
+using Component.HearingAidSimulation;
+using Component.HearingAidSimulation.Abstraction;
+using Component.HearingAidSimulation.Abstraction.Persistency;
+using Component.HearingAidSimulation.Persistency;
+using Component.HearingAidSimulation.Persistency.Core;
+using Component.HearingAidSimulation.Wellbeing;
 using DigitalAssistantBackend;
-using DRALADEX.DigitalAssistant.Mocks.DigitalAssistant;
+using DRALADEX.DigitalAssistant.BootStrapper;
+using DryIoc;
+using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
+using Foundation.Locator.DryIoc;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Bluetooth.DigitalAssistant;
+using WSA.Foundation.Bluetooth.DigitalAssistant.Simulation;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Microsoft.AspNetCore.Builder;
 using Xunit;
 
@@ -30,34 +46,49 @@ namespace DigitalAssistant.Tests
         {
             _backend = DigitalAssistantBackendHost.Create(new[] { "--Backend:Port=0" });
             await _backend.StartAsync();
-            Environment.SetEnvironmentVariable(DigitalAssistantFacadeConfiguration.BackendUrlSetting, _backend.Urls.First());
+            System.Environment.SetEnvironmentVariable(DigitalAssistantFacadeConfiguration.BackendUrlSetting, _backend.Urls.First());
         }
 
         public async Task DisposeAsync() => await _backend.DisposeAsync();
     }
 
     /// <summary>
-    /// The assistant put together as RegisterDigitalAssistant registers it, on the fake hearing
-    /// system, with the platform side played by <see cref="PlatformAdapter"/>.
+    /// The assistant as RegisterDigitalAssistantNormal registers it, on a simulated hearing system
+    /// (made and selected as 046's SimulationBootstrapper and HearingSystemProvider do), with the
+    /// platform side played by <see cref="PlatformAdapter"/>.
     /// </summary>
     public sealed class Assistant
     {
         public PlatformAdapter Platform { get; } = new PlatformAdapter();
-        public FakeHearingSystemAdapter HearingAid { get; } = new FakeHearingSystemAdapter();
         public List<string> SentRequests { get; } = new List<string>();
+        public IHearingSystem HearingAid { get; }
         public ChatContentHandler Chat { get; }
-        public DigitalAssistantFacade Facade { get; }
+        public IDigitalAssistantFacade Facade { get; }
 
-        public Assistant()
+        private Assistant(Container container, IHearingSystem hearingAid)
         {
-            var log = new NullLog();
-            var http = new HttpClient(new RecordingHandler(SentRequests));
-            Chat = new ChatContentHandler(Platform, log);
-            var chatFacade = new DialogEngineChatFacade(Chat, HearingAid);
-            var graphService = new DialogGraphService(http, Platform);
-            var engine = new DialogEngineService(chatFacade, new MlBackendService(http, Platform, log), log);
-            Facade = new DigitalAssistantFacade(Platform, new PayloadProcessor(log, HearingAid, Platform), HearingAid, Chat, log,
-                new DigitalAssistantUsageTracker(Platform), engine, graphService, chatFacade);
+            HearingAid = hearingAid;
+            var services = new DryIocLocatorAdapter(container);
+            services.RegisterInstance<IDigitalAssistantAdapter>(Platform);
+            services.RegisterInstance<ILogAdapter>(new NullLog());
+            services.RegisterInstance<IConfigurationService>(new MemoryConfiguration());
+            services.RegisterInstance<IBleHearingSystemProvider>(new SelectedHearingSystem(hearingAid));
+            services.RegisterSingleton<IChatContentHandler, ChatContentHandler>();
+            RegisterDigitalAssistant.RegisterDigitalAssistantNormal(services);
+            services.RegisterInstance(new HttpClient(new RecordingHandler(SentRequests)));
+            Chat = (ChatContentHandler)services.Resolve<IChatContentHandler>();
+            Facade = services.Resolve<IDigitalAssistantFacade>();
+        }
+
+        public static async Task<Assistant> StartAsync()
+        {
+            var container = new Container();
+            container.AddFakesDatabase(Path.Combine(Path.GetTempPath(), $"da-{Guid.NewGuid()}.db"))
+                .RegisterFakes().AddRepositories().AddEntityCreators().AddWellbeingSimulation().AddDigitalAssistantSimulation();
+            var hearingAid = await container.Resolve<IFakeHearingSystemFactory>().CreateHearingSystemInDatabase(
+                new CustomEntityFactory(container, container.Resolve<IDatabaseFacade>()));
+            await hearingAid.SelectAsync();
+            return new Assistant(container, hearingAid);
         }
 
         /// <summary>
@@ -66,12 +97,45 @@ namespace DigitalAssistant.Tests
         public Task Tap(string suggestion)
             => Chat.ChatElementsInHistory.OfType<SuggestionChatElement>().Single(s => s.Suggestion == suggestion).Interaction();
 
-        public int Gain(string soundClass, ClassBasedFrequencyOffsetBands band)
+        /// <summary>
+        /// The gain offset as the simulated aid of <paramref name="side"/> holds it.
+        /// </summary>
+        public int Gain(string soundClass, ClassBasedFrequencyBands band, Side side = Side.Left)
         {
-            var gain = HearingAid.GetContextInformationAsync().Result.HiSettingsContext.ActorSettings.CBFS_GainOffsets;
-            var offsets = soundClass == "Relax" ? gain.Relax : soundClass == "Music" ? gain.Music : soundClass == "Car" ? gain.Car : gain.Challenging;
+            var context = HearingAid.DigitalAssistant().GetContextInformationAsync(side, 0).Result;
+            var offsets = soundClass == "Relax" ? context.CbfsGainOffsetsRelax : soundClass == "Music" ? context.CbfsGainOffsetsMusic
+                : soundClass == "Car" ? context.CbfsGainOffsetsCar : context.CbfsGainOffsetsChallenging;
             return offsets[band];
         }
+    }
+
+    internal sealed class SelectedHearingSystem : IBleHearingSystemProvider
+    {
+        public SelectedHearingSystem(IHearingSystem hearingSystem) => BleHearingSystem = hearingSystem;
+
+        public IHearingSystem BleHearingSystem { get; }
+
+        public event EventHandler<BleHearingSystemChangedEventArgs> BleHearingSystemChanged;
+    }
+
+    internal sealed class MemoryConfiguration : IConfigurationService
+    {
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+
+        public event EventHandler<ConfigurationChangedEventArgs> ConfigurationChanged;
+
+        public Task<T> GetConfiguration<T>(ConfigurationKey<T> key) =>
+            Task.FromResult(_values.TryGetValue(key.Id, out var value) ? (T)value : key.DefaultValue);
+
+        public Task SetConfiguration<T>(ConfigurationKey<T> key, T value)
+        {
+            _values[key.Id] = value;
+            return Task.CompletedTask;
+        }
+
+        public Task DeleteConfiguration<T>(ConfigurationKey<T> key) => Task.FromResult(_values.Remove(key.Id));
+
+        public Task<bool> ContainsConfiguration<T>(ConfigurationKey<T> key) => Task.FromResult(_values.ContainsKey(key.Id));
     }
 
     public sealed class PlatformAdapter : IDigitalAssistantAdapter

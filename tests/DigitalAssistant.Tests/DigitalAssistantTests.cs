@@ -1,8 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Component.DigitalAssistant;
+using WSA.Foundation.Shared.Abstractions.Models;
 using Xunit;
-using static Component.DigitalAssistant.Configuration.Fitting.ClassBasedFrequencyOffsetBands;
+using static Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping.ClassBasedFrequencyBands;
 
 namespace DigitalAssistant.Tests
 {
@@ -15,11 +16,12 @@ namespace DigitalAssistant.Tests
         [Fact]
         public async Task ReportedProblemIsWrittenToTheHearingAidsAndUndoRestoresIt()
         {
-            var assistant = new Assistant();
+            var assistant = await Assistant.StartAsync();
             await assistant.Facade.NavigatedTo();
 
             await assistant.Tap("Voices sound too sharp");
-            Assert.Equal(-2, assistant.Gain("Relax", Band07));
+            Assert.Equal(-2, assistant.Gain("Relax", Band07, Side.Left));
+            Assert.Equal(-2, assistant.Gain("Relax", Band07, Side.Right));
             Assert.Equal(0, assistant.Gain("Relax", Band02));
 
             await assistant.Tap("UndoSettings");
@@ -29,7 +31,7 @@ namespace DigitalAssistant.Tests
         [Fact]
         public async Task RevertChangesRestoresTheSettingsFromBeforeTheAssistant()
         {
-            var assistant = new Assistant();
+            var assistant = await Assistant.StartAsync();
             await assistant.Facade.NavigatedTo();
             await assistant.Tap("Music lacks bass");
             await assistant.Tap("ImproveFurther");
@@ -39,13 +41,13 @@ namespace DigitalAssistant.Tests
             assistant.Platform.Choose(LocalizationKeys.RevertChanges);
 
             for (var i = 0; i < 50 && assistant.Gain("Music", Band01) != 0; i++) await Task.Delay(100);
-            Assert.Equal(0, assistant.Gain("Music", Band01));
+            Assert.Equal(0, assistant.Gain("Music", Band01, Side.Right));
         }
 
         [Fact]
         public async Task GivenDataSharingConsentTravelsWithTheSolutionRequest()
         {
-            var assistant = new Assistant();
+            var assistant = await Assistant.StartAsync();
             await assistant.Platform.SetConfiguration(ConfigurationKeys.ShareDataWithZentanixConsentGivenConfigurationKey, true);
             await assistant.Facade.NavigatedTo();
 

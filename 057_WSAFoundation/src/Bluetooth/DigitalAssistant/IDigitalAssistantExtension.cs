@@ -36,7 +36,8 @@ namespace WSA.Foundation.Bluetooth.DigitalAssistant
         Task<bool> ResetUserConfigurableFeatureAsync(Side side, CancellationToken cancellationToken = default);
 
         /// <summary>
-        /// Writes the settings that are not null; the others stay as they are.
+        /// Writes the settings that are not null; the others stay as they are. The aid then counts as
+        /// changed by the assistant (see <see cref="WasChangedAsync"/>).
         /// </summary>
         Task<bool> SetActorSettingsAsync(ActorSettings actorSettings, Side side, CancellationToken cancellationToken = default);
 
