@@ -151,7 +151,7 @@ namespace VideoCall
             _lifeCycleManager.AppStateChanged += OnLifeCyleEvent;
             // This seeds the foreground flag. JoinConference waits on it before creating media, so
             // it must be right before the first lifecycle event.
-            _isForeground = _lifeCycleManager.CurrentAppState == Foundation.Core.BusinessLayer.Configuration.EnumAppState.Foreground;
+            _isForeground = _lifeCycleManager.CurrentAppState == AppLifecycleChange.Foreground;
             VALMEBEX.IceLink.Log.Provider = new TelecareLogProvider();
         }
 

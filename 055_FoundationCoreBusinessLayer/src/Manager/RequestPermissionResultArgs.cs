@@ -19,5 +19,10 @@ namespace Foundation.Core.BusinessLayer.Manager
         /// True after a denial when the system will not ask the user again.
         /// </summary>
         public bool PermissionUserMayHavePreviouslyDeclined { get; }
+
+        /// <summary>
+        /// The name the call component reads <see cref="PermissionUserMayHavePreviouslyDeclined"/> under.
+        /// </summary>
+        public bool IsNeverAsked => PermissionUserMayHavePreviouslyDeclined;
     }
 }

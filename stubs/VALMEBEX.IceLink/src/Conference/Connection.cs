@@ -1,6 +1,6 @@
 // Stand-in for the VALMEBEX.IceLink SDK's peer connection (Connection, streams, ICE servers, DTLS certificate, PeerClient).
 // No network and no ICE/DTLS: a connection is linked in process to the connection of the local peer that joined the same
-// conference, and the encoded audio/video frames of each side's local media go straight into the other side's remote media.
+// conference, and the encoded audio/video frames of each side's local media go straight into the other side's remote media. Without a valid licence (License.Current) the SDK opens no connection.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -252,6 +252,14 @@ namespace VALMEBEX.IceLink
         {
             if (a == null || b == null || a.State == ConnectionState.Closed || b.State == ConnectionState.Closed)
             {
+                return;
+            }
+            // The SDK opens no connection without a valid licence: both sides are closed unlinked.
+            if (!License.Current.IsValid)
+            {
+                Log.Error("No valid IceLink licence: connection " + a.Id + " to " + b.Id + " refused.");
+                a.SetState(ConnectionState.Closed);
+                b.SetState(ConnectionState.Closed);
                 return;
             }
             a.SetState(ConnectionState.Connecting);
