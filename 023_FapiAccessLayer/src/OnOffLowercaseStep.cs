@@ -43,7 +43,7 @@ namespace FapiAccessLayer
             return Steps.GetStepByName(name);
         }
 
-        public static explicit operator OnOffLowercaseStep(bool value)
+        public static implicit operator OnOffLowercaseStep(bool value)
         {
             return value ? On : Off;
         }

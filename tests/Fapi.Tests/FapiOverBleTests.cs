@@ -122,7 +122,7 @@ namespace Fapi.Tests
                 name == "SetVolumePosition" ? new FapiCommandDto(4, name) : null;
 
             public FapiEntityDto GetFapiCommandInput(FapiServiceDto fapiService, FapiCommandDto fapiCommand, string name) =>
-                new FapiEntityDto(name, -1, name == "VolumePosition" ? 8 : 1, 0, FapiEntityType.CommandParameter, false);
+                new FapiEntityDto(name, -1, name == "VolumePosition" ? 8u : 1u, 0, FapiEntityType.CommandParameter, false);
 
             public FapiEntityDto GetFapiClientStatusOutput(FapiServiceDto fapiService, string name) =>
                 name == "CurrentHearingProgram" ? new FapiEntityDto(name, CurrentHearingProgram, 4, 0, FapiEntityType.ClientStatusOutput, false) : null;

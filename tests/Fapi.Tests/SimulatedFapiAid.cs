@@ -19,12 +19,23 @@ namespace Fapi.Tests
         private readonly SimulatedCharacteristic _response;
         private readonly List<byte> _fragments = new();
         private byte[] _sessionKey;
+        private int _received;
 
         internal SimulatedFapiAid(Device device)
         {
             var request = device.AddCharacteristic(Service, Guid.Parse("C8F723DA-21B2-45B8-87F8-BD49A13EFF49"));
             _response = device.AddCharacteristic(Service, Guid.Parse("C8F7690C-21B2-45B8-87F8-BD49A13EFF49"));
-            request.ValueUpdated += (sender, e) => Receive(e.Characteristic.Value);
+            // a notification may arrive after the next write: take the writes in order
+            request.ValueUpdated += (sender, e) =>
+            {
+                lock (_fragments)
+                {
+                    while (_received < request.WrittenValues.Count)
+                    {
+                        Receive(request.WrittenValues[_received++]);
+                    }
+                }
+            };
             request.StartUpdatesAsync().Wait();
         }
 

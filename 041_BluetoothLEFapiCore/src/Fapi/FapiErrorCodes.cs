@@ -11,6 +11,11 @@ namespace BluetoothLE.Fapi.Core.Fapi
         OK = 0x00,
 
         /// <summary>
+        /// No error
+        /// </summary>
+        FapiNoError = OK,
+
+        /// <summary>
         /// Access denied
         /// </summary>
         FAPI_ERROR_ACCESS_DENIED = 0x01,

@@ -194,11 +194,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands
             fapiIdentifier = null;
             if (FapiCommand != null)
             {
-                fapiIdentifier = FapiCommand.CommandId;
+                fapiIdentifier = (uint)FapiCommand.CommandId;
             }
             else if (FapiEntity != null)
             {
-                fapiIdentifier = FapiEntity.Id;
+                fapiIdentifier = (uint)FapiEntity.Id;
             }
 
             if (fapiIdentifier == null)

@@ -9,7 +9,6 @@ using System.Linq;
 using BleWrapper.Core.GattConfig;
 using BleWrapper.Core.Models;
 using BluetoothLE.Core.BusinessLayer.Communication;
-using BluetoothLE.Core.Extension;
 using BluetoothLE.Fapi.Core.Fapi;
 using Foundation.Core.BusinessLayer.Logger;
 using Plugin.BLE.Abstractions.Contracts;
@@ -71,7 +70,15 @@ namespace BluetoothLE.Fapi.Core.HiCommands
             _ongoingFapiRequests = new ConcurrentDictionary<BleWrapper.Core.Models.HearingAid, TaskCompletionSource<byte[]>>();
         }
 
-        public async Task ExecuteHiCommand(HiCommandArgs<object> hiCommandArgs)
+        /// <summary>
+        /// True when the factory has a FAPI command for every HiCommand of the args.
+        /// </summary>
+        public bool CanExecuteHiCommands(HiCommandArgs<object> hiCommandArgs)
+        {
+            return hiCommandArgs != null && hiCommandArgs.HiCommand.All(hiCommand => _hiCommandFactory.HasCommand(hiCommand));
+        }
+
+        public async Task ExecuteHiCommandAsync(HiCommandArgs<object> hiCommandArgs)
         {
             if (UseBleWrapperForExecution)
                 await ExecuteHiCommand_BleWrapper(hiCommandArgs);

@@ -5,12 +5,10 @@ namespace BluetoothLE.Fapi.Core.Migration
     using System.Linq;
     using System.Threading.Tasks;
 
-    using BluetoothLE.Core.Event;
     using BluetoothLE.Fapi.Core.ParStore;
 
     using Foundation.Core.BusinessLayer.Configuration;
     using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-    using Foundation.Core.BusinessLayer.DataStructures.StatusWord;
     using Foundation.Core.BusinessLayer.HiCommands;
     using Foundation.Core.BusinessLayer.HiCommands.Builder;
     using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;

@@ -11,6 +11,11 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
             NumberOfBits = numberOfBits;
         }
 
+        public FapiCommandDataDescription(uint value, int numberOfBits)
+            : this(value, (uint)numberOfBits)
+        {
+        }
+
         public uint Value { get; }
 
         public uint NumberOfBits { get; }

@@ -20,5 +20,14 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         /// Error the device reported for this element; null when it reported none.
         /// </summary>
         public int? ErrorCode { get; set; }
+
+        /// <summary>
+        /// True when the element reads an input or output, so its answer carries values.
+        /// </summary>
+        public bool IsGetter()
+        {
+            var function = (this as FapiRequestData)?.RequestStream[3] >> 3;
+            return function == (int)FapiSerializer.FapiFunction.GetInput || function == (int)FapiSerializer.FapiFunction.GetOutput;
+        }
     }
 }

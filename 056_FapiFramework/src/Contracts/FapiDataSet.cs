@@ -16,5 +16,10 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         public ProgramSlot Slot { get; }
 
         public IList<FapiData> Data { get; }
+
+        /// <summary>
+        /// Number of the program slot.
+        /// </summary>
+        public int ProgramNumber => (int)Slot;
     }
 }

@@ -34,6 +34,11 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
             return Add(new FapiVectorValue(new uint[numberOfElements], numberOfBits));
         }
 
+        public ServiceBuilder WithVector(int numberOfElements, int numberOfBits)
+        {
+            return WithVector(numberOfElements, (uint)numberOfBits);
+        }
+
         public ServiceBuilder WithValue(uint value, uint numberOfBits)
         {
             return Add(new FapiScalarValue(value, numberOfBits));

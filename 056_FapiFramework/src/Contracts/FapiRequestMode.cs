@@ -14,6 +14,16 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         Locking,
         Storing,
         Unlocking,
-        Closing
+        Closing,
+
+        /// <summary>
+        /// A read of an output, as the data logging answers name their entries.
+        /// </summary>
+        Get = Update,
+
+        // modes the entity kinds map to (parameters/states, inputs/outputs, global ones)
+        Load,
+        ClientServer,
+        Constant
     }
 }

@@ -216,11 +216,11 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command
             uint? fapiIdentifier = null;
             if (FapiCommand != null)
             {
-                fapiIdentifier = FapiCommand.CommandId;
+                fapiIdentifier = (uint)FapiCommand.CommandId;
             }
             else if (FapiEntity != null)
             {
-                fapiIdentifier = FapiEntity.Id;
+                fapiIdentifier = (uint)FapiEntity.Id;
             }
 
             if (fapiIdentifier == null)

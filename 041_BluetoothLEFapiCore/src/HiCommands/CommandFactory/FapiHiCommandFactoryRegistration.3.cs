@@ -174,7 +174,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory
             HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs)
         {
             var programId = (hiCommandFactoryResolveArgs.HiCommand as GetBabyBoomerAvailableHiCommand).ProgramId;
-            var getBabyBoomerEnableFapiCommand = new GetBabyBoomerAvailableFapiCommand(_parStoreAccess, programId);
+            var getBabyBoomerEnableFapiCommand = new GetBabyBoomerAvailableFapiCommand(_parStoreAccess, (EnumProgramId)programId);
 
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
             hiCommandBuffer.Add(getBabyBoomerEnableFapiCommand);

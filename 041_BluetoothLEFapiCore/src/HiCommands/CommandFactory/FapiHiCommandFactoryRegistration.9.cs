@@ -367,7 +367,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory {
             // A command that is not a GetConfigurationFileHiCommand makes this null, and the next
             // line throws.
             var getConfigurationFileHiCommand = hiCommandFactoryResolveArgs.HiCommand as GetConfigurationFileHiCommand;
-            var hicShellConfigFile = getConfigurationFileHiCommand.ConfigFileDto;
+            var hicShellConfigFile = getConfigurationFileHiCommand.ConfigFile;
             var earSide = getConfigurationFileHiCommand.EarSide;
 
             IList<FapiHiCommandBase> result = hiCommandFactoryResolveArgs.HiCommandBuffer;
@@ -392,7 +392,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory {
         private IEnumerable<FapiHiCommandBase> GetGetProgramSpecificInformationFapiCommand(HiCommandFactoryResolveArgs<FapiHiCommandBase> hiCommandFactoryResolveArgs) {
             // Same cast pattern as above: the wrong type gives null, and the property read throws.
             var getProgramSpecificInformationHiCommand = hiCommandFactoryResolveArgs.HiCommand as GetProgramSpecificInformationHiCommand;
-            var hicShellConfigFile = getProgramSpecificInformationHiCommand.ConfigFileDto;
+            var hicShellConfigFile = getProgramSpecificInformationHiCommand.ConfigFile;
             var earSide = getProgramSpecificInformationHiCommand.EarSide;
 
             IList<FapiHiCommandBase> result = hiCommandFactoryResolveArgs.HiCommandBuffer;

@@ -9,7 +9,6 @@ using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-using Foundation.Core.BusinessLayer.Domain.Contracts;
 using Foundation.Core.BusinessLayer.Utilities;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;

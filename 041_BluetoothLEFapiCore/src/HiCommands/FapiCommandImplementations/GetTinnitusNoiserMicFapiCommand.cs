@@ -50,7 +50,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
         private ProgramSlot ResolveProgramId()
         {
-            return _programId;
+            return (ProgramSlot)_programId;
         }
     }
 }

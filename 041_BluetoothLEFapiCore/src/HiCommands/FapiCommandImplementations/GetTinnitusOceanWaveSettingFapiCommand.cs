@@ -52,7 +52,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
         private ProgramSlot ResolveProgramId()
         {
-            return _programId;
+            return (ProgramSlot)_programId;
         }
     }
 }

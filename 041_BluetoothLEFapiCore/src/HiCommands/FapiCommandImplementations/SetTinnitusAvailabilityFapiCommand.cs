@@ -48,7 +48,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
         private ProgramSlot ResolveProgramId()
         {
-            return _programId;
+            return (ProgramSlot)_programId;
         }
     }
 }

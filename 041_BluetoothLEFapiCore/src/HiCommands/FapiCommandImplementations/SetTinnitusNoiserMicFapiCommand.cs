@@ -55,7 +55,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
         private ProgramSlot ResolveProgramId()
         {
-            return _programId;
+            return (ProgramSlot)_programId;
         }
     }
 }

@@ -54,7 +54,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
         private ProgramSlot ResolveProgramId()
         {
-            return _programId;
+            return (ProgramSlot)_programId;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
         }
 
         /// <summary>
-        /// Maps the interval onto a step index in ascending order. For example, Every15Seconds
+        /// Maps the interval onto a step index in ascending order. For example, Sec10
         /// becomes step 2. An enum value outside the four cases throws at construction, before any
         /// request is built.
         /// </summary>
@@ -35,16 +35,16 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
         {
             switch (interval)
             {
-                case IndicatorBatteryInterval.EverySecond:
+                case IndicatorBatteryInterval.Off:
                     _interval = 0;
                     break;
-                case IndicatorBatteryInterval.Every5Seconds:
+                case IndicatorBatteryInterval.Min:
                     _interval = 1;
                     break;
-                case IndicatorBatteryInterval.Every15Seconds:
+                case IndicatorBatteryInterval.Sec10:
                     _interval = 2;
                     break;
-                case IndicatorBatteryInterval.Every30Seconds:
+                case IndicatorBatteryInterval.Sec30:
                     _interval = 3;
                     break;
                 default:

@@ -40,7 +40,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         }
         private ProgramSlot ResolveProgramId()
         {
-            return _program;    
+            return (ProgramSlot)_program;    
         }
     }
 }

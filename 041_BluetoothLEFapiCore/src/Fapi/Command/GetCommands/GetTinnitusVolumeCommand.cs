@@ -32,7 +32,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         }
         private ProgramSlot ResolveProgram()
         {
-            return _program;
+            return (ProgramSlot)_program;
         }
         public override int Deserialize()
         {

@@ -1,6 +1,6 @@
 using System;
 using BluetoothLE.Core;
-using BluetoothLE.Fapi.Core.Fapi.Serializer;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

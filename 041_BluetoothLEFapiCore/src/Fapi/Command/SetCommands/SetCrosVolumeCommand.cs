@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using BluetoothLE.Core;
-using BluetoothLE.Fapi.Core.Fapi.Serializer;
-using Fapi.Core.BusinessLayer.BaseClasses;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.CommunicationFramework.Fapi.FapiUtilities.Contracts;

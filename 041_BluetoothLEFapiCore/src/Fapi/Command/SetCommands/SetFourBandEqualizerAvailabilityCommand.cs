@@ -1,5 +1,4 @@
 using BluetoothLE.Core;
-using BluetoothLE.Fapi.Core.Fapi.Serializer;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.CommunicationFramework.Fapi.FapiUtilities.Contracts;

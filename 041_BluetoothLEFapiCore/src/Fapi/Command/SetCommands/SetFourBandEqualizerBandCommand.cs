@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using BluetoothLE.Core;
-using BluetoothLE.Fapi.Core.Fapi.Serializer;
+using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using BluetoothLE.Core;
-using BluetoothLE.Fapi.Core.Fapi.Serializer;
-using Fapi.Core.BusinessLayer.BaseClasses;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataInterfaces;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
@@ -50,7 +48,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.SetCommands
 
         protected override FapiRequest InitFapiRequest()
         {
-            FapiService = ResolveFapiService(ServiceId.MicLocationAlgoControl);
+            FapiService = ResolveFapiService(ServiceId.MicAndLocationControl);
             // The command is resolved from the string chosen in the constructor; FapiEntity is not
             // set because no input is sent.
             FapiCommand = ResolveFapiCommand(FapiService, _micMuteCommandString);
