@@ -31,6 +31,7 @@ namespace DRALADEX.Droid
         public static Activity _currentActivity { get; set; }
 
         public static Context AppContext { get; set; }
+        public static DRALADEX.Core.Services.PairingManager.IBlePlatformPairing _blePermissionResultCallback { get; set; }
         public static RTApplication AppInstance { get; private set; }
 
         #endregion

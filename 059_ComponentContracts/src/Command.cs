@@ -6,7 +6,7 @@ namespace Component.Contracts
     /// <summary>
     /// Runs a delegate; the command can run unless a canExecute delegate says otherwise.
     /// </summary>
-    public class Command : ICommand
+    public class Command : Commands.ICommand
     {
         private readonly Action<object> _execute;
         private readonly Func<object, bool> _canExecute;

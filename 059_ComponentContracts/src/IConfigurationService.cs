@@ -20,5 +20,15 @@ namespace Component.Contracts
         Task<T> GetConfiguration<T>(ConfigurationKey<T> key);
 
         Task SetConfiguration<T>(ConfigurationKey<T> key, T value);
+
+        /// <summary>
+        /// Drops the stored value; the key then reads as its default.
+        /// </summary>
+        Task DeleteConfiguration<T>(ConfigurationKey<T> key);
+
+        /// <summary>
+        /// Whether a value is stored under the key.
+        /// </summary>
+        Task<bool> ContainsConfiguration<T>(ConfigurationKey<T> key);
     }
 }

@@ -12,9 +12,9 @@ namespace Component.Contracts
         Task GoBackAsync();
 
         /// <summary>
-        /// Pops pages until the page registered under the view path is on top.
+        /// Pops pages until the page registered under the view path is on top and hands it the parameters.
         /// </summary>
-        Task GoBackToPageAsync(string viewPath);
+        Task GoBackToPageAsync(string viewPath, INavigationParameters parameters = null);
 
         /// <summary>
         /// Makes the page the new root, wrapped in a navigation page when withNavigation is true.

@@ -5,6 +5,13 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBUpdate;
 using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.TableOperations;
+using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Tracking;
+using DryIoc;
+using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Locator.DryIoc;
+using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Logging.Abstractions;
 using SQLite;
 using Xunit;
@@ -12,8 +19,9 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// The app's SQLite database (job 48): a table of an older schema is rebuilt by its table operation, a local data manager keeps its rows.
+    /// The app's SQLite database (job 48): on an app upgrade DbUpdateService rebuilds a table of an older schema, a local data manager keeps its rows.
     /// </summary>
+    [Collection("Locator")]
     public class DatabaseTests : IDisposable
     {
         private readonly string _dbPath = Path.Combine(Path.GetTempPath(), $"draladex-{Guid.NewGuid():N}.db3");
@@ -22,31 +30,44 @@ namespace AppCore.Tests
 
         private SqLiteConnectionWrapper OpenConnection() => new SqLiteConnectionWrapper(new SQLiteConnection(_dbPath, true));
 
+        private class AppVersion : IVersionTrackingService
+        {
+            public string CurrentVersion => "2.7.0";
+        }
+
         [Fact]
-        public void TableOperationRebuildsAnOlderTableKeepingItsRows()
+        public void AppUpgradeRebuildsAnOlderTableKeepingItsRows()
         {
             var ratingDate = new DateTime(2021, 3, 4, 5, 6, 7);
-            using (var old = new SQLiteConnection(_dbPath, true))
+            var sqlite = new SQLiteConnection(_dbPath, true);
+            // the table as an older app version left it: no QuestionsJson column
+            sqlite.Execute("CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, InitialQuestionId integer, Rating integer, RatingDate bigint)");
+            sqlite.Execute("INSERT INTO DailySatisfaction (InitialQuestionId, Rating, RatingDate) VALUES (?, ?, ?)", 7, (int)Rating.Four, ratingDate.Ticks);
+            var connection = new SqLiteConnectionWrapper(sqlite);
+
+            // the table operations are created through the locator, registered as BootstrapperBase registers them
+            var container = new Container();
+            var locator = new DryIocLocatorAdapter(container);
+            BasicLocator.Initialize(locator);
+            locator.RegisterInstance<ISqLiteConnection>(connection);
+            locator.RegisterInstance<ILogger<DraladexDatabaseService>>(NullLogger<DraladexDatabaseService>.Instance);
+            locator.RegisterSingleton<IDraladexDatabaseService, DraladexDatabaseService>();
+            locator.RegisterSingleton<IDailySatisfactionLocalDataManager, DailySatisfactionLocalDataManager>();
+            locator.RegisterSingleton<DailySatisfactionTable>();
+            container.Register(typeof(ISqlConnectionHelper<>), typeof(SqlConnectionHelper<>));
+            // DryIoc hands out Lazy<T> by itself; its stand-in needs the wrapper registered
+            container.RegisterDelegate(r => new Lazy<IDailySatisfactionLocalDataManager>(() => r.Resolve<IDailySatisfactionLocalDataManager>()));
+
+            var configuration = new FoundationConfigurationManager(
+                new FoundationConfigurationRepository(new FoundationDatabase(sqlite)), NullLogger<FoundationConfigurationManager>.Instance)
             {
-                // the table as an older app version left it: no QuestionsJson column
-                old.Execute("CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, InitialQuestionId integer, Rating integer, RatingDate bigint)");
-                old.Execute("INSERT INTO DailySatisfaction (InitialQuestionId, Rating, RatingDate) VALUES (?, ?, ?)", 7, (int)Rating.Four, ratingDate.Ticks);
-            }
+                AppVersion = "2.6.0"
+            };
+            var update = new DbUpdateService(new TableFactory(), configuration, new AppVersion(), null, null, null, null, null);
 
-            var connection = OpenConnection();
-            var database = new DraladexDatabaseService(connection, NullLogger<DraladexDatabaseService>.Instance);
-            ITableOperations table = new DailySatisfactionTable(
-                new Lazy<IDailySatisfactionLocalDataManager>(() => new DailySatisfactionLocalDataManager(database)),
-                new SqlConnectionHelper<DailySatisfaction>(connection));
-
-            // the steps DbUpdateService runs for each table on an app upgrade
-            var items = table.GetTable();
-            table.DeleteTable();
-            table.CreateTable();
-            table.CopyTableData(items);
-
+            Assert.True(update.Update());
             Assert.Contains("QuestionsJson", new SqlConnectionHelper<DailySatisfaction>(connection).GetColumnNameList("DailySatisfaction"));
-            var row = database.GetDailySatisfaction();
+            var row = locator.Resolve<IDraladexDatabaseService>().GetDailySatisfaction();
             Assert.Equal(7, row.InitialQuestionId);
             Assert.Equal(Rating.Four, row.Rating);
             Assert.Equal(ratingDate, row.RatingDate);

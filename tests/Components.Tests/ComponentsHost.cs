@@ -12,6 +12,7 @@ using Component.Wellbeing.Onboarding.Services;
 using Microsoft.Extensions.DependencyInjection;
 using SQLite;
 using Xamarin.Essentials;
+using Environment = System.Environment;
 
 namespace Components.Tests
 {
@@ -21,7 +22,20 @@ namespace Components.Tests
     /// </summary>
     internal sealed class ComponentsHost
     {
-        public ComponentsHost()
+        /// <summary>
+        /// The wellbeing data is kept per local day and per part of the day (0-12, 12-18, 18-24): the
+        /// tests run in a time zone where it is about 6 o'clock, so packets read "now" never straddle one.
+        /// </summary>
+        static ComponentsHost()
+        {
+            var offset = (6 - DateTime.UtcNow.Hour + 24) % 24;
+            offset = offset > 14 ? offset - 24 : offset;
+            Environment.SetEnvironmentVariable("TZ", offset == 0 ? "Etc/GMT" : $"Etc/GMT{(offset > 0 ? "-" : "+")}{Math.Abs(offset)}");
+            TimeZoneInfo.ClearCachedData();
+        }
+
+        /// <param name="hostServices">what the app host adds for the job under test (e.g. the BLE wrapper)</param>
+        public ComponentsHost(Action<IServiceCollection> hostServices = null)
         {
             var dir = Path.Combine(Path.GetTempPath(), "components-tests", Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -47,6 +61,7 @@ namespace Components.Tests
             Component.Wellbeing.Data.Forms.Startup.ConfigureServices(services);
             Component.Wellbeing.NormeVan.Forms.Startup.ConfigureServices(services);
             Component.Wellbeing.Onboarding.Forms.Startup.ConfigureServices(services);
+            hostServices?.Invoke(services);
             Provider = services.BuildServiceProvider();
             Component.Wellbeing.Data.Forms.Startup.Configure(Provider);
             Component.Wellbeing.NormeVan.Startup.Configure(Provider);

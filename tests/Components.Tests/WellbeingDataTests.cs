@@ -4,26 +4,64 @@ using System.IO.Compression;
 using System.Linq;
 using System.Threading.Tasks;
 using Component.Contracts;
+using Component.Contracts.Models;
+using Component.DeviceInteraction.Services;
 using Component.Wellbeing.Contracts.Models;
 using Component.Wellbeing.Data.ViewModels;
+using Foundation.Core.BusinessLayer.HiCommands;
+using Foundation.Core.BusinessLayer.Manager.Lifecycle;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
+using Environment = System.Environment;
 
 namespace Components.Tests
 {
     public class WellbeingDataTests
     {
-        [Fact]
-        public async Task StoredFitPacketsBecomeActivityMinutesSocialScoresAndCsv()
+        /// <summary>
+        /// A FIT packet of the aid: 15 minutes with speech in quiet 7, speech in noise 9, own voice 2,
+        /// mean level 51 dB, max level 70 dB.
+        /// </summary>
+        private static byte[] FitPacket(byte operationTime)
         {
-            var host = new ComponentsHost();
-            var morning = DateTime.Today.AddHours(8);
-            var packets = Enumerable.Range(1, 4)
-                .SelectMany(n => ComponentsHost.Packet(morning.AddMinutes(15 * (n - 1)), n, n == 1 ? 4u : 1u)).ToList();
-            await host.Get<IFitbitPackageRepository>().SaveAll(packets);
+            var packet = new byte[93];
+            for (var minute = 0; minute < 15; minute++)
+            {
+                packet[minute * 6] = 0x02;
+                packet[minute * 6 + 3] = 0x79;
+                packet[minute * 6 + 4] = 140;
+                packet[minute * 6 + 5] = 102;
+            }
 
+            packet[90] = operationTime;
+            return packet;
+        }
+
+        [Fact]
+        public async Task FitPacketsReadFromTheHearingAidBecomeActivityMinutesSocialScoresAndCsv()
+        {
+            var aid = await SimulatedHearingAid.ConnectAsync(FitPacket(4), FitPacket(5), FitPacket(6), FitPacket(7));
+            var host = new ComponentsHost(services =>
+            {
+                services.AddSingleton(aid.BleWrapper);
+                services.AddSingleton<ILifecycleManager, LifecycleManager>();
+                services.AddSingleton<IBleConnectionService, BleConnectionService>();
+                services.AddSingleton<IHiCommandQueue>(new HiCommandQueue(new HiCommandExecutionManager(), new HiChannelManager()));
+                Component.DeviceInteraction.Forms.Startup.ConfigureServices(services);
+            });
+            Component.DeviceInteraction.Forms.Startup.Configure(host.Provider);
+            var repository = host.Get<IFitbitPackageRepository>();
+            var saved = new TaskCompletionSource<bool>();
+            repository.NewFitbitPackageReceived += async (o, e) =>
+            {
+                if ((await repository.GetAll(TimeZoneInfo.Local)).Count() == 60) saved.TrySetResult(true);
+            };
+
+            await host.Get<IFitbitDataService>().Initialize();
+            host.Get<IFitbitFetchTimer>().ConnectionStateChanged(HearingSystemCommunicationState.Idle);
+            await saved.Task.WaitAsync(TimeSpan.FromSeconds(20));
             var data = await host.NextWellbeingData();
 
-            Assert.Equal(TimeSpan.FromMinutes(15), data.ForActualPeriod(ActualPeriod.Today, Activity.ModerateMovement).Duration);
             Assert.Equal(TimeSpan.FromMinutes(60), data.ForActualPeriod(ActualPeriod.Today, Activity.Wearing).Duration);
             Assert.Equal(1, data.ForActualPeriod(ActualPeriod.Today, Activity.Social).Level);
 
@@ -37,7 +75,7 @@ namespace Components.Tests
             using var zip = ZipFile.OpenRead(archive);
             var actual = new StreamReader(zip.GetEntry("ActualActivities.csv").Open()).ReadToEnd();
             var stored = new StreamReader(zip.GetEntry("FitbitPackages.csv").Open()).ReadToEnd();
-            Assert.Contains(",00:15:00,", actual.Split('\n').Single(l => l.EndsWith("Today,ModerateMovement")));
+            Assert.Contains(",01:00:00,", actual.Split('\n').Single(l => l.EndsWith("Today,Wearing")));
             Assert.Equal(61, stored.Split('\n').Length);
         }
     }

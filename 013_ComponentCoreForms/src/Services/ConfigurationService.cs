@@ -66,5 +66,18 @@ namespace Component.Core.Forms.Services
 
             return Task.CompletedTask;
         }
+
+        public Task DeleteConfiguration<T>(ConfigurationKey<T> key)
+        {
+            lock (_lock)
+            {
+                _settings.AddOrUpdateValue(key.Id, "");
+            }
+
+            return Task.CompletedTask;
+        }
+
+        public Task<bool> ContainsConfiguration<T>(ConfigurationKey<T> key)
+            => Task.FromResult(!string.IsNullOrEmpty(GetJsonSettingOrEmpty(key)));
     }
 }

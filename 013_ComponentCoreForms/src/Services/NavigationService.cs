@@ -63,9 +63,10 @@ namespace Component.Core.Forms.Services
 
         /// <summary>
         /// Pops pages off the navigation stack until a page of the type registered under viewPath
-        /// is on top; when the stack holds no such page, the root page is reached.
+        /// is on top; when the stack holds no such page, the root page is reached. Its view model
+        /// then receives the parameters, when any are given.
         /// </summary>
-        public async Task GoBackToPageAsync(string viewPath)
+        public async Task GoBackToPageAsync(string viewPath, INavigationParameters parameters = null)
         {
             if (!(Application.Current.MainPage is NavigationPage navigationPage))
             {
@@ -78,6 +79,11 @@ namespace Component.Core.Forms.Services
                    && navigationPage.Navigation.NavigationStack.Last().GetType() != pageType)
             {
                 await navigationPage.Navigation.PopAsync();
+            }
+
+            if (parameters != null && navigationPage.Navigation.NavigationStack.Last().BindingContext is INavigatedAware viewModel)
+            {
+                viewModel.OnNavigatedTo(parameters);
             }
         }
 

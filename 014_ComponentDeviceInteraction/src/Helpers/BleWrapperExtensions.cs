@@ -17,7 +17,7 @@ namespace Component.DeviceInteraction.Helpers
             hearingAid = null;
             // Any state other than Connected fails, including while connecting. hearingAid was set
             // to null first, so it is always assigned on failure.
-            if (hearingSystem == null || hearingSystem.ConnectionState != ConnectionState.Connected)
+            if (hearingSystem == null || hearingSystem.ConnectionState != ConnectionState.ReadyForUse)
             {
                 return false;
             };

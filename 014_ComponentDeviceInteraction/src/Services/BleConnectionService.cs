@@ -34,18 +34,19 @@ namespace Component.DeviceInteraction.Services
 		}
 
 		/// <summary>
-		/// Idle and any unlisted state are reported as Disconnected.
+		/// Ready for use is Connected and reconnecting is Paired; Unknown and any unlisted state are
+		/// reported as Disconnected.
 		/// </summary>
 		HearingSystemCommunicationState ConvertConnectionState(ConnectionState connectionState)
 		{
 			switch (connectionState)
 			{
-				case ConnectionState.Connected:
+				case ConnectionState.ReadyForUse:
 					return HearingSystemCommunicationState.Connected;
-				case ConnectionState.Paired:
+				case ConnectionState.Reconnecting:
 					return HearingSystemCommunicationState.Paired;
 				case ConnectionState.Disconnected:
-				case ConnectionState.Idle:
+				case ConnectionState.Unknown:
 				default:
 					return HearingSystemCommunicationState.Disconnected;
 			}
@@ -69,7 +70,7 @@ namespace Component.DeviceInteraction.Services
 				_lastConnectionState = selectedHearingSystem.ConnectionState;
 				NotifyConnectionChangedToObservers(ConvertConnectionState(selectedHearingSystem.ConnectionState));
 				// The wellbeing flag is true only while Connected; Paired stores false.
-				_configurationService.SetConfiguration(ConfigurationKeys.IsWellbeingActive, selectedHearingSystem.ConnectionState == ConnectionState.Connected);
+				_configurationService.SetConfiguration(ConfigurationKeys.IsWellbeingActive, selectedHearingSystem.ConnectionState == ConnectionState.ReadyForUse);
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace Component.DeviceInteraction.Services
 
             var setFitPacketOffsetHiCommand = new SetCurrentFitPacketOffsetHiCommandBuilder()
                 .ForHearingAid(activeHearingAid)
-                .WithOffset(offset)
+                .WithOffset((uint)offset)
                 .Build();
 
             var setOffsetArgs = new HiCommandArgsBuilder()

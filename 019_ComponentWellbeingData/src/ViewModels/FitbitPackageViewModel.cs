@@ -6,6 +6,7 @@ using Component.Wellbeing.Data.Services;
 using Component.Wellbeing.Data.Utils;
 using Newtonsoft.Json;
 using System;
+using Environment = System.Environment;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;

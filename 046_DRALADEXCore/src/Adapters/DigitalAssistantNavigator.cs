@@ -14,6 +14,8 @@ using Component.DigitalAssistant.Interfaces;
 using Component.Telecare.Chat;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Analytics.DataCollection;
+using DRALADEX.Core.Services.Utilities;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Adapters
 {

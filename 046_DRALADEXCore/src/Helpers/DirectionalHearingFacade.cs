@@ -5,6 +5,7 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
+using Foundation.Core.BusinessLayer.Commands;
 
 namespace DRALADEX.Core.Helpers
 {

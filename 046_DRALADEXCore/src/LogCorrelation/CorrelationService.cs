@@ -11,6 +11,7 @@ using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.LifeCycle;
 using WSA.Foundation.LifeCycle.Foundation.Core.Models;
 using WSA.Foundation.Logger;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.LogCorrelation
 {

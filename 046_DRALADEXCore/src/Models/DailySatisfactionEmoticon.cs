@@ -3,6 +3,7 @@ using System.Linq;
 using Foundation.Core.Ui.BaseTypes;
 using DRALADEX.Core.Views.Utilities;
 using Xamarin.Forms;
+using DRALADEX.Core.Interfaces.Views.Utilities;
 
 namespace DRALADEX.Core.Models
 {

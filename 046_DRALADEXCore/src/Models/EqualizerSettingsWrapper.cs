@@ -3,6 +3,7 @@ namespace DRALADEX.Core.Models;
 using Component.Http.Services;
 
 using DRALADEX.Core.Models.Chat;
+using Foundation.Core.BusinessLayer.HttpManager;
 
 /// <summary>
 /// Pairs equalizer settings with the HTTP result state and message; settings may be null on
@@ -12,7 +13,7 @@ public class EqualizerSettingsWrapper
 {
     public EqualizerSettingsWrapper(
         EqualizerSettings equalizerSettings,
-        HttpManager.HttpOperationResultState state,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state,
         string msg)
     {
         EqualizerSettings = equalizerSettings;
@@ -22,7 +23,7 @@ public class EqualizerSettingsWrapper
 
     public EqualizerSettings EqualizerSettings { get; set; }
 
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

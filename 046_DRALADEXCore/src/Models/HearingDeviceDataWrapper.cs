@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 using Component.Http.Services;
 using Component.RemoteControl.Models;
+using Foundation.Core.BusinessLayer.HttpManager;
 
 /// <summary>
 /// Server result for device data with its state and message.
@@ -13,7 +14,7 @@ using Component.RemoteControl.Models;
 public class HearingDeviceDataWrapper
 {
     public HearingDeviceDataWrapper(
-        HttpManager.HttpOperationResultState resultState,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState resultState,
         string message,
         HearingDeviceData hearingDeviceData,
         IList<Program> hearingDevicePrograms = null)
@@ -28,7 +29,7 @@ public class HearingDeviceDataWrapper
 
     public IList<Program> HearingDevicePrograms { get; set; }
 
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

@@ -1,6 +1,7 @@
 namespace DRALADEX.Core.Models;
 
 using Component.Http.Services;
+using Foundation.Core.BusinessLayer.HttpManager;
 
 /// <summary>
 /// Result wrapper that can carry the raw row, the paired data, or neither.
@@ -8,7 +9,7 @@ using Component.Http.Services;
 public class HearingProductDataWrapper
 {
     public HearingProductDataWrapper(
-        HttpManager.HttpOperationResultState resultState,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState resultState,
         string message,
         HearingProductDataRaw hearingProductDataRaw = null,
         HearingProductData hearingProductData = null)
@@ -21,7 +22,7 @@ public class HearingProductDataWrapper
 
     public HearingProductDataRaw HearingProductDataRaw { get; set; }
     public HearingProductData HearingProductData { get; set; }
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

@@ -15,6 +15,22 @@ namespace DRALADEX.Core.Models
         public string PassiveProgramImage { get; set; }
         public RtProgram RtProgram { get; set; }
 
+        public ProgramListModel()
+        {
+        }
+
+        /// <summary>
+        /// A row showing the program under the given font icon.
+        /// </summary>
+        public ProgramListModel(string icon)
+        {
+            Icon = icon;
+        }
+
+        public string Icon { get; set; }
+
+        public Component.RemoteControl.Models.Program Program { get; set; }
+
         private string _editableProgramName;
         public string EditableProgramName
         {

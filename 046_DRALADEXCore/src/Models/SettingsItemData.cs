@@ -1,6 +1,7 @@
 using Component.Contracts.Commands;
 using DRALADEX.Core.Models.Utilities;
 
+using Microsoft.Maui.Graphics;
 using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Models;

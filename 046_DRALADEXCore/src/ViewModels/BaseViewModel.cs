@@ -7,7 +7,7 @@ using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
-using DRALADEX.Navigation.MVVM;
+using Foundation.Core.Ui.MVVM;
 using WSA.Foundation.Locator.Basic;
 
 namespace DRALADEX.Core.ViewModels

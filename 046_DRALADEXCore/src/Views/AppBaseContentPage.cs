@@ -1,7 +1,7 @@
 using System;
 using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels;
-using DRALADEX.Navigation.MainDrawer;
+using FoundationUI.Core.Views.MainDrawer;
 
 namespace DRALADEX.Core.Views
 {

@@ -18,6 +18,7 @@ using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
 using ConnectionState = BleWrapper.Core.Models.ConnectionState;
 
 using VideoCall.Core.Models;
+using PairingType = VideoCall.Core.Models.PairingType;
 namespace VideoCall.Core.Services
 {
     /// <summary>

@@ -7,6 +7,19 @@ namespace Component.RemoteControl.Models
     /// </summary>
     public class Program
     {
+        public Program()
+        {
+        }
+
+        /// <summary>
+        /// A program whose volumes start at the given values.
+        /// </summary>
+        public Program(int vcValueLeft, int vcValueRight)
+        {
+            VcValueLeft = vcValueLeft;
+            VcValueRight = vcValueRight;
+        }
+
         [PrimaryKey, AutoIncrement]
         public int Id { get; set; }
 

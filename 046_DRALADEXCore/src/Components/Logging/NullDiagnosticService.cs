@@ -1,4 +1,5 @@
 using WSA.Foundation.Logger;
+using Foundation.Core.BusinessLayer.Utilities;
 
 namespace DRALADEX.Core.Components.Logging
 {

@@ -3,6 +3,7 @@ using Component.RemoteControl.Contracts;
 using Component.RemoteControl.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Components.RemoteControl
 {

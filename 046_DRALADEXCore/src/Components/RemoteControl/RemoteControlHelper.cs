@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.ProgramManager;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Components.RemoteControl
 {

@@ -10,8 +10,9 @@ using WSA.Foundation.Shared.Abstractions.Models;
 using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using Component.HearingAidSimulation.Abstraction.Persistency;
 using AsyncAwaitBestPractices;
-using DRALADEX.Core.Components.Branding;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 using System.Diagnostics.CodeAnalysis;
+using BrandDisplayId = Foundation.Core.LegacyTypes.BrandDisplayId;
 
 namespace DRALADEX.Core.Components.Simulation;
 

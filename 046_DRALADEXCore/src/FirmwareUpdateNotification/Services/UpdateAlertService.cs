@@ -6,7 +6,7 @@ using DRALADEX.Navigation.Contracts;
 using Component.Contracts;
 using Component.RemoteControl.Services;
 using Microsoft.Extensions.Logging;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 
 namespace DRALADEX.Core.FirmwareUpdateNotification.Services
 {

@@ -1,4 +1,5 @@
 using DRALADEX.Sidebar.Models.Utilities;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.Help.Contracts
 {

@@ -14,6 +14,7 @@ using DRALADEX.Core.Services.SendLogs;
 using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.Utilities;
 using Microsoft.Maui.ApplicationModel.Communication;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Help.Services;
 

@@ -11,6 +11,7 @@ using Component.Contracts;
 using Component.Command;
 using System.Threading.Tasks;
 using Component.Telecare.Chat;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Menu.MenuItem
 {

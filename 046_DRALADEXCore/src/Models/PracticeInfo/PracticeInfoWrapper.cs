@@ -1,6 +1,7 @@
 namespace DRALADEX.Core.Models.PracticeInfo;
 
 using Component.Http.Services;
+using Foundation.Core.BusinessLayer.HttpManager;
 
 /// <summary>
 /// Pairs practice details with result state and message.
@@ -9,7 +10,7 @@ public class PracticeInfoWrapper
 {
     public PracticeInfoWrapper(
         PracticeInfoModel practiceInfoModel,
-        HttpManager.HttpOperationResultState state,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state,
         string msg)
     {
         Model = practiceInfoModel;
@@ -19,7 +20,7 @@ public class PracticeInfoWrapper
 
     public PracticeInfoModel Model { get; set; }
 
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

@@ -1,6 +1,7 @@
 namespace DRALADEX.Core.Models.WebService;
 
 using Component.Http.Services;
+using Foundation.Core.BusinessLayer.HttpManager;
 
 /// <summary>
 /// Pairs the sign-in response with its result state and message.
@@ -9,7 +10,7 @@ public class TelecareConnectionResponseWrapper
 {
     public TelecareConnectionResponseWrapper(
         ConnectionResponse connectionResponse,
-        HttpManager.HttpOperationResultState state,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state,
         string msg)
     {
         ConnectionResponse = connectionResponse;
@@ -19,7 +20,7 @@ public class TelecareConnectionResponseWrapper
 
     public ConnectionResponse ConnectionResponse { get; set; }
 
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

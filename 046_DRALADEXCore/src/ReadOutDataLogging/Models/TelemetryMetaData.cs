@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using WSA.Foundation.Shared.Abstractions.Models;
 using Component.Branding.Abstractions.Enums;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.ReadOutDataLogging.Models
 {

@@ -4,7 +4,7 @@ using Component.HaDataProvider.Abstractions;
 using Component.HaDataProvider.Extension;
 using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
-using DRALADEX.Core.DataSender.Contracts.Enumerations;
+using Taltalin.DataCollection.DataSender.Contracts.Enumerations;
 using DRALADEX.Core.ReadOutDataLogging.Abstractions;
 using DRALADEX.Core.ReadOutDataLogging.Models;
 using DRALADEX.Core.Services.DBManager;

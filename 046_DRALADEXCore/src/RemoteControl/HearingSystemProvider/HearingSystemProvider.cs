@@ -11,6 +11,7 @@ using WSA.Foundation.Shared.Abstractions.Models;
 using Side = WSA.Foundation.Shared.Abstractions.Models.Side;
 using RENBEVIA = WSA;
 using IHearingSystem = WSA.Foundation.Acoustic.Abstractions.IHearingSystem;
+using ConnectionStatus = BleWrapper.Core.Models.ConnectionStatus;
 
 
 

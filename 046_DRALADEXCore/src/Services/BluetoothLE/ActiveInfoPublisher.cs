@@ -11,6 +11,7 @@ using DRALADEX.Core.Services.ADB2CAuthorization;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.BluetoothLE
 {

@@ -7,6 +7,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.BluetoothLE
 {

@@ -9,6 +9,9 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.ViewModels;
 using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using static BleWrapper.Core.TaskExtensions;
 
 namespace DRALADEX.Core.Services.BluetoothLE
 {

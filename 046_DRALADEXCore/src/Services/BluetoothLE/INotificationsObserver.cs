@@ -1,4 +1,3 @@
-using Foundation.Core.BusinessLayer.DataStructures.Notifications;
 
 namespace DRALADEX.Core.Services.BluetoothLE
 {

@@ -4,6 +4,7 @@ using BleWrapper.Core.Contracts;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.BluetoothLE
 {

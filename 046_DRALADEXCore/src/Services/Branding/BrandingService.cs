@@ -4,10 +4,11 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Branding;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Localization;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.Branding
 {

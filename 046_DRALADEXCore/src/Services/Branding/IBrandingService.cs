@@ -1,6 +1,6 @@
 using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.Models.Branding;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using System.Collections.Generic;
 
 namespace DRALADEX.Core.Services.Branding

@@ -1,5 +1,6 @@
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using System.Collections.Generic;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.Services.Branding
 {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.Services.Branding
 {

@@ -11,6 +11,8 @@ using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Exceptions;
 using Component.Contracts;
 using DRALADEX.Core.Services.Utilities;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using IHearingSystemProvider = Component.HearingAidConnection.Abstractions.IHearingSystemProvider;
 
 namespace DRALADEX.Core.Services.CallControl; 
 

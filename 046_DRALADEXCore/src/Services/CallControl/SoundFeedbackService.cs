@@ -3,6 +3,7 @@ using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Exceptions;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using RENBEVIA = WSA;
+using IHearingSystemProvider = Component.HearingAidConnection.Abstractions.IHearingSystemProvider;
 
 
 

@@ -4,6 +4,7 @@ using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife;
 

@@ -8,6 +8,7 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.EndOfLife;
 using DRALADEX.Core.Views.EndOfLife;
 using Xamarin.Forms;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife
 {

@@ -6,6 +6,7 @@ using Foundation.Core.BusinessLayer.Manager.HttpManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.EndOfLife.Exceptions;
 using DRALADEX.Core.Services.EndOfLife.Model;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife
 {

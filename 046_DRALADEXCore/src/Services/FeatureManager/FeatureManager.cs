@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using static Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.FeatureManager
 {

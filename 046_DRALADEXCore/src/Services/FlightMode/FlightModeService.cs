@@ -5,7 +5,7 @@ using Microsoft.Extensions.Logging;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.BluetoothLE;
 using WSA.Foundation.Acoustic.Abstractions;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 using WSA.Foundation.Bluetooth.Abstractions;
 using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.Services.DBManager;

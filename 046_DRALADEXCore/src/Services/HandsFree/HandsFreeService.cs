@@ -13,6 +13,8 @@ using System.Threading;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Exceptions;
 using DRALADEX.Core.Services.Utilities;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using IHearingSystemProvider = Component.HearingAidConnection.Abstractions.IHearingSystemProvider;
 
 namespace DRALADEX.Core.Services.HandsFree;
 

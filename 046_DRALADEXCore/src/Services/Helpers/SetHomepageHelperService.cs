@@ -1,6 +1,7 @@
 using System.Threading.Tasks;
 using DRALADEX.Core.Interfaces.Services.Managers;
 using DRALADEX.Navigation.Contracts;
+using Foundation.Core.Ui.Navigation;
 
 namespace DRALADEX.Core.Services.Helpers
 {

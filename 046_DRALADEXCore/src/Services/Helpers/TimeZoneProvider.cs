@@ -1,4 +1,5 @@
 using Component.Contracts;
+using DRALADEX.Core.Services.Utilities;
 
 namespace DRALADEX.Core.Services.Helpers
 {

@@ -14,7 +14,7 @@ using DRALADEX.Core.Interfaces.Services;
 using DRALADEX.Core.Models;
 
 using WSA.Foundation.Lifecycle.Abstractions.Helpers.WrappedEvents;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 
 namespace DRALADEX.Core.Services.InternalDataCollection
 {

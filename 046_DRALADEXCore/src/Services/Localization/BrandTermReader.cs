@@ -1,10 +1,11 @@
 using System;
 using System.Collections.Generic;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.Branding;
 using System.IO;
 using System.Net;
 using System.Reflection;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.Services.Localization
 {

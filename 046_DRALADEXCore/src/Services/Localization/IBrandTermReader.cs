@@ -1,4 +1,5 @@
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
+using Foundation.Core.LegacyTypes;
 
 namespace DRALADEX.Core.Services.Localization
 {

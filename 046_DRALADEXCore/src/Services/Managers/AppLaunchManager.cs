@@ -51,18 +51,19 @@ using DRALADEX.Core.ViewModels.Toolbar;
 using DRALADEX.Core.Views.Search;
 using DRALADEX.Core.Views.Setup;
 using DRALADEX.Core.Views.Utilities;
-using DRALADEX.Navigation;
+using Foundation.Core.Ui.Navigation;
 using DRALADEX.Navigation.Contracts;
-using DRALADEX.Navigation.MainDrawer;
-using DRALADEX.Navigation.MVVM;
+using FoundationUI.Core.Views.MainDrawer;
+using Foundation.Core.Ui.MVVM;
 using Color = Microsoft.Maui.Graphics.Color;
 using ConfigurationKeys = DRALADEX.Core.Services.Utilities.ConfigurationKeys;
 using StreamType = DRALADEX.Core.EnumTypes.StreamType;
 using Foundation.Core.BusinessLayer.Locator;
 using WSA.Foundation.Logger;
 using WSA.Foundation.QrCode.Enums;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 using ToggleFeatureConstantKeys = Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Services.Managers;
 

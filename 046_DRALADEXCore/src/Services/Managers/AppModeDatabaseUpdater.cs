@@ -2,6 +2,7 @@ using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 
 namespace DRALADEX.Core.Services.Managers

@@ -9,6 +9,7 @@ using Component.Contracts.Models;
 using WSA.Foundation.LifeCycle;
 using WSA.Foundation.LifeCycle.Foundation.Core.Models;
 using Component.Benchmark;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.Managers
 {

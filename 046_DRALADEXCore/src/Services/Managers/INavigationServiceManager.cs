@@ -1,5 +1,5 @@
-using DRALADEX.Navigation;
-using DRALADEX.Navigation.MVVM;
+using Foundation.Core.Ui.Navigation;
+using Foundation.Core.Ui.MVVM;
 using System.Diagnostics.CodeAnalysis;
 
 namespace DRALADEX.Core.Services.Managers

@@ -6,6 +6,7 @@ using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Core.ViewModels.Widgets;
 using Xamarin.Forms;
+using Component.Contracts;
 
 namespace DRALADEX.Core.Services.Managers
 {

@@ -26,6 +26,7 @@ using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.LifeCycle;
 using WSA.Foundation.LifeCycle.Foundation.Core.Models;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.Managers
 {

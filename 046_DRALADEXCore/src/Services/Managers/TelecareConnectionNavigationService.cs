@@ -16,10 +16,11 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels;
 using DRALADEX.Navigation.Contracts;
 using WSA.Foundation.Logger;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 using Component.Core.Navigation;
 using Component.Contracts.Models;
 using DRALADEX.Core.Services.Tracking;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Services.Managers
 {

@@ -8,6 +8,7 @@ using Component.Contracts.Models;
 using DRALADEX.Core.Services.Backend;
 using WSA.Foundation.LifeCycle;
 using WSA.Foundation.LifeCycle.Foundation.Core.Models;
+using Foundation.Core.Ui.MVVM;
 
 
 namespace DRALADEX.Core.Services.Managers;

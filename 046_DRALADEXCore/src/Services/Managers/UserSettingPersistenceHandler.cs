@@ -5,6 +5,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 namespace DRALADEX.Core.Services.Managers;
 

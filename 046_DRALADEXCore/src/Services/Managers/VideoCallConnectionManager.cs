@@ -8,6 +8,7 @@ using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Widgets;
 using VideoCall.Services;
+using Component.Contracts;
 
 namespace DRALADEX.Core.Services.Managers
 {

@@ -4,13 +4,13 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Helpers;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using DRALADEX.Core.Models.Branding.Enums;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Tracking;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.MaskMode
 {

@@ -4,7 +4,7 @@ using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.EnumTypes;

@@ -6,6 +6,8 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Sidebar.FlightMode;
 using WSA.Plugin.BLE.Abstractions.Contracts;
 using WSA.Plugin.BLE.Abstractions.EventArgs;
+using DRALADEX.Core.Services.Utilities;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

@@ -14,6 +14,9 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Shared.Abstractions.Models;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using PairingType = Component.Contracts.Models.PairingType;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

@@ -11,6 +11,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using WSA.Foundation.Shared.Abstractions.Models;
+using DRALADEX.Core.Services.HandsFree;
+using DRALADEX.Core.Services.HearingSystem;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

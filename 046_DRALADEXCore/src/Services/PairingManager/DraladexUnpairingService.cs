@@ -10,6 +10,7 @@ using DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Utilities;
+using Component.Wellbeing.Onboarding.Services;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

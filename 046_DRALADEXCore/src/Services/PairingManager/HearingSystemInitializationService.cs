@@ -5,6 +5,8 @@ using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.Components.RemoteControl;
 using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.DBUpdate;
+using DRALADEX.Core.Services.HearingSystem;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.PairingManager;
 /// <summary>

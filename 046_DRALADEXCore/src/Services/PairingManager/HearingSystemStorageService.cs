@@ -4,7 +4,7 @@ using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.DigitalAssistant.Abstractions.Models;
 using Component.Wellbeing.Abstractions;
 using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Extensions;
+using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Models.RemoteControl;
@@ -20,7 +20,10 @@ using WSA.Foundation.Bluetooth.Wellbeing.Abstractions;
 using WSA.Foundation.General;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
+using DRALADEX.Core.Interfaces.Services;
+using DRALADEX.Core.Services.MotionDetection;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

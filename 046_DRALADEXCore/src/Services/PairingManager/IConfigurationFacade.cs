@@ -1,6 +1,7 @@
 using Component.Contracts.Models;
 using DRALADEX.Core.EnumTypes;
 using WSA.Foundation.Bluetooth.Abstractions;
+using PairingType = Component.Contracts.Models.PairingType;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

@@ -5,6 +5,8 @@ using Component.Contracts;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.SnackBarMessage;
 using WSA.Foundation.Bluetooth.Abstractions;
+using BleWrapper.Core.Contracts;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Services.PairingManager
 {

@@ -30,6 +30,7 @@ using WSA.Foundation.Locator.Basic;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Persistency.Abstractions;
 using WSA.Foundation.Shared.Abstractions.Models;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Services.PairingManager
 {

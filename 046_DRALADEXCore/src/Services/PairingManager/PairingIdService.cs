@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Utilities;
 using Component.Contracts;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 
 namespace DRALADEX.Core.Services.PairingManager

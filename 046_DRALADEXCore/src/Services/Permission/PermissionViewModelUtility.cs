@@ -10,6 +10,7 @@ using DRALADEX.Core.ViewModels;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Repositories;
 using Xamarin.Forms.Internals;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.Permission
 {

@@ -3,6 +3,7 @@ using Component.RemoteControl.Models;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Localization;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Services.ProgramManager;
 

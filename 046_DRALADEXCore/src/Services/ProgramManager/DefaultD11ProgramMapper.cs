@@ -2,6 +2,7 @@ using Component.Contracts;
 using Component.RemoteControl.Models;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Localization;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Services.ProgramManager;
 

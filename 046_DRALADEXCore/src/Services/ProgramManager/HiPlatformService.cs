@@ -9,6 +9,7 @@ using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
 using AppPairingType = Component.Contracts.Models.PairingType;
 using SharedPlatform = WSA.Foundation.Shared.Abstractions.Models.Platform;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 namespace DRALADEX.Core.Services.ProgramManager;
 

@@ -1,4 +1,5 @@
 using Component.RemoteControl.Models;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Services.ProgramManager;
 

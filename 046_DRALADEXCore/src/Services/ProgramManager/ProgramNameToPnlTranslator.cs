@@ -2,6 +2,7 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using Component.Branding.Abstractions.Enums;
 using WSA.Foundation.Shared.Abstractions.Models;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 
 namespace DRALADEX.Core.Services.ProgramManager;
 

@@ -9,6 +9,7 @@ using DRALADEX.Navigation.Contracts;
 using System;
 using Component.Benchmark;
 using VideoCall.Core.Models;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.RemoteFitting
 {

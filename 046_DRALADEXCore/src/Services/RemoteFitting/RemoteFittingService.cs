@@ -20,6 +20,7 @@ using VideoCall.Core.Models.PairingConfiguration;
 using Component.Benchmark;
 using WSA.Foundation.Logger;
 using LogChannels = WSA.Foundation.Logger.LogChannels;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.RemoteFitting;
 public class RemoteFittingService : IRemoteFittingService

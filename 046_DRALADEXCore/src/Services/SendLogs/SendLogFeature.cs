@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Services.Utilities;
 
 using WSA.Foundation.Logger;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Services.SendLogs
 {

@@ -7,6 +7,7 @@ using Microsoft.Maui.ApplicationModel.Communication;
 using Microsoft.Maui.Storage;
 
 using WSA.Foundation.Logger;
+using DRALADEX.Core.Services.Utilities;
 
 namespace DRALADEX.Core.Services.SendLogs
 {

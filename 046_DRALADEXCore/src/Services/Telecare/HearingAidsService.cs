@@ -12,6 +12,7 @@ using Component.Contracts.Models;
 using Component.Http.Services.HttpManager;
 using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
 using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
+using DRALADEX.Core.Services.Telecare.Interfaces;
 
 namespace DRALADEX.Core.Services.Telecare;
 

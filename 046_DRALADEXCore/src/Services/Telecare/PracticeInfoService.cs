@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Telecare.Interfaces;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Utilities;
+using IHearingSystemProvider = Component.HearingAidConnection.Abstractions.IHearingSystemProvider;
 
 namespace DRALADEX.Core.Services.Telecare
 {

@@ -1,4 +1,4 @@
-using DRALADEX.Core.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts;
 using DRALADEX.Core.Models.DataTracking;
 
 namespace DRALADEX.Core.Services.Tracking

@@ -2,6 +2,7 @@ using System;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.LegacyTypes;
+using DRALADEX.Core.EnumTypes;
 
 namespace DRALADEX.Core.Services.UDSF
 {

@@ -3,6 +3,7 @@ using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 using DRALADEX.Core.Services.Utilitiess;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace DRALADEX.Core.Services.UDSF
 {

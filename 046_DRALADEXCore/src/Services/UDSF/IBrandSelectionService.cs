@@ -1,4 +1,5 @@
 using Foundation.Core.LegacyTypes;
+using DRALADEX.Core.EnumTypes;
 
 namespace DRALADEX.Core.Services.UDSF
 {

@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer;
 using System.Collections.Generic;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace DRALADEX.Core.Services.UDSF
 {

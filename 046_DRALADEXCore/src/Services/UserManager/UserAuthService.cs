@@ -4,6 +4,7 @@ namespace DRALADEX.Core.Services.UserManager
     using OTC.Apps.Component.ADB2CAuthorization.Service;
     using OTC.Apps.Component.PairingIdSync.Services;
     using DRALADEX.Core.Services.Utilities;
+    using Component.Contracts;
 
     /// <inheritdoc/>
     public class UserAuthService : IUserAuthService

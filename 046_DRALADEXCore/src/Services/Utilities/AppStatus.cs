@@ -2,6 +2,7 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using Component.RemoteControl.Models;
 
 namespace DRALADEX.Core.Services.Utilities;

@@ -2,7 +2,7 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Localization;
 
-using WSA.Foundation.TaskExtension;
+using static BleWrapper.Core.TaskExtensions;
 using WSA.Foundation.Logger;
 
 using WSA.Foundation.Locator.Basic;

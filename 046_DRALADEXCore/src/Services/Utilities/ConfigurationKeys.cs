@@ -1,6 +1,5 @@
 using Component.Contracts.Models;
 using DRALADEX.Core.EnumTypes;
-using WSA.Foundation.Shared.Abstractions.Enums;
 
 namespace DRALADEX.Core.Services.Utilities;
 

@@ -9,5 +9,7 @@ namespace DRALADEX.Core.Services.Utilities
         /// The delegate's return value is discarded; the returned Task only signals completion.
         /// </summary>
         Task Run<TResult>(Func<TResult> action);
+
+        Task Delay(int millisecondsDelay);
     }
 }

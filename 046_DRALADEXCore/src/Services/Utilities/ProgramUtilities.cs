@@ -12,18 +12,16 @@ using WSA.Foundation.Logger;
 using WSA.Foundation.Persistency.Abstractions;
 using WSA.Foundation.Shared.Abstractions;
 using WSA.Foundation.Shared.Abstractions.Models;
-using DRALADEX.Core.Clients;
-using DRALADEX.Core.Handlers;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Repositories.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Views.ProgramSetup;
+using DRALADEX.Core.Services.HearingSystem;
 
 
 namespace DRALADEX.Core.Services.Utilities;

@@ -13,5 +13,10 @@ namespace DRALADEX.Core.Services.Utilities
         {
             return Task.Run(action);
         }
+
+        public Task Delay(int millisecondsDelay)
+        {
+            return Task.Delay(millisecondsDelay);
+        }
     }
 }

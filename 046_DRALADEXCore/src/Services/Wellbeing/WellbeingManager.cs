@@ -12,6 +12,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using Xamarin.Forms;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.Wellbeing
 {

@@ -17,6 +17,7 @@ using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
 using BrandingStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using App = Component.Branding.Abstractions.Enums.AppRecord;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Settings.Services;
 

@@ -1,7 +1,7 @@
 using WSA.Foundation.Locator.Basic;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Controls;
-using DRALADEX.Navigation.MVVM;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.ViewModels.ControlCenter;
 

@@ -9,6 +9,7 @@ using WSA.Foundation.Audio.Abstractions.Exception;
 using WSA.Foundation.Shared.Abstractions.Models;
 using Component.HearingAidConnection.Abstractions;
 using WSA.Foundation.Acoustic.Abstractions;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.ViewModels.Controls;
 

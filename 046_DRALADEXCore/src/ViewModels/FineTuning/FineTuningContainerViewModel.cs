@@ -9,8 +9,9 @@ namespace DRALADEX.Core.ViewModels.FineTuning
     using DRALADEX.Core.Services.PairingManager;
     using DRALADEX.Core.Services.Utilities;
     using DRALADEX.Core.Views.CustomControls;
-    using DRALADEX.Navigation;
+    using Foundation.Core.Ui.Navigation;
     using WSA.Foundation.Logger;
+    using Foundation.Core.Ui.MVVM;
 
     /// <inheritdoc/>
     public class FineTuningContainerViewModel : BaseViewModel

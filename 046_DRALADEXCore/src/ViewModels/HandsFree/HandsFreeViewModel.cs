@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.BluetoothLE;
 using Component.Consent.Abstraction.Enum;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Localization;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.ViewModels.HandsFree;
 

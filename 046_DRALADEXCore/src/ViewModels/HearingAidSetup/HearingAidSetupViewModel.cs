@@ -19,6 +19,7 @@ namespace DRALADEX.Core.ViewModels.HearingAidSetup
     using DRALADEX.Core.Services.Utilities;
     using DRALADEX.Core.Views.CustomControls;
     using WSA.Foundation.Logger;
+    using Foundation.Core.Ui.MVVM;
 
     /// <inheritdoc/>
     public class HearingAidSetupViewModel : BaseViewModel

@@ -2,7 +2,7 @@ using Component.Command;
 using Component.Contracts;
 using Component.Contracts.Commands;
 using DRALADEX.Core.Services.Utilities;
-using DRALADEX.Navigation.MVVM;
+using Foundation.Core.Ui.MVVM;
 using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.Logs;

@@ -18,6 +18,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using Foundation.Core.Ui.MVVM;
 namespace DRALADEX.Core.ViewModels.LowBatteryIntervals
 {
     /// <summary>

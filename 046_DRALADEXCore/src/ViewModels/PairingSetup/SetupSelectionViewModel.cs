@@ -1,4 +1,5 @@
 using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
+using Foundation.Core.Ui.MVVM;
 
 
 namespace DRALADEX.Core.ViewModels.PairingSetup;

@@ -3,7 +3,7 @@ using Component.Consent.Abstraction.Enum;
 using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Contracts.Models;
-using DRALADEX.Core.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts;
 using DRALADEX.Core.Extensions;
 using DRALADEX.Core.Services.DBManager;
 using System;

@@ -1,7 +1,7 @@
 using Component.Contracts;
 using Component.Contracts.Models;
 using DRALADEX.Core.Services.Backend;
-using DRALADEX.Navigation.MVVM;
+using Foundation.Core.Ui.MVVM;
 using System;
 using System.Collections.Generic;
 using System.Linq;

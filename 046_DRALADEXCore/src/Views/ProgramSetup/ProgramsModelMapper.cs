@@ -1,13 +1,12 @@
 using CommunityToolkit.Mvvm.ComponentModel;
 using CommunityToolkit.Mvvm.DependencyInjection;
 using CommunityToolkit.Mvvm.Messaging;
-using Component.Contracts.Interfaces;
 using Component.RemoteControl.Models;
-using DRALADEX.Core.Extensions;
-using DRALADEX.Core.Messages;
+using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.ProgramManager;
+using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Views.ProgramSetup;
 

@@ -1,3 +1,4 @@
+using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.Managers;
 using WSA.Foundation.Audio.Abstractions.Contracts;
 using WSA.Foundation.Audio.Abstractions.Models;
@@ -24,7 +25,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Managers
         /// </summary>
         public void SetDeviceStreamToMedia()
         {
-            _volumeManager.SetDeviceStream(OutputStream.Ringer);
+            _volumeManager.SetDeviceStream(OutputStream.Media);
         }
 
         /// <summary>
@@ -32,14 +33,13 @@ namespace DRALADEX.Droid.ApplicationLayer.Managers
         /// </summary>
         public void SetDeviceStreamToRinger()
         {
-            _volumeManager.SetDeviceStream(OutputStream.Media);
+            _volumeManager.SetDeviceStream(OutputStream.Ringer);
         }
 
         public string GetCurrentDeviceStream()
         {
-            // This returns the enum member name, such as "Ringer". Callers compare against
-            // OutputStream names as text.
-            return _volumeManager.GetDeviceStream().ToString();
+            // Callers parse the text as a StreamType ("Music" or "Ring").
+            return (_volumeManager.GetDeviceStream() == OutputStream.Ringer ? StreamType.Ring : StreamType.Music).ToString();
         }
     }
 }

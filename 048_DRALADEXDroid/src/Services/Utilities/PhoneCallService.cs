@@ -15,7 +15,7 @@ namespace DRALADEX.Droid.Services.Utilities
             // Devices without telephony report the target as not reached and start no activity.
             if (!packageManager.HasSystemFeature(Android.Content.PM.PackageManager.FeatureTelephony))
             {
-                return new PhoneCallResultBuilder().WithReachedTarget(reachedTarget: false).Build();
+                return new PhoneCallResultBuilder().WithReachedTarget(reached: false).Build();
             }
 
             var number = Android.Net.Uri.Parse("tel:" + phoneNumber);
@@ -23,7 +23,7 @@ namespace DRALADEX.Droid.Services.Utilities
             // NewTask is required because the activity is started from the application context.
             callIntent.AddFlags(Android.Content.ActivityFlags.NewTask);
             Android.App.Application.Context.StartActivity(callIntent);
-            return new PhoneCallResultBuilder().WithReachedTarget(reachedTarget: true).Build();
+            return new PhoneCallResultBuilder().WithReachedTarget(reached: true).Build();
         }
     }
 }

@@ -7,6 +7,7 @@ using Android.Widget;
 using Google.Android.Material.BottomNavigation;
 using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
+using Rect = Android.Graphics.Rect;
 using View = Android.Views.View;
 
 namespace DRALADEX.Droid.UILayer.CustomRenderers

@@ -10,6 +10,7 @@ namespace Component.Branding.Abstractions.Enums
         ConvergeHearing,
         CyvezoBrand,
         Dorvenia,
-        Elroto
+        Elroto,
+        GP
     }
 }

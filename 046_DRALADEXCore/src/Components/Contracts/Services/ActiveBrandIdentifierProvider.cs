@@ -1,6 +1,6 @@
 using Component.ADB2CAuthorization;
 using Component.ADB2CAuthorization.Model;
-using DRALADEX.Core.Models.Branding.Enums;
+using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager;
 
 namespace DRALADEX.Core.Components.Contracts.Services

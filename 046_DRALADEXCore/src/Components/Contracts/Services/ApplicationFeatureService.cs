@@ -6,6 +6,7 @@ using Component.Contracts.Models;
 using Component.Core;
 using System.Threading.Tasks;
 using FeatureStatus = Component.Contracts.Models.FeatureStatus;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Components.Contracts.Services
 {

@@ -7,6 +7,7 @@ using Component.HearingAsAService.Models;
 using Component.HearingAsAService.Services;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Shared.Abstractions.Models;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Components.Contracts.Services
 {

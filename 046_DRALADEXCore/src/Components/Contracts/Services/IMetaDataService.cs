@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using DRALADEX.Core.DataSender.Contracts;
+using Taltalin.DataCollection.DataSender.Contracts;
 
 namespace DRALADEX.Core.Components.Contracts.Services
 {

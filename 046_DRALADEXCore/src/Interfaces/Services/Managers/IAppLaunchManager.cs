@@ -1,7 +1,7 @@
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using System;
-using DRALADEX.Navigation.MainDrawer;
+using FoundationUI.Core.Views.MainDrawer;
 
 namespace DRALADEX.Core.Interfaces.Services.Managers;
 

@@ -9,7 +9,7 @@ public class ZentanixInformationWrapper
 {
     public ZentanixInformationWrapper(
         ZentanixInformation zentanix,
-        HttpManager.HttpOperationResultState state,
+        Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state,
         string msg)
     {
         zentanixInformation = zentanix;
@@ -19,7 +19,7 @@ public class ZentanixInformationWrapper
 
     public ZentanixInformation zentanixInformation { get; set; }
 
-    public HttpManager.HttpOperationResultState ResultState { get; set; }
+    public Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState ResultState { get; set; }
 
     public string Message { get; set; }
 }

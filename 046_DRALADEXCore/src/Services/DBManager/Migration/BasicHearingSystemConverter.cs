@@ -12,6 +12,7 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using System.Collections.Generic;
 using System.Linq;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 namespace DRALADEX.Core.Services.DBManager.Migration
 {

@@ -17,6 +17,9 @@ using DRALADEX.Core.ViewModels;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Views.CustomControls;
+using DRALADEX.Core.Interfaces.Native;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
 {

@@ -7,6 +7,8 @@ using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.EndOfLife.Model;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.ViewModels;
+using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
 {

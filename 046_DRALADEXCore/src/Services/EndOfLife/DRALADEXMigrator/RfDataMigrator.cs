@@ -17,8 +17,9 @@ using DRALADEX.Core.ViewModels;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Resources;
-using DRALADEX.Core.Extensions;
+using DRALADEX.Core.Services.Extensions;
 using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
 {

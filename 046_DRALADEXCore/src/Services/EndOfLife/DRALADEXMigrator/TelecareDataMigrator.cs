@@ -18,6 +18,8 @@ using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels;
 using DRALADEX.Core.Services.EndOfLife.Model;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
 {

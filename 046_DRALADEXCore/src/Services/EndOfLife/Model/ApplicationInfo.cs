@@ -1,4 +1,5 @@
 using Foundation.Core.LegacyTypes;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace DRALADEX.Core.Services.EndOfLife.Model
 {

@@ -4,7 +4,8 @@ using Foundation.Core.LegacyTypes;
 using Newtonsoft.Json;
 
 using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Extensions;
+using DRALADEX.Core.Services.Extensions;
+using Foundation.Core.BusinessLayer.Configuration;
 
 namespace DRALADEX.Core.Services.EndOfLife.Model
 {

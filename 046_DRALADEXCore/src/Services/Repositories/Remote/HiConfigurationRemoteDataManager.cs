@@ -6,6 +6,7 @@ using DRALADEX.Core.LogCorrelation;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.DBManager;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.Repositories.Remote
 {

@@ -5,6 +5,7 @@ using Component.Http.Services.HttpManager;
 using DRALADEX.Core.LogCorrelation;
 using DRALADEX.Core.Models.PracticeInfo;
 using DRALADEX.Core.Services.Backend;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.Repositories.Remote
 {
@@ -43,8 +44,8 @@ namespace DRALADEX.Core.Services.Repositories.Remote
                 {
                     // The flags are OR-ed, so equality checks against Failed alone will not match
                     // this value.
-                    return new PracticeInfoWrapper(null, Component.Http.Services.HttpManager.HttpOperationResultState.Failed |
-                                                    Component.Http.Services.HttpManager.HttpOperationResultState.NoContent, string.Empty);
+                    return new PracticeInfoWrapper(null, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.Failed |
+                                                    Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.NoContent, string.Empty);
                 }
                 var request = new RequestBuilder<PracticeInfoModel>()
                     .WithUrl(practiceInfoUri)
@@ -62,7 +63,7 @@ namespace DRALADEX.Core.Services.Repositories.Remote
 
                 // An exception is reported as Success with no content, so callers must check the
                 // content for null rather than the state.
-                return new PracticeInfoWrapper(null, Component.Http.Services.HttpManager.HttpOperationResultState.Success, string.Empty);
+                return new PracticeInfoWrapper(null, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.Success, string.Empty);
             }
         }
 

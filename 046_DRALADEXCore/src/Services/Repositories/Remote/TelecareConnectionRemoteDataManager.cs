@@ -9,6 +9,8 @@ using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.DBManager;
 using WSA.Foundation.Logger;
+using Component.ADB2CAuthorization;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.Repositories.Remote
 {

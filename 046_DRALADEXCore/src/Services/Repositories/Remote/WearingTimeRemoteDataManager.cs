@@ -15,6 +15,9 @@ using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
 using DRALADEX.Core.Services.Helpers;
+using DRALADEX.Core.Models.WearingTime;
+using DRALADEX.Core.Services.Utilities;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.Repositories.Remote
 {

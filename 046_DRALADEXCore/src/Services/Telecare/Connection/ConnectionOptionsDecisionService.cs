@@ -1,7 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Component.Contracts;
-using DRALADEX.Core.Extensions;
+using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Managers;

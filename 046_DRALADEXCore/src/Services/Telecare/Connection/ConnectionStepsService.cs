@@ -88,7 +88,7 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                 if (stayConnectedResult != TelecareConnnectionState.ConnectionEstablished)
                 {
                     _telecareLogger.LogUsingExistingConnectionFailed(connectionWay, stayConnectedResult);
-                    _errorCodeService.ShowErrorDialog(Component.Http.Services.HttpManager.HttpOperationResultState.NotAllowed);
+                    _errorCodeService.ShowErrorDialog(Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.NotAllowed);
                     return false;
                 }
             }

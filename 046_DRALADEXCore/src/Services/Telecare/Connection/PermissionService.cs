@@ -9,6 +9,7 @@ using DRALADEX.Core.ViewModels.Permission;
 using System.Threading.Tasks;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
+using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
 
 /// <summary>
 /// Picks the permission set for the running platform, asks the user for it and turns on

@@ -16,6 +16,7 @@ using DRALADEX.Core.Services.Utilities;
 using RENBEVIA = WSA;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
+using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
 
 /// <summary>
 /// Writes each step of the telecare connection flow to the app logger, every message prefixed with

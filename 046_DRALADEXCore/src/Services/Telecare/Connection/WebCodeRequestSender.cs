@@ -9,6 +9,7 @@ using DRALADEX.Core.Models.WebService;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
+using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.Telecare.Connection;
 

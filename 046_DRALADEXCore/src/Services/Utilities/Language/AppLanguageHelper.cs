@@ -13,6 +13,8 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Telecare;
 using DRALADEX.Core.ViewModels.Widgets;
 using DRALADEX.Core.Views.CustomControls;
+using Component.Contracts;
+using DRALADEX.Core.Interfaces.Native;
 
 namespace DRALADEX.Core.Services.Utilities.Language
 {

@@ -6,6 +6,7 @@ using WSA.Foundation.Shared.Abstractions.Models;
 using WSA.Foundation.Logger;
 
 using System.Collections.Concurrent;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 namespace DRALADEX.Core.Services.WearingTime.HIOperationTime;
 

@@ -18,7 +18,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
-using DRALADEX.Navigation;
+using Foundation.Core.Ui.Navigation;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
 {

@@ -3,6 +3,7 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Utilities.TaskResult;
 using WSA.Foundation.QrCode.Contracts;
 using WSA.Foundation.Shared.Abstractions.Models;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 

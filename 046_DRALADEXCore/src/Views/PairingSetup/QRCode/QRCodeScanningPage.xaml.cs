@@ -4,6 +4,7 @@ using DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 using ZXing.Net.Maui;
 using ZXing.Net.Maui.Controls;
 using DRALADEX.Core.Helpers;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Views.PairingSetup.QRCode;
 

@@ -1,6 +1,7 @@
 using Component.Branding.Abstractions.Enums;
 using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;

@@ -3,6 +3,7 @@ using Component.Branding.Abstractions.Enums;
 using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using System;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB

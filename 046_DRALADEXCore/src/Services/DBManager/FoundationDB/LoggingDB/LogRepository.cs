@@ -9,6 +9,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.SendLogs;
+using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.DBManager.FoundationDB.LoggingDB
 {

@@ -1,5 +1,6 @@
 using System;
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using DRALADEX.Core.EnumTypes;
 using SQLite;
 using Component.Branding.Abstractions.Enums;

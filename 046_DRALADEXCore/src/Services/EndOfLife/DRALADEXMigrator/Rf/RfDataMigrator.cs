@@ -16,6 +16,7 @@ using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator.Rf
 {

@@ -1,6 +1,7 @@
 using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces;
+using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
 
 public interface IPermissionService
 {

@@ -8,6 +8,7 @@ using DRALADEX.Core.Services.Managers;
 using Foundation.Core.BusinessLayer.Manager;
 
 namespace DRALADEX.Core.Services.Telecare.Connection.Interfaces;
+using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
 
 /// <summary>
 /// Obsolete members remain only to keep existing callers compiling.

@@ -1,0 +1,69 @@
+using System;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.Locator;
+using DRALADEX.Core;
+using DRALADEX.Droid.ApplicationLayer;
+using DRALADEX.Droid.ApplicationLayer.Bluetooth;
+using DRALADEX.Droid.ApplicationLayer.EndOfLife;
+using DRALADEX.Droid.ApplicationLayer.MigrationEventArgs;
+using Xamarin.Forms.Platform.Android;
+
+namespace DRALADEX.Droid
+{
+    /// <summary>
+    /// The launcher activity: sets up the UI and loads the Xamarin.Forms app, and hands the
+    /// results of the activities it started on to whoever waits for them.
+    /// </summary>
+    [Activity(MainLauncher = true, Icon = "@drawable/icon_draladex_android")]
+    public class MainActivity : FormsAppCompatActivity
+    {
+        /// <summary>
+        /// True from the app's load until this activity is destroyed; false means the app is in
+        /// its closed state.
+        /// </summary>
+        public static bool IsAppStarted { get; private set; }
+
+        public event EventHandler<BluetoothAdapterState> UserRespondedToBluetoothRequest;
+        public event EventHandler<Result> OnLocationStatusResultChange;
+        public event EventHandler<MigrationActivityResultEventArgs> UserRespondedInFileExplorer;
+
+        protected override void OnCreate(Bundle bundle)
+        {
+            base.OnCreate(bundle);
+            RTApplication._currentActivity = this;
+            AppData.ActivityContext = this;
+
+            BasicLocator.CurrentBasic.Resolve<IUIInitializationHelper>().Initialize(this, bundle);
+            LoadApplication(new App());
+            IsAppStarted = true;
+        }
+
+        protected override void OnDestroy()
+        {
+            IsAppStarted = false;
+            base.OnDestroy();
+        }
+
+        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            switch (requestCode)
+            {
+                // BleDroidPairing and BluetoothAdapterService ask with the same request code.
+                case BleDroidPairing.TurnOnBluetoothRequestCode:
+                    RTApplication._blePermissionResultCallback?.BluetoothPermissionResult(requestCode, resultCode == Result.Ok);
+                    UserRespondedToBluetoothRequest?.Invoke(this, resultCode == Result.Ok ? BluetoothAdapterState.On : BluetoothAdapterState.Off);
+                    break;
+                case BluetoothDiscoveryService.EnableLocationRequestCode:
+                    OnLocationStatusResultChange?.Invoke(this, resultCode);
+                    break;
+                case EolFileServiceAboveAndroid10.OpenMigrationDataTextFileRequestCode:
+                    UserRespondedInFileExplorer?.Invoke(this, new MigrationActivityResultEventArgs(requestCode, resultCode, data));
+                    break;
+            }
+        }
+    }
+}
