@@ -1,0 +1,37 @@
+using DryIoc;
+using DRALADEX.Core.Services.Managers;
+using Foundation.Core.BusinessLayer.Locator;
+using Foundation.Core.Ui.MVVM;
+using Xamarin.Forms;
+
+namespace DRALADEX.Core
+{
+    /// <summary>
+    /// The app's Xamarin.Forms application. The Android head creates it once the bootstrapper has filled the
+    /// container; at start it shows the first page the launch manager chooses (setup or home).
+    /// </summary>
+    public class App : Application
+    {
+        public App()
+        {
+            Instance = this;
+        }
+
+        public static App Instance { get; private set; }
+
+        /// <summary>
+        /// The DryIoc container the bootstrapper filled.
+        /// </summary>
+        public static IContainer Container => BasicLocator.CurrentBasic.Resolve<IContainer>();
+
+        /// <summary>
+        /// The platform's UI parent (the Android activity), which interactive sign-in needs.
+        /// </summary>
+        public static object UiParent { get; set; }
+
+        protected override void OnStart()
+        {
+            BasicLocator.CurrentBasic.Resolve<IAppLaunchManager>().InitiateLaunchSequence().FireAndForgetSafeAsync();
+        }
+    }
+}

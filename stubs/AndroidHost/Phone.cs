@@ -1,0 +1,94 @@
+// Stands in for Android, the app's host: creates the app's Application, starts its launcher activity through its lifecycle.
+using System;
+using System.IO;
+using System.Threading;
+using Android.App;
+using Android.Content;
+using Android.Runtime;
+using DRALADEX.Droid;
+
+namespace AndroidHost
+{
+    /// <summary>
+    /// The phone: what Android does at an app's start, then the commands a user gives on the screen.
+    /// </summary>
+    public class Phone
+    {
+        private readonly RTApplication _application;
+
+        private Phone(RTApplication application)
+        {
+            _application = application;
+            Screen = new Screen();
+        }
+
+        public Screen Screen { get; }
+
+        /// <summary>
+        /// Creates RTApplication (the manifest's application), runs OnCreate, then starts MainActivity (the launcher)
+        /// through create, start and resume.
+        /// </summary>
+        public static Phone Start(string dataDirectory = null)
+        {
+            Android.StandIn.PackageName = "draladex.droid";
+            Android.StandIn.ResourceDirectory = Path.Combine(AppContext.BaseDirectory, "res");
+            if (dataDirectory != null)
+            {
+                Android.StandIn.DataDirectory = dataDirectory;
+            }
+
+            var application = new RTApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+            application.OnCreate();
+            application.StartActivity(new Intent(application, typeof(MainActivity)));
+            Settle();
+            return new Phone(application);
+        }
+
+        /// <summary>
+        /// Runs one command and returns the page as it stands afterwards.
+        /// </summary>
+        public string Run(string command)
+        {
+            var parts = command.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            string result;
+            switch (parts[0])
+            {
+                case "tap" when parts.Length > 1:
+                    result = Screen.Tap(command.Substring(4).Trim());
+                    break;
+                case "type" when parts.Length > 2:
+                    result = Screen.Type(parts[1], parts[2]);
+                    break;
+                case "back":
+                    result = Screen.Back() ? null : BackToAndroid();
+                    break;
+                case "show":
+                    result = null;
+                    break;
+                default:
+                    return "commands: tap <text> | type <field> <text> | back | show | quit";
+            }
+
+            Settle();
+            return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe();
+        }
+
+        public void Stop()
+        {
+            ActivityStack.Current?.Finish();
+            _application.OnTerminate();
+        }
+
+        private static string BackToAndroid()
+        {
+            var activity = ActivityStack.Current;
+            activity?.OnBackPressed();
+            return ActivityStack.Current == null ? "(the app was closed)" : null;
+        }
+
+        /// <summary>
+        /// Gives the app's background work that a tap started a moment to finish before the screen is read.
+        /// </summary>
+        private static void Settle() => Thread.Sleep(300);
+    }
+}

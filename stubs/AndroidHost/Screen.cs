@@ -1,0 +1,362 @@
+// Stands in for the phone's screen and touch: shows the current Xamarin.Forms page as text and acts on its controls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Xamarin.Forms;
+
+namespace AndroidHost
+{
+    /// <summary>
+    /// Reads the current page's visible controls (title, labels, entries, switches, sliders, buttons, list items) and
+    /// taps or types into them as a user would.
+    /// </summary>
+    public class Screen
+    {
+        public static Page CurrentPage
+        {
+            get
+            {
+                Page page = Application.Current?.MainPage;
+                var modal = page?.Navigation.ModalStack.LastOrDefault();
+                page = modal ?? page;
+                while (true)
+                {
+                    switch (page)
+                    {
+                        case NavigationPage navigation when navigation.CurrentPage != null:
+                            page = navigation.CurrentPage;
+                            continue;
+                        case FlyoutPage flyout when flyout.IsPresented:
+                            page = flyout.Flyout;
+                            continue;
+                        case FlyoutPage flyout:
+                            page = flyout.Detail;
+                            continue;
+                        case TabbedPage tabbed when tabbed.CurrentPage != null:
+                            page = tabbed.CurrentPage;
+                            continue;
+                    }
+
+                    return page;
+                }
+            }
+        }
+
+        public string Describe()
+        {
+            var page = CurrentPage;
+            if (page == null)
+            {
+                return "(no page)";
+            }
+
+            var text = new StringBuilder();
+            text.AppendLine($"== {page.Title ?? page.GetType().Name} ==");
+            if (Application.Current.MainPage is TabbedPage tabs || FindParent<TabbedPage>(page) is TabbedPage)
+            {
+                var tabbed = Application.Current.MainPage as TabbedPage ?? FindParent<TabbedPage>(page);
+                text.AppendLine("tabs: " + string.Join(" | ", tabbed.Children.Select(c => c.Title)));
+            }
+
+            foreach (var (element, line) in Controls(page))
+            {
+                text.AppendLine(line);
+            }
+
+            foreach (var item in page.ToolbarItems)
+            {
+                text.AppendLine($"[{item.Text}]");
+            }
+
+            return text.ToString().TrimEnd();
+        }
+
+        public string Tap(string target)
+        {
+            var page = CurrentPage;
+            foreach (var (element, line) in Controls(page))
+            {
+                if (!Matches(line, target))
+                {
+                    continue;
+                }
+
+                switch (element)
+                {
+                    case Button button when button.IsEnabled:
+                        ((IButtonController)button).SendClicked();
+                        return null;
+                    case ImageButton imageButton when imageButton.IsEnabled:
+                        ((IButtonController)imageButton).SendClicked();
+                        return null;
+                    case Switch toggle:
+                        toggle.IsToggled = !toggle.IsToggled;
+                        return null;
+                    case CheckBox box:
+                        box.IsChecked = !box.IsChecked;
+                        return null;
+                    case ListView list:
+                        return TapListItem(list, line);
+                    case SelectableItemsView collection:
+                        collection.SelectedItem = ItemOf(collection, line);
+                        return null;
+                    case View view when TapGestureOf(view) is (View owner, TapGestureRecognizer tap):
+                        tap.Command?.Execute(tap.CommandParameter);
+                        tap.SendTapped(owner);
+                        return null;
+                }
+            }
+
+            var toolbar = page?.ToolbarItems.FirstOrDefault(t => Matches(t.Text, target));
+            if (toolbar != null)
+            {
+                ((IMenuItemController)toolbar).Activate();
+                return null;
+            }
+
+            if (Application.Current.MainPage is TabbedPage tabbed)
+            {
+                var tab = tabbed.Children.FirstOrDefault(c => Matches(c.Title, target));
+                if (tab != null)
+                {
+                    tabbed.CurrentPage = tab;
+                    return null;
+                }
+            }
+
+            return $"(nothing to tap: {target})";
+        }
+
+        public string Type(string field, string value)
+        {
+            foreach (var (element, _) in Controls(CurrentPage))
+            {
+                switch (element)
+                {
+                    case InputView input when Named(input, field):
+                        input.SetValue(InputView.TextProperty, value);
+                        if (input is Entry entry)
+                        {
+                            entry.SendCompleted();
+                        }
+
+                        return null;
+                    case Slider slider when Named(slider, field) && double.TryParse(value, out var number):
+                        slider.Value = number;
+                        return null;
+                    case SearchBar search when Named(search, field):
+                        search.Text = value;
+                        search.OnSearchButtonPressed();
+                        return null;
+                }
+            }
+
+            return $"(no field: {field})";
+        }
+
+        /// <summary>
+        /// Hands the back button to the pages; false when none of them took it.
+        /// </summary>
+        public bool Back()
+        {
+            var main = Application.Current?.MainPage;
+            if (main == null)
+            {
+                return false;
+            }
+
+            if (main.Navigation.ModalStack.Count > 0)
+            {
+                main.Navigation.PopModalAsync();
+                return true;
+            }
+
+            if (main.SendBackButtonPressed())
+            {
+                return true;
+            }
+
+            var navigation = main as NavigationPage ?? (main as FlyoutPage)?.Detail as NavigationPage;
+            if (navigation != null && navigation.Navigation.NavigationStack.Count > 1)
+            {
+                navigation.PopAsync();
+                return true;
+            }
+
+            return false;
+        }
+
+        private static IEnumerable<(Element Element, string Line)> Controls(Element root)
+        {
+            if (root == null || root is VisualElement { IsVisible: false })
+            {
+                yield break;
+            }
+
+            var line = Line(root);
+            if (line != null)
+            {
+                yield return (root, line);
+            }
+
+            switch (root)
+            {
+                case ListView list:
+                    foreach (var item in Items(list.ItemsSource))
+                    {
+                        yield return (list, $"- {ItemText(list.ItemTemplate, item)}");
+                    }
+
+                    yield break;
+                case ItemsView items:
+                    foreach (var item in Items(items.ItemsSource))
+                    {
+                        yield return (items, $"- {ItemText(items.ItemTemplate, item)}");
+                    }
+
+                    yield break;
+            }
+
+            var layoutItems = BindableLayout.GetItemsSource(root);
+            if (layoutItems != null && root is Layout<View> { Children.Count: 0 })
+            {
+                foreach (var item in Items(layoutItems))
+                {
+                    yield return (root, $"- {ItemText(BindableLayout.GetItemTemplate(root), item)}");
+                }
+            }
+
+            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
+            {
+                foreach (var control in Controls(child))
+                {
+                    yield return control;
+                }
+            }
+        }
+
+        private static string Line(Element element)
+        {
+            switch (element)
+            {
+                case Label label:
+                    var text = label.FormattedText?.ToString() ?? label.Text;
+                    return string.IsNullOrWhiteSpace(text) ? null : text.Trim();
+                case Button button:
+                    return $"[{button.Text}]" + (button.IsEnabled ? string.Empty : " (disabled)");
+                case ImageButton imageButton:
+                    return $"[{imageButton.AutomationId ?? imageButton.Source?.ToString() ?? "image button"}]";
+                case Entry entry:
+                    return $"<{FieldName(entry)}: {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}>";
+                case Editor editor:
+                    return $"<{FieldName(editor)}: {editor.Text}>";
+                case SearchBar search:
+                    return $"<{search.Placeholder ?? search.AutomationId ?? "search"}: {search.Text}>";
+                case Switch toggle:
+                    return $"({toggle.AutomationId ?? "switch"}: {(toggle.IsToggled ? "on" : "off")})";
+                case CheckBox box:
+                    return $"({box.AutomationId ?? "check"}: {(box.IsChecked ? "x" : " ")})";
+                case Slider slider:
+                    return $"<{slider.AutomationId ?? "slider"}: {slider.Value:0.##} of {slider.Minimum:0.##}..{slider.Maximum:0.##}>";
+                case Picker picker:
+                    return $"<{picker.Title ?? picker.AutomationId ?? "picker"}: {picker.SelectedItem}>";
+            }
+
+            return null;
+        }
+
+        private static string FieldName(InputView input) =>
+            input.AutomationId ?? (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder ?? "text";
+
+        private static bool Named(VisualElement element, string field) =>
+            Matches(element.AutomationId, field) || Matches((element as Entry)?.Placeholder, field)
+            || Matches((element as Editor)?.Placeholder, field) || Matches((element as SearchBar)?.Placeholder, field)
+            || (element is Slider && Matches("slider", field));
+
+        private static bool Matches(string text, string target) =>
+            text != null && text.Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase)
+            || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase);
+
+        private static IEnumerable<object> Items(IEnumerable source) => source?.Cast<object>() ?? Enumerable.Empty<object>();
+
+        private static string ItemText(DataTemplate template, object item)
+        {
+            if (template is DataTemplateSelector selector)
+            {
+                template = selector.SelectTemplate(item, null);
+            }
+
+            var content = template?.CreateContent();
+            switch (content)
+            {
+                case TextCell cell:
+                    cell.BindingContext = item;
+                    return string.Join(" ", new[] { cell.Text, cell.Detail }.Where(t => !string.IsNullOrEmpty(t)));
+                case ViewCell viewCell:
+                    viewCell.BindingContext = item;
+                    return Flatten(viewCell.View) ?? item?.ToString();
+                case View view:
+                    view.BindingContext = item;
+                    return Flatten(view) ?? item?.ToString();
+            }
+
+            return item?.ToString();
+        }
+
+        private static string Flatten(Element element)
+        {
+            var lines = Controls(element).Select(c => c.Line).ToList();
+            return lines.Count == 0 ? null : string.Join(" ", lines);
+        }
+
+        private static object ItemOf(ItemsView items, string line)
+        {
+            var text = line.TrimStart('-', ' ');
+            return Items(items.ItemsSource).FirstOrDefault(i => ItemText(items.ItemTemplate, i) == text);
+        }
+
+        private static string TapListItem(ListView list, string line)
+        {
+            var text = line.TrimStart('-', ' ');
+            var items = Items(list.ItemsSource).ToList();
+            var index = items.FindIndex(i => ItemText(list.ItemTemplate, i) == text);
+            if (index < 0)
+            {
+                return $"(no list item: {text})";
+            }
+
+            list.SelectedItem = items[index];
+            list.NotifyRowTapped(index, null);
+            return null;
+        }
+
+        private static (View, TapGestureRecognizer)? TapGestureOf(View view)
+        {
+            for (Element element = view; element is View current; element = element.Parent)
+            {
+                var tap = current.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault();
+                if (tap != null)
+                {
+                    return (current, tap);
+                }
+            }
+
+            return null;
+        }
+
+        private static T FindParent<T>(Element element) where T : Element
+        {
+            for (var parent = element?.Parent; parent != null; parent = parent.Parent)
+            {
+                if (parent is T found)
+                {
+                    return found;
+                }
+            }
+
+            return null;
+        }
+    }
+}
