@@ -27,12 +27,29 @@ namespace CloudProgrammer.Tests
         private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(15);
 
         /// <summary>
+        /// The log the service writes; the hub's answer arrives before the service's confirmation handler
+        /// has ended, so the tests stop the service only once the handler logged its end.
+        /// </summary>
+        private class RecordingWriter : Logger.Contracts.ILogMessageWriter
+        {
+            public TaskCompletionSource<bool> ConfirmationHandled { get; } = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+
+            public void Write(string message)
+            {
+                if (message.Contains("OnConfirmationRequestReceived END"))
+                {
+                    ConfirmationHandled.TrySetResult(true);
+                }
+            }
+        }
+
+        /// <summary>
         /// Wired as the app's bootstrapper registers the cloud programmer classes; the hearing aid access
         /// reaches the simulated left aid, stored as paired monaural left.
         /// </summary>
-        private static (CloudProgrammerService, CloudConnectionService) CreateService(SimulatedProgrammingAid aid)
+        private static (CloudProgrammerService, CloudConnectionService) CreateService(SimulatedProgrammingAid aid, RecordingWriter log)
         {
-            var logger = new Logger.Logger(new Logger.LogMessagePopulator(), new Logger.LogMessageWriter());
+            var logger = new Logger.Logger(new Logger.LogMessagePopulator(), log);
             var optionsProvider = new OptionsProvider();
             var delayedCallback = new DelayedCallback(optionsProvider, logger);
             var signalRClient = new SignalRClient.SignalRClient(logger, new SignalRClient.HubConnectionWrapperFactory(), delayedCallback);
@@ -68,10 +85,12 @@ namespace CloudProgrammer.Tests
         {
             await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, Frame = "10-20-30", AnswerLength = 3, StepDelayMs = 100 });
             var aid = new SimulatedProgrammingAid();
-            var (service, _) = CreateService(aid);
+            var log = new RecordingWriter();
+            var (service, _) = CreateService(aid, log);
 
             Assert.True(await Setup(service, hub, ConfirmationResult.Yes));
             var answer = await hub.Session.FrameAnswer.Task.WaitAsync(Timeout);
+            await log.ConfirmationHandled.Task.WaitAsync(Timeout);
             await service.StopProgrammerService();
 
             Assert.Equal(new byte[] { 0x10, 0x20, 0x30 }, aid.DataTransmit.WrittenValues.Single());
@@ -84,10 +103,12 @@ namespace CloudProgrammer.Tests
         {
             await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
             var aid = new SimulatedProgrammingAid();
-            var (service, connectionService) = CreateService(aid);
+            var log = new RecordingWriter();
+            var (service, connectionService) = CreateService(aid, log);
 
             Assert.True(await Setup(service, hub, ConfirmationResult.No));
             var confirmation = await hub.Session.ConfirmationAnswer.Task.WaitAsync(Timeout);
+            await log.ConfirmationHandled.Task.WaitAsync(Timeout);
             await service.StopProgrammerService();
 
             Assert.Equal(ConfirmationResult.No, confirmation.Result);
