@@ -8,6 +8,11 @@ namespace Component.Wellbeing.Contracts
     public static class ConfigurationKeys
     {
         public const string ServiceName = "Wellbeing";
+
+        /// <summary>
+        /// Set while the selected hearing system is ready for use; the wellbeing component is active then.
+        /// </summary>
+        public static readonly ConfigurationKey<bool> IsWellbeingActive = CreateConfigurationKey<bool>(nameof(IsWellbeingActive));
         
         private static ConfigurationKey<T> CreateConfigurationKey<T>(string configName)
         {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Threading.Tasks;
 
 namespace Component.Contracts
@@ -12,6 +13,6 @@ namespace Component.Contracts
         /// Shows the options as an action sheet; the chosen option's text is passed to the
         /// callback.
         /// </summary>
-        void ShowActionAlert(string[] options, Func<string, Task> onSelected, string title);
+        Task ShowActionAlert(IReadOnlyList<string> actions, Action<string> callback, string title = "");
     }
 }

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Component.Contracts
+namespace Component.Contracts.Models
 {
     /// <summary>
     /// Named values handed to the view model of the page navigated to.

@@ -1,4 +1,5 @@
 using System.Threading.Tasks;
+using Component.Contracts.Models;
 
 namespace Component.Contracts
 {

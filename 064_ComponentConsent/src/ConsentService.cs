@@ -122,12 +122,11 @@ namespace Component.Consent
             var decline = _localizationService.GetLocalizedString(DeclineKey);
             var answer = new TaskCompletionSource<ConsentStatus>(TaskCreationOptions.RunContinuationsAsynchronously);
 
-            _alertService.ShowActionAlert(new[] { accept, decline }, selected =>
+            await _alertService.ShowActionAlert(new[] { accept, decline }, selected =>
             {
                 answer.TrySetResult(selected == accept ? ConsentStatus.Accepted
                     : selected == decline ? ConsentStatus.Declined
                     : ConsentStatus.NotAccepted);
-                return Task.CompletedTask;
             }, _localizationService.GetLocalizedString(titleKey));
 
             return await answer.Task;

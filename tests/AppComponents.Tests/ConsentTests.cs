@@ -40,7 +40,11 @@ public class ConsentTests
     {
         public string Answer { get; set; }
 
-        public void ShowActionAlert(string[] options, Func<string, Task> onSelected, string title) => onSelected(Answer);
+        public Task ShowActionAlert(IReadOnlyList<string> actions, Action<string> callback, string title = "")
+        {
+            callback(Answer);
+            return Task.CompletedTask;
+        }
     }
 
     private class Localization : ILocalizationService

@@ -111,7 +111,7 @@ namespace Fapi.Tests
         }
 
         /// <summary>The parameter description of the simulated aid's two services.</summary>
-        private class AidParStore : IParStoreAccess
+        internal class AidParStore : IParStoreAccess
         {
             private readonly FapiServiceDto[] _services = FapiRepository.AvailableFapiServices.ToArray();
 

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
@@ -57,8 +58,8 @@ namespace Fapi.Tests
             Assert.Equal(5, viewer.TinnitusMasterGain.GetErrorCodeInProgram(1));
         }
 
-        /// <summary>The client's certificate and signing key.</summary>
-        private class ClientKeys : IFapiAccessoryProvider, ICertificateProvider, ICommHiAnalyzerProvider, ICommHiAnalyzerProviderManager
+        /// <summary>The client's certificate (its public key) and signing key.</summary>
+        internal class ClientKeys : IFapiAccessoryProvider, ICertificateProvider, ICommHiAnalyzerProvider, ICommHiAnalyzerProviderManager
         {
             private readonly ECParameters _key = ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportParameters(true);
 
@@ -66,7 +67,7 @@ namespace Fapi.Tests
 
             public ICommHiAnalyzerProvider ResolveCommHiAnalyzerProvider() => this;
 
-            public byte[] GetCertificate() => _key.Q.X;
+            public byte[] GetCertificate() => _key.Q.X.Concat(_key.Q.Y).ToArray();
 
             public byte[] GetCommHiAnalyzer() => _key.D;
 

@@ -85,7 +85,9 @@ namespace Fapi.Tests
 
         private byte[] Program(byte[] payload, byte[] tag)
         {
-            if (_sessionKey == null || !HMACSHA256.HashData(_sessionKey, payload).Skip(28).SequenceEqual(tag))
+            // discovery (protocol version 0, service count 13, contracts 1) precedes authentication: unsigned
+            var discovery = payload[3] >> 3 is 0 or 13 or 1;
+            if (!discovery && (_sessionKey == null || !HMACSHA256.HashData(_sessionKey, payload).Skip(28).SequenceEqual(tag)))
             {
                 RejectedRequests++;
             }

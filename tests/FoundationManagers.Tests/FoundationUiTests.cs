@@ -12,6 +12,7 @@ using Foundation.Core.Ui.Navigation;
 using Foundation.Locator.DryIoc;
 using FoundationUI.Core.Bootstrapper;
 using FoundationUI.Core.Notifications;
+using FoundationUI.Core.Views.MainDrawer;
 using Xamarin.Forms;
 using Xunit;
 
@@ -75,6 +76,28 @@ namespace FoundationManagers.Tests
             shown.PopupFooterViewModel.PopupFooterButtonViewModel1.Command.Execute(null);
             SpinWait.SpinUntil(() => screen.NotificationViewModel == null, TimeSpan.FromSeconds(5));
             Assert.Null(screen.NotificationViewModel);
+        }
+
+        [Fact]
+        public void DrawerItemWithCustomNavigation_RunsItAndKeepsTheDetailPage()
+        {
+            var (locator, _) = StartUi();
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(ScreenViewModel), typeof(ContentPage)));
+            var drawer = locator.CreateInstance<MainDrawerPageViewModel>();
+            var navigated = 0;
+            var home = new MasterPageItemBuilder().WithViewModel(new ScreenViewModel()).WithTitle("Home").Build();
+            var custom = new MasterPageItemBuilder().WithTitle("Wellbeing").WithCustomNavigation(() => navigated++).Build();
+            drawer.InitMasterPageItems(new[] { home, custom });
+            var detail = drawer.DetailPage;
+            MasterPageItem told = null;
+            drawer.OnSelectMasterPageItem(item => told = item);
+
+            drawer.MasterPageViewModel.SelectedItem = custom;
+
+            Assert.Equal(1, navigated);
+            Assert.Same(custom, told);
+            Assert.Same(detail, drawer.DetailPage);
+            Assert.Same(home, drawer.MasterPageViewModel.SelectedItem);
         }
     }
 }

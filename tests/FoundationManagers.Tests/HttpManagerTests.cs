@@ -67,6 +67,7 @@ namespace FoundationManagers.Tests
 
             Assert.Equal(HttpOperationResultState.OK, result.ResultState);
             Assert.Equal("Clinic", result.Model.Name);
+            Assert.True(result.Headers.ConnectionClose);
             var head = await requestHead;
             Assert.StartsWith("GET /practice ", head);
             Assert.Contains("Authorization: Bearer abc", head);

@@ -45,6 +45,16 @@ namespace BleWrapper.Core.Contracts
         public bool IsComplete { get; }
 
         /// <summary>
+        /// Determines if this hearingsystem has hearing aids on both sides.
+        /// </summary>
+        public bool IsBinaural() => System.Linq.Enumerable.Contains(Sides, Side.Left) && System.Linq.Enumerable.Contains(Sides, Side.Right);
+
+        /// <summary>
+        /// Determines if this hearingsystem has a hearing aid on one side only.
+        /// </summary>
+        public bool IsMonaural() => System.Linq.Enumerable.Contains(Sides, Side.Left) != System.Linq.Enumerable.Contains(Sides, Side.Right);
+
+        /// <summary>
         /// Determines if this hearingsystem is selected. When this is false all <see cref="IBleHearingAid"/> have to
         /// be deselected.
         /// </summary>

@@ -8,6 +8,14 @@ namespace Foundation.Core.AppCenter.BusinessLayer.Bootstrapper
 {
     public class FoundationCoreAppCenterBootstrapper
     {
+            /// <summary>
+            /// Registers through the app's basic locator; the registrations go to the same container.
+            /// </summary>
+            public void RegisterAppCenterClasses(global::Foundation.Core.BusinessLayer.Locator.IBasicServiceCollection serviceCollection, global::Foundation.Core.BusinessLayer.Locator.IBasicLocator locator)
+            {
+                RegisterAppCenterClasses(locator as ILocator ?? new global::Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+            }
+
             public void RegisterAppCenterClasses(ILocator locator)
             {
                 // A single shared tracker serves every resolve of IAppCenterTracker.

@@ -18,6 +18,14 @@ namespace Foundation.Core.Ui.Bootstrapper
     /// </summary>
     public class FoundationCoreUiBootstrapper
     {
+        /// <summary>
+        /// Registers through the app's basic locator; the registrations go to the same container.
+        /// </summary>
+        public void RegisterFoundationUiClasses(global::Foundation.Core.BusinessLayer.Locator.IBasicServiceCollection serviceCollection, global::Foundation.Core.BusinessLayer.Locator.IBasicLocator locator)
+        {
+            RegisterFoundationUiClasses(locator as ILocator ?? new global::Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+        }
+
         public void RegisterFoundationUiClasses(ILocator locator)
         {
             locator.RegisterType<FormsCommandFactoryService>().As<ICommandFactoryService>().SingleInstance();

@@ -12,6 +12,11 @@ namespace Foundation.Core.Ui.MVVM
 			RunOnMainThread(toExecute);
 		}
 
+		public Task InvokeOnMainThreadAsync(Func<Task> toExecute)
+		{
+			return Device.InvokeOnMainThreadAsync(toExecute);
+		}
+
 		private static void RunOnMainThread(Action toExecute)
 		{
 			Device.BeginInvokeOnMainThread(toExecute);

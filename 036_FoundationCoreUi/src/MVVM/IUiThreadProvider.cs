@@ -11,5 +11,10 @@ namespace Foundation.Core.Ui.MVVM
 		void ExecuteOnUiThread(Action toExecute);
 
 		void ExecuteOnUiThreadWithCallback(Action toExecute, Action callbackOnExecuted);
+
+		/// <summary>
+		/// Runs the asynchronous work on the UI thread; the task completes when that work has completed.
+		/// </summary>
+		System.Threading.Tasks.Task InvokeOnMainThreadAsync(Func<System.Threading.Tasks.Task> toExecute);
 	}
 }

@@ -25,6 +25,13 @@ namespace FoundationUI.Core.Bootstrapper {
             locator.RegisterOnLocatorIsInitialized(OnLocatorIsInitialized);
         }
 
+        /// <summary>
+        /// Registers through the app's basic locator; the registrations go to the same container.
+        /// </summary>
+        public void RegisterFoundationUiClasses(global::Foundation.Core.BusinessLayer.Locator.IBasicServiceCollection serviceCollection, global::Foundation.Core.BusinessLayer.Locator.IBasicLocator locator) {
+            RegisterFoundationUiClasses(locator as ILocator ?? new Locator(locator));
+        }
+
         #endregion
 
         #region helper

@@ -4,6 +4,10 @@ namespace FoundationUI.Core.Notifications {
     /// </summary>
     public enum NotificationAppearanceMode {
         None,
-        Immediately
+        Immediately,
+        /// <summary>
+        /// Covers the whole page; queued like the default mode.
+        /// </summary>
+        FullScreen
     }
 }

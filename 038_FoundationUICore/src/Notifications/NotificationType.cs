@@ -5,7 +5,11 @@ namespace FoundationUI.Core.Notifications {
     public enum NotificationType {
         None,
         Centered,
-        Top
+        Top,
+        /// <summary>
+        /// An error notice; shown like a top notification.
+        /// </summary>
+        Error
     }
 
 }

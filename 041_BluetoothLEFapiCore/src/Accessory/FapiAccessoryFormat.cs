@@ -8,6 +8,9 @@ namespace BluetoothLE.Fapi.Core.Accessory
         None = 0,
         Unknown,
         RGBA8888,
-        Other
+        Other,
+
+        // the app's name for the one supported 32 bit format
+        Bgra8888 = RGBA8888
     }
 }

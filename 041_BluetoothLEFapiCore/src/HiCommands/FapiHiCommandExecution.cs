@@ -27,9 +27,8 @@ namespace BluetoothLE.Fapi.Core.HiCommands
         private IHiCommandFactory<FapiHiCommandBase> _hiCommandFactory;
         private IFapiSessionManager _fapiSessionManager;
         private PairedHis _pairedHis;
-        private IDictionary<HearingAid, TaskCompletionSource<byte[]>> _ongoingFapiRequests;
         private Lazy<IBleAdapter> _bleAdapterLazy;
-        private BleWrapper.Core.Models.BleWrapper _bleWrapper => BleWrapperFactory.Instance;
+        private BleWrapper.Core.Contracts.IBleWrapper _bleWrapper => Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<BleWrapper.Core.Contracts.IBleWrapper>();
 
         public Channel SupportedChannel { get; } = new Channel(HiCommandChannels.BluetoothLowEnergy);
 
@@ -54,7 +53,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands
         }
 
         /// <summary>
-        /// Per-frame reply timeout in milliseconds, shared by both execution paths.
+        /// Reply timeout in milliseconds of the legacy path; the FAPI service manager times the wrapper path.
         /// </summary>
         private int _fapiRequestTimeout = 10000;
 
@@ -67,7 +66,6 @@ namespace BluetoothLE.Fapi.Core.HiCommands
             _pairedHis = pairedHis;
             _bleAdapterLazy = bleAdapter;
             _fapiAuthenticationService = fapiAuthenticationService;
-            _ongoingFapiRequests = new ConcurrentDictionary<BleWrapper.Core.Models.HearingAid, TaskCompletionSource<byte[]>>();
         }
 
         /// <summary>
@@ -129,13 +127,13 @@ namespace BluetoothLE.Fapi.Core.HiCommands
 
                 var hearingSystem = _bleWrapper.SelectedHearingSystem;
 
-                IList<BleWrapper.Core.Models.HearingAid> hearingAids = new List<BleWrapper.Core.Models.HearingAid>();
+                IList<BleWrapper.Core.Contracts.IBleHearingAid> hearingAids = new List<BleWrapper.Core.Contracts.IBleHearingAid>();
 
                 switch (hiCommand.EarSide)
                 {
                     case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left: hearingAids.Add(hearingSystem.Left); break;
                     case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right: hearingAids.Add(hearingSystem.Right); break;
-                    case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Both: hearingAids = hearingSystem.HearingAids; break;
+                    case Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Both: hearingAids = hearingSystem.HearingAids.ToList(); break;
                 }
 
                 foreach (var hearingAid in hearingAids)
@@ -145,115 +143,40 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                     // way.
                     if (preconditionsForExecutionPassed)
                     {
-                        // The FAPI service is started lazily once per hearing aid, with security
-                        // resources only when signing is enabled, and FapiResponseReceived is
-                        // bound as the reply handler.
-                        if (!hearingAid.IsFapiServiceActive())
-                        {
-                            FapiServiceInitializationArgs fapiServiceInitializationArgs = null;
-                            
-                            if (_fapiAuthenticationService.UseFapiSecurity)
-                                fapiServiceInitializationArgs = _fapiAuthenticationService.InitSecurityResources();
-
-                            await hearingAid.StartFapiService(FapiResponseReceived, fapiServiceInitializationArgs);
-                        }
-
-                        var frameSize = hearingAid.FapiFrameSize;
-
                         foreach (var fapiCommand in fapiCommands)
                         {
-                            var fapiRequest = fapiCommand.GetFapiRequest();
-                            foreach (var programKvp in fapiRequest.Data)
+                            // Cancellation is only checked between commands; it reports a single
+                            // cancelled result for the first command and returns, so no further
+                            // ears or commands get callbacks.
+                            if (hiCommandArgs.CancellationToken.IsCancellationRequested)
                             {
-                                var frameData = programKvp.Value.Data.OfType<FapiRequestData>();
-                                var fapiFraming = new FapiFraming(frameData);
-                                var nextFrame = fapiFraming.GetNextFrame(frameSize).ToList();
+                                SetCancelled(hiCommandArgs);
+                                return;
+                            }
 
-                                var fullRequestBuffer = fapiFraming.CreateRequestBuffer(frameData);
-                                var fullAnswerBuffer = fapiFraming.CreateAnswerBuffer(frameData);
+                            var fapiRequest = fapiCommand.GetFapiRequest();
+                            try
+                            {
+                                Log.Message($"Sending command of type {fapiCommand.GetType()} to side {hearingAid.Side} [{hearingAid}]");
 
-                                Log.Message($"FAPI Framing: \n" 
-                                            + $"Amount of FAPI RequestData: {frameData.Count()};\n"
-                                            + $"Overall request buffer: {fullRequestBuffer.Length};\n"
-                                            + $"Overall answer buffer: {fullAnswerBuffer.Length};\n");
+                                // The FAPI service manager opens the session (and authenticates it)
+                                // when needed, frames the request and fills its answer streams.
+                                var writeError = !await hearingSystem.FapiServiceManager.WriteFapiDataAsync(hearingAid.Side, fapiRequest, hiCommandArgs.CancellationToken);
 
-                                while (nextFrame.Any())
-                                {
-                                    TaskCompletionSource<byte[]> taskCompletionSource;
+                                Log.Message($"Sending Failed? {writeError}");
 
-                                    var requestBuffer = fapiFraming.CreateRequestBuffer(nextFrame);
-
-                                    taskCompletionSource = new TaskCompletionSource<byte[]>();
-
-                                    // The timeout token source is never disposed and its
-                                    // registration stays live after a reply; the IsCompleted check
-                                    // keeps a late timer from failing a finished request or
-                                    // removing a newer entry's key for the same hearing aid.
-                                    new CancellationTokenSource(_fapiRequestTimeout).Token.Register(
-                                        () =>
-                                        {
-                                            if (!taskCompletionSource.Task.IsCompleted)
-                                            {
-                                                taskCompletionSource.TrySetException(new Exception("Fapi request timed out"));
-                                                _ongoingFapiRequests.Remove(hearingAid);
-                                            }
-                                        });
-
-                                    // Add throws if this hearing aid already has a pending
-                                    // request, so at most one frame per ear may be outstanding;
-                                    // every exit path below must remove the entry first.
-                                    _ongoingFapiRequests.Add(hearingAid, taskCompletionSource);
-                                    try
-                                    {
-                                        // Cancellation is only checked between frames; it reports
-                                        // a single cancelled result for the first command and
-                                        // returns, so no further ears or commands get callbacks.
-                                        if (hiCommandArgs.CancellationToken.IsCancellationRequested)
-                                        {
-                                            SetCancelled(hiCommandArgs);
-                                            _ongoingFapiRequests.Remove(hearingAid);
-                                            return;
-                                        }
-
-                                        Log.Message($"Sending command of type {fapiCommand.GetType()} to side {hearingAid.DeviceInformation.Side} [{hearingAid.DeviceInformation.Address}]");
-
-                                        var writeError = !await hearingAid.WriteFapiData(requestBuffer, hiCommandArgs.CancellationToken);
-
-                                        Log.Message($"Sending Failed? {writeError}");
-
-                                        if (writeError)
-                                        {
-                                            commandExecutionSuccessful = false;
-                                            _ongoingFapiRequests.Remove(hearingAid);
-                                            // This break only leaves the frame loop; the remaining
-                                            // program slots and commands still run, and the
-                                            // failure is kept because the flag is combined with
-                                            // AND afterwards.
-                                            break;
-                                        }
-                                    }
-                                    catch (Exception ex)
-                                    {
-                                        // Any write exception is reported as cancelled before
-                                        // being rethrown to the caller.
-                                        SetCancelled(hiCommandArgs);
-                                        _ongoingFapiRequests.Remove(hearingAid);
-                                        Log.Exception(ex);
-                                        throw;
-                                    }
-
-                                    // Awaiting here rethrows the timeout exception out of the
-                                    // whole method, so a missing reply aborts the remaining ears
-                                    // and commands with no processed callback for them.
-                                    var responseData = await taskCompletionSource.Task;
-
-                                    AssignResponseToRequestData(nextFrame, responseData);
-
-                                    // GetNextFrame is stateful: each call yields the next group of
-                                    // request data that fits frameSize, and an empty list ends the
-                                    // loop once every item has been sent.
-                                    nextFrame = fapiFraming.GetNextFrame(frameSize).ToList();
-                                }
+                                // The failure is kept because the flag is combined with AND
+                                // afterwards.
+                                if (writeError)
+                                    commandExecutionSuccessful = false;
+                            }
+                            catch (Exception ex)
+                            {
+                                // Any write exception is reported as cancelled before being
+                                // rethrown to the caller.
+                                SetCancelled(hiCommandArgs);
+                                Log.Exception(ex);
+                                throw;
                             }
 
                             try
@@ -273,12 +196,13 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                         }
                     }
 
-                    var foundationEarSide = hearingAid.DeviceInformation.Side.ToFoundationEarSide();
+                    var foundationEarSide = ((BleWrapper.Core.Side)hearingAid.Side).ToFoundationEarSide();
 
                     var hiCommandProcessedArgsBuilder = new HiCommandProcessedArgsBuilder<object>()
                         .WithProcessedCommand(hiCommand)
                         .WithCommandResultValue(commandResultValue)
-                        .WithProcessedEarSide(foundationEarSide);
+                        .WithProcessedEarSide(foundationEarSide)
+                        .WithProcessedHearingAid(hearingAid);
 
                     if (commandExecutionSuccessful)
                         hiCommandProcessedArgsBuilder = hiCommandProcessedArgsBuilder.WithCompletionSuccessful();
@@ -292,47 +216,6 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                 // from the first ear's result until its own Deserialize overwrites it.
                 commandResultValue = null;
             }
-        }
-
-        private static void AssignResponseToRequestData(IEnumerable<FapiRequestData> frame, byte[] responseData)
-        {
-            int index = 0;
-            foreach (var partialRequest in frame)
-            {
-                try
-                {
-                    // The reply is laid out as the answer streams back to back in frame order;
-                    // with two items of 3 and 5 bytes, bytes 0–2 go to the first and 3–7 to the
-                    // second. A too short reply throws in BlockCopy, is logged, and leaves that
-                    // item and the index unchanged.
-                    Buffer.BlockCopy(responseData, index, partialRequest.AnswerStream, 0, partialRequest.AnswerStream.Length);
-                    index += partialRequest.AnswerStream.Length;
-                }
-                catch (Exception ex)
-                {
-                    Log.Exception(ex);
-                }
-            }
-        }
-
-        private void FapiResponseReceived(object sender, CharacteristicChangeEventArgs e)
-        {
-            var hearingAid = e.HearingAid;
-
-            // Notifications arriving with no pending request, such as a late reply after a
-            // timeout, are dropped.
-            if (!_ongoingFapiRequests.TryGetValue(hearingAid, out var taskCompletionSource))
-            {
-                return;
-            }
-
-            // Removing before completing frees the slot, so the awaiting loop can Add the next
-            // frame for this ear without a duplicate key.
-            _ongoingFapiRequests.Remove(hearingAid);
-
-            var fapiData = e.Data;
-
-            taskCompletionSource.TrySetResult(fapiData);
         }
 
         #region ExecuteHiCommand_LegacyPluginBle

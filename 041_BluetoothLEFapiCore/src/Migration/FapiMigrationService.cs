@@ -16,7 +16,7 @@ namespace BluetoothLE.Fapi.Core.Migration
     using DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration;
     using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
-    using BleWrapper.Core.Services;
+    using IHearingAid = BleWrapper.Core.Contracts.IBleHearingAid;
 
     public class FapiMigrationService : IFapiMigrationService
     {
@@ -674,7 +674,7 @@ namespace BluetoothLE.Fapi.Core.Migration
         private static EnumEarSide GetSide(IHearingAid hearingAid)
         {
             // Any side other than Right is treated as the left ear.
-            return hearingAid.DeviceInformation.Side != global::BleWrapper.Core.Side.Right ? EnumEarSide.Left : EnumEarSide.Right;
+            return hearingAid.Side != Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Right ? EnumEarSide.Left : EnumEarSide.Right;
         }
     }
 }

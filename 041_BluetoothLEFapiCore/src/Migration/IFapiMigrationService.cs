@@ -1,4 +1,4 @@
-using BleWrapper.Core.Services;
+using IHearingAid = BleWrapper.Core.Contracts.IBleHearingAid;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using System;
 using System.Collections.Generic;

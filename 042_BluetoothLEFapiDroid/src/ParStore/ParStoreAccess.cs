@@ -1,6 +1,5 @@
 using BluetoothLE.Fapi.Core.ParStore;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
-using Foundation.Core.BusinessLayer.Extensions;
 using Foundation.Core.BusinessLayer.Logger;
 using ParStore.Api;
 using ParStore.Contracts;

@@ -20,6 +20,14 @@ namespace BluetoothLe.Fapi.Ui.Bootstrapper
     public class BluetoothLeFapiUiBootstrapper
     {
         /// <summary>
+        /// Registers through the app's basic locator; the registrations go to the same container.
+        /// </summary>
+        public void RegisterBluetoothLeFapiUiClasses(global::Foundation.Core.BusinessLayer.Locator.IBasicServiceCollection serviceCollection, global::Foundation.Core.BusinessLayer.Locator.IBasicLocator locator)
+        {
+            RegisterBluetoothLeFapiUiClasses(locator as ILocator ?? new global::Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+        }
+
+        /// <summary>
         /// Registers each view model type with the locator and subscribes OnLocatorInitialized for
         /// the work that needs resolved services.
         /// </summary>

@@ -1,6 +1,7 @@
 using System.Windows.Input;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 using Foundation.Core.Ui.MVVM;
 
 namespace BluetoothLe.Fapi.Ui.DigitalAssistant

@@ -143,7 +143,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype
         /// Parses three levels, e.g. "1,2:3;4" gives [[[1,2],[3]],[[4]]] with the default
         /// separators.
         /// </summary>
-        public static IList<IList<uint[]>> GetMultiDimensionalVectorValuesAsUint(string str, char mainSep = ';', char secSep = ':', char triSep = ',')
+        public static List<IList<uint[]>> GetMultiDimensionalVectorValuesAsUint(string str, char mainSep = ';', char secSep = ':', char triSep = ',')
         {
             var strTmp = str.Split(mainSep);
 
@@ -212,7 +212,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype
             return reData;
         }
 
-        public static IList<IList<uint?[]>> GetMultiDimensionalVectorValuesAsNullableUint(string str, char mainSep = ';', char secSep = ':', char triSep = ',')
+        public static List<IList<uint?[]>> GetMultiDimensionalVectorValuesAsNullableUint(string str, char mainSep = ';', char secSep = ':', char triSep = ',')
         {
             var strTmp = str.Split(mainSep);
 

@@ -16,6 +16,8 @@ using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Analytics.DataCollection;
 using DRALADEX.Core.Services.Utilities;
 using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using LocalizationKeys = DRALADEX.Core.Localization.LocalizationKeys;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace DRALADEX.Core.Adapters
 {
@@ -49,7 +51,7 @@ namespace DRALADEX.Core.Adapters
             // no-solution handler toggle off, no message is built and no navigation happens.
             if (!GetFeatureStatus(ToggleFeatureConstantKeys.UseDigitalAssistantNoSolutionHandler).Result) return;
             // The problem statement goes into the localized message text as its argument.
-            var messageToZentanix = _localizationService.GetLocalizedString(LocalizationKeys.DigitalAssistantNoSolutionMessageToZentanix, problemStatement);
+            var messageToZentanix = string.Format(_localizationService.GetLocalizedString(LocalizationKeys.DigitalAssistantNoSolutionMessageToZentanix), problemStatement);
             var navigationParameters = new NavigationParameters
             {
                 {"SendChatMessageToZentanix",true},
@@ -87,7 +89,7 @@ namespace DRALADEX.Core.Adapters
 
         private async Task<bool> ShowDaWelcomePage()
         {
-            var isSessionInitiated = await _configurationService.GetConfiguration<bool>(ConfigurationKeys.HasConversationStarted);
+            var isSessionInitiated = await _configurationService.GetConfiguration(DigitalAssistantConfigurationKey.For<bool>(Component.DigitalAssistant.ConfigurationKeys.HasConversationStarted));
             return !isSessionInitiated;
         }
 

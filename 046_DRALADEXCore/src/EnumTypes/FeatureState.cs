@@ -8,6 +8,10 @@ namespace DRALADEX.Core.EnumTypes
         Unknown,
         Enabled,
         Disabled,
-        NotSupported
+        NotSupported,
+        /// <summary>
+        /// Off for now because what the feature needs (such as phone Bluetooth) is off.
+        /// </summary>
+        TemporarilyDisabled
     }
 }

@@ -18,7 +18,7 @@ namespace DRALADEX.Core.Helpers
         /// </summary>
         private const int MinutesPerPacket = 15;
 
-        public static List<FitMinute> Map(FitPacketEventArgs eventArgs)
+        public static List<FitMinute> Map(this FitPacketEventArgs eventArgs)
         {
             var fitMinutes = new List<FitMinute>();
             
@@ -71,7 +71,7 @@ namespace DRALADEX.Core.Helpers
         /// Builds a single record from the last minute of the first packet; throws if there are no
         /// packets or the first packet has no minutes.
         /// </summary>
-        public static FitMinute MapFitMinute(FitPacketEventArgs eventArgs)
+        public static FitMinute MapFitMinute(this FitPacketEventArgs eventArgs)
         {
             var firstFitPacket = eventArgs.FitPackets.First();
             var fitMinutesList = firstFitPacket.FitPackages.ToList();

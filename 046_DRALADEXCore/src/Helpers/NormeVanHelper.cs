@@ -41,9 +41,9 @@ namespace DRALADEX.Core.Helpers
             var naviByDrawerMenu = true.ToString(CultureInfo.InvariantCulture);
             var naviByWidget = false.ToString(CultureInfo.InvariantCulture);
 
-            // ViaTabBar is reported under the drawer-menu key; any other mode yields "False" for
+            // ViaMenu is reported under the drawer-menu key; any other mode yields "False" for
             // it.
-            var isNaviByDrawerMenu = (navigationMethod == NormeVanNavigation.ViaTabBar) ? naviByDrawerMenu : naviByWidget;
+            var isNaviByDrawerMenu = (navigationMethod == NormeVanNavigation.ViaMenu) ? naviByDrawerMenu : naviByWidget;
             var isNaviByIcon = (navigationMethod == NormeVanNavigation.ViaIcon) ? naviByDrawerMenu : naviByWidget;
 
             var wellbeingActivityData = new DataTrackingEvent(DataTrackingEventType.WellbeingNormeVan)

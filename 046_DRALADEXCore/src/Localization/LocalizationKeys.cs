@@ -803,5 +803,24 @@ namespace DRALADEX.Core.Localization
         public static readonly string AccessibilityOff = "Accessibility_Off";
         public static readonly string AccessibilityPowerOnDelayChanged = "Accessibility_PowerOnDelay_Changed";
         #endregion
+
+        #region Survey
+        public static readonly string GeneralSurveyPopupTitle = "GeneralSurveyPopupTitle";
+        public static readonly string GeneralSurveyPopupMessage = "GeneralSurveyPopupMessage";
+        public static readonly string GeneralSurveyPopupGoToSurveyBtn = "GeneralSurveyPopupGoToSurveyBtn";
+        public static readonly string GeneralSurveyPopupMaybeLaterBtn = "GeneralSurveyPopupMaybeLaterBtn";
+        public static readonly string SetUpProcessMessage = "SetUpProcessMessage";
+        public static readonly string HelpImprove = "HelpImprove";
+        public static readonly string GiveFeedback = "GiveFeedback";
+        #endregion
+
+        #region HelpAndFeedback and telecare consent
+        public static readonly string HFGiveFeedback = "HFGiveFeedback";
+        public static readonly string ContactCustomerService = "ContactCustomerService";
+        public static readonly string FaqHelpGuide = "FaqHelpGuide";
+        public static readonly string OpenSonyCommunity = "OpenSonyCommunity";
+        public static readonly string SetUpTelecareButtonText = "SetUpTelecareButtonText";
+        public static readonly string CancelTelecareButtonText = "CancelTelecareButtonText";
+        #endregion
     }
 }

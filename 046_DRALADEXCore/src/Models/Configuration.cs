@@ -65,5 +65,6 @@ public class Configuration
     public bool IsPowerOnDelaySupported { get; set; }
     public string LocalizationBrandId { get; set; }
     public bool IsDHSupportedOnLegacyApp { get; set; }
+    public DRALADEX.Core.EnumTypes.PerformanceLevel PerformanceLevel { get; set; }
     public int PowerOnDelayIntervalSelected { get; set; }
 }

@@ -4,6 +4,7 @@ using Foundation.Core.Ui.BaseTypes;
 using DRALADEX.Core.Views.Utilities;
 using Xamarin.Forms;
 using DRALADEX.Core.Interfaces.Views.Utilities;
+using IColors = DRALADEX.Core.Views.Utilities.IColors;
 
 namespace DRALADEX.Core.Models
 {

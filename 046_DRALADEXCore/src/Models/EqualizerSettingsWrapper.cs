@@ -14,7 +14,7 @@ public class EqualizerSettingsWrapper
     public EqualizerSettingsWrapper(
         EqualizerSettings equalizerSettings,
         Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState state,
-        string msg)
+        string msg = null)
     {
         EqualizerSettings = equalizerSettings;
         ResultState = state;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using Micro = Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Xaml;
 using Mopups.Pages;

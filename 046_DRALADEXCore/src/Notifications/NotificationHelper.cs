@@ -1,3 +1,4 @@
+using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 namespace DRALADEX.Core.Notifications
 {
     using Foundation.Core.BusinessLayer.DBManager;

@@ -12,6 +12,8 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.ViewModels.PairingSetup;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -3,7 +3,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Acoustic.Core.Contracts;
 using Acoustic.Core.Models;
-using Foundation.Core.BusinessLayer.Converters;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
@@ -11,7 +10,6 @@ using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Manager;
-using Foundation.Core.BusinessLayer.Tracking;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.EnumTypes;
@@ -29,6 +27,8 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Views;
 using DRALADEX.Core.Views.CustomControls;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Views.Widgets;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -21,6 +21,7 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Views.CustomControls;
+using ILocalizationManager = DRALADEX.Core.Services.Localization.ILocalizationManager;
 
 namespace DRALADEX.Core.ViewModels
 {

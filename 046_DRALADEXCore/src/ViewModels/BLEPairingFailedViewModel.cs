@@ -3,7 +3,6 @@ using System.Windows.Input;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using FoundationUI.Core.Logger;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;

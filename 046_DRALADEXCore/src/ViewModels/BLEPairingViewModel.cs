@@ -1,5 +1,4 @@
 using System;
-using Foundation.Core.BusinessLayer.DomainServices;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Contracts;
@@ -21,7 +20,6 @@ using DRALADEX.Core.ApplicationConstants;
 using Foundation.Core.Models;
 using Foundation.Core;
 using Foundation.Core.BusinessLayer;
-using Foundation.Core.BusinessLayer.WorkflowFramework;
 using DRALADEX.Core.Services.Workflow;
 using DRALADEX.Core.Services.DataParser.RTConfig;
 using Acoustic.Core.BusinessLayer.OperationSets;

@@ -5,6 +5,7 @@ using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 
 namespace DRALADEX.Core.ViewModels
 {

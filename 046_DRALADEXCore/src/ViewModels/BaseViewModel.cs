@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using Component.Benchmark.Interfaces;
 using Component.Benchmark.Sinks;
@@ -7,12 +8,22 @@ using Component.Consent.Abstraction;
 using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
+using BleWrapper.Core.Contracts;
+using BleWrapper.Core.Models;
+using DRALADEX.Core.Services;
+using DRALADEX.Core.Services.BluetoothLE;
+using DRALADEX.Core.Services.Localization;
+using Foundation.Core.Ui.Navigation;
+using Foundation.Core.BusinessLayer.HiCommands;
+using DRALADEX.Core.Services.Utilities;
 using Foundation.Core.Ui.MVVM;
 using WSA.Foundation.Locator.Basic;
+using HearingSystemCommunicationState = DRALADEX.Core.Services.BluetoothLE.HearingSystemCommunicationState;
 
 namespace DRALADEX.Core.ViewModels
 {
-    public class BaseViewModel : PropertyChangedHandlerBase, INavigable, INavigableTo, INavigableFrom
+    public class BaseViewModel : PropertyChangedHandlerBase, INavigable, INavigableTo, INavigableFrom, INavigateable,
+        DRALADEX.Core.Services.IConnectionStateObserver, INotificationsObserver, IHearingSystemInformationUpdatedObserver, IPowerOnDelayInformationUpdatedObserver
     {
         protected readonly IFeatureTrackingService FeatureTrackingService;
         protected readonly IRegulatoryDataTrackingService RegulatoryDataTrackingService;
@@ -37,6 +48,75 @@ namespace DRALADEX.Core.ViewModels
                 $"[ViewModelAppearing]: ViewModel={GetType().Name}", 
                 -1, 
                 measurementSegment: "Start");
+        }
+
+        /// <summary>
+        /// Fills the brand terms ($key$) into a localized text; texts without one are returned as they are.
+        /// </summary>
+        protected string UpdateLocalizedText(string text)
+        {
+            return BasicLocator.CurrentBasic.Resolve<ITextService>().UpdateText(text);
+        }
+
+        /// <summary>
+        /// Stores the value and raises PropertyChanged when it differs from the field.
+        /// </summary>
+        protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
+        {
+            return SetValue(ref field, value, propertyName);
+        }
+
+        /// <summary>
+        /// Queues a command for the hearing system through the app's command service.
+        /// </summary>
+        protected void SendCommands(IHiCommand hiCommand)
+        {
+            BasicLocator.CurrentBasic.Resolve<IHiCommandService>().SendCommands(hiCommand);
+        }
+
+        /// <summary>
+        /// Called by the drawer and the navigation service when the screen is shown; nothing by default.
+        /// </summary>
+        public virtual void NavigatedTo(BaseNavigationArgs arg)
+        {
+        }
+
+        /// <summary>
+        /// Called by the drawer and the navigation service when the screen is left; nothing by default.
+        /// </summary>
+        public virtual void NavigateFrom(BaseNavigationArgs arg)
+        {
+        }
+
+        public virtual void OnAppearing()
+        {
+        }
+
+        public virtual void OnDisappearing()
+        {
+        }
+
+        /// <summary>
+        /// Observer callbacks; a screen registers itself with the matching service and overrides the ones it shows.
+        /// </summary>
+        public virtual void ConnectionStateChanged(HearingSystemCommunicationState connectionState, ConnectionStateChangeArgs args)
+        {
+        }
+
+        public virtual void ActiveProgramInfoReceived(ActiveInfos activeInfos)
+        {
+        }
+
+        public virtual void BatteryStatusReceived(BatteryStatus batteryStatus)
+        {
+        }
+
+        public virtual void InformationUpdated(object sender, IBleHearingAid hearingAid)
+        {
+        }
+
+        public virtual void PowerOnDelayInformationUpdated(object sender)
+        {
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Views;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.ViewModels
 {

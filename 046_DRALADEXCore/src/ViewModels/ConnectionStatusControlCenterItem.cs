@@ -3,6 +3,7 @@ using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.Localization;
+using ITimer = Foundation.Core.BusinessLayer.Utilities.ITimer;
 
 namespace DRALADEX.Core.ViewModels
 {

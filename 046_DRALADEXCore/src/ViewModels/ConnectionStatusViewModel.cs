@@ -6,6 +6,8 @@ using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using System;
 using System.Windows.Input;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using ITimer = Foundation.Core.BusinessLayer.Utilities.ITimer;
 
 namespace DRALADEX.Core.ViewModels
 {

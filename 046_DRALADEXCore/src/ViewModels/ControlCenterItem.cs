@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 namespace DRALADEX.Core.ViewModels
 {
     using System.Windows.Input;
@@ -8,7 +9,6 @@ namespace DRALADEX.Core.ViewModels
     using Foundation.Core.BusinessLayer.HiCommands.Builder;
     using Foundation.Core.BusinessLayer.ServiceLocator;
     using Notifications;
-    using TELVAVEL.CloudProgrammer.Communication;
     using DRALADEX.Core.Services.PairingManager;
     using Foundation.Core.BusinessLayer.HiCommands;
     using Foundation.Core.BusinessLayer.DBManager;

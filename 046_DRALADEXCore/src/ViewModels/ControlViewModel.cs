@@ -7,7 +7,6 @@ using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DBManager;
-using Foundation.Core.BusinessLayer.ErrorReports;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
 using Foundation.Core.BusinessLayer.Logger;
@@ -30,10 +29,12 @@ using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.RemoteFitting;
 using SQLite;
 using Xamarin.Forms;
+using ICommand = System.Windows.Input.ICommand;
+using Program = Foundation.Core.BusinessLayer.DataStructures.Program;
 
 namespace DRALADEX.Core.ViewModels
 {
-    public class ControlViewModel : BaseViewModel, ITabContentViewModel, IConnectionChangeTabViewModel
+    public class VolumeViewModel : BaseViewModel, ITabContentViewModel, IConnectionChangeTabViewModel
     {
         private const int _numberOfTaps = 6;
 
@@ -215,7 +216,7 @@ namespace DRALADEX.Core.ViewModels
 
         public bool IsVolumeControlEnabled { get => _isVolumeControlEnabled; set => SetValue(ref _isVolumeControlEnabled, value); }
 
-        public ControlViewModel(IFoundationConfigurationManager foundationConfigurationManager, IProgramManager programManager,
+        public VolumeViewModel(IFoundationConfigurationManager foundationConfigurationManager, IProgramManager programManager,
                                 HomeScreenManager homeScreenManager, HomeModuleConstantKeys homeModuleConstantKeys,
                                 ICommandFactoryService commandFactoryService,
                                 NavigationServiceManager navigationServiceManager,

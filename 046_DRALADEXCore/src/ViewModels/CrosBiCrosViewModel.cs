@@ -20,6 +20,8 @@ using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Locator;
 using FoundationUI.Core.Views.DebugView;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 
 namespace DRALADEX.Core.ViewModels
 {

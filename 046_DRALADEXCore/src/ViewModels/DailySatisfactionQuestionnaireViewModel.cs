@@ -19,6 +19,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using DRALADEX.Core.Services.Repositories.Local;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -35,6 +35,9 @@ using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.Utilities;
 
 using Builder = Foundation.Core.BusinessLayer.HiCommands.Builder;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using ITimer = Foundation.Core.BusinessLayer.Utilities.ITimer;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
 {

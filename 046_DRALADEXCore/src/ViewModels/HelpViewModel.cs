@@ -34,9 +34,14 @@ using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.OnBoarding;
 using DRALADEX.Core.Views.Utilities;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using ILocalizationManager = DRALADEX.Core.Services.Localization.ILocalizationManager;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
 {
+    using PermissionModel = Foundation.Core.BusinessLayer.Manager.Permission;
+
     /// <summary>
     /// Help screen view model: builds the list of help rows and, for "contact us", composes a
     /// mailto URI whose body carries phone, hearing aid and pairing details. It also acts as the
@@ -250,7 +255,7 @@ namespace DRALADEX.Core.ViewModels
         /// A denial is only acted on when it is permanent ("do not ask again") and settings have
         /// not been opened yet in this flow; in any other case nothing happens.
         /// </summary>
-        private async Task ContactsPermissionRequestResult(Permission permission)
+        private async Task ContactsPermissionRequestResult(PermissionModel permission)
         {
             if (permission.Status == PermissionStatus.Authorized)
             {

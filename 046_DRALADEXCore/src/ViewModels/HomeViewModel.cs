@@ -1,16 +1,11 @@
 using Acoustic.Core;
 using BleWrapper.Core;
 using BleWrapper.Core.Contracts;
-using BleWrapper.Core.GattConfig.GestureInformation;
-using BleWrapper.Core.GattConfig.ProgramSwitchInformation;
 using BleWrapper.Core.Models;
 using Component.Contracts;
 using Component.DigitalAssistant.Facade;
 using Component.DigitalAssistant.Forms;
-using Foundation.Core.BusinessLayer.Contracts.Configuration;
-using Foundation.Core.BusinessLayer.Contracts.Connectivity;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.Entity.HearingProduct;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Manager;
@@ -39,7 +34,6 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.RemoteFitting;
 using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.Utilities;
-using DRALADEX.Core.ViewModels.Common;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.OnBoarding;
 using DRALADEX.Core.Views;
@@ -54,6 +48,12 @@ using System.Runtime.CompilerServices;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
+using IBleConnectionService = DRALADEX.Core.Services.IBleConnectionService;
+using Tab = DRALADEX.Core.Views.Utilities.Tab;
+using AppMode = DRALADEX.Core.EnumTypes.AppMode;
+using SpatialConfigStatus = DRALADEX.Core.EnumTypes.SpatialConfigStatus;
 
 namespace DRALADEX.Core.ViewModels
 {

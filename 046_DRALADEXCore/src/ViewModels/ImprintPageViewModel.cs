@@ -7,8 +7,9 @@ using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
-using DRALADEX.Core.ViewModels.SettingsCells;
+using DRALADEX.Core.ViewModels.Imprint;
 using DRALADEX.Core.Views.Utilities;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
 {

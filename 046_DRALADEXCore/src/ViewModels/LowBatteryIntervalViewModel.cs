@@ -9,6 +9,7 @@ using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
 using Foundation.Core.BusinessLayer.Logger;
 using System.Collections.Generic;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
 {

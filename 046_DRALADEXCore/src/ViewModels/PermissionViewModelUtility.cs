@@ -9,9 +9,12 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Repositories;
 using Xamarin.Forms.Internals;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.ViewModels
 {
+    using PermissionModel = Foundation.Core.BusinessLayer.Manager.Permission;
+
     /// <summary>
     /// Shows an explanation page before asking the platform for a permission, then closes that page
     /// once the user's choice has been acted on.
@@ -41,7 +44,7 @@ namespace DRALADEX.Core.ViewModels
         /// shouldDenyPermissionIfNotAlreadyGranted set, anything not granted comes back Denied
         /// without asking the user.
         /// </summary>
-        public async Task<Permission> RequestPermission(PermissionType permissionType, bool shouldDenyPermissionIfNotAlreadyGranted)
+        public async Task<PermissionModel> RequestPermission(PermissionType permissionType, bool shouldDenyPermissionIfNotAlreadyGranted)
         {
             if (IsPermissionGranted(permissionType))
             {
@@ -69,7 +72,7 @@ namespace DRALADEX.Core.ViewModels
         /// Granted is returned only when every type is granted; otherwise each type is handled as
         /// one group, even those already granted.
         /// </summary>
-        public async Task<IEnumerable<Permission>> RequestPermissions(IEnumerable<PermissionType> permissionTypes, bool shouldDenyPermissionIfNotAlreadyGranted)
+        public async Task<IEnumerable<PermissionModel>> RequestPermissions(IEnumerable<PermissionType> permissionTypes, bool shouldDenyPermissionIfNotAlreadyGranted)
         {
             // Materialized once so the sequence is not enumerated again by each check and request
             // below.
@@ -124,9 +127,9 @@ namespace DRALADEX.Core.ViewModels
             return permissionActionCompletionSource.Task;
         }
 
-        private async Task<IEnumerable<Permission>> OnPermissionViewModelActionAsync(bool canRequestPermission, IEnumerable<PermissionType> permissionTypes)
+        private async Task<IEnumerable<PermissionModel>> OnPermissionViewModelActionAsync(bool canRequestPermission, IEnumerable<PermissionType> permissionTypes)
         {
-            IEnumerable<Permission> permissionStatus;
+            IEnumerable<PermissionModel> permissionStatus;
 
             if (canRequestPermission)
             {
@@ -146,9 +149,9 @@ namespace DRALADEX.Core.ViewModels
             return permissionStatus;
         }
 
-        private async Task<Permission> OnPermissionViewModelAction(bool canRequestPermission, PermissionType permissionType)
+        private async Task<PermissionModel> OnPermissionViewModelAction(bool canRequestPermission, PermissionType permissionType)
         {
-            Permission permissionStatus;
+            PermissionModel permissionStatus;
 
             if (canRequestPermission)
             {
@@ -169,14 +172,14 @@ namespace DRALADEX.Core.ViewModels
             await _navigationService.BackAsync();
         }
 
-        private Permission GetPermission(PermissionType permissionType, PermissionStatus permissionStatus)
+        private PermissionModel GetPermission(PermissionType permissionType, PermissionStatus permissionStatus)
         {
-            return new Permission(permissionType, permissionStatus);
+            return new PermissionModel(permissionType, permissionStatus);
         }
 
-        private IEnumerable<Permission> GetPermissions(IEnumerable<PermissionType> permissionTypes, PermissionStatus status)
+        private IEnumerable<PermissionModel> GetPermissions(IEnumerable<PermissionType> permissionTypes, PermissionStatus status)
         {
-            var permissions = new List<Permission>();
+            var permissions = new List<PermissionModel>();
 
             permissionTypes.ForEach(permissionType =>
             {
@@ -186,14 +189,14 @@ namespace DRALADEX.Core.ViewModels
             return permissions;
         }
 
-        private Task<Permission> RequestForPermission(PermissionType permissionType)
+        private Task<PermissionModel> RequestForPermission(PermissionType permissionType)
         {
             return _permissionManager.RequestPermissionAsync(permissionType);
         }
 
-        private async Task<IEnumerable<Permission>> RequestForPermissions(IEnumerable<PermissionType> permissionTypes)
+        private async Task<IEnumerable<PermissionModel>> RequestForPermissions(IEnumerable<PermissionType> permissionTypes)
         {
-            var permissionStatus = new List<Permission>();
+            var permissionStatus = new List<PermissionModel>();
 
             // Requests are awaited one at a time so only one platform prompt is open at once;
             // results keep the input order.

@@ -12,6 +12,7 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Views.Utilities;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
 {

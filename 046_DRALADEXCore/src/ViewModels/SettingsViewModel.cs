@@ -8,6 +8,8 @@ using DRALADEX.Core.Views.Utilities;
 using System.Collections.ObjectModel;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
+using DRALADEX.Core.Models.Utilities;
+using DRALADEX.Core.ViewModels.Settings.Version;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -29,9 +29,12 @@ using Foundation.Core.BusinessLayer.HttpManager;
 using DRALADEX.Core.AppCenterLog;
 using Foundation.Core.BusinessLayer.Logger.AppCenter;
 using PermissionStatus = Foundation.Core.BusinessLayer.Manager.PermissionStatus;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.ViewModels
 {
+    using PermissionModel = Foundation.Core.BusinessLayer.Manager.Permission;
+
     /// <summary>
     /// View model for the setup-choice screen, with one command per pairing route plus hidden debug
     /// gestures. It implements the permission callback so the camera request can resume after the
@@ -404,11 +407,11 @@ namespace DRALADEX.Core.ViewModels
 
         private async Task RequestCameraPermissionAsync()
         {
-            Permission permission = await _permissionUtility.RequestPermission(PermissionType.Camera, _isAndroidSettingsCalledForCameraPermission);
+            PermissionModel permission = await _permissionUtility.RequestPermission(PermissionType.Camera, _isAndroidSettingsCalledForCameraPermission);
             await CameraPermissionRequestResult(permission);
         }
 
-        private async Task CameraPermissionRequestResult(Permission permission)
+        private async Task CameraPermissionRequestResult(PermissionModel permission)
         {
             if (permission.Status == PermissionStatus.Granted)
             {

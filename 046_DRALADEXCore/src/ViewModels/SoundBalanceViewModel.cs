@@ -12,6 +12,8 @@ using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.ViewModels.Home;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -15,6 +15,8 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using System.Collections.Generic;
 using System.Windows.Input;
+using ITimer = Foundation.Core.BusinessLayer.Utilities.ITimer;
+using BluetoothLE.Core.BusinessLayer.Communication;
 
 namespace DRALADEX.Core.ViewModels
 {

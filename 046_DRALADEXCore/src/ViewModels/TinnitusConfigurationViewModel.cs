@@ -6,6 +6,8 @@ using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Utilities;
 using Xamarin.Forms;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.ViewModels.PairingSetup;
 
 namespace DRALADEX.Core.ViewModels
 {

@@ -25,6 +25,7 @@ using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.Utilities;
 using Xamarin.Forms;
 using BleWrapper.Core.Models;
+using DRALADEX.Core.Services.Repositories.Local;
 
 namespace DRALADEX.Core.ViewModels
 {

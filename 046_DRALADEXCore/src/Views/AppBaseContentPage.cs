@@ -16,9 +16,11 @@ namespace DRALADEX.Core.Views
 
         void SetToolbarIetms()
         {
-            if (Application.Current.MainPage is MainDrawerPage mainDrawerPage)
+            // The app's drawer is the Xamarin.Forms one (FoundationUI), so it is looked up on the
+            // Xamarin.Forms application and its toolbar items are copied onto this page.
+            if (Xamarin.Forms.Application.Current?.MainPage is MainDrawerPage mainDrawerPage)
             {
-                if (mainDrawerPage.Detail is NavigationPage detailPage)
+                if (mainDrawerPage.Detail is Xamarin.Forms.NavigationPage detailPage)
                 {
                     // Only the navigation root page takes the drawer's toolbar items.
                     if (detailPage.Navigation.NavigationStack.Count == 1)
@@ -29,7 +31,7 @@ namespace DRALADEX.Core.Views
                         var mainDrawerPageViewModel = mainDrawerPage.BindingContext as MainDrawerPageViewModel;
                         foreach (var i in mainDrawerPageViewModel.ToolbarViewModel.ToolbarItems)
                         {
-                            ToolbarItems.Add(i);
+                            ToolbarItems.Add(new ToolbarItem { Text = i.Text, Command = i.Command, CommandParameter = i.CommandParameter, AutomationId = i.AutomationId });
                         }
                     }
                 }

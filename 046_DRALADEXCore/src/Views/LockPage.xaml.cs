@@ -1,7 +1,7 @@
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.BusinessLayer;
-using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
-using DRALADEX.Core.Models;
+using Component.Branding.Abstractions.Enums;
 
 namespace DRALADEX.Droid.ApplicationLayer
 {

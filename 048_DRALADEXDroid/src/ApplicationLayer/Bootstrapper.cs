@@ -42,7 +42,10 @@ using DRALADEX.Droid.Services;
 using DRALADEX.Droid.Services.Utilities;
 using DRALADEX.Droid.Services.Permission;
 using DRALADEX.Droid.Services.RateTheApp;
-using DRALADEX.Branding.Enum;
+using AppRecord = Component.Branding.Abstractions.Enums.AppRecord;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
+using BrandDisplayId = Foundation.Core.LegacyTypes.BrandDisplayId;
+using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
 using RENBEVIA = WSA;
 
 namespace DRALADEX.Droid.ApplicationLayer

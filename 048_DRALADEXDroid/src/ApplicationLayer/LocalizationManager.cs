@@ -1,16 +1,34 @@
 using Android.Content;
+using DRALADEX.Core.EnumTypes;
+using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Localization;
+using Foundation.Core.BusinessLayer.Locator;
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Threading;
 using Foundation.Core.BusinessLayer.Configuration;
 using Xamarin.Forms;
+using IFoundationConfigurationManager = DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB.IFoundationConfigurationManager;
 
 namespace DRALADEX.Droid.ApplicationLayer
 {
     public class LocalizationManager : ILocalizationManager
     {
-        public CultureInfo GetCurrentCultureInfo()
+        protected readonly IFoundationConfigurationManager _foundationConfigurationManager;
+
+        public LocalizationManager()
+        {
+            _foundationConfigurationManager = BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>();
+        }
+
+        /// <summary>
+        /// The languages the app has texts for, by the language code the platform reports.
+        /// </summary>
+        public virtual IDictionary<string, Languages> SupportedLanguages => GetCommonSupportedLanguages();
+
+        public virtual CultureInfo GetCurrentCultureInfo()
         {
             var androidLocale = Java.Util.Locale.Default;
             var netLanguage = GetLanguageCode(androidLocale.ToString());
@@ -80,14 +98,103 @@ namespace DRALADEX.Droid.ApplicationLayer
                 return platformCultureString;
             }
         }
-        public string GetCountryName()
+        /// <summary>
+        /// Sets the app's language from the current culture.
+        /// </summary>
+        public virtual void UpdateLanguage()
+        {
+            var cultureInfo = GetCurrentCultureInfo();
+            SetLanguage(GetLanguage(GetProcessedLocaleString(cultureInfo.Name)), cultureInfo);
+        }
+
+        public virtual bool DidDeviceLanguageChange()
+        {
+            return _foundationConfigurationManager.Language != GetLanguage(GetProcessedLocaleString(GetCurrentCultureInfo().Name));
+        }
+
+        /// <summary>
+        /// The code the language is supported under; English when it is not supported.
+        /// </summary>
+        public string GetLanguageCode(Languages language)
+        {
+            return SupportedLanguages.FirstOrDefault(entry => entry.Value == language).Key ?? "en";
+        }
+
+        public string GetCurrentLanguageCode() => GetLanguageCode(_foundationConfigurationManager.Language);
+
+        /// <summary>
+        /// Stores the language and makes its culture the one texts and formats are read in.
+        /// </summary>
+        protected void SetLanguage(Languages language, CultureInfo cultureInfo)
+        {
+            _foundationConfigurationManager.Language = language;
+            AppResources.Culture = cultureInfo;
+            SetLocale(cultureInfo);
+        }
+
+        /// <summary>
+        /// A supported code, English for any other.
+        /// </summary>
+        protected Languages GetLanguage(string languageCode)
+        {
+            return languageCode != null && SupportedLanguages.TryGetValue(languageCode, out var language) ? language : Languages.English;
+        }
+
+        /// <summary>
+        /// The culture of a supported code ("zh_TW" is zh-TW); English for any other.
+        /// </summary>
+        protected CultureInfo GetCultureInfoForSupportedLanguage(string languageCode)
+        {
+            return languageCode != null && SupportedLanguages.ContainsKey(languageCode)
+                ? new CultureInfo(languageCode.Replace("_", "-"))
+                : new CultureInfo("en");
+        }
+
+        /// <summary>
+        /// A locale such as "de_DE" or "de-DE" as the code it is supported under: the whole locale where it is
+        /// supported as such ("zh_TW"), else its language ("de").
+        /// </summary>
+        protected string GetProcessedLocaleString(string locale)
+        {
+            var code = (locale ?? string.Empty).Replace("-", "_");
+            return SupportedLanguages.ContainsKey(code) ? code : code.Split('_')[0];
+        }
+
+        protected IDictionary<string, Languages> GetCommonSupportedLanguages()
+        {
+            return new Dictionary<string, Languages>
+            {
+                { "en", Languages.English },
+                { "de", Languages.German },
+                { "zh", Languages.Chinese },
+                { "ja", Languages.Japanese },
+                { "nl", Languages.Dutch },
+                { "it", Languages.Italian },
+                { "es", Languages.Spanish },
+                { "fr", Languages.French },
+                { "nb", Languages.Norwegian },
+                { "tr", Languages.Turkish },
+                { "cs", Languages.Czech },
+                { "pl", Languages.Polish },
+                { "pt", Languages.Portuguese },
+                { "da", Languages.Danish },
+                { "sv", Languages.Swedish },
+                { "ru", Languages.Russian },
+                { "ko", Languages.Korean },
+                { "hu", Languages.Hungarian },
+                { "fi", Languages.Finnish },
+                { "th", Languages.Thai }
+            };
+        }
+
+        public virtual string GetCountryName()
         {
             // Both country lookups read the locale of the current activity's resources, so they
             // need an activity context to be set.
             return ((Context)AppData.ActivityContext).Resources.Configuration.Locale.DisplayCountry;
         }
 
-        public string GetCountryCode()
+        public virtual string GetCountryCode()
         {
             return ((Context)AppData.ActivityContext).Resources.Configuration.Locale.Country;
         }

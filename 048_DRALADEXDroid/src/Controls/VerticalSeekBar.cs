@@ -21,4 +21,20 @@ namespace DRALADEX.Droid.Controls
     /// Pairs with the start handler to mark the end of a drag.
     /// </summary>
     public delegate void VerticalSeekBarStopTrackingTouchEventHandler(object sender, SeekBar.StopTrackingTouchEventArgs args);
+
+    /// <summary>
+    /// The seek bar of the vertical slider; a drag on it is reported through its own start and stop events.
+    /// </summary>
+    public class VerticalSeekBar : SeekBar
+    {
+        public VerticalSeekBar(Context context) : base(context)
+        {
+            base.StartTrackingTouch += (sender, args) => StartTrackingTouch?.Invoke(this, args);
+            base.StopTrackingTouch += (sender, args) => StopTrackingTouch?.Invoke(this, args);
+        }
+
+        public new event VerticalSeekBarStartTrackingTouchEventHandler StartTrackingTouch;
+
+        public new event VerticalSeekBarStopTrackingTouchEventHandler StopTrackingTouch;
+    }
 }

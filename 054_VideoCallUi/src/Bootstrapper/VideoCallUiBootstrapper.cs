@@ -14,6 +14,14 @@ namespace VideoCall.Ui.Bootstrapper
     /// </summary>
     public class VideoCallUiBootstrapper
     {
+        /// <summary>
+        /// Registers through the app's basic locator; the registrations go to the same container.
+        /// </summary>
+        public void RegisterVideoCallUiClasses(global::Foundation.Core.BusinessLayer.Locator.IBasicServiceCollection serviceCollection, global::Foundation.Core.BusinessLayer.Locator.IBasicLocator locator)
+        {
+            RegisterVideoCallUiClasses(locator as ILocator ?? new global::Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+        }
+
         public void RegisterVideoCallUiClasses(ILocator locator)
         {
 			// Register ViewModels for VideoCall Ui.            

@@ -1,4 +1,5 @@
 using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 
 namespace Foundation.Core.BusinessLayer.HiCommands
 {
@@ -10,6 +11,11 @@ namespace Foundation.Core.BusinessLayer.HiCommands
         public IHiCommand ProcessedCommand { get; set; }
 
         public EnumEarSide ProcessedEarSide { get; set; }
+
+        /// <summary>
+        /// The hearing aid that answered; null when the execution only knows the ear side.
+        /// </summary>
+        public IBasicHearingAid HeaingAid { get; set; }
 
         public T CommandResultValue { get; set; }
 

@@ -11,6 +11,7 @@ namespace Foundation.Core.BusinessLayer.HiCommands
     {
         private IHiCommand _processedCommand;
         private EnumEarSide _processedEarSide;
+        private IBasicHearingAid _processedHearingAid;
         private T _commandResultValue;
         private bool _completionSuccessful;
         private bool _isCancelled;
@@ -32,6 +33,16 @@ namespace Foundation.Core.BusinessLayer.HiCommands
         public HiCommandProcessedArgsBuilder<T> WithProcessedEarSide(IBasicHearingAid processedHearingAid)
         {
             _processedEarSide = HearingAidEarSide.Of(processedHearingAid);
+            _processedHearingAid = processedHearingAid;
+            return this;
+        }
+
+        /// <summary>
+        /// The hearing aid that answered, keeping the ear side already set.
+        /// </summary>
+        public HiCommandProcessedArgsBuilder<T> WithProcessedHearingAid(IBasicHearingAid processedHearingAid)
+        {
+            _processedHearingAid = processedHearingAid;
             return this;
         }
 
@@ -64,6 +75,7 @@ namespace Foundation.Core.BusinessLayer.HiCommands
             {
                 ProcessedCommand = _processedCommand,
                 ProcessedEarSide = _processedEarSide,
+                HeaingAid = _processedHearingAid,
                 CommandResultValue = _commandResultValue,
                 CompletionSuccessful = _completionSuccessful,
                 IsCancelled = _isCancelled,

@@ -1,3 +1,5 @@
+using System.Net.Http.Headers;
+
 namespace Foundation.Core.BusinessLayer.HttpManager
 {
     /// <summary>
@@ -13,5 +15,10 @@ namespace Foundation.Core.BusinessLayer.HttpManager
         public TModel Model { get; set; }
 
         public string ModelAsJson { get; set; }
+
+        /// <summary>
+        /// The headers of the server's answer; null when no answer came.
+        /// </summary>
+        public HttpResponseHeaders Headers { get; set; }
     }
 }

@@ -51,6 +51,7 @@ namespace Foundation.Core.BusinessLayer.HttpManager
             result.ResultState = answer.State;
             result.Message = answer.Message;
             result.ModelAsJson = answer.Body;
+            result.Headers = answer.Headers;
 
             if (answer.IsSuccess && !string.IsNullOrEmpty(answer.Body))
             {
@@ -72,7 +73,7 @@ namespace Foundation.Core.BusinessLayer.HttpManager
         public async Task<PostModelResult> PostModelAsync<TModel>(PostModelArgs<TModel> args)
         {
             var answer = await SendAsync(HttpMethod.Post, args, args.Model, true).ConfigureAwait(false);
-            return new PostModelResult {ResultState = answer.State, Message = answer.Message, ModelAsJson = answer.Body};
+            return new PostModelResult {ResultState = answer.State, Message = answer.Message, ModelAsJson = answer.Body, Headers = answer.Headers};
         }
 
         public async Task<PutModelResult> PutModelAsync<TModel>(PutModelArgs<TModel> args)
@@ -108,7 +109,7 @@ namespace Foundation.Core.BusinessLayer.HttpManager
                         var body = response.Content == null ? null : await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                         var state = (HttpOperationResultState) (int) response.StatusCode;
                         var message = response.IsSuccessStatusCode ? null : response.ReasonPhrase;
-                        return new Answer(state, message, body) {IsSuccess = response.IsSuccessStatusCode};
+                        return new Answer(state, message, body) {IsSuccess = response.IsSuccessStatusCode, Headers = response.Headers};
                     }
                 }
                 catch (OperationCanceledException e)
@@ -171,6 +172,8 @@ namespace Foundation.Core.BusinessLayer.HttpManager
             public string Body { get; }
 
             public bool IsSuccess { get; set; }
+
+            public HttpResponseHeaders Headers { get; set; }
         }
     }
 }

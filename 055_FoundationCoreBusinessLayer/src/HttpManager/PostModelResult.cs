@@ -1,3 +1,5 @@
+using System.Net.Http.Headers;
+
 namespace Foundation.Core.BusinessLayer.HttpManager
 {
     /// <summary>
@@ -10,5 +12,10 @@ namespace Foundation.Core.BusinessLayer.HttpManager
         public string Message { get; set; }
 
         public string ModelAsJson { get; set; }
+
+        /// <summary>
+        /// The headers of the server's answer; null when no answer came.
+        /// </summary>
+        public HttpResponseHeaders Headers { get; set; }
     }
 }

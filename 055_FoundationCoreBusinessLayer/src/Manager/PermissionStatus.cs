@@ -10,6 +10,10 @@ namespace Foundation.Core.BusinessLayer.Manager
         Denied,
         Restricted,
         Authorized,
-        Error
+        Error,
+        /// <summary>
+        /// Denied for good: the system no longer asks the user.
+        /// </summary>
+        Blocked
     }
 }

@@ -19,6 +19,7 @@ namespace Foundation.Core.BusinessLayer.Manager
         ContactPermission,
         LocationPermission,
         TeleCareMediaPermission,
-        StoragePermission
+        StoragePermission,
+        Phone
     }
 }

@@ -24,6 +24,21 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         // modes the entity kinds map to (parameters/states, inputs/outputs, global ones)
         Load,
         ClientServer,
-        Constant
+        Constant,
+
+        // reading and changing an input entity
+        Read = Initialize,
+        Alter = Initialize,
+
+        // acknowledgement frames of event and mode requests
+        ModeGetAck,
+        ModeSetAck,
+        EventGetAck,
+        EventSetAck,
+
+        // access to the static and additive entity kinds (Li, Fi, Err)
+        LiAccess,
+        FiAccess,
+        ErrAccess
     }
 }

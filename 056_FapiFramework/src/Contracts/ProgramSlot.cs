@@ -32,6 +32,8 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
 
         // the program the device runs now
         ActiveProgram = Slot15,
+        Active = Slot15,
+        Current = Slot15,
         ActualProgramSlot = Slot15,
         ActuallyUsedProgram = Slot15,
         CurrentHearingProgram = Slot15,

@@ -32,9 +32,11 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         NormalParams = ReadOnly,
         Patching = ReadOnly,
         Client = ReadOnly,
+        EventGet = ReadOnly,
 
         // activate only
         RamWrite = AneCodeEveWr,
+        EventSet = AneCodeEveWr,
 
         // store and activate
         Write = AneCodeAneEepromEveWr,

@@ -2,7 +2,8 @@ namespace Component.Contracts.Models
 {
     /// <summary>
     /// State of a hearing system feature: NotInitialized until first read, Enabled when it is
-    /// present but its state is unknown, Ready/NotReady as read, Active while it works.
+    /// present but its state is unknown, Ready/NotReady as read, Active while it works. For an
+    /// application feature: Enabled, Disabled or NotSupported by the brand.
     /// </summary>
     public enum FeatureStatus
     {
@@ -10,6 +11,8 @@ namespace Component.Contracts.Models
         Enabled,
         NotReady,
         Ready,
-        Active
+        Active,
+        Disabled,
+        NotSupported
     }
 }

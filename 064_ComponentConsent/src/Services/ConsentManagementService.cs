@@ -2,6 +2,7 @@ using System.Threading.Tasks;
 using Component.Consent.Abstraction.Services;
 using Component.Consent.Constant;
 using Component.Contracts;
+using Component.Contracts.Models;
 using Component.Core.Navigation;
 
 namespace Component.Consent.Services

@@ -10,5 +10,7 @@ namespace Xamarin.Essentials.Implementation
         public string Model => System.Environment.MachineName;
 
         public DevicePlatform Platform => DevicePlatform.Android;
+
+        public string VersionString => System.Environment.OSVersion.Version.ToString();
     }
 }

@@ -6,5 +6,7 @@ namespace Xamarin.Essentials.Interfaces
         string Model { get; }
 
         DevicePlatform Platform { get; }
+
+        string VersionString { get; }
     }
 }

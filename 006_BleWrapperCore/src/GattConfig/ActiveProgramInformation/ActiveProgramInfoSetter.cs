@@ -4,7 +4,6 @@ using System.Linq;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Manager.FitBitDataManager;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.ExtensionMethods;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.BusinessLayer.Utilities.Volume;

@@ -1,7 +1,6 @@
 using System;
 using BleWrapper.Core.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.ExtensionMethods;
 
 namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
 {
@@ -39,7 +38,24 @@ namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
             PhoneClipHfpWideBand,
             TelecoilPhoneLoop,
             Dai,
-            AndroidDevice
+            AndroidDevice,
+
+            // Names the app's streaming pages use; Off and TvBox stand for the values above.
+            StreamingOff = None,
+            TvBox = TvBoxStereo,
+            Undefined = AndroidDevice + 1,
+            PhoneClip,
+            PhoneClipLe,
+            A2dp,
+            Le,
+            Hfp,
+            Airplane,
+            BinauralStreamPhoneAndMedia,
+            BinauralStreamPhone,
+            BinauralStreamMedia,
+            MonauralStreamPhoneAndMedia,
+            MonauralStreamPhone,
+            MonauralStreamMedia
         }
     }
 }

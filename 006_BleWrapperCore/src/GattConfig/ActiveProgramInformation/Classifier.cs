@@ -1,6 +1,5 @@
 using System;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.ExtensionMethods;
 
 namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.ExtensionMethods;
 
 namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
 {

@@ -1,7 +1,5 @@
 using System;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.ExtensionMethods;
-using Foundation.Core.BusinessLayer.ExtensionMethods.Converter;
 using Foundation.Core.BusinessLayer.Utilities;
 
 namespace BleWrapper.Core.GattConfig.ActiveProgramInformation

@@ -1,4 +1,5 @@
 using System.Linq;
+using Microsoft.Extensions.Logging;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -24,9 +25,16 @@ namespace FoundationUI.Core.Views.MainDrawer
             set => SetValue(MenuBackgroundColorProperty, value);
         }
 
+        private readonly ILogger<MainDrawerPage> _logger;
+
         public MainDrawerPage()
         {
             InitializeComponent();
+        }
+
+        public MainDrawerPage(ILogger<MainDrawerPage> logger) : this()
+        {
+            _logger = logger;
         }
 
         /// <summary>
@@ -66,6 +74,7 @@ namespace FoundationUI.Core.Views.MainDrawer
                     if (self?.ToolbarViewModel != null)
                         self.ToolbarViewModel.OverlayVisibility = false;
                     this.Detail = newNavigationPage;
+                    _logger?.LogDebug("Detail page set to {Page}", newNavigationPage.CurrentPage?.GetType().Name);
                 }
             }
         }

@@ -23,6 +23,8 @@ namespace FoundationUI.Core.Views.MainDrawer
         private string _title;
         private readonly IPlatformNavigationProvider _platformNavigationProvider;
         private readonly IFormsPageCache _formsPageCache;
+        private Action<MasterPageItem> _onSelectMasterPageItem;
+        private bool _isRestoringSelection;
 
         /// <summary>
         /// Raised with the new ShowMasterPage value each time it is set.
@@ -101,10 +103,6 @@ namespace FoundationUI.Core.Views.MainDrawer
                 .WithCommandFactoryService(_commandFactoryService)
                 .Build();
 
-            // The builder already adds OnSelectedItemChanged, so this second subscription makes it
-            // run twice on every later selection change.
-            this.MasterPageViewModel.SelectedMasterPageItemChanged += OnSelectedItemChanged;
-
             MasterPageItem selectedMasterPageItem = this.MasterPageViewModel.SelectedItem;
 
             // Called directly because the builder sets SelectedItem before any listener is
@@ -112,6 +110,36 @@ namespace FoundationUI.Core.Views.MainDrawer
             SetDetailPage(selectedMasterPageItem);
             SelectMasterPageItem(selectedMasterPageItem);
             InitSelectedItem();
+        }
+
+        /// <summary>
+        /// Rebuilds the master page view model from the given items, keeping the selected item
+        /// (matched by title) and the detail page as they are.
+        /// </summary>
+        public void BuildMasterPageViewModel(IEnumerable<MasterPageItem> masterPageItems)
+        {
+            var items = masterPageItems.ToList();
+            string selectedTitle = this.MasterPageViewModel?.SelectedItem?.Title;
+            MasterPageItem selectedItem = items.FirstOrDefault(item => Equals(item.Title, selectedTitle)) ?? items.FirstOrDefault();
+            if (selectedItem != null)
+            {
+                selectedItem.IsSelected = true;
+            }
+
+            this.MasterPageViewModel = new MasterPageViewModelBuilder()
+                .WithMasterPageItems(items)
+                .WithSelectedItem(selectedItem)
+                .WithListenerForSelectedItem(OnSelectedItemChanged)
+                .WithCommandFactoryService(_commandFactoryService)
+                .Build();
+        }
+
+        /// <summary>
+        /// Sets the one callback told about each item the user selects; a later call replaces it.
+        /// </summary>
+        public void OnSelectMasterPageItem(Action<MasterPageItem> onSelectMasterPageItem)
+        {
+            _onSelectMasterPageItem = onSelectMasterPageItem;
         }
 
         /// <summary>
@@ -141,14 +169,33 @@ namespace FoundationUI.Core.Views.MainDrawer
         /// </summary>
         private void OnSelectedItemChanged(object sender, MasterPageItem e)
         {
+            if (_isRestoringSelection)
+            {
+                return;
+            }
+
             HideMasterPage();
 
             // execute navigatefrom for all previous selected items and deselect all previous selected master page items other then new selected item
             MasterPageItem selectedPageItem = this.MasterPageViewModel.SelectedItem;
+            if (selectedPageItem?.CustomNavigation != null)
+            {
+                _onSelectMasterPageItem?.Invoke(selectedPageItem);
+                selectedPageItem.CustomNavigation();
+
+                // The shown page stays selected, so the item can be chosen again.
+                MasterPageItem shownItem = this.MasterPageViewModel.MasterPageItems.FirstOrDefault(item => item.IsSelected);
+                _isRestoringSelection = true;
+                this.MasterPageViewModel.SelectedItem = shownItem;
+                _isRestoringSelection = false;
+                return;
+            }
+
             ResetSelectionStateOfPreviousSelectedItems(this.MasterPageViewModel.MasterPageItems, selectedPageItem);
 
             SetDetailPage(selectedPageItem);
             SelectMasterPageItem(selectedPageItem);
+            _onSelectMasterPageItem?.Invoke(selectedPageItem);
         }
 
         /// <summary>

@@ -1,3 +1,5 @@
+using System;
+using System.Threading.Tasks;
 using Foundation.Core.Ui.MVVM;
 using Xamarin.Forms;
 
@@ -85,6 +87,16 @@ namespace FoundationUI.Core.Views.MainDrawer
         }
 
         public string UnselectedIconSource { get; set; }
+
+        /// <summary>
+        /// The item's page is shown as a pop-up over the drawer rather than as its detail page.
+        /// </summary>
+        public bool IsDisplayedAsPopUp { get; set; }
+
+        /// <summary>
+        /// When set, selecting the item runs this instead of showing the item's view model.
+        /// </summary>
+        public Func<Task> CustomNavigation { get; set; }
 
         public string SelectedIconSource { get; set; }
 

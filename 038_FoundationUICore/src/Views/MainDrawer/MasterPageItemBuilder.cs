@@ -1,4 +1,7 @@
+using System;
+using System.Threading.Tasks;
 using Foundation.Core.Ui.MVVM;
+using Xamarin.Forms;
 
 namespace FoundationUI.Core.Views.MainDrawer
 {
@@ -14,15 +17,56 @@ namespace FoundationUI.Core.Views.MainDrawer
         private string _titleKey = string.Empty;
         private string _automationId;
         private string _badgeText = string.Empty;
+        private Color? _textColor;
+        private bool _isDisplayedAsPopUp;
+        private Func<Task> _customNavigation;
 
         public MasterPageItem Build()
         {
-            return new MasterPageItem(_viewModel, _imageSource, _selectedItemImageSource, _itemTitle)
+            var item = new MasterPageItem(_viewModel, _imageSource, _selectedItemImageSource, _itemTitle)
             {
                 AutomationId = _automationId,
                 BadgeText = _badgeText,
-                TitleKey = _titleKey
+                TitleKey = _titleKey,
+                IsDisplayedAsPopUp = _isDisplayedAsPopUp,
+                CustomNavigation = _customNavigation
             };
+            if (_textColor.HasValue)
+            {
+                item.TextColor = _textColor.Value.ToHex();
+            }
+
+            return item;
+        }
+
+        public MasterPageItemBuilder WithTextColor(Color textColor)
+        {
+            _textColor = textColor;
+            return this;
+        }
+
+        public MasterPageItemBuilder WithIsDisplayedAsPopUp(bool isDisplayedAsPopUp)
+        {
+            _isDisplayedAsPopUp = isDisplayedAsPopUp;
+            return this;
+        }
+
+        public MasterPageItemBuilder WithCustomNavigation(Func<Task> customNavigation)
+        {
+            _customNavigation = customNavigation;
+            return this;
+        }
+
+        public MasterPageItemBuilder WithCustomNavigation(Action customNavigation)
+        {
+            _customNavigation = customNavigation == null
+                ? null
+                : () =>
+                {
+                    customNavigation();
+                    return Task.CompletedTask;
+                };
+            return this;
         }
 
         public MasterPageItemBuilder WithAutomationId(string automationId)

@@ -1,5 +1,4 @@
 using DRALADEX.Sidebar.Models.Utilities;
-using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.Help.Contracts
 {

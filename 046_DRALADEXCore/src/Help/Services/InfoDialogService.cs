@@ -3,7 +3,6 @@ using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Sidebar.Models.Utilities;
-using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.Help.Services;
 

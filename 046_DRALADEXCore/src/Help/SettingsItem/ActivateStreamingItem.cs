@@ -3,7 +3,6 @@ using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using DRALADEX.Core.Help.Contracts;
-using DRALADEX.Core.Help.ViewModels;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Views.Utilities;
 using DRALADEX.Core.Localization;

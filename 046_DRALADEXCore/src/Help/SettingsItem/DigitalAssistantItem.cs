@@ -2,7 +2,6 @@ using Component.Branding.Abstractions.Enums;
 using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions.Interfaces;
-using DRALADEX.Core.Help.Utilities;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Core.Interfaces.Views.Utilities;

@@ -3,7 +3,6 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using DRALADEX.Core.Components.Onboarding;
 using DRALADEX.Core.Help.Contracts;
-using DRALADEX.Core.Help.Utilities;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Views.Utilities;
 using DRALADEX.Core.Localization;

@@ -1,7 +1,6 @@
 using Component.Branding.Abstractions;
 using Component.Branding.Abstractions.Constants;
 using Component.Contracts;
-using DRALADEX.Core.Help.Utilities;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Views.Utilities;
 using DRALADEX.Core.Localization;

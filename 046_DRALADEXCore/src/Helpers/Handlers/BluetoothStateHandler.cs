@@ -4,9 +4,9 @@ using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
-using DRALADEX.Core.Services.Exceptions.Catcher;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Managers;
+using AdapterState = WSA.Foundation.Bluetooth.Abstractions.Models.AdapterState;
 
 namespace DRALADEX.Core.Helpers.Handlers
 {
@@ -49,7 +49,7 @@ namespace DRALADEX.Core.Helpers.Handlers
             {
                 switch (adapterState)
                 {
-                    case AdapterState.PoweredOn:
+                    case AdapterState.Powered:
                         await _bluetoothAdapterService.TryCancelDisplayBluetoothSwitchedOffAlert();
                         _bluetoothAdapterService.WereBondedDevicesRemoved(_foundationConfigurationManager);
                         break;

@@ -11,7 +11,6 @@ using Component.Contracts;
 using Component.Command;
 using System.Threading.Tasks;
 using Component.Telecare.Chat;
-using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Menu.MenuItem
 {

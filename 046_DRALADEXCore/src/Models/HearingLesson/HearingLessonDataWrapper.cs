@@ -10,7 +10,7 @@ namespace DRALADEX.Core.Models.HearingLesson
     /// </summary>
     public class HearingLessonDataWrapper
     {
-        public HearingLessonDataWrapper(IList<HearingLessonDetail> lessons, HttpOperationResultState state, string msg)
+        public HearingLessonDataWrapper(IList<HearingLessonDetail> lessons, HttpOperationResultState state = HttpOperationResultState.Success, string msg = null)
         {
             HearingLessons = lessons;
             ResultState = state;

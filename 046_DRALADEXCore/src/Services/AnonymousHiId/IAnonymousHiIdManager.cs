@@ -17,7 +17,7 @@ namespace DRALADEX.Core.Services.AnonymousHiId
         /// <summary>
         /// Returns one entry per side; callers should not assume both sides are present.
         /// </summary>
-        Task<IDictionary<Side, Models.AnonymousHiId>> GetAnonymousHiId();
+        Task<IDictionary<Side, AnonymousHiId>> GetAnonymousHiId();
 
         bool IsAnonymousHiIdSupported();
     }

@@ -33,4 +33,15 @@ public interface IBackendUrlService
     /// </summary>
     string DeleteTeleCareData { get; }
     string AsyncRemoteFittingHistoryUrl { get; }
+    string TelecareLoginSerialNumberUrl { get; }
+    string TelecareMigrationConnectionUrl { get; }
+    string ZentanixInformationUrl { get; }
+    string ChatUrl { get; }
+    string ChatReadUrl { get; }
+    string DailySatisfactionQuestionsUrl { get; }
+    string DailySatisfactionRatingUrl { get; }
+    string EqualizerSettingsUrl { get; }
+    string ApplyEqualizerSettingUrl { get; }
+    string HearingLessonsUrl { get; }
+    string HearingLessonsRatingUrl { get; }
 }

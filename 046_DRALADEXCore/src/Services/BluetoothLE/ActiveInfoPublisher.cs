@@ -1,3 +1,4 @@
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 using System;
 using System.Collections.Generic;
 using System.Linq;

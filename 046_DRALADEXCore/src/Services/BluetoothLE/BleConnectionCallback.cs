@@ -1,3 +1,4 @@
+using AppStatus = DRALADEX.Core.ViewModels.AppStatus;
 using System.Collections.Generic;
 using System.Linq;
 using BleWrapper.Core.Contracts;

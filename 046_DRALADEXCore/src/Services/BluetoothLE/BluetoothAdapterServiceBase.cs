@@ -10,7 +10,6 @@ using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Bluetooth;
-using WSA.Foundation.Shared.Abstractions.Extensions;
 
 namespace DRALADEX.Core.Services.BluetoothLE;
 

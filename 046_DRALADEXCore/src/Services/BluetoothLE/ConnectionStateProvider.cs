@@ -1,3 +1,4 @@
+using ConnectionStatus = BleWrapper.Core.Models.ConnectionStatus;
 using Component.Benchmark;
 using Component.Benchmark.Interfaces;
 using Component.Benchmark.Sinks;

@@ -1,3 +1,4 @@
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;

@@ -98,6 +98,26 @@ namespace DRALADEX.Core.Services.Bootstrapper
     using DRALADEX.Core.Views.Setup;
     using DRALADEX.Core.Views.Utilities;
     using DRALADEX.Core.Views.Utilities.EvvidorAssist;
+    using DRALADEX.Core.Views.PairingSetup.Acoustic;
+    using DRALADEX.Core.Views.PairingSetup.QRCode;
+    using DRALADEX.Core.Views.ProgramSetup;
+    using DRALADEX.Core.Views.Settings;
+    using DRALADEX.Core.Views.Settings.AppSettings;
+    using DRALADEX.Core.Views.Settings.Version;
+    using DRALADEX.Core.Views.Help;
+    using DRALADEX.Core.Views.LowBatteryIntervals;
+    using DRALADEX.Core.Views.PowerOnDelays;
+    using DRALADEX.Core.Views.AudioStreamUsage;
+    using DRALADEX.Core.ViewModels.ControlCenter;
+    using DRALADEX.Core.ViewModels.Settings.Version;
+    using DRALADEX.Core.ViewModels.Toolbar;
+    using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
+    using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+    using Foundation.Core.BusinessLayer.ServiceLocator;
+    using IntroductionViewModel = DRALADEX.Core.ViewModels.Setup.IntroductionViewModel;
+    using DRALADEX.Navigation.Contracts;
+    using BatteryControlCenterItem = DRALADEX.Core.ViewModels.ControlCenter.BatteryControlCenterItem;
+    using QRCodeScanningPage = DRALADEX.Core.Views.QRCodeScanningPage;
     using DRALADEX.DigitalAssistant.BootStrapper;
     using Taltalin.DataCollection.DataSender;
     using Taltalin.DataCollection.DataSender.Contracts;
@@ -145,7 +165,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
         /// </summary>
         /// <param name="serviceCollection">The service collection.</param>
         /// <param name="locator">The locator.</param>
-        public abstract void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+        public virtual void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+        }
 
         /// <summary>
         ///     Registers the bluetooth le fapi classes.
@@ -190,17 +212,21 @@ namespace DRALADEX.Core.Services.Bootstrapper
         /// Initializes the solution foundation layer.
         /// </summary>
         /// <param name="configuration">The configuration.</param>
-        public abstract void InitializeFoundationLayer(FoundationBootstrapperConfiguration configuration);
+        public virtual void InitializeFoundationLayer(FoundationBootstrapperConfiguration configuration)
+        {
+        }
 
         /// <summary>
         ///     Initializes the logger.
         /// </summary>
-        public abstract void InitializeLogger(Foundation.Core.BusinessLayer.Logger.LogChannels logChannels = Foundation.Core.BusinessLayer.Logger.LogChannels.None);
+        public abstract void InitializeLogger(WSA.Foundation.Logger.LogChannels logChannels = WSA.Foundation.Logger.LogChannels.None);
 
         /// <summary>
         /// Initializes the foundation database.
         /// </summary>
-        public abstract void InitializeFoundationDatabase();
+        public virtual void InitializeFoundationDatabase()
+        {
+        }
 
         /// <summary>
         /// Initializes the foundation manager.
@@ -212,8 +238,33 @@ namespace DRALADEX.Core.Services.Bootstrapper
         /// </summary>
         /// <param name="serviceCollection">The service collection.</param>
         /// <param name="locator">The locator.</param>
-        public abstract void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator);
+        public virtual void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+        }
         
+        /// <summary>
+        ///     Registers the permission component classes of the platform.
+        /// </summary>
+        /// <param name="serviceCollection">The service collection.</param>
+        /// <param name="locator">The locator.</param>
+        public virtual void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+        }
+
+        /// <summary>
+        ///     Initializes the app configuration of the platform.
+        /// </summary>
+        public virtual void InitializeAppConfiguration()
+        {
+        }
+
+        /// <summary>
+        ///     Registers the platform's native services.
+        /// </summary>
+        protected virtual void RegisterNativeServices()
+        {
+        }
+
         /// <summary>
         /// Runs this instance
         /// and initializes the application.
@@ -237,8 +288,10 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // pick the log channel.
             dryIocLocator.RegisterSingleton<IInitializationHelper, InitializationHelper>();
             InitializeFoundationLayer(null);
+            InitializeAppConfiguration();
             RegisterFoundationUiClasses(dryIocLocator, dryIocLocator);
             RegisterFoundationClasses(dryIocLocator, dryIocLocator);
+            RegisterPermissionComponentClasses(dryIocLocator, dryIocLocator);
             RegisterBluetoothLeClasses(dryIocLocator, dryIocLocator);
             RegisterBluetoothLeUiClasses(dryIocLocator, dryIocLocator);
             RegisterAcousticClasses(dryIocLocator, dryIocLocator);
@@ -262,6 +315,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // RegisterEssentials is virtual, so a platform bootstrapper can override it to
             // register other Xamarin.Essentials implementations.
             RegisterEssentials(dryIocLocator);
+            RegisterNativeServices();
             // RegisterAppClasses runs after every other registration step, so its registrations
             // override any the foundation, Bluetooth LE, acoustic or video call bootstrappers made
             // for the same service types.
@@ -276,6 +330,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             }
 
             InitializeAppNavigation();
+            RegisterViewPaths();
             // The call returns a task, and Run blocks on Result until the log channel is known,
             // because the logger has to be configured before the databases are opened.
             var loggerDestination = dryIocLocator.Resolve<IInitializationHelper>().GetLogChannel();
@@ -298,7 +353,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             AddDummyCrashEntryToDebugPage();
         }
 
-        private void RegisterDatabase(IBasicServiceCollection serviceCollection)
+        protected virtual void RegisterDatabase(IBasicServiceCollection serviceCollection)
         {
             // The connection is created once and registered as a single instance. FullMutex
             // serializes access, so every consumer can share this one connection across threads.
@@ -520,11 +575,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<IConfigFileRepository, ConfigFileRepository>();
             containerBuilder.RegisterSingleton<IAppCenterInitializer, AppCenterInitializer>();
             containerBuilder.RegisterSingleton<IProgramRepository, ProgramRepository>();
-            containerBuilder.RegisterSingleton<IConfigFileManager, ConfigFileManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB.IConfigFileManager, ConfigFileManager>();
             containerBuilder.RegisterSingleton<IFoundationConfigurationManager, FoundationConfigurationManager>();
             containerBuilder.RegisterSingleton<IFoundationConfigurationRepository, FoundationConfigurationRepository>();
             containerBuilder.RegisterSingleton<FoundationDatabase>();
-            containerBuilder.RegisterSingleton<ICorrelationService, CorrelationService>();
+            containerBuilder.RegisterManySingleton<CorrelationService>(typeof(Foundation.Core.BusinessLayer.HttpManager.ICorrelationService), typeof(Component.Http.Abstractions.ICorrelationService));
             containerBuilder.RegisterSingleton<BleDataBase>();
             containerBuilder.RegisterSingleton<IBasicHearingSystemConverter, BasicHearingSystemConverter>();
             containerBuilder.RegisterSingleton<IDeviceInformationRepository, DeviceInformationRepository>();
@@ -545,7 +600,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<HomeModuleConstantKeys>();
             containerBuilder.RegisterSingleton<ICommandFactoryService, FormsCommandFactoryService>();
             containerBuilder.RegisterSingleton<TabBarManager>();
-            containerBuilder.RegisterSingleton<IColors, Colors>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Views.Utilities.IColors, Colors>();
             containerBuilder.RegisterSingleton<Authentication>();
             containerBuilder.RegisterSingleton<IAppMigrationService, AppMigrationService>();
             containerBuilder.RegisterSingleton<IDeviceOsVersionService, DeviceOsVersionService>();
@@ -569,7 +624,77 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<BluetoothLE.IPowerOnDelayInformationService, BluetoothLE.PowerOnDelayInformationService>();
             containerBuilder.RegisterSingleton<FeatureManager.IFeatureManager, FeatureManager.FeatureManager>();
             containerBuilder.RegisterSingleton<IAppVersionControlManager, AppVersionControlManager>();
-            containerBuilder.RegisterSingleton<IAppLaunchManager, AppLaunchManager>();
+            containerBuilder.RegisterManySingleton<AppLaunchManager>(typeof(IAppLaunchManager), typeof(DRALADEX.Core.Interfaces.Services.Managers.IAppLaunchManager));
+            containerBuilder.Register<IRemoveBackButtonHandlingBehavior, RemoveBackButtonHandlingBehavior>();
+            // The services the launch manager takes: navigation by view path, consent, wellbeing state,
+            // the version check and the loggers of ILogger<T>, which write into the app log.
+            containerBuilder.RegisterSingleton<Component.Contracts.IViewRepository, Component.Core.Forms.Repositories.ViewRepository>();
+            containerBuilder.RegisterSingleton<Component.Contracts.INavigationService, Component.Core.Forms.Services.NavigationService>();
+            containerBuilder.RegisterSingleton<IHashService, HashService>();
+            containerBuilder.RegisterSingleton<Component.Wellbeing.Abstractions.Interfaces.IWellbeingComponentStateHandler, Component.Wellbeing.Abstractions.WellbeingComponentStateHandler>();
+            containerBuilder.RegisterSingleton<IDraladexConsentManager, DraladexConsentManager>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IConsentService, Component.Consent.ConsentService>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IFeatureTrackingService, Component.Consent.Services.FeatureTrackingService>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IConsentManagementService, Component.Consent.Services.ConsentManagementService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITokenInformationService, Services.Telecare.TokenInformationService>();
+            containerBuilder.RegisterSingleton<Component.Branding.Abstractions.IBrandingService, Component.Branding.Services.BrandingService>();
+            containerBuilder.RegisterSingleton<Services.Managers.IVersionCheckManager, VersionCheckManager>();
+            containerBuilder.RegisterSingleton<INotificationHelper, Services.Notifications.NotificationHelper>();
+            // The hearing-system pairing and connection services the launch and setup flows take
+            // (pairing, preparing, storing and restoring the hearing system over WSA.Foundation).
+            containerBuilder.RegisterManySingleton<DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider>(
+                typeof(Component.HearingAidConnection.Abstractions.IHearingSystemProvider),
+                typeof(Component.HearingAidConnection.Abstractions.IArcHearingSystemProvider),
+                typeof(Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider));
+            containerBuilder.RegisterSingleton<Component.HearingAidConnection.Abstractions.IConnectionStateProvider, BluetoothLE.ConnectionStateProvider>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Components.RemoteControl.IRemoteControlHelper, DRALADEX.Core.Components.RemoteControl.RemoteControlHelper>();
+            containerBuilder.RegisterSingleton<Component.Contracts.IPairingTypeService, DRALADEX.Core.Helpers.PairingTypeService>();
+            containerBuilder.RegisterSingleton<IDraladexPairingService, DraladexPairingService>();
+            containerBuilder.RegisterSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
+            containerBuilder.RegisterSingleton<IPairingFacade, PairingFacade>();
+            containerBuilder.RegisterSingleton<IBluetoothFacade, BluetoothFacade>();
+            containerBuilder.RegisterSingleton<IConfigurationFacade, ConfigurationFacade>();
+            containerBuilder.RegisterSingleton<IProgramFacade, ProgramFacade>();
+            containerBuilder.RegisterSingleton<Services.Prepare.IPrepareManager, Services.Prepare.PrepareManager>();
+            containerBuilder.RegisterSingleton<IDraladexHearingSystemFacade, DraladexHearingSystemFacade>();
+            containerBuilder.RegisterSingleton<IHearingSystemStorageService, HearingSystemStorageService>();
+            containerBuilder.RegisterSingleton<IIsieNotificationService, IsieNotificationService>();
+            containerBuilder.RegisterSingleton<IConnectionCancellationTokenService, ConnectionCancellationTokenService>();
+            containerBuilder.RegisterSingleton<IPairingSetupService, PairingSetupService>();
+            containerBuilder.RegisterSingleton<IResetConfigurationService, ResetConfigurationService>();
+            containerBuilder.RegisterSingleton<ISetupSelectionService, SetupSelectionService>();
+            containerBuilder.RegisterSingleton<IDisplayDiscoveryResultFactory, DisplayDiscoveryResult.DisplayDiscoveryResultFactory>();
+            containerBuilder.RegisterSingleton<Services.HearingSystem.IHearingSystemPersistenceService, Services.HearingSystem.HearingSystemPersistenceService>();
+            containerBuilder.RegisterSingleton<Services.HearingSystem.IHearingSystemSettingsService, Services.HearingSystem.HearingSystemSettingsService>();
+            containerBuilder.RegisterSingleton<Services.Branding.IBrandConverter, Services.Branding.BrandConverter>();
+            containerBuilder.RegisterSingleton<Services.Notifications.IPopupNavigationService, Services.Notifications.PopupNavigationService>();
+            containerBuilder.RegisterSingleton<Services.Helpers.ISetHomepageHelperService, Services.Helpers.SetHomepageHelperService>();
+            containerBuilder.RegisterSingleton<Services.GenericPageProvider.IGenericPageProvider, Services.GenericPageProvider.GenericPageProvider>();
+            containerBuilder.RegisterSingleton<Services.Permission.ILocationPermissionService, Services.Permission.LocationPermissionService>();
+            containerBuilder.RegisterSingleton<IBleConnectionNavigationService, BleConnectionNavigationService>();
+            containerBuilder.RegisterSingleton<ITelecareConnectionNavigationService, TelecareConnectionNavigationService>();
+            // The pages the launch and setup flows open by view path (DraladexViewPaths); the view
+            // repository creates them through the container.
+            containerBuilder.Register<AcousticConnectionConfirmationPage>();
+            containerBuilder.Register<AcousticConnectionInstructionPage>();
+            containerBuilder.Register<BLEInstructionsPage>();
+            containerBuilder.Register<BLENotPairedPage>();
+            containerBuilder.Register<BLEPairingFailedPage>();
+            containerBuilder.Register<BLEPairingPage>();
+            containerBuilder.Register<BrandWelcomePage>();
+            containerBuilder.Register<ConnectionSuccessPage>();
+            containerBuilder.Register<DiscoveredDevicesPage>();
+            containerBuilder.Register<HICategorySelectionPage>();
+            containerBuilder.Register<ManualBrandSelectionPage>();
+            containerBuilder.Register<NormeVanPage>();
+            containerBuilder.Register<PermissionPage>();
+            containerBuilder.Register<ProgramSelectorPage>();
+            containerBuilder.Register<QRCodeScanFailurePage>();
+            containerBuilder.Register<QRCodeScanningPage>();
+            containerBuilder.Register<SetupSelectionPage>();
+            containerBuilder.Register<TelecareCodeSetupPage>();
+            containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
+            container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
             containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
             containerBuilder.Register<IUserSettingPersistenceHandler, UserSettingPersistenceHandler>();
@@ -578,7 +703,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<IBleBondingService, BleBondingService>();
             containerBuilder.RegisterSingleton<IAcousticCommandIssueCallback, AcousticCommandIssueCallback>();
             containerBuilder.RegisterSingleton<IConfigurationManager, ConfigurationManager>();
-            containerBuilder.RegisterSingleton<IBleConnectionService, BleConnectionCallback>();
+            containerBuilder.RegisterSingleton<Services.IBleConnectionService, BleConnectionCallback>();
             containerBuilder.RegisterSingleton<IDraladexPairingManager, DraladexPairingManager>();
             containerBuilder.RegisterSingleton<LessonDetailsPage>();
             containerBuilder.Register<DirectionalHearingImageFactory>();
@@ -592,7 +717,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<IPowerOnDelayInformationUpdateService, PowerOnDelayInformationUpdateService>();
             containerBuilder.RegisterSingleton<IInformationUpdater, InformationUpdater>();
             containerBuilder.RegisterSingleton<IConfigFileUpdater, ConfigFileUpdater>();
-            containerBuilder.RegisterSingleton<AppStatus>();
+            containerBuilder.RegisterSingleton<Services.Utilities.AppStatus>();
+            containerBuilder.RegisterSingleton<ViewModels.AppStatus>();
             containerBuilder.Register<ElviRioToolbarViewModel>();
             containerBuilder.Register<ControlCenterViewModel>();
             containerBuilder.Register<ConnectionStatusViewModel>();
@@ -682,7 +808,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
 
             // Only one chat content handler is registered. Which one depends on the configured app
             // record, and the wizard handler is used only for Evvidor.
-            if (Models.AppRecord.Evvidor == AppRecordConfig.AppRecord)
+            if (Component.Branding.Abstractions.Enums.AppRecord.Evvidor == AppRecordConfig.AppRecord)
             {
                 containerBuilder.RegisterSingleton<IChatContentHandler, WizardContentHandler>();
             }
@@ -691,7 +817,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                 containerBuilder.RegisterSingleton<IChatContentHandler, ChatContentHandler>();
             }
 
-            containerBuilder.Register<ILogAdapter, LogAdapter>();
+            containerBuilder.Register<ILogAdapter, DRALADEX.DigitalAssistant.BootStrapper.LogAdapter>();
             containerBuilder.RegisterSingleton<Component.Contracts.IBrandingService, DRALADEX.Core.Components.Contracts.Services.BrandingService>();
             // This runs after IBrandingService is registered and before the data tracking and
             // localization contracts are registered. Because later registrations replace earlier
@@ -709,7 +835,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<Services.Wellbeing.IWellbeingManager, Services.Wellbeing.WellbeingManager>();
             containerBuilder.Register<Services.Utilities.IFileReader, Services.Utilities.FileReader>();
             containerBuilder.RegisterSingleton<Services.Utilities.IDateTimeProvider, Services.Utilities.DateTimeProvider>();
-            containerBuilder.Register<Helpers.IDirectionalHearingFacade, Helpers.DirectionalHearingFacade>();
+            containerBuilder.Register<DRALADEX.Core.Helpers.IDirectionalHearingFacade, DRALADEX.Core.Helpers.DirectionalHearingFacade>();
             containerBuilder.Register<Services.ADB2CAuthorization.IUserAuthenticationService, Services.ADB2CAuthorization.UserAuthenticationService>();
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
@@ -737,8 +863,35 @@ namespace DRALADEX.Core.Services.Bootstrapper
             IBasicServiceCollection serviceCollection,
             IBasicLocator locator)
         {
-            new FoundationUiBootstrapper().RegisterFoundationUiClasses(serviceCollection, locator);
-           FoundationCoreUiBootstrapper.Create().RegisterFoundationUiClasses(serviceCollection, locator);
+            new FoundationUiBootstrapper().RegisterFoundationUiClasses(Locator.Current);
+           FoundationCoreUiBootstrapper.Create().RegisterFoundationUiClasses(Locator.Current);
+        }
+
+        /// <summary>
+        /// Registers the pages the launch and setup flows open by view path, so the path navigation
+        /// shows them.
+        /// </summary>
+        private static void RegisterViewPaths()
+        {
+            var viewRepository = BasicLocator.CurrentBasic.Resolve<Component.Contracts.IViewRepository>();
+            viewRepository.Register<AcousticConnectionConfirmationPage>(DraladexViewPaths.AcousticConnectionConfirmationPage);
+            viewRepository.Register<AcousticConnectionInstructionPage>(DraladexViewPaths.AcousticConnectionInstructionPage);
+            viewRepository.Register<BLEInstructionsPage>(DraladexViewPaths.BLEInstructionsPage);
+            viewRepository.Register<BLENotPairedPage>(DraladexViewPaths.BLENotPairedPage);
+            viewRepository.Register<BLEPairingFailedPage>(DraladexViewPaths.BLEPairingFailedPage);
+            viewRepository.Register<BLEPairingPage>(DraladexViewPaths.BLEPairingPage);
+            viewRepository.Register<BrandWelcomePage>(DraladexViewPaths.BrandWelcomePage);
+            viewRepository.Register<ConnectionSuccessPage>(DraladexViewPaths.ConnectionSuccessPage);
+            viewRepository.Register<DiscoveredDevicesPage>(DraladexViewPaths.DiscoveredDevicesPage);
+            viewRepository.Register<HICategorySelectionPage>(DraladexViewPaths.HICategorySelectionPage);
+            viewRepository.Register<ManualBrandSelectionPage>(DraladexViewPaths.ManualBrandSelectionPage);
+            viewRepository.Register<NormeVanPage>(DraladexViewPaths.NormeVanPage);
+            viewRepository.Register<PermissionPage>(DraladexViewPaths.PermissionPage);
+            viewRepository.Register<ProgramSelectorPage>(DraladexViewPaths.ProgramSelectorPage);
+            viewRepository.Register<QRCodeScanFailurePage>(DraladexViewPaths.QRCodeScanFailurePage);
+            viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
+            viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
+            viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
         }
 
         /// <summary>
@@ -943,9 +1096,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             IBasicServiceCollection serviceCollection,
             IBasicLocator locator)
         {
-            new Fapi.Ui.Bootstrapper.BluetoothLeFapiUiBootstrapper().RegisterBluetoothLeFapiUiClasses(
-                serviceCollection,
-                locator);
+            new global::BluetoothLe.Fapi.Ui.Bootstrapper.BluetoothLeFapiUiBootstrapper().RegisterBluetoothLeFapiUiClasses(
+                Locator.Current);
         }
 
         private void RegisterCloudProgrammerClasses(IBasicServiceCollection containerBuilder)
@@ -987,7 +1139,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             IBasicServiceCollection serviceCollection,
             IBasicLocator locator)
         {
-            new VideoCallUiBootstrapper().RegisterVideoCallUiClasses(serviceCollection, locator);
+            new VideoCallUiBootstrapper().RegisterVideoCallUiClasses(Locator.Current);
         }
 
         /// <summary>
@@ -999,7 +1151,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             IBasicLocator locator)
         {
             new Foundation.Core.AppCenter.BusinessLayer.Bootstrapper.FoundationCoreAppCenterBootstrapper()
-                .RegisterAppCenterClasses(serviceCollection, locator);
+                .RegisterAppCenterClasses(Locator.Current);
         }
 
         /// <summary>

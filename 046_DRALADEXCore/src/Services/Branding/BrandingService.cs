@@ -1,3 +1,5 @@
+using EnumBrand = Foundation.Core.BusinessLayer.Configuration.EnumBrand;
+using AppRecord = Component.Branding.Abstractions.Enums.AppRecord;
 using System.Collections.Generic;
 using System.Linq;
 using Foundation.Core.BusinessLayer.Logger;
@@ -48,7 +50,7 @@ namespace DRALADEX.Core.Services.Branding
         /// </summary>
         public void ApplyBranding()
         {
-            Foundation.Core.BusinessLayer.Configuration.AppData.ApplicationBrand = _foundationConfigurationManager.AppBrand;
+            Foundation.Core.BusinessLayer.Configuration.AppData.ApplicationBrand = GetActiveBrand();
             BrandingConfig brandingConfig = _brandingConfigReader.GetBrandingConfig();
             // Colour resources are written before any later step, so by the end of this method the
             // app resources hold the brand colours.
@@ -61,7 +63,8 @@ namespace DRALADEX.Core.Services.Branding
 
         public EnumBrand GetActiveBrand()
         {
-            return _foundationConfigurationManager.AppBrand;
+            // The stored brand and the foundation brand are two enums; they share the brand names.
+            return System.Enum.TryParse(_foundationConfigurationManager.AppBrand.ToString(), out EnumBrand brand) ? brand : EnumBrand.Unknown;
         }
 
         /// <summary>

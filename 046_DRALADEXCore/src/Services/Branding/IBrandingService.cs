@@ -1,3 +1,4 @@
+using EnumBrand = Foundation.Core.BusinessLayer.Configuration.EnumBrand;
 using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.Models.Branding;
 using DRALADEX.Core.EnumTypes;

@@ -32,7 +32,7 @@ public class DigitalAssitantActivationProvider : IFeatureActivationProvider
     {
         // Resets the conversation flag before navigating, so the assistant opens as a new
         // conversation.
-        await _configurationService.SetConfiguration(ConfigurationKeys.HasConversationStarted, false);
+        await _configurationService.SetConfiguration(DRALADEX.Core.Adapters.DigitalAssistantConfigurationKey.For<bool>(ConfigurationKeys.HasConversationStarted), false);
         // Navigation starts only after the configuration write has completed.
         await _digitalAssistantNavigator.NavigateToDigitalAssistant(true);
     }

@@ -31,10 +31,10 @@ public class TelecareActivationProvider : IFeatureActivationProvider
     public Task Activate(bool isRequestFromConsentSwitch)
     {
         // The cancel target must be set before navigating, so cancelling setup goes back to where
-        // activation came from: the consent page when activated from the consent switch, otherwise
-        // the control center.
+        // activation came from: the consent (privacy management) page when activated from the
+        // consent switch, otherwise the home page with its control center.
         _defineTargetPageAfterCancelingTelecareConnection.TargetPageOnCancelTelecareConnection =
-            isRequestFromConsentSwitch ? TargetPage.Consent : TargetPage.ControlCenter;
+            isRequestFromConsentSwitch ? TargetPage.PrivacyManagement : TargetPage.Home;
         return _navigationService.NavigateAsync(NavigationPaths.TelecareSetupPage, null);
     }
 }

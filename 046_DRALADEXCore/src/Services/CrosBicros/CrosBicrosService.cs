@@ -1,6 +1,8 @@
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using DRALADEX.Core.EnumTypes;
+using HiCrosType = Foundation.Core.BusinessLayer.DataStructures.Configuration.HiCrosType;
 
 namespace DRALADEX.Core.Services.CrosBicros
 {
@@ -18,7 +20,7 @@ namespace DRALADEX.Core.Services.CrosBicros
         /// </summary>
         public HiCrosType GetHiType()
         {
-            return _configFileManager.GetConfigFile()?.HiType ?? 
+            return _configFileManager.GetConfigFile()?.HiType.ToFoundationHiCrosType() ?? 
                    HiCrosType.Unknown;
         }
 

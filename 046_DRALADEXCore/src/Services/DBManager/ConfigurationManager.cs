@@ -428,6 +428,29 @@ namespace DRALADEX.Core.Services.DBManager
 			}
 		}
 
+		/// <summary>
+		/// The performance level of the paired hearing aids; PerformanceLevelOthers (0) until one is stored.
+		/// </summary>
+		public DRALADEX.Core.EnumTypes.PerformanceLevel PerformanceLevel
+		{
+			get => _configuration.PerformanceLevel;
+			set
+			{
+				_configuration.PerformanceLevel = value;
+				_draladexDatabaseService.SaveConfiguration(_configuration, false);
+			}
+		}
+
+		public bool IsStreamingDeviceBonded
+		{
+			get => _configuration.IsStreamingDeviceBonded;
+			set
+			{
+				_configuration.IsStreamingDeviceBonded = value;
+				_draladexDatabaseService.SaveConfiguration(_configuration, false);
+			}
+		}
+
 		public string LocalizationBrandId
 		{
 			get => _configuration.LocalizationBrandId;

@@ -189,6 +189,16 @@ public interface IConfigurationManager
     bool IsDHSupportedOnLegacyApp { get; set; }
 
     /// <summary>
+    /// Performance level of the paired hearing aids
+    /// </summary>
+    DRALADEX.Core.EnumTypes.PerformanceLevel PerformanceLevel { get; set; }
+
+    /// <summary>
+    /// Whether a streaming device is bonded with the hearing aids
+    /// </summary>
+    bool IsStreamingDeviceBonded { get; set; }
+
+    /// <summary>
     /// Local brand ID
     /// </summary>
     string LocalizationBrandId { get; set; }

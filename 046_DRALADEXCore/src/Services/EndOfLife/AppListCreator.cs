@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.Configuration;
 using System.Collections.Generic;
 using System.Linq;
 using Foundation.Core.BusinessLayer.Manager.HttpManager;

@@ -70,7 +70,7 @@ namespace DRALADEX.Core.Services.EndOfLife
         private bool IsAndroidOsAbove10()
         {
             // Compares against 10. Android 10 itself does not count as above.
-            return ElviRioData.ApplicationPlatform == Platforms.Android && _deviceOsVersionService.GetDeviceOsVersion() > _androidOsSansScopedStorage;
+            return ElviRioData.ApplicationPlatform == DRALADEX.Core.EnumTypes.MobilePlatform.Android && _deviceOsVersionService.GetDeviceOsVersion() > _androidOsSansScopedStorage;
         }
 
         private bool ShouldPerformDataMigration()

@@ -27,6 +27,11 @@ namespace DRALADEX.Core.Services.EndOfLife
             _foundationConfigurationManager = BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>();
         }
 
+        public void Apply(MigrationData migrationData)
+        {
+            _appMigrator.ApplyMigrationData(migrationData);
+        }
+
         public void Delete()
         {
             _eolFileService.Delete();

@@ -9,7 +9,6 @@ using Component.Contracts.Models;
 using Microsoft.Maui.ApplicationModel;
 
 using DRALADEX.Core.Interfaces.Native;
-using DRALADEX.Core.Resx;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.Services.ForegroundService

@@ -12,8 +12,8 @@ using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Services;
 using DRALADEX.Core.Models;
+using DRALADEX.Core.Services.Analytics.DataCollection;
 
-using WSA.Foundation.Lifecycle.Abstractions.Helpers.WrappedEvents;
 using static BleWrapper.Core.TaskExtensions;
 
 namespace DRALADEX.Core.Services.InternalDataCollection

@@ -1,3 +1,4 @@
+using Foundation.Core.Ui.MVVM;
 using Component.Contracts;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Localization;
@@ -27,6 +28,23 @@ namespace DRALADEX.Core.Services.Managers
         /// <summary>
         /// Exception types not matched by a case are ignored without any alert or log entry.
         /// </summary>
+        public void CommandIssueCallback(Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes issueCode)
+        {
+            ToneStatusException toneStatusException = issueCode switch
+            {
+                Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes.DoNotDisturb => new DoNotDisturbModeActivatedException(),
+                Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes.WiredHeadsetConnected => new ExternalAudioHeadsetConnectedException(),
+                Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes.CallInProgress => new AudioCallInProgressException(),
+                Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes.DeviceVolumeTooLow => new VolumeTooLowException(),
+                Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes.DeviceVolumeTooHigh => new VolumeTooHighException(),
+                _ => null,
+            };
+            if (toneStatusException != null)
+            {
+                DisplayToneStatusErrorAsync(toneStatusException).FireAndForgetSafeAsync();
+            }
+        }
+
         public async Task DisplayToneStatusErrorAsync(ToneStatusException toneStatusException)
         {
             switch (toneStatusException)

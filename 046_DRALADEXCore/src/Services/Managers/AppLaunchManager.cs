@@ -10,24 +10,20 @@ using Component.Consent.Constant;
 using Component.Contracts;
 using Component.Contracts.Models;
 using Component.RemoteControl.Contracts;
-using Component.RemoteControl.Utilities.Enum;
 using Component.Telecare.Connection;
 using Component.Telecare.Connection.Models;
-using Component.Wellbeing.Abstractions.Enums;
 using Component.Wellbeing.Abstractions.Interfaces;
 using Component.Wellbeing.Abstractions.Models;
 using CommunityToolkit.Mvvm.Messaging;
 using Microsoft.Extensions.Logging;
-using Microsoft.Maui.ApplicationModel;
-using Microsoft.Maui.Controls;
+using Xamarin.Forms;
+using MainThread = Xamarin.Forms.Device;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Services.Managers;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.DataTracking;
-using DRALADEX.Core.Models.Navigation;
-using DRALADEX.Core.Models.RemoteControl.Request;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
@@ -35,39 +31,39 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Permission;
 using DRALADEX.Core.Services.PairingManager;
-using DRALADEX.Core.Services.PairingManager.Interfaces;
 using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.Telecare.Interfaces;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Services.WearingTime;
-using DRALADEX.Core.ViewModels.Connect;
 using DRALADEX.Core.ViewModels.Help;
 using DRALADEX.Core.ViewModels.Home;
-using DRALADEX.Core.ViewModels.Search;
 using DRALADEX.Core.ViewModels.Settings;
 using DRALADEX.Core.ViewModels.Setup;
-using DRALADEX.Core.ViewModels.Telecare.AllLessons;
 using DRALADEX.Core.ViewModels.Toolbar;
-using DRALADEX.Core.Views.Search;
 using DRALADEX.Core.Views.Setup;
 using DRALADEX.Core.Views.Utilities;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Navigation.Contracts;
 using FoundationUI.Core.Views.MainDrawer;
 using Foundation.Core.Ui.MVVM;
-using Color = Microsoft.Maui.Graphics.Color;
+using Color = Xamarin.Forms.Color;
 using ConfigurationKeys = DRALADEX.Core.Services.Utilities.ConfigurationKeys;
 using StreamType = DRALADEX.Core.EnumTypes.StreamType;
 using Foundation.Core.BusinessLayer.Locator;
 using WSA.Foundation.Logger;
-using WSA.Foundation.QrCode.Enums;
 using static BleWrapper.Core.TaskExtensions;
 using ToggleFeatureConstantKeys = Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys;
 using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
+using PairingType = Component.Contracts.Models.PairingType;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
+using HomeViewModel = DRALADEX.Core.ViewModels.HomeViewModel;
+using SettingsViewModel = DRALADEX.Core.ViewModels.SettingsViewModel;
+using LockPage = DRALADEX.Core.Views.LockPage;
 
 namespace DRALADEX.Core.Services.Managers;
 
-public class AppLaunchManager : IAppLaunchManager
+public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Services.Managers.IAppLaunchManager
 {
     private const string Header = "[AppLaunchManager]";
     /// <summary>
@@ -450,7 +446,7 @@ public class AppLaunchManager : IAppLaunchManager
         _mainDrawerPage = new MainDrawerPage(_loggerFactory.CreateLogger<MainDrawerPage>());
 
         //Change hamburger background to be the same as the drawer menu background
-        _mainDrawerPage.MenuBackgroundColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenBackground.ToString())).ToMauiColor();
+        _mainDrawerPage.MenuBackgroundColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenBackground.ToString()));
 
         _mainDrawerPage.InitFromViewModel(MainDrawerPageViewModel);
 
@@ -486,7 +482,7 @@ public class AppLaunchManager : IAppLaunchManager
         MainDrawerPageViewModel.OnSelectMasterPageItem(SelectedDrawerItem);
 
         var homeViewModel = locator.Resolve<HomeViewModel>();
-        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString())).ToMauiColor();
+        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString()));
 
         AddNavigationDrawerItem(homeViewModel,
             _localizationService.GetLocalizedString(LocalizationKeys.ControlPageTitle),
@@ -538,7 +534,7 @@ public class AppLaunchManager : IAppLaunchManager
 
     private async Task AddDailySatisfactionItemToNavigationDrawer()
     {
-        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString())).ToMauiColor();
+        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString()));
         Func<Task> navigationAction = async () =>
         {
             await _navigationService.NavigateAsync("/telecare.dailysatisfaction/training");
@@ -558,7 +554,7 @@ public class AppLaunchManager : IAppLaunchManager
 
     private async Task AddTelecareChatItemToNavigationDrawer()
     {
-        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString())).ToMauiColor();
+        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString()));
         Func<Task> navigationAction = async () =>
         {
             await _navigationService.NavigateAsync("/telecare.chat/audiologistview");
@@ -578,7 +574,7 @@ public class AppLaunchManager : IAppLaunchManager
 
     private async Task AddHearingLessonsItemToNavigationDrawer()
     {
-        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString())).ToMauiColor();
+        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString()));
 
         Func<Task> navigationAction = async () =>
         {
@@ -623,7 +619,7 @@ public class AppLaunchManager : IAppLaunchManager
 
     private async Task AddNormeVanNavigationDrawerItem(IBasicLocator locator)
     {
-        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString())).ToMauiColor();
+        Color textColor = (await _brandingService.GetColor(Component.Branding.Brands.Enums.ColorName.MenuScreenText.ToString()));
         AddNavigationDrawerItem(null,
             _localizationService.GetLocalizedString(LocalizationKeys.NormeVanTitle),
             LocalizationKeys.NormeVanTitle,
@@ -675,7 +671,7 @@ public class AppLaunchManager : IAppLaunchManager
     {
         if (pageItem.ViewModel is HomeViewModel homeViewModel)
         {
-            await homeViewModel.Reset();
+            homeViewModel.Reset();
         }
         DrawerItemSelected?.Invoke(pageItem);
     }
@@ -722,6 +718,20 @@ public class AppLaunchManager : IAppLaunchManager
         {
             MainDrawerPageViewModel.MasterPageViewModel.SelectedItem = nextTab;
         }
+    }
+
+    /// <inheritdoc />
+    void IAppLaunchManager.SetCurrentDetailPage(string pageTitle)
+    {
+        SetCurrentDetailPage(pageTitle);
+    }
+
+    /// <summary>
+    /// The home screen modules are kept in the HomeScreenManager, which the control view models fill
+    /// while they read the hearing system; nothing is cached here that would need refreshing.
+    /// </summary>
+    public void UpdateHomeScreenModules()
+    {
     }
 
     public void HideHamburgerMenu()

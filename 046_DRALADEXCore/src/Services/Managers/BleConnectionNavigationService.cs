@@ -1,3 +1,4 @@
+using PairingType = Component.Contracts.Models.PairingType;
 using Component.Contracts;
 using Component.Contracts.Models;
 using DRALADEX.Core.EnumTypes;

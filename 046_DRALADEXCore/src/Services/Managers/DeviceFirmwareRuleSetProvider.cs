@@ -1,3 +1,4 @@
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 using System.Text;
 using Component.Contracts;
 using DRALADEX.Core.EnumTypes;

@@ -13,4 +13,10 @@ public interface IAcousticCommandIssueCallback
     /// <param name="toneStatusException">ToneStatusException instance.</param>
     /// <returns>Task.</returns>
     Task DisplayToneStatusErrorAsync(ToneStatusException toneStatusException);
+
+    /// <summary>
+    /// Shows the alert for an issue an acoustic command ran into (do not disturb, headset, call,
+    /// volume too low or too high); other issues show nothing.
+    /// </summary>
+    void CommandIssueCallback(Foundation.Core.BusinessLayer.HiCommands.HiCommandIssueCodes issueCode);
 }

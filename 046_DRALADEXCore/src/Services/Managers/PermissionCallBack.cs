@@ -1,3 +1,4 @@
+using IAlertService = DRALADEX.Core.ViewModels.Widgets.IAlertService;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.ServiceLocator;

@@ -1,7 +1,6 @@
 using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Services.SharedViewModelProvider;
 
 namespace DRALADEX.Core.Services.Managers
 {

@@ -1,3 +1,4 @@
+using PairingType = Component.Contracts.Models.PairingType;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,6 +1,5 @@
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.Backend;
-using DRALADEX.Core.Services.DBManager.FoundationDB.ModelConvert;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Logger;

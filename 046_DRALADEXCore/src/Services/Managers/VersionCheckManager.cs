@@ -4,9 +4,10 @@ using Component.Http.Model;
 using Component.Http.Services;
 using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
 using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
-using Microsoft.Maui.Devices;
+using Xamarin.Essentials.Interfaces;
 using WSA.Foundation.Logger;
-using Request = Component.Http.Model.Request;
+using Component.Http.Services.HttpManager;
+using HttpManager = Component.Http.Services.HttpManager;
 
 namespace DRALADEX.Core.Services.Managers;
 
@@ -48,7 +49,7 @@ public class VersionCheckManager : IVersionCheckManager
         {
             Response<VersionCheckResponse> response = await PullServerDataAsync(appInfo);
 
-            if (HttpStatusCode.OK != response.ResultState)
+            if (HttpOperationResultState.OK != response.ResultState)
             {
                 return await Task.FromResult<VersionCheckResponse?>(null);
             }

@@ -1,6 +1,6 @@
+using IAlertService = DRALADEX.Core.ViewModels.Widgets.IAlertService;
 using System;
 using System.Threading.Tasks;
-using Foundation.Core.BusinessLayer.Http;
 using Foundation.Core.BusinessLayer.Manager;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Localization;

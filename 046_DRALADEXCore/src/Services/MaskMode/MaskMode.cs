@@ -15,6 +15,12 @@ namespace DRALADEX.Core.Services.MaskMode
         Enable,
 
         //I am not allow to set state to on, and I have no current state
-        Disable
+        Disable,
+
+        //The connection fell back to acoustic mode while the mask was on
+        FallbackModeAcousticOnlineMaskAlreadyOn,
+
+        //The connection fell back to acoustic mode while the mask was off
+        FallbackModeAcousticOnlineMaskAlreadyOff
     }
 }

@@ -1,4 +1,7 @@
 using System;
+using Foundation.Core.BusinessLayer.Commands;
+using Foundation.Core.LegacyTypes;
+using PairingType = Component.Contracts.Models.PairingType;
 using BleWrapper.Core.Internals.Manager.MaskModeManager;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Helpers;
@@ -121,8 +124,8 @@ namespace DRALADEX.Core.Services.MaskMode
 
         private bool CanSendMaskCommand() => IsHiPlatformSupported() && IsRfMode();
         
-        private bool IsRfMode() => _foundationConfigurationManager.PairingType == PairingType.BlePairing ||
-                                   _foundationConfigurationManager.PairingType == PairingType.TelecareBlePairing;
+        private bool IsRfMode() => _foundationConfigurationManager.PairingType == PairingType.BleRemotePairing ||
+                                   _foundationConfigurationManager.PairingType == PairingType.TeleCareBle;
 
         private bool IsHiPlatformSupported()
         {
@@ -154,12 +157,12 @@ namespace DRALADEX.Core.Services.MaskMode
         {
             // The write task is not awaited, so a failed write neither stops the state update nor
             // reaches the caller.
-            _selectedHearingSystemProvider.SelectedHearingSystem.MaskModeManager.WriteMaskModeStateAsync(BleWrapper.Core.Internals.Manager.MaskModeManager.MaskMode.Enable);
+            _selectedHearingSystemProvider.SelectedHearingSystem.MaskModeManager.WriteMaskModeStateAsync(BleWrapper.Core.Internals.Manager.MaskModeManager.MaskMode.On, System.Threading.CancellationToken.None);
         }
 
         private void SendMaskModeDisableCommand()
         {
-            _selectedHearingSystemProvider.SelectedHearingSystem.MaskModeManager.WriteMaskModeStateAsync(BleWrapper.Core.Internals.Manager.MaskModeManager.MaskMode.Disable);
+            _selectedHearingSystemProvider.SelectedHearingSystem.MaskModeManager.WriteMaskModeStateAsync(BleWrapper.Core.Internals.Manager.MaskModeManager.MaskMode.Off, System.Threading.CancellationToken.None);
         }
         
         private void TrackMaskModeData(bool isMaskModeEnabled)

@@ -10,6 +10,7 @@ namespace DRALADEX.Core.Services.MetaInformation;
 public class LoadedAssembliesMetaInformationManager : ILoadedAssembliesMetaInformationManager
 {
     public ObservableCollection<MetaInformationData> MetaInformation { get; }
+    IEnumerable<MetaInformationData> IMetaInformationManager.MetaInformation => MetaInformation;
     public IEnumerable<MetaInformationGroup> GroupedMetaInformation { get; }
 
     public LoadedAssembliesMetaInformationManager(ILoadedAssembliesService loadedAssembliesService)

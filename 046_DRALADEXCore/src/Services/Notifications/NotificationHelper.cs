@@ -188,7 +188,7 @@ namespace DRALADEX.Core.Services.Notifications
         {
             if (shouldShowInlineWarningIcon)
             {
-                dialog.InlineTitleIcon = Helpers.ElviRioFontIcons.Warning;
+                dialog.InlineTitleIcon = DRALADEX.Core.Helpers.ElviRioFontIcons.Warning;
                 dialog.InlineTitleIconFont = "ElviRioFontIcons";
             }
 

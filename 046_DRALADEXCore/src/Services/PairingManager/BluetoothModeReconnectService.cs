@@ -4,8 +4,8 @@ using Component.HearingAidConnection.Abstractions;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Sidebar.FlightMode;
-using WSA.Plugin.BLE.Abstractions.Contracts;
-using WSA.Plugin.BLE.Abstractions.EventArgs;
+using Plugin.BLE.Abstractions.Contracts;
+using Plugin.BLE.Abstractions.EventArgs;
 using DRALADEX.Core.Services.Utilities;
 using Foundation.Core.Ui.MVVM;
 

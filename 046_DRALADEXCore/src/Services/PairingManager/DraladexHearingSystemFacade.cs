@@ -1,10 +1,8 @@
 using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
-using DRALADEX.Sidebar.Contracts;
 using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.BluetoothLE;
-using DRALADEX.Core.Services.Mappers;
 using Component.HearingAidConnection.Abstractions;
 using Component.Benchmark;
 using System.Threading;

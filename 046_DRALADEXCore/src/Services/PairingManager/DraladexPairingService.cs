@@ -1,7 +1,6 @@
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Logger;
 using DRALADEX.Core.Services.Prepare;
-using DRALADEX.Core.Services.Navigation;
 using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.BluetoothLE;

@@ -1,19 +1,15 @@
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 using Component.Benchmark;
 using Component.Contracts;
 using Component.DigitalAssistant.Abstractions.Interfaces;
-using Component.DigitalAssistant.Abstractions.Models;
 using Component.Wellbeing.Abstractions;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.DataTracking;
-using DRALADEX.Core.Models.RemoteControl;
 using DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
-using DRALADEX.Core.Services.HearingAidPreferenceSync;
 using DRALADEX.Core.Services.Utilities;
-using DRALADEX.Sidebar.Contracts;
-using DRALADEX.Sidebar.Enums;
 using System.Threading.Tasks;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Wellbeing.Abstractions;
@@ -69,8 +65,8 @@ public class HearingSystemStorageService : IHearingSystemStorageService
     {
         // The firmware reads happen inside this task, so a slow or failing side never delays the
         // rest of the save.
-        _ = TrackBleActionData(hearingSystem).FireAndForgetSafeAsync();
-        _ = SaveAcousticAddresses(hearingSystem).FireAndForgetSafeAsync();
+        TrackBleActionData(hearingSystem).FireAndForgetSafeAsync();
+        SaveAcousticAddresses(hearingSystem).FireAndForgetSafeAsync();
         await SaveDeviceInformation(hearingSystem);
         await _configurationFacade.UpdateConfigurationInDb(hearingSystem);
         // Not awaited; a failure here does not stop the remaining steps.
@@ -221,7 +217,7 @@ public class HearingSystemStorageService : IHearingSystemStorageService
                 var foundationConfigurationManagerLocal = _foundationConfigurationManager;
                 var acousticAddressLeft =
                     await hearingSystem.AcousticAddress().GetAsync(Side.Left, CancellationToken.None);
-                foundationConfigurationManagerLocal.AcousticAddressLeft = acousticAddressLeft?.Address ?? 0x00;
+                foundationConfigurationManagerLocal.AcousticAddressLeft = (byte)(acousticAddressLeft?.Address ?? 0x00);
             }
 
             if (hearingSystem.HasSide(Side.Right))
@@ -229,7 +225,7 @@ public class HearingSystemStorageService : IHearingSystemStorageService
                 var foundationConfigurationManagerLocal = _foundationConfigurationManager;
                 var acousticAddressRight =
                     await hearingSystem.AcousticAddress().GetAsync(Side.Right, CancellationToken.None);
-                foundationConfigurationManagerLocal.AcousticAddressRight = acousticAddressRight?.Address ?? 0x00;
+                foundationConfigurationManagerLocal.AcousticAddressRight = (byte)(acousticAddressRight?.Address ?? 0x00);
             }
         }
         catch (Exception e)

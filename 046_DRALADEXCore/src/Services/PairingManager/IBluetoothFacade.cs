@@ -1,6 +1,5 @@
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Pages;
 
 namespace DRALADEX.Core.Services.PairingManager;
 

@@ -1,5 +1,5 @@
+using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.DataStructures.Hearing;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Models;
@@ -75,5 +75,15 @@ namespace DRALADEX.Core.Services.PairingManager
         /// Raised each time the pairing state changes during preparation.
         /// </summary>
         event Action<PrepareStateModel> OnPairingStatusChange;
+
+        /// <summary>
+        /// True while a hearing system is being prepared.
+        /// </summary>
+        bool IsPairingInProgress();
+
+        /// <summary>
+        /// Reconnects the stored hearing system in the background.
+        /// </summary>
+        void RestartHearingAidConnection();
     }
 }

@@ -55,11 +55,11 @@ namespace DRALADEX.Core.Services.PairingManager
 
         /// <summary>
         /// The parameter value is ignored; every undefined parameter shows the same localized
-        /// message. The returned task is discarded.
+        /// message.
         /// </summary>
         private void OnUndefinedParameterReceived(object? sender, string e)
         {
-            _ = _snackBarMessage.ShowSnackBarMessage(_localizationService
+            _snackBarMessage.ShowSnackBarMessage(_localizationService
                 .GetLocalizedString(LocalizationKeys.IsieNotificationMessage));
         }
     }

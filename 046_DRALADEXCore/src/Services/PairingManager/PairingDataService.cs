@@ -31,6 +31,10 @@ using WSA.Foundation.Logger;
 using WSA.Foundation.Persistency.Abstractions;
 using WSA.Foundation.Shared.Abstractions.Models;
 using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using PairingType = Component.Contracts.Models.PairingType;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 
 namespace DRALADEX.Core.Services.PairingManager
 {
@@ -148,7 +152,7 @@ namespace DRALADEX.Core.Services.PairingManager
             // The new system is selected as current before the parameter builder runs, because the
             // builder reads its sides and Guids.
             IHearingSystem arcHearingSystem = await _hearingSystemFactory.CreateAsync(sides);
-            await _hearingSystemProvider.SelectAsync(arcHearingSystem);
+            await _hearingSystemProvider.SelectAsync(arcHearingSystem, System.Threading.CancellationToken.None);
             await BuildHearingInstrumentParameterBuilder(arcHearingSystem);
         }
 

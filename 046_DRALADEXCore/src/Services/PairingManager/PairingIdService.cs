@@ -1,3 +1,4 @@
+using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;

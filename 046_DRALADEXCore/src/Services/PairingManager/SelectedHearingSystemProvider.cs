@@ -1,6 +1,5 @@
 using System;
 using BleWrapper.Core.Contracts;
-using Component.DeviceInteraction.Contracts;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;

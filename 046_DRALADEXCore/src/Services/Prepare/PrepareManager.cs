@@ -1,3 +1,6 @@
+using BondState = BleWrapper.Core.Models.BondState;
+using ConnectionStatus = BleWrapper.Core.Models.ConnectionStatus;
+using ReceiverSide = WSA.Foundation.Shared.Abstractions.Models.ReceiverSide;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Models;
 using WSA.Foundation.Bluetooth.Abstractions;

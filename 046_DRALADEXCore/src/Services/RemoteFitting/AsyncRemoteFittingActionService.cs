@@ -105,7 +105,7 @@ namespace DRALADEX.Core.Services.RemoteFitting
 
 				// Only 201 Created counts as success. Any other status, including other 2xx codes,
 				// is logged as a failure.
-				if (response.ResultState == System.Net.HttpStatusCode.Created)
+				if ((int)response.ResultState == (int)System.Net.HttpStatusCode.Created)
 				{
 					_logger.LogInformation("AsyncRemoteFitting: History updated successfully.");
 				}

@@ -16,7 +16,6 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Utilities;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using VideoCall.Core.Models;
-using VideoCall.Core.Models.PairingConfiguration;
 using Component.Benchmark;
 using WSA.Foundation.Logger;
 using LogChannels = WSA.Foundation.Logger.LogChannels;

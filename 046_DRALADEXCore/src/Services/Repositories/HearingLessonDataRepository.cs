@@ -16,6 +16,9 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms.Internals;
+using ILocalizationManager = DRALADEX.Core.Services.Localization.ILocalizationManager;
+using Log = Foundation.Core.BusinessLayer.Logger.Log;
+using PairingType = Component.Contracts.Models.PairingType;
 
 namespace DRALADEX.Core.Services.Repositories
 {
@@ -225,8 +228,8 @@ namespace DRALADEX.Core.Services.Repositories
         /// </summary>
         private bool IsTelecarePairing()
         {
-            return (PairingType.TelecareAcousticPairing == _foundationConfigurationManager.PairingType
-                     || PairingType.TelecareBlePairing == _foundationConfigurationManager.PairingType);
+            return (PairingType.TeleCareAcoustic == _foundationConfigurationManager.PairingType
+                     || PairingType.TeleCareBle == _foundationConfigurationManager.PairingType);
         }
     }
 }

@@ -1,4 +1,5 @@
 using DRALADEX.Core.Models.WebService;
+using DRALADEX.Core.Services.EndOfLife.Model;
 
 namespace DRALADEX.Core.Services.Repositories
 {
@@ -38,5 +39,11 @@ namespace DRALADEX.Core.Services.Repositories
         /// <param name="updateData">The telecare update data that should be used as body for the connection request to the authentication server.</param>
         /// <returns>The web connection response.</returns>
         Task<TelecareConnectionResponseWrapper> UpdateAsync(UpdateData updateData);
+
+        /// <summary>
+        /// Sends the telecare login of an app being migrated to this one (its user name, password and
+        /// device data) to the authentication server and returns the response.
+        /// </summary>
+        Task<TelecareConnectionResponseWrapper> MigrationConnectAsync(TelecareMigrationData telecareMigrationData);
     }
 }

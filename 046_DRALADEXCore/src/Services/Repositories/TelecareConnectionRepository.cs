@@ -30,6 +30,11 @@ namespace DRALADEX.Core.Services.Repositories
             return await _telecareConnectionRemoteDataManager.Refresh(refreshData);
         }
 
+        public async Task<TelecareConnectionResponseWrapper> MigrationConnectAsync(DRALADEX.Core.Services.EndOfLife.Model.TelecareMigrationData telecareMigrationData)
+        {
+            return await _telecareConnectionRemoteDataManager.MigrationConnect(telecareMigrationData);
+        }
+
         public async Task<TelecareConnectionResponseWrapper> ReconnectAsync(UserData userData)
         {
             return await _telecareConnectionRemoteDataManager.Reconnect(userData);

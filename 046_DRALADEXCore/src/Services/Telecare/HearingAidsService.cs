@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using Component.Http.Services.HttpManager;
 using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
 using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;

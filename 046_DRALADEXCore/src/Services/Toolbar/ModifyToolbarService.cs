@@ -1,3 +1,5 @@
+using Microsoft.Maui.ApplicationModel;
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Wrappers.ToolbarITemWrapper;
 
 namespace DRALADEX.Core.Services.Toolbar;

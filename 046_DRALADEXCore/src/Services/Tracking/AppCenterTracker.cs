@@ -10,7 +10,7 @@ namespace DRALADEX.Core.Services.Tracking
         /// </summary>
         public void TrackEvent(string tag, IDictionary<string, string> trackingData)
         {
-            Analytics.TrackEvent(tag, trackingData);
+            Microsoft.AppCenter.Analytics.Analytics.TrackEvent(tag, trackingData);
         }
     }
 }

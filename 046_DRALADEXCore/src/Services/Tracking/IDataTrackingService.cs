@@ -22,6 +22,6 @@ namespace DRALADEX.Core.Services.Tracking
         /// Tracks an event.
         /// </summary>
         /// <param name="telemetryData">Telemetry data.</param>
-        Task TrackEvent(IHITelemetryData telemetryData, string dataContext);
+        Task TrackEvent(IHITelemetryData telemetryData, string dataContext = null);
     }
 }

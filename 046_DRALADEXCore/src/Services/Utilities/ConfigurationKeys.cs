@@ -31,6 +31,7 @@ public static class ConfigurationKeys
     public static readonly string DataCollectionService = "DataCollectionService";
     public static readonly string IsInfoContentShownServiceName = "IsInfoContentShownAlready";
     public static readonly string FwNotificationDateRequest = "FwNotificationDateRequest";
+    public static readonly string PairingIdServiceName = "PairingId";
 
     /// <summary>
     /// The default applies whenever nothing has been stored yet, so logging stays off until someone
@@ -208,6 +209,24 @@ public static class ConfigurationKeys
 
     public static readonly ConfigurationKey<bool> IsInfoContentShown = CreateConfigurationKey(
         IsInfoContentShownServiceName, "IsInfoContentShown", false);
+
+    /// <summary>
+    /// The signed-in account whose pairing id is synchronised.
+    /// </summary>
+    public static readonly ConfigurationKey<string> Adb2CUserAccountId =
+        CreateConfigurationKey<string>(PairingIdServiceName, "Adb2CUserAccountId");
+
+    /// <summary>
+    /// The pairing index the app generated or received; the pairing addresses derive from it.
+    /// </summary>
+    public static readonly ConfigurationKey<int> GeneratedPairingID =
+        CreateConfigurationKey<int>(PairingIdServiceName, "GeneratedPairingID");
+
+    public static readonly ConfigurationKey<bool> IsPairingIdGenerated =
+        CreateConfigurationKey(PairingIdServiceName, "IsPairingIdGenerated", false);
+
+    public static readonly ConfigurationKey<bool> IsPairingIdSyncRequired =
+        CreateConfigurationKey(PairingIdServiceName, "IsPairingIdSyncRequired", false);
 
     /// <summary>
     /// When defaultValue is omitted it is default(T): false, 0 or null depending on T.

@@ -1,4 +1,3 @@
-using Foundation.Core.Services.Logger;
 using System;
 
 namespace DRALADEX.Core.Services.Utilities

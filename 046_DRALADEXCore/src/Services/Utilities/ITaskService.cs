@@ -11,5 +11,10 @@ namespace DRALADEX.Core.Services.Utilities
         Task Run<TResult>(Func<TResult> action);
 
         Task Delay(int millisecondsDelay);
+
+        /// <summary>
+        /// Waits the given time; cancelling the token ends the wait early with a cancelled task.
+        /// </summary>
+        Task Delay(int millisecondsDelay, System.Threading.CancellationToken cancellationToken);
     }
 }

@@ -7,6 +7,7 @@ using DRALADEX.Sidebar.Models.Builders;
 using Component.Contracts;
 using WSA.Foundation.Audio.Abstractions.Exception;
 using Dialog = DRALADEX.Sidebar.Models.Dialog;
+using DialogBuilder = DRALADEX.Sidebar.Models.Builders.DialogBuilder;
 
 namespace DRALADEX.Core.Services.Utilities;
 

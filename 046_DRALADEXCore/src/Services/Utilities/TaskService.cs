@@ -18,5 +18,10 @@ namespace DRALADEX.Core.Services.Utilities
         {
             return Task.Delay(millisecondsDelay);
         }
+
+        public Task Delay(int millisecondsDelay, System.Threading.CancellationToken cancellationToken)
+        {
+            return Task.Delay(millisecondsDelay, cancellationToken);
+        }
     }
 }

@@ -12,6 +12,9 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.EnumTypes;
+using BleWrapper.Core.Contracts;
 
 namespace DRALADEX.Core.Services.VideoCall;
 
@@ -33,14 +36,18 @@ public class VideoCallAdapter : IVideoCallAdapter
 
     private readonly ILocalizationService _localizationService;
 
+    private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
+
     public VideoCallAdapter(
         ITelecareConnectionManager telecareConnectionManager,
         IAudiologistRepository audiologistRepository,
         IBackendUrlService backendUrlService,
         IFoundationConfigurationManager foundationConfigurationManager,
         IPlatformNotificationService platformNotificationService,
-        ILocalizationService localizationService)
+        ILocalizationService localizationService,
+        ISelectedHearingSystemProvider selectedHearingSystemProvider)
     {
+        _selectedHearingSystemProvider = selectedHearingSystemProvider;
         _telecareConnectionManager = telecareConnectionManager;
         _audiologistRepository = audiologistRepository;
         _backendUrlService = backendUrlService;
@@ -57,23 +64,65 @@ public class VideoCallAdapter : IVideoCallAdapter
     {
         // The repository result itself is dereferenced; only ZentanixInformation may be null, which
         // gives null name and image.
-        var zentanixInformation = (await _audiologistRepository.GetAsync()).ZentanixInformation;
+        var zentanixInformation = (await _audiologistRepository.GetAsync()).zentanixInformation;
         return new ZentanixDetails
         {
             Name = zentanixInformation?.ZentanixName,
-            ImageEndpoint = zentanixInformation?.ImageLink,
+            ImageUrl = zentanixInformation?.ImageLink,
         };
     }
 
-    public string GetLocalizedString(string localizationKey, params string[] args) => _localizationService.GetLocalizedString(localizationKey, args);
+    public string GetLocalizedString(string localizationKey) => _localizationService.GetLocalizedString(localizationKey);
+
+    public string GetLocalizedString(string localizationKey, params string[] args) => string.Format(_localizationService.GetLocalizedString(localizationKey), args);
 
     /// <summary>
-    /// Maps the app's pairing type to the call component's own enum: StandAlone stays StandAlone,
-    /// every other value becomes Paired.
+    /// Raised once a hearing system is selected after <see cref="RegisterBleSystemConnectionChanges"/>.
+    /// </summary>
+    public event Action OnBleHearingSystemCreated;
+
+    public IBleHearingSystem GetBleHearingSystem() => _selectedHearingSystemProvider.SelectedHearingSystem;
+
+    public void RegisterBleSystemConnectionChanges()
+    {
+        _selectedHearingSystemProvider.HearingSystemSelected += OnHearingSystemSelected;
+    }
+
+    public void UnRegisterBleSystemConnectionChanges()
+    {
+        _selectedHearingSystemProvider.HearingSystemSelected -= OnHearingSystemSelected;
+    }
+
+    private void OnHearingSystemSelected(object sender, IBleHearingSystem bleHearingSystem)
+    {
+        OnBleHearingSystemCreated?.Invoke();
+    }
+
+    /// <summary>
+    /// Maps the app's pairing type to the call component's own enum: a telecare BLE pairing stays
+    /// TelecareBle, every other value becomes Other. The paired side maps onto the call's side.
     /// </summary>
     public VideoCallBleModel GetVideoCallBleModel()
     {
-        return new VideoCallBleModel(_foundationConfigurationManager.PairingType is Component.Contracts.Models.PairingType.StandAlone ? Component.AudioVideoCall.Core.Models.PairingType.StandAlone : Component.AudioVideoCall.Core.Models.PairingType.Paired, _foundationConfigurationManager.PairedHiSide);
+        var pairingType = _foundationConfigurationManager.PairingType is Component.Contracts.Models.PairingType.TeleCareBle
+            ? global::VideoCall.Core.Models.PairingType.TelecareBle
+            : global::VideoCall.Core.Models.PairingType.Other;
+        return new VideoCallBleModel(pairingType, ToSideType(_foundationConfigurationManager.PairedHiSide));
+    }
+
+    private static SideType ToSideType(EarSide earSide)
+    {
+        switch (earSide)
+        {
+            case EarSide.Left:
+                return SideType.Left;
+            case EarSide.Right:
+                return SideType.Right;
+            case EarSide.Both:
+                return SideType.Both;
+            default:
+                return SideType.None;
+        }
     }
 
     /// <summary>

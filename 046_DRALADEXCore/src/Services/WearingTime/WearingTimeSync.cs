@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Repositories;
 using DRALADEX.Core.Services.WearingTime.HIOperationTime;
 using WSA.Foundation.LifeCycle;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace DRALADEX.Core.Services.WearingTime;
 

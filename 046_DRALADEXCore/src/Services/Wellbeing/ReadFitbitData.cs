@@ -28,7 +28,7 @@ namespace DRALADEX.Core.Services.Wellbeing
         private void NewFitbitPackageReceived(object sender, EventArgs e)
         {
             // Only logs; the package itself is not read here.
-            Log.Message(msg:$"[{nameof(IReadFitbitData)}] New Well Being Data Received============>");
+            Log.Message($"[{nameof(IReadFitbitData)}] New Well Being Data Received============>");
         }
     }
 }

@@ -2,8 +2,6 @@ using System;
 using Component.Contracts;
 using Component.Wellbeing.Data.Services;
 using Component.Wellbeing.Onboarding.Services;
-using Component.Wellbeing.Onboarding.Views;
-using FFImageLoading;
 using Microsoft.Extensions.DependencyInjection;
 using DRALADEX.Core.Components;
 using DRALADEX.Core.Services.Branding;
@@ -79,9 +77,9 @@ namespace DRALADEX.Core.Services.Wellbeing
         {
             // True when the selected system is connected, or when either BLE pairing type is
             // configured even without a connection.
-            return _hearingSystemProvider.SelectedHearingSystem?.ConnectionState == BleWrapper.Core.Models.ConnectionState.Connected ||
-                   _foundationConfigurationManager.PairingType == EnumTypes.PairingType.BlePairing ||
-                   _foundationConfigurationManager.PairingType == EnumTypes.PairingType.TelecareBlePairing;
+            return _hearingSystemProvider.SelectedHearingSystem?.ConnectionState == BleWrapper.Core.Models.ConnectionState.ReadyForUse ||
+                   _foundationConfigurationManager.PairingType == Component.Contracts.Models.PairingType.BleRemotePairing ||
+                   _foundationConfigurationManager.PairingType == Component.Contracts.Models.PairingType.TeleCareBle;
         }
 
         private bool IsHiPlatformSupported()

@@ -17,7 +17,6 @@ using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
 using BrandingStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 using App = Component.Branding.Abstractions.Enums.AppRecord;
-using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Settings.Services;
 

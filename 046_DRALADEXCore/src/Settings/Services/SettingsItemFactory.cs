@@ -4,8 +4,6 @@ using DRALADEX.Core.Settings.Contracts;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Utilities;
 using WSA.Foundation.Locator.Basic;
-using DRALADEX.Core.Models.Utilities;
-using DRALADEX.Core.Models;
 
 namespace DRALADEX.Core.Settings.Services
 {

@@ -11,11 +11,14 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Utilities;
-using RENBEVIA.Component.Branding.Constants;
+using Component.Branding.Abstractions.Constants;
 using ToggleFeatureConstantKeys = Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys;
 
 namespace DRALADEX.Core.ViewModels.Audiologist
 {
+    using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+    using PairingType = Component.Contracts.Models.PairingType;
+
     /// <summary>
     /// Shows the practice details passed in on navigation and offers two ways out: connect by
     /// serial number, or skip, which declines the telecare consent.

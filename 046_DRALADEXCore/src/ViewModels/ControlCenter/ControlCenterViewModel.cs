@@ -21,6 +21,7 @@ using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
+using ConnectionStatus = BleWrapper.Core.Models.ConnectionStatus;
 using static BleWrapper.Core.TaskExtensions;
 
 namespace DRALADEX.Core.ViewModels.ControlCenter;

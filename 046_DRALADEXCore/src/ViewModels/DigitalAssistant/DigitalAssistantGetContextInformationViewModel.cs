@@ -7,7 +7,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Input;
 using BleWrapper.Core.Contracts;
-using Fapi.Ui.DataLogging;
+using BluetoothLe.Fapi.Ui.DataLogging;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.Audiogram;
 using Foundation.Core.BusinessLayer.DataStructures.ChannelGain;
@@ -27,6 +27,8 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 using DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.Builder;
 using DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.HiCommandImplementations;
+using Foundation.Core.BusinessLayer.Commands;
+using ICommand = System.Windows.Input.ICommand;
 
 namespace DRALADEX.Core.ViewModels.DigitalAssistant
 {

@@ -15,6 +15,7 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.RemoteFitting;
 using DRALADEX.Core.ViewModels.Toolbar;
 using Xamarin.Forms;
+using DRALADEX.Core.Adapters;
 
 namespace DRALADEX.Core.ViewModels.DigitalAssistant
 {

@@ -12,6 +12,7 @@ namespace DRALADEX.Core.ViewModels.FineTuning
     using Foundation.Core.Ui.Navigation;
     using WSA.Foundation.Logger;
     using Foundation.Core.Ui.MVVM;
+    using Component.Contracts;
 
     /// <inheritdoc/>
     public class FineTuningContainerViewModel : BaseViewModel

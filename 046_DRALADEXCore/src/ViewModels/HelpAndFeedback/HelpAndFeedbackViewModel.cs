@@ -1,3 +1,4 @@
+using Component.Branding.Abstractions.Constants;
 namespace DRALADEX.Core.ViewModels.HelpAndFeedback
 {
     using System.Collections.Generic;

@@ -1,8 +1,35 @@
 using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
+using System.Windows.Input;
 using Foundation.Core.Ui.MVVM;
+using DRALADEX.Navigation.Contracts;
+using Component.Contracts;
+using DRALADEX.Core.Components.Simulation;
+using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Managers;
+using DRALADEX.Core.Services.Notifications;
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.Permission;
+using IPermissionViewModelUtility = DRALADEX.Core.ViewModels.Permission.IPermissionViewModelUtility;
+using Component.Branding.Abstractions.Constants;
+using Component.Branding.Abstractions.Enums;
+using Component.Core.Navigation;
+using DRALADEX.Core.EnumTypes;
+using DRALADEX.Core.Localization;
+using DRALADEX.Core.Models.DataTracking;
+using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.ViewModels.Utilities;
+using Foundation.Core.BusinessLayer.Manager;
+using WSA.Foundation.Logger;
 
 
 namespace DRALADEX.Core.ViewModels.PairingSetup;
+
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+using PairingType = Component.Contracts.Models.PairingType;
+
+using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 /// <summary>
 /// Backs the setup selection screen. It implements IPermissionIntentCallBackHandler so that, after

@@ -14,7 +14,7 @@ public interface IPermissionViewModelUtility
     /// <param name="permissionType">Permission type for which permission request will be evaluated.</param>
     /// <param name="shouldDenyPermissionIfNotAlreadyGranted">If permission is not known and user requests permission, grant or deny platform permission. Some states, when called can immediately ask for permission without prior call to request prior user action to enable permission.</param>
     /// <param name="taskCompletion">If platform permission has to be manually enabled, use task completion. Usually used to display dialog box actions from the user to check platform settings</param>  
-    Task<Component.Permission.Abstractions.Models.Permission> RequestPermission(PermissionType permissionType, bool shouldDenyPermissionIfNotAlreadyGranted,
+    Task<Foundation.Core.BusinessLayer.Manager.Permission> RequestPermission(PermissionType permissionType, bool shouldDenyPermissionIfNotAlreadyGranted,
         TaskCompletionSource<bool> taskCompletion);
 
     /// <summary>
@@ -23,6 +23,6 @@ public interface IPermissionViewModelUtility
     /// <param name="permissionTypes">List of Types of permissions</param> 
     /// <param name="shouldDenyPermissionIfNotAlreadyGranted">If permission is not known and user requests permission, grant or deny platform permission. Some states, when called can immediately ask for permission without prior call to request prior user action to enable permission.</param>
     /// <param name="taskCompletion">If platform permission has to be manually enabled, use task completion. Usually used to display dialog box actions from the user to check platform settings</param>  
-    Task<IEnumerable<Component.Permission.Abstractions.Models.Permission>> RequestPermissions(IEnumerable<PermissionType> permissionTypes,
+    Task<IEnumerable<Foundation.Core.BusinessLayer.Manager.Permission>> RequestPermissions(IEnumerable<PermissionType> permissionTypes,
         bool shouldDenyPermissionIfNotAlreadyGranted, TaskCompletionSource<bool> taskCompletion);
 }

@@ -13,7 +13,6 @@ using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.DBManager;
 using WSA.Foundation.Bluetooth.Abstractions;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
-using WSA.Foundation.General.Utilities;
 using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.PowerOnDelays

@@ -5,6 +5,7 @@ using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using DRALADEX.Core.ViewModels;
 using DRALADEX.Core.Services.Utilities;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.ViewModels.RateTheApp;
 

@@ -7,6 +7,7 @@ using DRALADEX.Core.Services.RemoteFitting;
 using System;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 
 namespace DRALADEX.Core.ViewModels.RemoteFitting
 {

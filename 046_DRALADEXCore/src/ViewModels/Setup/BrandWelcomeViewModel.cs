@@ -9,6 +9,7 @@ using DRALADEX.Core.Services;
 using DRALADEX.Core.Services.DBManager;
 using System.Threading.Tasks;
 using DRALADEX.Navigation.Contracts;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.ViewModels.Setup
 {

@@ -23,6 +23,8 @@ using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Widgets;
 using Xamarin.Essentials;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using IAlertService = DRALADEX.Core.ViewModels.Widgets.IAlertService;
 
 namespace DRALADEX.Core.ViewModels.Setup
 {

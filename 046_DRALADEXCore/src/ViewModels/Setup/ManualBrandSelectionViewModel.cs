@@ -28,14 +28,18 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.SnackBarMessage;
-using Localization = DRALADEX.Core.Localization.LocalizationKeys;
 using DRALADEX.Navigation.Contracts;
 using ICommand = Component.Contracts.Commands.ICommand;
 using ILocalizationService = Component.Contracts.ILocalizationService;
 using IConfigurationService = Component.Contracts.IConfigurationService;
 using ColorExtension = DRALADEX.Core.Services.Extensions.ColorExtension;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using Foundation.Core.LegacyTypes;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace DRALADEX.Core.ViewModels.Setup;
+
+using Localization = DRALADEX.Core.Localization.LocalizationKeys;
 
 /// <summary>
 /// View model for the setup screen where the user types a brand name; it accepts an exact match,

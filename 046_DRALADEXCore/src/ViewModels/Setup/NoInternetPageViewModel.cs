@@ -8,6 +8,8 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.PairingManager;
 using System.Windows.Input;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 
 namespace DRALADEX.Core.ViewModels.Setup
 {

@@ -30,6 +30,9 @@ using DRALADEX.Core.Utilities;
 using DRALADEX.Core.ViewModels.Imprint;
 using WSA.Foundation.Locator.Basic;
 using Xamarin.Essentials.Interfaces;
+using IAppLaunchManager = DRALADEX.Core.Services.Managers.IAppLaunchManager;
+using Component.Branding.Abstractions.Constants;
+using Component.Branding.Abstractions.Enums;
 
 namespace DRALADEX.Core.ViewModels.Setup
 {

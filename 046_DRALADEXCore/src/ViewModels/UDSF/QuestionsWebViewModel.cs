@@ -11,6 +11,8 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.UDSF;
 using Xamarin.Forms;
 using System.Collections.Generic;
+using Foundation.Core.BusinessLayer.Configuration;
+using ICommand = System.Windows.Input.ICommand;
 
 namespace DRALADEX.Core.ViewModels.UDSF
 {

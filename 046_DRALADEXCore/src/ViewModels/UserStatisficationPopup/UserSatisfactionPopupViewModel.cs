@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.SnackBarMessage;
 using System;
 using System.Threading.Tasks;
+using IPopupNavigationService = DRALADEX.Core.Services.Notifications.IPopupNavigationService;
 
 namespace DRALADEX.Core.ViewModels.UserStatisficationPopup;
 

@@ -13,6 +13,7 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Localization;
 using Microsoft.Maui.Accessibility;
 using WSA.Foundation.Audio.Abstractions.Contracts;
+using DRALADEX.Core.Services.Utilities;
 
 namespace DRALADEX.Core.ViewModels.Widgets
 {

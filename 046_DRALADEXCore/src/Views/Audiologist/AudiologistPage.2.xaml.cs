@@ -11,7 +11,6 @@ using DRALADEX.Core.Controls;
 using DRALADEX.Core.Services;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Models.Common;
-using Foundation.Core.Messaging;
 using DRALADEX.Core.Infrastructure.Constants.Common;
 using Xamarin.Essentials;
 using DRALADEX.Core.Services.Utilities;

@@ -1,4 +1,3 @@
-using FoundationUI.Core.BaseViews;
 using Microsoft.Extensions.DependencyInjection;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Views.Widgets;

@@ -4,6 +4,7 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.Audiologist
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AudiologistPage : AppBaseContentPage
     {

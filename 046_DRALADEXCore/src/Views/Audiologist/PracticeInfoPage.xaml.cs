@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Audiologist;
 
 namespace DRALADEX.Core.Views.Audiologist;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using System.Diagnostics.CodeAnalysis;
 
 namespace DRALADEX.Core.Views.Blur;

@@ -1,7 +1,9 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Sidebar.Viewmodels;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 
+using DRALADEX.Core.ViewModels.CallControl;
 namespace DRALADEX.Core.Views.CallControl;
 
 public partial class CallControlPage : AppBaseContentPage

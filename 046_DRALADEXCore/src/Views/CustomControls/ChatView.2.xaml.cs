@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.CustomControls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatView : ContentView
     {
         public Color PrimaryColor { get; set; }

@@ -5,7 +5,6 @@ using Component.DigitalAssistant.Forms.Converters;
 using Component.DigitalAssistant.FromFoundation.TransferObjects;
 using Component.DigitalAssistant.TransferObjects;
 using Foundation.Core;
-using Foundation.Core.Ui.Media;
 using Lottie.Forms;
 using Newtonsoft.Json.Linq;
 using DRALADEX.Core.Animations;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.DataSender;
 using System.Diagnostics.CodeAnalysis;
 using Microsoft.Maui.Controls.Xaml;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.DirectRemoteFitting;
 using Microsoft.Maui.Controls.Xaml;
 

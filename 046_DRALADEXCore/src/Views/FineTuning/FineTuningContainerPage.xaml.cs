@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using DRALADEX.Core.Base;
-using DRALADEX.Core.Shared;
 using WSA.Foundation.Acoustic.Abstractions;
 using WSA.Foundation.Audio.Abstractions;
 using Component.Benchmark;
@@ -8,6 +7,7 @@ using WSA.Foundation.Persistency.Abstractions;
 using WSA.Foundation;
 namespace DRALADEX.Core.Views.FineTuning
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage()]
     public partial class FineTuningContainerPage : AppBaseContentPage {

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.FirmwareUpdateNotification.ViewModels;
 
 namespace DRALADEX.Core.Views.FirmwareUpdateNotification;

@@ -1,5 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Sidebar.Viewmodels;
 
+using DRALADEX.Core.ViewModels.HandsFree;
 namespace DRALADEX.Core.Views.HandsFree;
 
 public partial class HandsFreePage : AppBaseContentPage

@@ -4,8 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.HearingAidSetup
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [ExcludeFromCodeCoverage]
-    [XamlFilePath("Views/HearingAidSetup/HearingAidSetupPage.xaml")]
     public partial class HearingAidSetupPage : AppBaseContentPage
     {
         public HearingAidSetupPage()

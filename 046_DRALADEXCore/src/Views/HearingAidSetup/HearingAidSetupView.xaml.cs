@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 namespace DRALADEX.Core.Views.HearingAidSetup
 {
     [ExcludeFromCodeCoverage]
-    [XamlFilePath("Views/HearingAidSetup/HearingAidSetupView.xaml")]
     public partial class HearingAidSetupView : ContentView
     {
         public HearingAidSetupView()

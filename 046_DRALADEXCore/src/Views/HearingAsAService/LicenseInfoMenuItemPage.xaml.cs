@@ -5,6 +5,7 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.HearingAsAService
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LicenseInfoMenuItemPage : AppBaseContentPage
     {

@@ -3,6 +3,7 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.HelpAndFeedback
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HelpAndFeedbackPage : AppBaseContentPage
     {

@@ -1,5 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Imprint;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.Imprint;
 
 public partial class LegalNoticePage : AppBaseContentPage

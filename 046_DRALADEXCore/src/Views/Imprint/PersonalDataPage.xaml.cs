@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Imprint;
 
 namespace DRALADEX.Core.Views.Imprint;

@@ -11,6 +11,7 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DRALADEX.Core.Views.NormeVan
 {
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [ExcludeFromCodeCoverage]
     public partial class NormeVanPage : AppBaseContentPage
     {

@@ -1,3 +1,5 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Xaml;
 using DRALADEX.Core.ViewModels.NormeVan;
 
 namespace DRALADEX.Core.Views.NormeVan;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.OnBoarding;
 
 namespace DRALADEX.Core.Views.OnBoarding;

@@ -1,8 +1,10 @@
+using Microsoft.Maui.Controls;
 namespace DRALADEX.Core.Views.Permission;
 
 using DRALADEX.Core.ViewModels.Permission;
 using DRALADEX.Core.Views;
 
+using DRALADEX.Core.ViewModels;
 public partial class PermissionPage : AppBaseContentPage
 {
     /// <summary>

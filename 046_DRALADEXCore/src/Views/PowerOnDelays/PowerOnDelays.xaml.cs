@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Viewmodels;
 

@@ -4,6 +4,7 @@ using Component.RemoteControl.Models;
 using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.ProgramSetup;
 
 public partial class ProgramConfigurationPage

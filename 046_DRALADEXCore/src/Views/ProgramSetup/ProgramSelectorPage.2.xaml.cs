@@ -1,6 +1,8 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 using CommunityToolkit.Mvvm.Messaging;
+using DRALADEX.Core.ViewModels;
 using CancellationTokenSource = System.Threading.CancellationTokenSource;
 
 namespace DRALADEX.Core.Views.ProgramSetup;

@@ -1,6 +1,8 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.ProgramSetup;
 
 public partial class ProgramSelectorPage

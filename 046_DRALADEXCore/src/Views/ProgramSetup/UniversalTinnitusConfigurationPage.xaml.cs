@@ -1,5 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.ProgramSetup;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.ProgramSetup;
 
 /// <summary>

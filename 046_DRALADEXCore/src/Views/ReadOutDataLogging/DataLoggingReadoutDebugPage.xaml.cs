@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ReadOutDataLogging.ViewModels;
 
 namespace DRALADEX.Core.Views.ReadOutDataLogging

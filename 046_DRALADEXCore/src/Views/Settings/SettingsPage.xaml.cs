@@ -1,5 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Settings;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.Settings;
 
 public partial class SettingsPage : AppBaseContentPage

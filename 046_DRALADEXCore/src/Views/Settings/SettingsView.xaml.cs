@@ -5,6 +5,7 @@ using DRALADEX.Core.ViewModels.Settings;
 using WSA.Foundation.Audio.Abstractions;
 using Microsoft.Maui;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.Settings
 {
     public partial class SettingsView : ContentView

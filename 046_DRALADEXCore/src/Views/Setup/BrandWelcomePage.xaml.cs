@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Setup;
 
 namespace DRALADEX.Core.Views.Setup;

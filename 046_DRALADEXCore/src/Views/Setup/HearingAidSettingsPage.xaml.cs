@@ -1,5 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Setup;
 
+using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Views.Setup;
 
 public partial class HearingAidSettingsPage : AppBaseContentPage

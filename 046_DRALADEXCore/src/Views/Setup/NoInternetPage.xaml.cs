@@ -4,6 +4,7 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.Setup
 {       
+    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     public partial class NoInternetPage : AppBaseContentPage
     {
         public NoInternetPage()

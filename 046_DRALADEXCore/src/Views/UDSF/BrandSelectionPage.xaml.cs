@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Essential;
 using FoundationUI.Core.Converter;
 
 namespace DRALADEX.Core.Views.UDSF

@@ -1,4 +1,3 @@
-using FoundationUI.Core.ViewModels;
 using FoundationUI.Core.Views;
 using DRALADEX.Core.ViewModels;
 using Xamarin.Forms;

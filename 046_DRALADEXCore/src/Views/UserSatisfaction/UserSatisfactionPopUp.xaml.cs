@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using Mopups.Pages;
 using DRALADEX.Core.ViewModels.UserStatisficationPopup;
 

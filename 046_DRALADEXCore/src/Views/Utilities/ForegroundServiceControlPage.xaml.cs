@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Utilities;
 
 namespace DRALADEX.Core.Views.Utilities;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using System.Diagnostics.CodeAnalysis;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Utilities;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.PlatformConfiguration.AndroidSpecific;
 using NavigationPage = Microsoft.Maui.Controls.NavigationPage;
 

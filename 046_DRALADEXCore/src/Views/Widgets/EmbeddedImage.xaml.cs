@@ -1,3 +1,6 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
+using Microsoft.Maui;
 namespace DRALADEX.Core.Views.Widgets;
 
 public partial class EmbeddedImage : ContentView

@@ -1,3 +1,5 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
 using System.Windows.Input;
 using DRALADEX.Core.Views.Converters;
 

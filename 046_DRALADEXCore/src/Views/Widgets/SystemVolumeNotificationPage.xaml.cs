@@ -1,7 +1,7 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Core.Interfaces.Views.Utilities;
 using DRALADEX.Core.Services.Managers;
-using DRALADEX.Core.Styles;
 using DRALADEX.Core.ViewModels.Widgets;
 using WSA.Foundation.Audio.Abstractions.Contracts;
 using WSA.Foundation.Locator.Basic;
@@ -24,7 +24,7 @@ public partial class SystemVolumeNotificationPage
         // activity indicator it receives are still null until resolved here.
         ResolveContainerObjects();
 
-        var taskService = BasicLocator.CurrentBasic.CreateInstance<Component.Contracts.ITaskService>();
+        var taskService = BasicLocator.CurrentBasic.CreateInstance<DRALADEX.Core.Services.Utilities.ITaskService>();
         var screenReader = BasicLocator.CurrentBasic.CreateInstance<Microsoft.Maui.Accessibility.ISemanticScreenReader>();
         var localizationService = BasicLocator.CurrentBasic.CreateInstance<Component.Contracts.ILocalizationService>();
 

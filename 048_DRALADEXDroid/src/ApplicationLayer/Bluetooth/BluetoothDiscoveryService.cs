@@ -7,7 +7,7 @@ using Android.Gms.Common;
 using Android.Gms.Common.Apis;
 using Android.OS;
 using Xamarin.Essentials;
-using Component.Branding.Enums;
+using Component.Branding.Abstractions.Enums;
 using Component.Branding.Services;
 using Component.Contracts;
 using Foundation.Core.BusinessLayer.Manager;
@@ -60,6 +60,11 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
         /// for the lifetime of this instance.
         /// </summary>
         public bool UserRequestedNotToAskForLocationPermissionsAgain { get; private set; }
+
+        /// <summary>
+        /// The BLE pairing page turns the reboot notice off while it is shown.
+        /// </summary>
+        public bool ShouldShowRebootHearingSystemNotification { get; set; } = true;
         private bool LocationIsEnabled { get; set; }
 
         public BluetoothDiscoveryService(IGoogleLocationApiClientManager googleLocationApiClientManager, IPlatformUtility platformUtility, INotificationHelper notificationHelper,
@@ -347,9 +352,17 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             _getUserResultTaskCompletionSource?.TrySetResult(e);
         }
 
-        public async Task RequestUserToRebootHearingSystem()
+        /// <summary>
+        /// Shows the reboot notice unless it is turned off; true once the user has confirmed it (or it was not shown).
+        /// </summary>
+        public async Task<bool> RequestUserToRebootHearingSystem()
         {
-            var FeatureStatus = await _brandingService.GetFeatureStatus(Branding.Constant.ToggleFeatureConstantKeys.VibeLogin);
+            if (!ShouldShowRebootHearingSystemNotification)
+            {
+                return true;
+            }
+
+            var FeatureStatus = await _brandingService.GetFeatureStatus(Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.VibeLogin);
 
             // The vibe illustration is used only when the VibeLogin feature is enabled. Any other
             // status uses the default image.
@@ -361,6 +374,8 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             {
                 await _notificationHelper.ShowImageDialog(_localizationService.GetLocalizedString(LocalizationKeys.AndroidBluetoothPageRebootHi), IconNameForShowImageDialog);
             }
+
+            return true;
         }
 
         private void TrackGooglePlayServicesEvent(bool googlePlayServiceAvailable)

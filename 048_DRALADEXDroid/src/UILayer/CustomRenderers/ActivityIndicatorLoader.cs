@@ -22,7 +22,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         private Dialog _dialog;
         private bool _isDialogDisplayed;
         private bool _isInitialized;
-        private ContentPage _loadingIndicatorPage;
+        private object _loadingIndicatorPage;
         private View _nativeView;
         private string _activityIndicatorMessage = "";
 
@@ -30,14 +30,13 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
 
         public void InitializePage(object page, string message)
         {
-            // Direct cast: a non-null page that is not a ContentPage throws. A null page falls
-            // back to ShowLoadingView, which builds an ActivityIndicatorPage.
-            _loadingIndicatorPage = (ContentPage)page;
+            // A null page falls back to ShowLoadingView, which builds an ActivityIndicatorPage.
+            _loadingIndicatorPage = page;
             if (_loadingIndicatorPage != null)
             {
-                if (_loadingIndicatorPage is ActivityIndicatorPage)
+                if (_loadingIndicatorPage is ActivityIndicatorPage activityIndicatorPage)
                 {
-                    ((ActivityIndicatorPage)_loadingIndicatorPage).SetActivityIndicatorTitle(message);
+                    activityIndicatorPage.SetActivityIndicatorTitle(message);
                     _activityIndicatorMessage = message;
                 }
                 CreateCustomDialog(_loadingIndicatorPage);
@@ -48,32 +47,38 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             }
         }
 
-        public void InitializePage(object page, string title, string message, string header)
+        public void InitializePage(object page, string title, string message, string header, string minimumVolumeMessage)
         {
-            var content = (ContentPage)page;
             // Cleared so that a later ShowLoadingView with a non-empty message builds a loading
             // page instead of reusing this dialog.
             _activityIndicatorMessage = "";
-            if (content != null)
+            // The volume page shows its texts through its view model.
+            if (page is SystemVolumeNotificationPage { BindingContext: SystemVolumeNotificationViewModel viewModel })
             {
-                if (content is SystemVolumeNotificationPage)
-                {
-                    ((SystemVolumeNotificationPage)content).SetSystemVolumeTitle(title);
-                    ((SystemVolumeNotificationPage)content).SetSystemVolumeMessage(message);
-                    ((SystemVolumeNotificationPage)content).SetSystemVolumeHeader(header);
-                    CreateCustomDialog(content);
-                }
+                viewModel.SetSystemVolumeTitle(title);
+                viewModel.SetSystemVolumeMessage(message);
+                viewModel.SystemVolumeSubHeader = header;
+                viewModel.SetMinimumVolumeMessage(minimumVolumeMessage);
+                CreateCustomDialog(page);
             }
         }
 
-        private void CreateCustomDialog(ContentPage contentPage)
+        private void CreateCustomDialog(object page)
         {
-            // The page is never pushed through navigation, so its parent and bounds are set here
-            // before its renderer is created.
-            contentPage.Parent = Application.Current.MainPage;
-            contentPage.Layout(new Rectangle(0, 0, Application.Current.MainPage.Width, Application.Current.MainPage.Height));
-            IVisualElementRenderer renderer = contentPage.GetOrCreateRenderer();
-            _nativeView = renderer.View;
+            // A Forms page is never pushed through navigation, so its parent and bounds are set here
+            // before its renderer is created. The pages of the loading and volume notices are MAUI pages,
+            // which have no Forms renderer: their dialog is shown without a native view.
+            if (page is ContentPage contentPage)
+            {
+                contentPage.Parent = Application.Current.MainPage;
+                contentPage.Layout(new Rectangle(0, 0, Application.Current.MainPage.Width, Application.Current.MainPage.Height));
+                IVisualElementRenderer renderer = contentPage.GetOrCreateRenderer();
+                _nativeView = renderer.View;
+            }
+            else
+            {
+                _nativeView = null;
+            }
             // Requires RTApplication._currentActivity to be set. A new Dialog replaces _dialog on
             // every call.
             _dialog = new Dialog(RTApplication._currentActivity);
@@ -142,9 +147,9 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
                 // An empty message leaves the previous title in place.
                 if (!string.IsNullOrEmpty(message))
                 {
-                    if (_loadingIndicatorPage is ActivityIndicatorPage)
+                    if (_loadingIndicatorPage is ActivityIndicatorPage activityIndicatorPage)
                     {
-                        ((ActivityIndicatorPage)_loadingIndicatorPage).SetActivityIndicatorTitle(message);
+                        activityIndicatorPage.SetActivityIndicatorTitle(message);
                     }
                 }
             }

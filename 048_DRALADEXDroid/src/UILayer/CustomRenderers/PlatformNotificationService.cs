@@ -64,7 +64,7 @@ public class PlatformNotificationService : IPlatformNotificationService
         });
     }
 
-    public void ShowDialogBox(string title, string message, string accept, string cancel = "", Action? acceptCallback = null)
+    public void ShowDialogBox(string title, string message, string accept, string cancel = "", Action? acceptCallback = null, Action? declineCallBack = null)
     {
         // Title, message and accept text are all required; a missing one makes the call return
         // silently with no dialog.
@@ -101,6 +101,7 @@ public class PlatformNotificationService : IPlatformNotificationService
                 else
                 {
                     Log.Message("SetNegativeButton");
+                    declineCallBack?.Invoke();
                 }
             });
 

@@ -18,25 +18,23 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         {
             _colors = colors;
         }
-        public void ShowSnackBarMessage(string message, Xamarin.Forms.Color textColor = new Xamarin.Forms.Color(), Xamarin.Forms.Color backgroundColor = new Xamarin.Forms.Color())
+        public void ShowSnackBarMessage(string message, Microsoft.Maui.Graphics.Color textColor = null, Microsoft.Maui.Graphics.Color backgroundColor = null)
         {
             Activity activity = Xamarin.Essentials.Platform.CurrentActivity;
             // Anchored on the activity's content root. A null current activity throws here.
             View view = activity.FindViewById(Android.Resource.Id.Content);
             var snackbar = Snackbar.Make(view, message, Snackbar.LengthLong);
-            // The parameterless Color means "not supplied" and falls back to the theme colours. A
-            // caller who passes that exact value also gets the theme colour.
-            var color = backgroundColor == new Xamarin.Forms.Color()
-                ? _colors.PrimaryBackgroundControlsColor.ToAndroid()
-                : backgroundColor.ToAndroid();
+            // A colour not supplied falls back to the theme colours.
+            var color = ToAndroid(backgroundColor ?? _colors.PrimaryBackgroundControlsColor);
             snackbar.View.SetBackgroundColor(color);
             var snackbarView = snackbar.View;
             // snackbar_text is the Material Snackbar's message TextView.
             var textView = (TextView)snackbarView.FindViewById(Resource.Id.snackbar_text);
-            textView.SetTextColor(textColor == new Xamarin.Forms.Color()
-                ? _colors.PrimaryContentTextColor.ToAndroid()
-                : textColor.ToAndroid());
+            textView.SetTextColor(ToAndroid(textColor ?? _colors.PrimaryContentTextColor));
             snackbar.Show();
         }
+
+        private static Android.Graphics.Color ToAndroid(Microsoft.Maui.Graphics.Color color) =>
+            new Xamarin.Forms.Color(color.Red, color.Green, color.Blue, color.Alpha).ToAndroid();
     }
 }

@@ -11,6 +11,11 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private ProgramId _programId;
 
+        /// <summary>
+        /// The program given by its slot number.
+        /// </summary>
+        public GetBabyBoomerAvailableHiCommandBuilder ForProgram(DataStructures.EnumProgramId value) => ForProgram((ProgramId)value);
+
         public GetBabyBoomerAvailableHiCommandBuilder ForProgram(ProgramId value)
         {
             _programId = value;

@@ -1,3 +1,4 @@
+using Foundation.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 
@@ -16,6 +17,11 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
             _program = value;
             return this;
         }
+
+        /// <summary>
+        /// The program given by its slot number.
+        /// </summary>
+        public GetTinnitusNoisePresetHiCommandBuilder ForProgram(DataStructures.EnumProgramId value) => ForProgram(new Program { Id = (ProgramId)value });
 
         public GetTinnitusNoisePresetHiCommand Build() =>
             HasHearingAids

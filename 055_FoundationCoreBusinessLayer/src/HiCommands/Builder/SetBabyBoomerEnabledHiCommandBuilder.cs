@@ -11,6 +11,23 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private BabyBoomerMode _babyBoomerMode;
 
+        /// <summary>
+        /// The enable value as the raw number the hearing aid stores.
+        /// </summary>
+        public SetBabyBoomerEnabledHiCommandBuilder WithBabyBoomerEnableValue(DataStructures.BabyBoomerEnable value) => WithBabyBoomerEnableValue((BabyBoomerMode)(int)value);
+
+        /// <summary>
+        /// The app's baby boomer setting; it has no mask mode.
+        /// </summary>
+        public SetBabyBoomerEnabledHiCommandBuilder WithBabyBoomerEnableValue(BabyBoomer value) =>
+            WithBabyBoomerEnableValue(value switch
+            {
+                BabyBoomer.Off => BabyBoomerMode.Off,
+                BabyBoomer.Boost => BabyBoomerMode.Boost,
+                BabyBoomer.Relax => BabyBoomerMode.Relax,
+                _ => throw new System.ArgumentOutOfRangeException(nameof(value), value, null)
+            });
+
         public SetBabyBoomerEnabledHiCommandBuilder WithBabyBoomerEnableValue(BabyBoomerMode value)
         {
             _babyBoomerMode = value;

@@ -10,6 +10,10 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private bool _enabledState;
 
+        public SetCbfsEnableHiCommandBuilder Enable() => WithEnabledState(true);
+
+        public SetCbfsEnableHiCommandBuilder Disable() => WithEnabledState(false);
+
         public SetCbfsEnableHiCommandBuilder WithEnabledState(bool value)
         {
             _enabledState = value;

@@ -10,6 +10,10 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
     {
         private bool _settingsChanged;
 
+        public SetDigitalAssistantSettingsChangedHiCommandBuilder SettingsHaveChanged() => WithSettingsChanged(true);
+
+        public SetDigitalAssistantSettingsChangedHiCommandBuilder SettingsHaveNotChanged() => WithSettingsChanged(false);
+
         public SetDigitalAssistantSettingsChangedHiCommandBuilder WithSettingsChanged(bool value)
         {
             _settingsChanged = value;

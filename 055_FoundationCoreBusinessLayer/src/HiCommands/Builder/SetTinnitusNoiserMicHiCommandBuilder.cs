@@ -1,3 +1,4 @@
+using Foundation.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 
@@ -17,6 +18,15 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
             _program = value;
             return this;
         }
+
+        /// <summary>
+        /// The program given by its slot number.
+        /// </summary>
+        public SetTinnitusNoiserMicHiCommandBuilder ForProgram(DataStructures.EnumProgramId value) => ForProgram(new Program { Id = (ProgramId)value });
+
+        public SetTinnitusNoiserMicHiCommandBuilder Activate() => WithAvailability(true);
+
+        public SetTinnitusNoiserMicHiCommandBuilder Deactivate() => WithAvailability(false);
 
         public SetTinnitusNoiserMicHiCommandBuilder WithAvailability(bool value)
         {

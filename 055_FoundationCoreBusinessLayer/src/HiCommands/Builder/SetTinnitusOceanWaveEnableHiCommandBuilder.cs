@@ -1,3 +1,4 @@
+using Foundation.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
 
@@ -17,6 +18,15 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
             _program = value;
             return this;
         }
+
+        /// <summary>
+        /// The program given by its slot number.
+        /// </summary>
+        public SetTinnitusOceanWaveEnableHiCommandBuilder ForProgram(DataStructures.EnumProgramId value) => ForProgram(new Program { Id = (ProgramId)value });
+
+        public SetTinnitusOceanWaveEnableHiCommandBuilder Activate() => WithAvailability(true);
+
+        public SetTinnitusOceanWaveEnableHiCommandBuilder Deactivate() => WithAvailability(false);
 
         public SetTinnitusOceanWaveEnableHiCommandBuilder WithAvailability(bool value)
         {

@@ -1,3 +1,4 @@
+using Foundation.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.Tinnitus;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
@@ -18,6 +19,11 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
             _program = value;
             return this;
         }
+
+        /// <summary>
+        /// The program given by its slot number.
+        /// </summary>
+        public SetTinnitusOceanWaveSettingHiCommandBuilder ForProgram(DataStructures.EnumProgramId value) => ForProgram(new Program { Id = (ProgramId)value });
 
         public SetTinnitusOceanWaveSettingHiCommandBuilder WithOceanWaveSetting(TinnitusOceanWaveSetting value)
         {

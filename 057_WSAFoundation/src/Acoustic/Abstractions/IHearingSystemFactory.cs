@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Threading.Tasks;
+using WSA.Foundation.Acoustic.Abstractions.Models;
 using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace WSA.Foundation.Acoustic.Abstractions
@@ -22,5 +23,10 @@ namespace WSA.Foundation.Acoustic.Abstractions
         /// The stored hearing system with these hearing aids.
         /// </summary>
         Task<IHearingSystem> LoadAsync(IDictionary<Side, Guid> hearingAids, CancellationToken cancellationToken = default);
+
+        /// <summary>
+        /// A new acoustic hearing system of the hearing aids acoustic pairing found, by side.
+        /// </summary>
+        Task<IHearingSystem> CreateAsync(IDictionary<Side, AcousticDeviceInformation> hearingAids, CancellationToken cancellationToken = default);
     }
 }

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using Component.Contracts;
+using Component.Contracts.Models;
 
 namespace Component.Core.Navigation
 {

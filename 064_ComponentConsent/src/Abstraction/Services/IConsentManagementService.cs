@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using Component.Contracts;
+using Component.Contracts.Models;
 
 namespace Component.Consent.Abstraction.Services
 {

@@ -36,9 +36,14 @@ namespace Android.OS
         }
     }
 
-    /// <summary>Saved state passed to lifecycle callbacks; the app's code only hands it along.</summary>
+    /// <summary>Saved state passed to lifecycle callbacks, and a notification's extras: values by key.</summary>
     public class Bundle : Java.Lang.Object
     {
+        private readonly System.Collections.Generic.Dictionary<string, string> _strings = new System.Collections.Generic.Dictionary<string, string>();
+
+        public void PutString(string key, string value) => _strings[key] = value;
+
+        public string GetString(string key) => _strings.TryGetValue(key, out var value) ? value : null;
     }
 
     /// <summary>The app's main thread: one loop thread that runs posted work in order.</summary>

@@ -8,7 +8,6 @@ using BleWrapper.Core.Internals.Manager.BatteryManager;
 using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
-using Foundation.Core.BusinessLayer.Extensions;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Models;

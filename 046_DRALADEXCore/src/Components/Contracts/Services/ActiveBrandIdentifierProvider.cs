@@ -1,6 +1,7 @@
 using Component.ADB2CAuthorization;
 using Component.ADB2CAuthorization.Model;
 using DRALADEX.Core.EnumTypes;
+using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.Services.DBManager;
 
 namespace DRALADEX.Core.Components.Contracts.Services

@@ -57,7 +57,7 @@ public class AlertServiceAdapter : IAlertService
         return _notificationHelper.ShowInputAlert(
             message: message,
             title: title,
-            cancelText: cancelText,
-            callback: callBack);
+            buttonText: cancelText,
+            inputCallback: callBack);
     }
 }

@@ -1,5 +1,4 @@
 using BleWrapper.Core.Contracts;
-using BleWrapper.Core.DataStructures.Type;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.Logger;
@@ -92,7 +91,7 @@ namespace DRALADEX.Core.Services.DBManager.Migration
                 VcLimitIndicatorEnabled = configFile.VcLimitInd,
                 VolumeControlDecoupled = configFile.VcDecoupled,
                 TinnitusVolumeControlDecoupled = configFile.TinnitusDecoupled,
-                HiCrosType = configFile.HiType
+                HiCrosType = configFile.HiType.ToFoundationHiCrosType()
             };
 
             // Programs are added in config-file order. UpdateTinnitusValueInProgramList relies on
@@ -419,7 +418,7 @@ namespace DRALADEX.Core.Services.DBManager.Migration
             configFile.VcLimitInd = configuration.VcLimitIndicatorEnabled;
             configFile.VcDecoupled = configuration.VolumeControlDecoupled;
             configFile.TinnitusDecoupled = configuration.TinnitusVolumeControlDecoupled;
-            configFile.HiType = configuration.HiCrosType;
+            configFile.HiType = configuration.HiCrosType.ToHiCrosType();
         }
 
         /**

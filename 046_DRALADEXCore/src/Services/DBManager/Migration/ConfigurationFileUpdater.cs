@@ -46,7 +46,7 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
         if (arcHearingSystem.HasSide(Side.Left) || (arcHearingSystem.Sides.Count() == 2 && rtConfigFile.ProgramList.Any()))
         {
             foundationConfiguration.AcousticAddressLeft =
-                    (await arcHearingSystem.Acoustic().GetAsync(Side.Left, cancellationToken)).Address;
+                    (byte)(await arcHearingSystem.Acoustic().GetAsync(Side.Left, cancellationToken)).Address;
             foundationConfiguration.RfAddressLeft = arcHearingSystem.DeviceInformation().GetGuid(Side.Left).ToString();
             // The first program read from the master side gives the ProgramId used for both sides'
             // IntelliZoom and Slnf queries. So per-side feature flags reflect that program only.
@@ -58,7 +58,7 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
         if (arcHearingSystem.HasSide(Side.Right) || (arcHearingSystem.Sides.Count() == 2 && rtConfigFile.ProgramList.Any()))
         {
             foundationConfiguration.AcousticAddressRight =
-                    (await arcHearingSystem.Acoustic().GetAsync(Side.Right, cancellationToken)).Address;
+                    (byte)(await arcHearingSystem.Acoustic().GetAsync(Side.Right, cancellationToken)).Address;
             foundationConfiguration.RfAddressRight = arcHearingSystem.DeviceInformation().GetGuid(Side.Right).ToString();
             await SetConfigFileForArcHearing(Side.Right, rtConfigFile, arcHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
         }
@@ -78,7 +78,7 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
         if (bleHearingSystem.HasSide(Side.Left) && rtConfigFile.ProgramList.Any())
         {
             foundationConfiguration.AcousticAddressLeft =
-                    (await bleHearingSystem.AcousticAddress().GetAsync(Side.Left, cancellationToken)).Address;
+                    (byte)(await bleHearingSystem.AcousticAddress().GetAsync(Side.Left, cancellationToken)).Address;
             foundationConfiguration.RfAddressLeft = bleHearingSystem.DiscoveryInformation().GetGuid(Side.Left).ToString();
             await SetConfigFileForBleHearing(Side.Left, rtConfigFile, bleHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
         }
@@ -86,7 +86,7 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
         if (bleHearingSystem.HasSide(Side.Right) && rtConfigFile.ProgramList.Any())
         {
             foundationConfiguration.AcousticAddressRight =
-                    (await bleHearingSystem.AcousticAddress().GetAsync(Side.Right, cancellationToken)).Address;
+                    (byte)(await bleHearingSystem.AcousticAddress().GetAsync(Side.Right, cancellationToken)).Address;
             foundationConfiguration.RfAddressRight = bleHearingSystem.DiscoveryInformation().GetGuid(Side.Right).ToString();
             await SetConfigFileForBleHearing(Side.Right, rtConfigFile, bleHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
         }

@@ -1,3 +1,5 @@
+using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.EnumTypes;
@@ -138,7 +140,7 @@ namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
             // visible.
             _uiThreadProvider.ExecuteOnUiThread(() =>
             {
-                if (_nativeActivityIndicator.isDialogActive())
+                if (_nativeActivityIndicator.IsDialogActive())
                 {
                     _nativeActivityIndicator.DismissLoadingView();
                 }
@@ -290,7 +292,7 @@ namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
             // The page is popped without awaiting and a loading view is shown again while the
             // migration continues.
             _navigationServiceManager.PopAsync();
-            if (!_nativeActivityIndicator.isDialogActive())
+            if (!_nativeActivityIndicator.IsDialogActive())
             {
                 _nativeActivityIndicator.ShowLoadingView(_textService.UpdateText(AppResources.Language_PleaseWait), false);
             }

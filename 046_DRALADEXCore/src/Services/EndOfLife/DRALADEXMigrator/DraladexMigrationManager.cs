@@ -1,3 +1,5 @@
+using Foundation.Core.BusinessLayer.Configuration;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using System.Threading.Tasks;
 
 using Foundation.Core.LegacyTypes;

@@ -1,3 +1,5 @@
+using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using System;
 using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.Locator;

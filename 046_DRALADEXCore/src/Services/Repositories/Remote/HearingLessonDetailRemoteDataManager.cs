@@ -1,4 +1,3 @@
-using Foundation.Core.BusinessLayer.ApiClientManager;
 using Foundation.Core.BusinessLayer.HttpManager;
 using DRALADEX.Core.LogCorrelation;
 using DRALADEX.Core.Models.HearingLesson;

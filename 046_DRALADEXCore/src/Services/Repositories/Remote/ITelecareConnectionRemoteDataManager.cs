@@ -30,6 +30,11 @@ namespace DRALADEX.Core.Services.Repositories.Remote
         /// <param name="userData">The telecare userdata that should be used as body for the initial connection request to the authentication server.</param>
         /// <returns>The web connection response.</returns>
         Task<TelecareConnectionResponseWrapper> Reconnect(UserData userData);
+
+        /// <summary>
+        /// Logs in with the telecare credentials of a migrated app.
+        /// </summary>
+        Task<TelecareConnectionResponseWrapper> MigrationConnect(DRALADEX.Core.Services.EndOfLife.Model.TelecareMigrationData telecareMigrationData);
         
         /// <summary>
         /// Sends a telecare connection request to the authentication server and returns the response

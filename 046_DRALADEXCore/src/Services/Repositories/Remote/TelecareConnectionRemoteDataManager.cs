@@ -110,6 +110,26 @@ namespace DRALADEX.Core.Services.Repositories.Remote
             return telecareConnectionResponseWrapper;
         }
 
+        public async Task<TelecareConnectionResponseWrapper> MigrationConnect(DRALADEX.Core.Services.EndOfLife.Model.TelecareMigrationData telecareMigrationData)
+        {
+            var request = new RequestBuilder<DRALADEX.Core.Services.EndOfLife.Model.TelecareMigrationData>()
+                .WithUrl(_backendUrlService.TelecareMigrationConnectionUrl)
+                .WithContentType(_contentType)
+                .WithModel(telecareMigrationData)
+                .WithHeaders(_correlationService.GetCorrelationHeader("TelecareMigration"))
+                .Build();
+
+            var response = await _httpManager.PostAsync<ConnectionResponse, DRALADEX.Core.Services.EndOfLife.Model.TelecareMigrationData>(request);
+            var telecareConnectionResponseWrapper = new TelecareConnectionResponseWrapper(null, response.ResultState, response.Message);
+
+            if (telecareConnectionResponseWrapper.ResultState == HttpOperationResultState.Success)
+            {
+                telecareConnectionResponseWrapper.ConnectionResponse = response.Content;
+            }
+
+            return telecareConnectionResponseWrapper;
+        }
+
         [Obsolete]
         public async Task<TelecareConnectionResponseWrapper> Update(UpdateData updateData)
         {

@@ -95,7 +95,7 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                 // screen is left as it is.
                 if (!isRequestFromConsentSwitch)
                 {
-                    await _configurationService.SetConfiguration<bool?>(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
+                    await _configurationService.SetConfiguration<bool?>(Component.Telecare.Connection.ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
                 }
                 _userInterfaceService.SetHomePageAsRootPage();
             }

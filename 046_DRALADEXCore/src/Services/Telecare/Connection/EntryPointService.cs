@@ -71,7 +71,7 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                     // before the loader is dismissed.
                     await _digitalAssistantClientAdapter.SyncDAGuidWithTelacare();
                     _userInterfaceService.DismissLoadingView();
-                    await _configurationService.SetConfiguration<bool?>(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
+                    await _configurationService.SetConfiguration<bool?>(Component.Telecare.Connection.ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
                     // After a new connection the onboarding screens are marked as not yet shown.
                     await _configurationService.SetConfiguration(ConfigurationKeys.IsOnBoardingScreensShown, false).ConfigureAwait(false);
                     await _userInterfaceService.SetHomePageAsRootPage();

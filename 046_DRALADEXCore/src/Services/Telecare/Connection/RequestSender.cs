@@ -70,7 +70,7 @@ public abstract class RequestSender<TRequest>
 
             // Only 200 counts as success; any other status, including other 2xx codes, shows an
             // error dialog and returns a wrapper with null content.
-            if (response.ResultState != 200)
+            if ((int)response.ResultState != 200)
             {
                 return HandleUnsuccessfulHttpResponseForPost(response, connectionWayName);
             }
@@ -112,7 +112,7 @@ public abstract class RequestSender<TRequest>
 
         var response = await _httpManager.PostAsync<ConnectionResponse, RefreshData>(request);
 
-        if (response.ResultState != 200)
+        if ((int)response.ResultState != 200)
         {
             return HandleUnsuccessfulHttpResponseForPost(response, connectionWayName);
         }
@@ -142,7 +142,7 @@ public abstract class RequestSender<TRequest>
 
         var response = await _httpManager.PostAsync<ConnectionResponse, UserData>(request);
 
-        if (response.ResultState != 200)
+        if ((int)response.ResultState != 200)
         {
             return HandleUnsuccessfulHttpResponseForPost(response, connectionWayName);
         }
@@ -173,7 +173,7 @@ public abstract class RequestSender<TRequest>
 
         var response = await _httpManager.PatchAsync(request);
 
-        if (response.ResultState != 200)
+        if ((int)response.ResultState != 200)
         {
             return HandleUnsuccessfulHttpResponseForPatch(response, connectionWayName);
         }

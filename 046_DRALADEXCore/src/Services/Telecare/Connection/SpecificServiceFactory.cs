@@ -30,11 +30,11 @@ public class SpecificServiceFactory : ISpecificServiceFactory
 
     public IConnectionWaySpecificStrategy CreateService(TelecareConnectionWay way)
     {
-        // Any way other than ViaWebCode, including values added later, falls back to the
+        // Any way other than ViaCode (the web code), including values added later, falls back to the
         // serial-number strategy.
         return way switch
         {
-            TelecareConnectionWay.ViaWebCode => _webCodeStrategy ??= new WebCodeStrategy(_requestDataService, _logger),
+            TelecareConnectionWay.ViaCode => _webCodeStrategy ??= new WebCodeStrategy(_requestDataService, _logger),
             _ => _serialNumberStrategy ??=
                 new SerialNumberStrategy(_requestDataService, _deviceInformationManager, _logger)
         };

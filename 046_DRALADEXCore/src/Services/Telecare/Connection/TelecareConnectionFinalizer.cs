@@ -1,6 +1,7 @@
 using System.ComponentModel;
 using Component.Contracts;
 using Component.Contracts.Models;
+using PairingType = Component.Contracts.Models.PairingType;
 using Component.DigitalAssistant.Interfaces;
 using Component.Telecare.Connection;
 using Component.Telecare.Connection.Contracts;

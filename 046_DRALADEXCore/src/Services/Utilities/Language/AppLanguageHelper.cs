@@ -1,3 +1,5 @@
+using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
+using IAlertService = DRALADEX.Core.ViewModels.Widgets.IAlertService;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Threading.Tasks;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.PairingManager;
@@ -9,24 +11,24 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
     public class HIActiveProgramInfoOperationTime : IHIOperationTime, INotificationsObserver
     {
         private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
-        private readonly List<Action<Dictionary<EarSide, int>>> _updateCallbackList;
+        private readonly List<Action<ConcurrentDictionary<EarSide, int>>> _updateCallbackList;
 
         public HIActiveProgramInfoOperationTime(ISelectedHearingSystemProvider selectedHearingSystemProvider)
         {
             _selectedHearingSystemProvider = selectedHearingSystemProvider;
-            _updateCallbackList = new List<Action<Dictionary<EarSide, int>>>();
+            _updateCallbackList = new List<Action<ConcurrentDictionary<EarSide, int>>>();
         }
 
-        public Dictionary<EarSide, int> GetOperationTime()
+        public Task<ConcurrentDictionary<EarSide, int>> GetOperationTime()
         {
             var ActiveInfos = new ActiveInfos();
             ActiveInfos.Left = _selectedHearingSystemProvider.Left?.ActiveProgramInformation;
             ActiveInfos.Right = _selectedHearingSystemProvider.Right?.ActiveProgramInformation;
 
-            return GetOperationTimeDictionary(ActiveInfos);
+            return Task.FromResult(GetOperationTimeDictionary(ActiveInfos));
         }
 
-        public void AddObserver(Action<Dictionary<EarSide, int>> updateCallback)
+        public void AddObserver(Action<ConcurrentDictionary<EarSide, int>> updateCallback)
         {
             // The same delegate is registered only once, so it is never called twice per update.
             if (!_updateCallbackList.Contains(updateCallback))
@@ -35,7 +37,7 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
             }
         }
 
-        public void RemoveObserver(Action<Dictionary<EarSide, int>> updateCallback)
+        public void RemoveObserver(Action<ConcurrentDictionary<EarSide, int>> updateCallback)
         {
             _updateCallbackList.Remove(updateCallback);
         }
@@ -44,22 +46,22 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
         /// A side is added only when its operation time has a value, so the result may hold one
         /// side, both, or be empty.
         /// </summary>
-        private Dictionary<EarSide, int> GetOperationTimeDictionary(ActiveInfos activeProgramInfo)
+        private ConcurrentDictionary<EarSide, int> GetOperationTimeDictionary(ActiveInfos activeProgramInfo)
         {
-            var activeOperationTime = new Dictionary<EarSide, int>();
+            var activeOperationTime = new ConcurrentDictionary<EarSide, int>();
 
             int operationTimeValue;
             if(activeProgramInfo.Right?.OperationTime?.OperationTimeValue != null)
             {
                 // The cast to int assumes the value fits in that range.
                 operationTimeValue = (int)activeProgramInfo.Right.OperationTime.OperationTimeValue;
-                activeOperationTime.Add(EarSide.Right, operationTimeValue);
+                activeOperationTime.TryAdd(EarSide.Right, operationTimeValue);
             }
 
             if(activeProgramInfo.Left?.OperationTime?.OperationTimeValue != null)
             {
                 operationTimeValue = (int)activeProgramInfo.Left.OperationTime.OperationTimeValue;
-                activeOperationTime.Add(EarSide.Left, operationTimeValue);
+                activeOperationTime.TryAdd(EarSide.Left, operationTimeValue);
             }
 
             return activeOperationTime;
@@ -67,11 +69,11 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
 
         public void ActiveProgramInfoReceived(ActiveInfos activeInfos)
         {
-            Dictionary<EarSide, int> updatedActiveOperationTime = GetOperationTimeDictionary(activeInfos);
+            ConcurrentDictionary<EarSide, int> updatedActiveOperationTime = GetOperationTimeDictionary(activeInfos);
 
             // Callbacks run synchronously on the thread that delivered the notification, and every
             // one receives the same dictionary instance.
-            foreach (Action<Dictionary<EarSide, int>> updateCallback in _updateCallbackList)
+            foreach (Action<ConcurrentDictionary<EarSide, int>> updateCallback in _updateCallbackList)
             {
                 updateCallback?.Invoke(updatedActiveOperationTime);
             }

@@ -7,6 +7,7 @@ using WSA.Foundation.Logger;
 
 using System.Collections.Concurrent;
 using EarSide = DRALADEX.Core.EnumTypes.EarSide;
+using ConnectionStatus = BleWrapper.Core.Models.ConnectionStatus;
 
 namespace DRALADEX.Core.Services.WearingTime.HIOperationTime;
 
@@ -45,7 +46,10 @@ public class OperationTimeReadService : IOperationTimeReadService
             // no reading.
             if (bleHearingSystem?.DeviceState()?.GetConnectionStatus(side) is ConnectionStatus.Connected && bleHearingSystem?.OperationTimer() is not null)
             {
-                return await bleHearingSystem.OperationTimer().GetAsync(side, cancellationToken);
+                // The hearing aid counts its operation time in 10-minute segments, as the active
+                // program information reports it.
+                var operationTime = await bleHearingSystem.OperationTimer().GetAsync(side, cancellationToken);
+                return (uint)(operationTime.TotalMinutes / 10);
             }
         }
         catch (Exception exception)

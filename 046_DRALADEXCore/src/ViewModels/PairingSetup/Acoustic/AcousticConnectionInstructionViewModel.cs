@@ -28,6 +28,9 @@ using Brand = WSA.Foundation.Shared.Abstractions.Models.Brand;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
 {
+    using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+    using PairingType = Component.Contracts.Models.PairingType;
+
     public class AcousticConnectionInstructionViewModel : BaseViewModel
     {
         private IHearingSystem _arcHearingSystem;

@@ -6,6 +6,7 @@ using CommunityToolkit.Mvvm.Input;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Localization;
+using Component.HearingAsAService.Services;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE;
 

@@ -19,9 +19,12 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
 using Foundation.Core.Ui.Navigation;
+using ITimer = DRALADEX.Core.Helpers.ITimer;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
 {
+    using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+
     public class BLEPairingViewModel : BaseViewModel, IDisposable
     {
         #region Constants

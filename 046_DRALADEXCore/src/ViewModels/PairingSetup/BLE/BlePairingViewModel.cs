@@ -1,5 +1,4 @@
 using WSA.Foundation.Bluetooth.Abstractions;
-using WSA.Foundation.Bluetooth.Abstractions.Incubating;
 using WSA.Foundation.Shared.Abstractions.Models;
 using WSA.Foundation.Logger;
 

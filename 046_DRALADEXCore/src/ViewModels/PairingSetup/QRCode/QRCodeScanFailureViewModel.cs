@@ -1,7 +1,12 @@
 using DRALADEX.Core.Interfaces.Services.Managers;
+using Component.Command;
+using Component.Contracts;
+using Component.Contracts.Commands;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.QRCode
 {
+    using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+
     /// <summary>
     /// Shown when a scanned QR code cannot be read or processed.
     /// </summary>

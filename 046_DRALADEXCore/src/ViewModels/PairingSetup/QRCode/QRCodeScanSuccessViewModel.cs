@@ -1,3 +1,9 @@
+using System.Threading.Tasks;
+using Component.Command;
+using Component.Contracts;
+using Component.Contracts.Commands;
+using DRALADEX.Navigation.Contracts;
+
 namespace DRALADEX.Core.ViewModels.PairingSetup.QRCode
 {
     /// <summary>

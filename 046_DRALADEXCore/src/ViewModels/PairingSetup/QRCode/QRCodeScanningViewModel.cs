@@ -4,8 +4,18 @@ using DRALADEX.Core.Services.Utilities.TaskResult;
 using WSA.Foundation.QrCode.Contracts;
 using WSA.Foundation.Shared.Abstractions.Models;
 using Foundation.Core.Ui.MVVM;
+using Component.Contracts;
+using CommunityToolkit.Mvvm.ComponentModel;
+using DRALADEX.Navigation.Contracts;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Utilities;
+using Component.Core.Navigation;
+using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.QRCode;
+
+using PairingType = Component.Contracts.Models.PairingType;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 
 public partial class QRCodeScanningViewModel : BaseViewModel
 {

@@ -21,6 +21,9 @@ using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
 {
+    using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+    using PairingType = Component.Contracts.Models.PairingType;
+
     public sealed class TelecareConsentViewModel : BaseViewModel
     {
         private readonly AppStatus _appStatus;

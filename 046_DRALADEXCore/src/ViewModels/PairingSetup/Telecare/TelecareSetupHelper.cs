@@ -4,7 +4,16 @@ using DRALADEX.Core.Models;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.Utilities;
 using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
+using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Local;
+using DRALADEX.Core.Services.PairingManager;
+using DRALADEX.Core.Services.Repositories.Local;
+using DRALADEX.Core.Services.WearingTime;
 namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare;
+
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+using PairingType = Component.Contracts.Models.PairingType;
 
 /// <summary>
 /// Clears and applies the remote-care data kept on the device.

@@ -15,6 +15,7 @@ using DRALADEX.Core.Services.Utilities.Language;
 using DRALADEX.Core.Views.Utilities;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
+using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels.Settings.AppSettings
 {

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.PairingSetup.Acoustic;
 using Microsoft.Maui.Controls.PlatformConfiguration;
 using Microsoft.Maui.Controls.PlatformConfiguration.iOSSpecific;

@@ -1,3 +1,5 @@
+using Microsoft.Maui;
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 
 namespace DRALADEX.Core.Views.PairingSetup.BLE;

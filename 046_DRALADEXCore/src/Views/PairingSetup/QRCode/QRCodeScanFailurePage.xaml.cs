@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.PairingSetup.QRCode;
 
 namespace DRALADEX.Core.Views.PairingSetup.QRCode;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using Component.Benchmark;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.ViewModels.PairingSetup.QRCode;

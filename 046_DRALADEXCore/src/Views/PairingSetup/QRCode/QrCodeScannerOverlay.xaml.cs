@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Services.Localization;
 
 namespace DRALADEX.Core.Views.PairingSetup.QRCode;

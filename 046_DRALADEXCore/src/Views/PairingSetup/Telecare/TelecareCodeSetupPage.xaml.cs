@@ -1,6 +1,6 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Interfaces.Native;
-using WSA.Foundation.Logger.Interfaces;
 
 namespace DRALADEX.Core.Views.PairingSetup.Telecare;
 

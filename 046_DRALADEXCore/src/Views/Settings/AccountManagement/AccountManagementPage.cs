@@ -1,3 +1,6 @@
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Graphics;
+using Microsoft.Maui;
 using DRALADEX.Core.Services.Localization;
 
 namespace DRALADEX.Core.Views.Settings.AccountManagement;

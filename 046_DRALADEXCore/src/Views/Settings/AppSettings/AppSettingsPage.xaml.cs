@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.ViewModels.Settings.AppSettings;
 using DRALADEX.Core.Views.Behaviors;

@@ -1,3 +1,4 @@
+using Microsoft.Maui.Controls;
 using DRALADEX.Core.ViewModels.Settings.Version;
 
 namespace DRALADEX.Core.Views.Settings.Version;

@@ -1,9 +1,12 @@
 using Component.Branding.Abstractions.Enums;
 using Component.Contracts;
 using DRALADEX.Core.Services.Bootstrapper;
+using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.Logger;
 
 namespace DRALADEX.Core.Views.Utilities.EvvidorAssist;
+
+using Log = WSA.Foundation.Logger.Log;
 
 public class LogAdapter
 {

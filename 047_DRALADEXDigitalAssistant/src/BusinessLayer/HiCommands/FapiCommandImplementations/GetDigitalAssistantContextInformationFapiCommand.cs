@@ -13,7 +13,6 @@ using Foundation.Core.BusinessLayer.DataStructures.Audiogram;
 using Foundation.Core.BusinessLayer.DataStructures.ChannelGain;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.DigitalAssistant;
-using Foundation.Core.BusinessLayer.DataStructures.DlcReports;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.DataStructures.FittingParameters;
 using Foundation.Core.BusinessLayer.DataStructures.MicMode;

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Android.OS;
 using Android.Content;
 
 namespace Android.App
@@ -59,6 +60,8 @@ namespace Android.App
         public Net.Uri Sound { get; internal set; }
         public long[] Vibrate { get; internal set; }
         public List<(int Icon, string Title, PendingIntent Intent)> Actions { get; } = new List<(int, string, PendingIntent)>();
+
+        public Bundle Extras { get; } = new Bundle();
 
         public override string ToString() => $"[{ChannelId}] {Title}: {Text}";
 
@@ -187,6 +190,15 @@ namespace Android.App
             lock (_posted)
             {
                 _posted.Remove(id);
+            }
+        }
+
+        /// <summary>The notifications this app shows now.</summary>
+        public Android.Service.Notification.StatusBarNotification[] GetActiveNotifications()
+        {
+            lock (_posted)
+            {
+                return _posted.Select(entry => new Android.Service.Notification.StatusBarNotification(entry.Key, entry.Value)).ToArray();
             }
         }
 
@@ -363,5 +375,22 @@ namespace Android.Support.V4.App
 {
     public class NotificationCompat : AndroidX.Core.App.NotificationCompat
     {
+    }
+}
+
+namespace Android.Service.Notification
+{
+    /// <summary>A notification as the status bar shows it.</summary>
+    public class StatusBarNotification : Java.Lang.Object
+    {
+        public StatusBarNotification(int id, Android.App.Notification notification)
+        {
+            Id = id;
+            Notification = notification;
+        }
+
+        public int Id { get; }
+
+        public Android.App.Notification Notification { get; }
     }
 }

@@ -220,6 +220,12 @@ namespace Android.Content
         public string Name { get; set; }
     }
 
+}
+
+namespace Android.App
+{
+    using System;
+
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public sealed class IntentFilterAttribute : Attribute
     {

@@ -55,6 +55,19 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
             }
         }
 
+        public AppMode AppMode
+        {
+            get => _configuration.AppMode;
+            set
+            {
+                if (_configuration.AppMode != value)
+                {
+                    _configuration.AppMode = value;
+                    SaveToDataBase();
+                }
+            }
+        }
+
         public AppIdentifier AppName
         {
             get => _configuration.AppName;

@@ -34,6 +34,11 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
         MobilePlatform AppPlatform { get; set; }
 
         /// <summary>
+        /// AppMode
+        /// </summary>
+        AppMode AppMode { get; set; }
+
+        /// <summary>
         /// AppBrand
         /// </summary>
         EnumBrand AppBrand { get; set; }
@@ -134,6 +139,11 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
         /// PairingType
         /// </summary>
         PairingType PairingType { get; set; }
+
+        /// <summary>
+        /// Index of the hearing program last known as active.
+        /// </summary>
+        int CurrentProgram { get; set; }
 
         /// <summary>
         /// AcousticGain

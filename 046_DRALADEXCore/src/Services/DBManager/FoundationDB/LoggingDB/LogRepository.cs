@@ -66,7 +66,7 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.LoggingDB
             var dao = new RtLogEntryDao
             {
                 Timestamp = logMessage.Timestamp,
-                Type = logMessage.Type,
+                Type = logMessage.Type.ToString(),
                 Content = logMessage.Content,
             };
 
@@ -82,7 +82,7 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.LoggingDB
             {
                 Content = message.Content,
                 Timestamp = message.Timestamp,
-                Type = message.Type
+                Type = message.Type.ToString()
             });
 
             InsertAllLogMessages(daoEnumerable);
@@ -160,7 +160,7 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.LoggingDB
 
         public IEnumerable<LogMessage> GetAllEntries()
         {
-            return Table.ToList().Select(dao => new LogMessage { Timestamp = dao.Timestamp, Content = dao.Content, Type = dao.Type });
+            return Table.ToList().Select(dao => new LogMessage { Timestamp = dao.Timestamp, Content = dao.Content, Type = Enum.TryParse(dao.Type, out Foundation.Core.BusinessLayer.Logger.LogMessageType type) ? type : Foundation.Core.BusinessLayer.Logger.LogMessageType.None });
         }
     }
 }

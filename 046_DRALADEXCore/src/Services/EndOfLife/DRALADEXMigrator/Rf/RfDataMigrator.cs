@@ -1,3 +1,6 @@
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
+using PrepareResult = BleWrapper.Core.Models.PrepareResult;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using System;
 using System.Linq;
 using System.Threading;

@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using Foundation.Core.BusinessLayer.Commands;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+using DRALADEX.Core.Models;
+using DRALADEX.Core.Resources;
+using DRALADEX.Core.Services.Managers;
+using DRALADEX.Core.Services.Utilities;
+
+namespace DRALADEX.Core.ViewModels
+{
+    /// <summary>
+    /// Lists the configured programs opened from the home screen's program bar; picking one
+    /// switches both hearing aids to it and closes the list.
+    /// </summary>
+    public class ProgramListPageViewModel : BaseViewModel
+    {
+        private readonly NavigationServiceManager _navigationServiceManager;
+        private ProgramListModel _selectedProgram;
+
+        public ProgramListPageViewModel(ProgramUtilities programUtilities, NavigationServiceManager navigationServiceManager)
+        {
+            _navigationServiceManager = navigationServiceManager;
+            Title = UpdateLocalizedText(AppResources.ProgramSelector_HeaderText);
+            ProgramList = programUtilities.BuildConfiguredProgramListCache();
+        }
+
+        public string Title { get; }
+
+        public IList<ProgramListModel> ProgramList { get; }
+
+        public ProgramListModel SelectedProgram
+        {
+            get => _selectedProgram;
+            set
+            {
+                if (!SetValue(ref _selectedProgram, value) || value == null)
+                {
+                    return;
+                }
+
+                SendCommands(new ProgramHiCommand(EnumEarSide.Both, (byte)value.ProgramId, SoundIndicator.On));
+                _navigationServiceManager.PopAsync();
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace DRALADEX.Core.Views
+{
+	/// <summary>
+	/// A question of the daily satisfaction questionnaire and its answers (DailySatisfactionQuestionnaireViewModel).
+	/// </summary>
+	public partial class DailySatisfactionQuestionnaire : ContentPage
+	{
+		public DailySatisfactionQuestionnaire()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+
+namespace DRALADEX.Core.Views.PairingSetup.BLE
+{
+	/// <summary>
+	/// The hearing systems found by the Bluetooth scan (DiscoveredDevicesPageViewModel).
+	/// </summary>
+	public partial class DiscoveredDevicesPage : ContentPage
+	{
+		public DiscoveredDevicesPage()
+		{
+			InitializeComponent();
+		}
+	}
+}

@@ -1,0 +1,23 @@
+// Stand-in for CommunityToolkit.Maui: InvertedBoolConverter.
+using System;
+using System.Globalization;
+using Microsoft.Maui.Controls;
+
+namespace CommunityToolkit.Maui.Converters
+{
+    /// <summary>
+    /// true to false and false to true, both ways.
+    /// </summary>
+    public class InvertedBoolConverter : IValueConverter
+    {
+        public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return !(value is bool boolValue && boolValue);
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+        {
+            return !(value is bool boolValue && boolValue);
+        }
+    }
+}
