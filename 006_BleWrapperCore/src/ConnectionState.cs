@@ -10,6 +10,7 @@ namespace BleWrapper.Core
         ReadyForUse,
         Reconnecting,
         Undefined,
-        Disconnecting
+        Disconnecting,
+        Connecting
     }
 }

@@ -7,6 +7,10 @@ namespace BleWrapper.Core
     {
         NotPresent,
         False,
-        True
+        True,
+
+        // the names the hearing system's read/write results use
+        Fail = False,
+        Success = True
     }
 }

@@ -17,5 +17,11 @@ namespace Component.Contracts
         /// factory's view model.
         /// </summary>
         Task<TView> Retrieve<TView>(string viewPath, object bindingContext = null);
+
+        /// <summary>
+        /// Forgets the view registered under the path, so the path can be registered again; an
+        /// unknown path changes nothing.
+        /// </summary>
+        Task Unregister(string viewPath);
     }
 }

@@ -140,7 +140,7 @@ namespace BleWrapper.Core.Models
                 Log.Message(
                     string.Format("{0} [{1}] connected.", hearingAid.DeviceInformation.Name,
                         hearingAid.DeviceInformation.Address));
-                hearingAid.SetConnectionState(ConnectionState.Connected);
+                hearingAid.SetConnectionState(Core.ConnectionState.Connected);
             }
             catch (UnknownDeviceException)
             {
@@ -381,7 +381,7 @@ namespace BleWrapper.Core.Models
         /// hearingSystem.
         /// </summary>
         /// <param name="hearingSystem">object holding references to the two hearing aids of a hearing system</param>
-        public async Task SelectHearingAids(HearingSystem hearingSystem, CancellationToken cancellationToken)
+        public async Task SelectHearingAids(HearingSystem hearingSystem, CancellationToken cancellationToken = default(CancellationToken))
         {
             try
             {
@@ -435,9 +435,9 @@ namespace BleWrapper.Core.Models
 
                     // A hearing aid whose state was never set by a connect event is marked ready
                     // once bonding succeeds.
-                    if (hearingAid.ConnectionState == ConnectionState.Unknown)
+                    if (hearingAid.ConnectionState == Core.ConnectionState.Undefined)
                     {
-                        hearingAid.SetConnectionState(ConnectionState.ReadyForUse);
+                        hearingAid.SetConnectionState(Core.ConnectionState.ReadyForUse);
                     }
                 }
             }
@@ -671,7 +671,7 @@ namespace BleWrapper.Core.Models
                 // attempt may have connected the device while this one waited.
                 if (device.State != DeviceState.Connected)
                 {
-                    await _adapter.ConnectToDeviceAsync(device, linkedCts.Token);
+                    await _adapter.ConnectToDeviceAsync(device, cancellationToken: linkedCts.Token);
                 }
                 _semaphore.Release();
             }
@@ -794,7 +794,7 @@ namespace BleWrapper.Core.Models
             switch (Platform)
             {
                 case RuntimePlatform.Android:
-                    deviceList = _adapter.GetPairedDevices().ToList();
+                    deviceList = _adapter.GetSystemConnectedOrPairedDevices().ToList();
                     break;
                 case RuntimePlatform.iOS:
                     deviceList =
@@ -856,7 +856,7 @@ namespace BleWrapper.Core.Models
 
         public int GetNumberOfConnectedBleDevices()
         {
-            return _adapter.GetConnectedDevices().Count;
+            return _adapter.ConnectedDevices.Count;
         }
 
         private void SanityCheck()
@@ -921,7 +921,7 @@ namespace BleWrapper.Core.Models
             }
 
             // Can't get LE Devices on iOS. Hence future proof casting to LE devices is not possible then.
-            return Platform != RuntimePlatform.iOS ? _adapter.GetPairedDevices().Count : -1;
+            return Platform != RuntimePlatform.iOS ? _adapter.GetSystemConnectedOrPairedDevices().Count : -1;
         }
 
         public void CancelGetAvailableHearingAids()
@@ -1025,7 +1025,7 @@ namespace BleWrapper.Core.Models
                 var pairedDevice = GetPairedDevice(device.Id);
                 // The instance comes from the paired list, because that one carries the device
                 // name. It is marked bonded so no bonding is started for it.
-                await ReadAttributes(new HearingAid(this, pairedDevice) {BondState = BondState.Bonded}, token);
+                await ReadAttributes(new HearingAid(this, pairedDevice) {BondState = Core.BondState.Bonded}, token);
             }
             catch (DeviceNotPairedException)
             {
@@ -1067,7 +1067,7 @@ namespace BleWrapper.Core.Models
             switch (Platform)
             {
                 case RuntimePlatform.Android:
-                    bondedDevices = _adapter.GetPairedDevices().ToList();
+                    bondedDevices = _adapter.GetSystemConnectedOrPairedDevices().ToList();
                     break;
                 case RuntimePlatform.iOS:
                     bondedDevices =

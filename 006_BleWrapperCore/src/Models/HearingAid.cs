@@ -242,7 +242,7 @@ namespace BleWrapper.Core.Models
                 if (GetDevice().State != DeviceState.Connected)
                 {
                     // 1. Reconnect if necessary
-                    if (await _bleWrapper.Connect(_device, cancellationToken: token))
+                    if (await _bleWrapper.Connect(_device, 2, token))
                     {
                         Log.Message($"Successfully reconnected to {DeviceInformation.Name} [{DeviceInformation.Address}] ({id})");
                         // On iOS, after an adapter state change the fresh connection is dropped
@@ -434,7 +434,7 @@ namespace BleWrapper.Core.Models
             // after cancellation.
             externalToken.Register(() => tcs.TrySetCanceled());
 
-            var bondTask = bondingService.BondNative(_device);
+            var bondTask = bondingService.BondNative(_device, Internals.Options.BondingTimeout);
             await Task.WhenAny(bondTask, tcs.Task);
 
             if (tcs.Task.IsCanceled)
@@ -447,7 +447,7 @@ namespace BleWrapper.Core.Models
                 return await Bond(--attempts, externalToken);
             }
             // The connect result is ignored; the device is marked bonded regardless.
-            await _bleWrapper.Connect(_device, cancellationToken: externalToken);
+            await _bleWrapper.Connect(_device, 2, externalToken);
             BondState = Core.BondState.Bonded;
             Log.Message($"{DeviceInformation.Name} [{DeviceInformation.Address}] is bonded.");
             return true;

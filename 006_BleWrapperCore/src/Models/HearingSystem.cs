@@ -31,8 +31,8 @@ namespace BleWrapper.Core.Models
         /// </summary>
         private SetUp HearingAidSetUp { get; }
 
-        public event EventHandler<ConnectionState> OnSystemConnectionStateChange;
-        public ConnectionState ConnectionState { get; private set; } = ConnectionState.Undefined;
+        public event EventHandler<Core.ConnectionState> OnSystemConnectionStateChange;
+        public Core.ConnectionState ConnectionState { get; private set; } = Core.ConnectionState.Undefined;
 
         #endregion
 
@@ -88,12 +88,12 @@ namespace BleWrapper.Core.Models
 
         #region private helper
 
-        private void OnLeftConnectionStateChange(object sender, ConnectionState e)
+        private void OnLeftConnectionStateChange(object sender, Core.ConnectionState e)
         {
             UpdateConnectionState(e);
         }
 
-        private void OnRightConnectionStateChange(object sender, ConnectionState e)
+        private void OnRightConnectionStateChange(object sender, Core.ConnectionState e)
         {
             UpdateConnectionState(e);
         }
@@ -103,10 +103,10 @@ namespace BleWrapper.Core.Models
         /// For monaural setups just hand through the new state. For binaural setups the combined state of both hearing aids is used.
         /// </summary>
         /// <param name="connectionState">the new state to apply</param>
-        private void UpdateConnectionState(ConnectionState connectionState)
+        private void UpdateConnectionState(Core.ConnectionState connectionState)
         {
             // In an empty system neither branch below runs, so the result stays Undefined.
-            var connectionStateToApply = ConnectionState.Undefined;
+            var connectionStateToApply = Core.ConnectionState.Undefined;
             // Monaural
             if (IsMonaural())
             {
@@ -133,7 +133,7 @@ namespace BleWrapper.Core.Models
             // The stored state is already Undefined at this point, yet listeners are never told.
             // The next defined state is therefore reported as a change from whatever they last
             // saw.
-            if (ConnectionState == ConnectionState.Undefined)
+            if (ConnectionState == Core.ConnectionState.Undefined)
             {
                 return;
             }
@@ -162,27 +162,27 @@ namespace BleWrapper.Core.Models
         /// For ConnectionState.ReadyForUse both hearing aids must be in the same state.
         /// </summary>
         /// <returns>the combined connection state</returns>
-        private ConnectionState GetJointConnectionState()
+        private Core.ConnectionState GetJointConnectionState()
         {
             // The checks run in priority order: both ready, then any reconnecting, then any
             // disconnected. For example, Left=Reconnecting with Right=Disconnected gives
             // Reconnecting. Left=ReadyForUse with Right in any other state outside these three
             // gives Undefined.
-            if (Left.ConnectionState == ConnectionState.ReadyForUse && Right.ConnectionState == ConnectionState.ReadyForUse)
+            if (Left.ConnectionState == Core.ConnectionState.ReadyForUse && Right.ConnectionState == Core.ConnectionState.ReadyForUse)
             {
-                return ConnectionState.ReadyForUse;
+                return Core.ConnectionState.ReadyForUse;
             }
 
-            if (Left.ConnectionState == ConnectionState.Reconnecting || Right.ConnectionState == ConnectionState.Reconnecting)
+            if (Left.ConnectionState == Core.ConnectionState.Reconnecting || Right.ConnectionState == Core.ConnectionState.Reconnecting)
             {
-                return ConnectionState.Reconnecting;
+                return Core.ConnectionState.Reconnecting;
             }
 
-            if (Left.ConnectionState == ConnectionState.Disconnected || Right.ConnectionState == ConnectionState.Disconnected)
+            if (Left.ConnectionState == Core.ConnectionState.Disconnected || Right.ConnectionState == Core.ConnectionState.Disconnected)
             {
-                return ConnectionState.Disconnected;
+                return Core.ConnectionState.Disconnected;
             }
-            return ConnectionState.Undefined;
+            return Core.ConnectionState.Undefined;
         }
 
         #endregion

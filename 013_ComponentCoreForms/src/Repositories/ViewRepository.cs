@@ -35,6 +35,12 @@ namespace Component.Core.Forms.Repositories
             return Task.CompletedTask;
         }
 
+        public Task Unregister(string viewPath)
+        {
+            _typeDictionary.Remove(viewPath);
+            return Task.CompletedTask;
+        }
+
         public async Task<TView> Retrieve<TView>(string viewPath, object bindingContext = null)
         {
             var tupleOfTypes = _typeDictionary.ContainsKey(viewPath) ? _typeDictionary[viewPath] : null;

@@ -31,19 +31,28 @@ namespace Component.Core.Forms.Services
 
             // Only a NavigationPage root or the Detail of a MasterDetailPage can be pushed onto;
             // any other root only logs, and the page is dropped.
+            INavigation navigation;
             switch (Application.Current.MainPage)
             {
                 case NavigationPage navigationPage:
-                    await navigationPage.Navigation.PushAsync(page);
+                    navigation = navigationPage.Navigation;
                     break;
                 case MasterDetailPage masterDetailPage:
                     // This assumes Detail has a navigation stack, typically a NavigationPage;
                     // otherwise PushAsync on it may fail.
-                    await masterDetailPage.Detail.Navigation.PushAsync(page);
+                    navigation = masterDetailPage.Detail.Navigation;
                     break;
                 default:
                     _logger.LogInformation($"Navigation page not found while navigating with path {viewPath}");
-                    break;
+                    return;
+            }
+
+            await navigation.PushAsync(page);
+            // The page navigated from is dropped when the parameters ask for it, so going back skips it.
+            if (parameters != null && parameters.TryGetValue(INavigationParameters.RemoveFromNavigationStackKey, out bool remove) && remove
+                && navigation.NavigationStack.Count > 1)
+            {
+                navigation.RemovePage(navigation.NavigationStack[navigation.NavigationStack.Count - 2]);
             }
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
 using Component.Contracts;
 using Component.Core.Navigation;
 
@@ -7,10 +9,18 @@ namespace Component.Wellbeing.Onboarding.Services
     internal sealed class OnboardingService : IOnboardingService
     {
         readonly INavigationService _navigationService;
+        readonly IViewRepository _viewRepository;
 
-        public OnboardingService(INavigationService navigationService)
+        public OnboardingService(INavigationService navigationService, IViewRepository viewRepository)
         {
             _navigationService = navigationService;
+            _viewRepository = viewRepository;
+        }
+
+        public async Task UnregisterOnboardingPages(string componentName, IEnumerable<string> pagePaths)
+        {
+            foreach (var pagePath in pagePaths)
+                await _viewRepository.Unregister(pagePath);
         }
 
         /// <summary>

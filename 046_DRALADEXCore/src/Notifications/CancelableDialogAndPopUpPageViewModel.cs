@@ -12,4 +12,9 @@ public class CancelableDialogAndPopUpPageViewModel : DialogAndPopUpPageViewModel
         Action confirm) : base(title, message, iconName, confirmButtonText, confirm)
     {
     }
+
+    public CancelableDialogAndPopUpPageViewModel(string title, string message, string iconName, string confirmButtonText,
+        string cancelButtonText, Action confirm, Action cancel) : base(title, message, iconName, confirmButtonText, cancelButtonText, confirm, cancel)
+    {
+    }
 }

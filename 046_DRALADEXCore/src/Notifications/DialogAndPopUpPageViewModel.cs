@@ -42,6 +42,12 @@ namespace DRALADEX.Core.Notifications
         {
         }
 
+        public DialogAndPopUpPageViewModel(string title, string message, string message2, string iconName, string confirmButtonText,
+            string cancelButtonText, Action confirm, Action cancel, bool isVerticalLayout)
+            : this(title, message, message2, iconName, null, null, confirmButtonText, cancelButtonText, confirm, cancel, isVerticalLayout)
+        {
+        }
+
         public DialogAndPopUpPageViewModel(string title, string message, string iconName, string inlineTitleIconFont, string inlineTitleIcon,
             string confirmButtonText, string cancelButtonText, Action confirm, Action cancel, bool isVerticalLayout)
             : this(title, message, null, iconName, inlineTitleIconFont, inlineTitleIcon, confirmButtonText, cancelButtonText, confirm, cancel, isVerticalLayout)

@@ -23,7 +23,7 @@ namespace DRALADEX.Core.Notifications
         {
             // A new builder is created on each call, so settings never carry over from one dialog
             // to the next.
-            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = ServiceLocator.Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
+            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
 
             rtNotificationGenericBuilder.WithHeaderImageSource("Torronix_warning")
                 .WithAppearanceMode(NotificationAppearanceMode.FullScreen)
@@ -44,10 +44,10 @@ namespace DRALADEX.Core.Notifications
         /// <param name="positiveButtonText">The positive button text.</param>
         public static void DisplayServerBackendWarning(string positiveButtonText)
         {
-            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = ServiceLocator.Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
+            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
             // The title and text come from the configuration manager when this method runs, so the
             // dialog shows the server message as it was at that moment.
-            IFoundationConfigurationManager foundationConfigurationManager = ServiceLocator.Locator.Current.CreateInstance<IFoundationConfigurationManager>();
+            IFoundationConfigurationManager foundationConfigurationManager = Locator.Current.CreateInstance<IFoundationConfigurationManager>();
 
             rtNotificationGenericBuilder.WithHeaderImageSource("Torronix_warning")
                 .WithAppearanceMode(NotificationAppearanceMode.FullScreen)
@@ -58,7 +58,7 @@ namespace DRALADEX.Core.Notifications
                 {
                     // Confirming the server message goes on to the alpha warning through the
                     // launch manager.
-                    ServiceLocator.Locator.Current.CreateInstance<IAppLaunchManager>().ShowAlphaWarning();
+                    Locator.Current.CreateInstance<IAppLaunchManager>().ShowAlphaWarning();
                 })
                 .WithNotificationType(NotificationType.Error)
                 .WithIsFooterVisible(true);
@@ -78,11 +78,11 @@ namespace DRALADEX.Core.Notifications
         {
             // All services are resolved when the dialog is built, not when the button is pressed,
             // so the do-action uses these instances even if it runs much later.
-            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = ServiceLocator.Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
-            TelecareSetupHelper telecareSetupHelper = ServiceLocator.Locator.Current.CreateInstance<TelecareSetupHelper>();
-            IDraladexPairingManager manager = ServiceLocator.Locator.Current.CreateInstance<IDraladexPairingManager>();
-            IAppLaunchManager appLaunchManager = ServiceLocator.Locator.Current.CreateInstance<IAppLaunchManager>();
-            IProgramManager programManager = ServiceLocator.Locator.Current.CreateInstance<IProgramManager>();
+            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
+            TelecareSetupHelper telecareSetupHelper = Locator.Current.CreateInstance<TelecareSetupHelper>();
+            IDraladexPairingManager manager = Locator.Current.CreateInstance<IDraladexPairingManager>();
+            IAppLaunchManager appLaunchManager = Locator.Current.CreateInstance<IAppLaunchManager>();
+            IProgramManager programManager = Locator.Current.CreateInstance<IProgramManager>();
 
             rtNotificationGenericBuilder.WithHeaderImageSource("Torronix_warning")
                 .WithAppearanceMode(NotificationAppearanceMode.FullScreen)
@@ -127,8 +127,8 @@ namespace DRALADEX.Core.Notifications
             System.EventHandler positiveButtonHandler = null,
             System.EventHandler negativeButtonHandler = null)
         {
-            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = ServiceLocator.Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
-            INotificationService notificationService = ServiceLocator.Locator.Current.CreateInstance<INotificationService>();
+            RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
+            INotificationService notificationService = Locator.Current.CreateInstance<INotificationService>();
 
             rtNotificationGenericBuilder.WithHeaderImageSource("Torronix_warning")
                 .WithAppearanceMode(NotificationAppearanceMode.FullScreen);

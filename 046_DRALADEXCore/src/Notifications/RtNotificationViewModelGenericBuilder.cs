@@ -20,6 +20,7 @@ namespace DRALADEX.Core.Notifications
         private readonly IBasicLocator _locator;
 
         private NotificationType _notificationType;
+        private NotificationAppearanceMode _notificationAppearanceMode;
         private NotificationViewModel _notificationViewModel;
 
         public EnqueueNotificationArgs BuiltEnqueueNotificationArgs { get; set; }
@@ -143,6 +144,7 @@ namespace DRALADEX.Core.Notifications
 
             var enqueueArgs = new EnqueueNotificationArgsBuilder()
                 .WithNotificationViewModel(_notificationViewModel)
+                .WithAppearanceMode(_notificationAppearanceMode)
                 .WithNotificationShownCallback((args) => { })
                 .Build();
 
@@ -212,6 +214,12 @@ namespace DRALADEX.Core.Notifications
                 this.Notification.ContentViewModels.Add(viewModel);
             }
 
+            return this;
+        }
+
+        public RtNotificationViewModelGenericBuilder WithAppearanceMode(NotificationAppearanceMode appearanceMode)
+        {
+            _notificationAppearanceMode = appearanceMode;
             return this;
         }
 

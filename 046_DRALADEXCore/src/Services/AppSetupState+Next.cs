@@ -8,6 +8,9 @@ public enum AppSetupState
     Initial,
     PairingCompleted,
     TelecareInitialized,
+    TelecareWasNotEnabled,
+    TelecareAsyncWasNotEnabled,
+    TelecareRemReceiverWasNotEnabled,
     ReadyToUse
 }
 

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using System.Windows.Input;
 using Foundation.Core.BusinessLayer.Locator;
 using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Extensions;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager;

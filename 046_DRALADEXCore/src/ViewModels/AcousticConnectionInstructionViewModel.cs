@@ -13,14 +13,12 @@ using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Extensions;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.Migration;
-using DRALADEX.Core.Services.DeviceInteraction;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.PairingManager;
@@ -29,6 +27,8 @@ using DRALADEX.Core.Views;
 using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Views.Widgets;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
+using Configuration = Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -154,7 +154,7 @@ namespace DRALADEX.Core.ViewModels
         /// </summary>
         private void InitializeRingerMediaSwitchView()
         {
-            if (_foundationConfigurationManager.AppPlatform == AppPlatform.iOS)
+            if (_foundationConfigurationManager.AppPlatform == EnumTypes.MobilePlatform.iOS)
             {
                 InitializeRingerMediaSwitchRadioButtons();
                 InitializeRingerMediaSwitchViewCommands();

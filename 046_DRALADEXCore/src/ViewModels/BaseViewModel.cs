@@ -59,6 +59,14 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
+        /// Resolves each key of a separated key list to its localized text, brand terms filled in.
+        /// </summary>
+        protected IEnumerable<string> SplitAndInterpolateText(string text)
+        {
+            return BasicLocator.CurrentBasic.Resolve<ITextService>().SplitAndInterpolateText(text);
+        }
+
+        /// <summary>
         /// Stores the value and raises PropertyChanged when it differs from the field.
         /// </summary>
         protected bool SetProperty<T>(ref T field, T value, [CallerMemberName] string propertyName = null)
@@ -176,6 +184,22 @@ namespace DRALADEX.Core.ViewModels
                 dataTrackingEvent.Add(kvp.Key, kvp.Value);
             }
             FeatureTrackingService.TrackEvent(dataTrackingContext, dataTrackingEvent);
+        }
+
+        /// <summary>
+        /// Tracks the event under the general context, so it is sent only with the user's data collection consent.
+        /// </summary>
+        protected void TrackingEventData(string eventType, string eventName, string value)
+        {
+            TrackingEventData(DataTrackingContext.General, eventType, eventName, value);
+        }
+
+        /// <summary>
+        /// Tracks the event under the general context, so it is sent only with the user's data collection consent.
+        /// </summary>
+        protected void TrackingEventData(string eventType, IDictionary<string, string> eventDetails)
+        {
+            TrackingEventData(DataTrackingContext.General, eventType, eventDetails);
         }
 
         protected void TrackDataOnAppCenter(string eventType,

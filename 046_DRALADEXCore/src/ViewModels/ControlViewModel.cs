@@ -22,7 +22,6 @@ using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.Managers;
-using DRALADEX.Core.Services.Managers.SimpleProgramModule;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Home;
@@ -34,7 +33,7 @@ using Program = Foundation.Core.BusinessLayer.DataStructures.Program;
 
 namespace DRALADEX.Core.ViewModels
 {
-    public class VolumeViewModel : BaseViewModel, ITabContentViewModel, IConnectionChangeTabViewModel
+    public class VolumeViewModel : TabContentViewModel, IConnectionChangeTabViewModel
     {
         private const int _numberOfTaps = 6;
 
@@ -305,7 +304,7 @@ namespace DRALADEX.Core.ViewModels
             }
         }
 
-        public void Update()
+        public override void Update()
         {
             // The maximum is set before the slider is enabled so it never accepts a value above
             // the firmware's limit.
@@ -396,7 +395,7 @@ namespace DRALADEX.Core.ViewModels
             UpdateSliderValue();
         }
 
-        public void NotificationReceived(object notification)
+        public override void NotificationReceived(object notification)
         {
             var activeInfosNotification = notification as ActiveInfos;
             if (activeInfosNotification != null)

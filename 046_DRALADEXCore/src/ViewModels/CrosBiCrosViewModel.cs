@@ -140,7 +140,7 @@ namespace DRALADEX.Core.ViewModels
         {
             // The CROS sender is the ear opposite the paired side. For example, paired Left gives
             // sender Right.
-            _crosSenderSide = _foundationConfigurationManager.PairedHiSide == HiSide.Left ? EarSide.Right : EarSide.Left;
+            _crosSenderSide = _foundationConfigurationManager.PairedHiSide == EarSide.Left ? EarSide.Right : EarSide.Left;
             _isBiCrosSetup = _crosBicrosService.GetHiType() == Foundation.Core.BusinessLayer.DataStructures.Configuration.HiCrosType.BiCros;
         }
 
@@ -318,7 +318,7 @@ namespace DRALADEX.Core.ViewModels
         /// </summary>
         public void OnConnectionChanged(HearingSystemCommunicationState connectionState)
         {
-            if (connectionState == HearingSystemCommunicationState.Connected)
+            if (connectionState == HearingSystemCommunicationState.RfModeConnected)
             {
                 if (_selectedHearingSystemProvider.Right?.ActiveProgramInformation != null)
                 {
@@ -337,7 +337,7 @@ namespace DRALADEX.Core.ViewModels
             // modes it is read from the repository by the configured program number.
             if (AppMode.RfMode == _foundationConfigurationManager.AppMode)
             {
-                if (_foundationConfigurationManager.PairedHiSide == HiSide.Left)
+                if (_foundationConfigurationManager.PairedHiSide == EarSide.Left)
                 {
                     ProcessActiveProgramInfo(_selectedHearingSystemProvider.Left?.ActiveProgramInformation, EarSide.Left);
                 }

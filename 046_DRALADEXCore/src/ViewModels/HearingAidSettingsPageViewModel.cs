@@ -33,6 +33,7 @@ using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 
 using Builder = Foundation.Core.BusinessLayer.HiCommands.Builder;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
@@ -705,12 +706,12 @@ namespace DRALADEX.Core.ViewModels
 
         private void AddHiSettingsAad()
         {
-            SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.Motion_Sensor_Text), _foundationConfigurationManager.IsAadEnabled, _emptyString, UpdateLocalizedText(AppResources.Motion_Sensor_Text), _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+            SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.Motion_Sensor_Text), _foundationConfigurationManager.IsAadEnabled, _emptyString, UpdateLocalizedText(AppResources.Motion_Sensor_Text), _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             settingsItemData.IsEnabled = _featureSet[FeatureSet.Aad].IsEnabled;
             settingsItemData.GreyedTextColor = settingsItemData.IsEnabled ? _colors.PrimaryContentColor : _colors.ControlEventsColor;
 
-            _motionDetectionSettingsListModel = new SettingsListModel(SettingsCellId.MotionSensor, SettingsCellType.TextImageAndSwitch, true, settingsItemData);
+            _motionDetectionSettingsListModel = new SettingsListModel(SettingsCellId.MotionSensor, SettingsCellType.TextImageAndSwitch, true, settingsItemData, null);
             _motionDetectionSettingsListModel.SettingsItemData.ImageTapped = _commandFactoryService.Create(OnItemTapped);
 
             HiSettingsList.Add(_motionDetectionSettingsListModel);
@@ -720,7 +721,7 @@ namespace DRALADEX.Core.ViewModels
         {
             if (_featureSet[FeatureSet.LowBatteryInterval].IsAvailable)
             {
-                SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.LowBatteryInterval), false, _emptyString, LowBatteryIntervalTime, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+                SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.LowBatteryInterval), false, _emptyString, LowBatteryIntervalTime, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
                 if (!_featureSet[FeatureSet.LowBatteryInterval].IsEnabled)
                 {
@@ -728,7 +729,7 @@ namespace DRALADEX.Core.ViewModels
                 }
 
 
-                SettingsListModel listModel = new SettingsListModel(SettingsCellId.LowBatteryInterval, SettingsCellType.TextTextAndImage, true, settingsItemData);
+                SettingsListModel listModel = new SettingsListModel(SettingsCellId.LowBatteryInterval, SettingsCellType.TextTextAndImage, true, settingsItemData, null);
 
                 HiSettingsList.Add(listModel);
             }
@@ -745,7 +746,7 @@ namespace DRALADEX.Core.ViewModels
             SettingsItemData settingsItemData = new SettingsItemData(UpdateLocalizedText(AppResources.HearingAidSettings_BluetoothMode), _configurationManager.IsDeviceBluetoothEnabled, _colors.PrimaryContentColor, IsBluetoothModeCellEnabled());
 
             settingsItemData.GreyedTextColor = settingsItemData.IsEnabled ? _colors.PrimaryContentColor : _colors.ControlEventsColor;
-            _flightModeSettingsListModel = new SettingsListModel(SettingsCellId.FlightMode, SettingsCellType.TextAndSwitch, true, settingsItemData);
+            _flightModeSettingsListModel = new SettingsListModel(SettingsCellId.FlightMode, SettingsCellType.TextAndSwitch, true, settingsItemData, null);
 
             HiSettingsList.Add(_flightModeSettingsListModel);
         }
@@ -754,14 +755,14 @@ namespace DRALADEX.Core.ViewModels
         {
             if (_featureSet[FeatureSet.PowerOnDelay].IsAvailable)
             {
-                SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.PowerOnDelay_Subtitle), false, _emptyString, PowerOnDelayIntervalTime, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+                SettingsItemData settingsItemData = new SettingsItemData(_emptyString, UpdateLocalizedText(AppResources.PowerOnDelay_Subtitle), false, _emptyString, PowerOnDelayIntervalTime, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
                 if (!_featureSet[FeatureSet.PowerOnDelay].IsEnabled)
                 {
                     settingsItemData.GreyedTextColor = _colors.ControlEventsColor;
                 }
 
-                SettingsListModel listModel = new SettingsListModel(SettingsCellId.PowerOnDelay, SettingsCellType.TextTextAndImage, true, settingsItemData);
+                SettingsListModel listModel = new SettingsListModel(SettingsCellId.PowerOnDelay, SettingsCellType.TextTextAndImage, true, settingsItemData, null);
 
                 HiSettingsList.Add(listModel);
             }

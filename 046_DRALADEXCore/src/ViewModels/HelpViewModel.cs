@@ -14,7 +14,6 @@ using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Extensions;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Branding;
 using DRALADEX.Core.Resources;
@@ -34,6 +33,7 @@ using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.OnBoarding;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using ILocalizationManager = DRALADEX.Core.Services.Localization.ILocalizationManager;
 using DRALADEX.Core.Models.Utilities;
@@ -164,7 +164,7 @@ namespace DRALADEX.Core.ViewModels
                     "ic_arrow_right.png", false, "Help_normal.png");
                 var introductionListItem =
                     new SettingsListModel(SettingsCellId.Introduction,
-                        SettingsCellType.TextAndImage, true, introductionItem);
+                        SettingsCellType.TextAndImage, true, introductionItem, null);
                 HelpDataList.Add(introductionListItem);
             }
 
@@ -175,7 +175,7 @@ namespace DRALADEX.Core.ViewModels
                 "ic_arrow_right.png", false, "Help_normal.png");
             var listItem =
                 new SettingsListModel(SettingsCellId.ContactUs,
-                    SettingsCellType.TextAndImage, true, itemData);
+                    SettingsCellType.TextAndImage, true, itemData, null);
             HelpDataList.Add(listItem);
         }
 
@@ -217,7 +217,7 @@ namespace DRALADEX.Core.ViewModels
             // On Android the email is only sent after the contacts permission is granted. The flag
             // is reset on each tap so that a permanently denied permission can send the user to
             // settings again.
-            if (ElviRioData.ApplicationPlatform == ElviRioData.Platform.Android)
+            if (ElviRioData.ApplicationPlatform == EnumTypes.MobilePlatform.Android)
             {
                 _isAndroidSettingsCalledForContactsPermission = false;
                 await RequestContactsPermission().ConfigureAwait(false);

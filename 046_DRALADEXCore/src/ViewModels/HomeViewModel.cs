@@ -16,7 +16,6 @@ using DRALADEX.Core.AppCenterLog;
 using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Branding;
-using DRALADEX.Core.Models.DashboardCustomization;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services;
 using DRALADEX.Core.Services.BluetoothLE;
@@ -54,6 +53,9 @@ using IBleConnectionService = DRALADEX.Core.Services.IBleConnectionService;
 using Tab = DRALADEX.Core.Views.Utilities.Tab;
 using AppMode = DRALADEX.Core.EnumTypes.AppMode;
 using SpatialConfigStatus = DRALADEX.Core.EnumTypes.SpatialConfigStatus;
+using BleWrapper.Core.GattConfig.ActiveProgramInformation;
+using PairingType = Component.Contracts.Models.PairingType;
+using Side = BleWrapper.Core.Side;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -261,7 +263,7 @@ namespace DRALADEX.Core.ViewModels
             // The program is loaded before initialization and the program bar update, so
             // CurrentProgram is set for later callbacks.
             SetDefaultSliderValueOnRelaunch();
-            hearingSystemInitializationService.Initialize();
+            hearingSystemInitializationService.InitializeAsync(System.Threading.CancellationToken.None).FireAndForgetSafeAsync();
             UpdateProgramBarVisibilityCommand.Execute(null);
         }
 
@@ -672,7 +674,7 @@ namespace DRALADEX.Core.ViewModels
 
             // After a reconnect, the configuration is reapplied first and then the current active
             // infos, so the program read from the master is overridden by fresher per-side data.
-            if (connectionState == HearingSystemCommunicationState.Connected)
+            if (connectionState == HearingSystemCommunicationState.RfModeConnected)
             {
                 UpdateUiOnConfigurationChanged();
                 UpdateUiBasedOnActiveInfos(GetActiveInfos());

@@ -9,6 +9,7 @@ using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.ViewModels.Imprint;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using DRALADEX.Core.Models.Utilities;
 
 namespace DRALADEX.Core.ViewModels
@@ -100,19 +101,19 @@ namespace DRALADEX.Core.ViewModels
             // the new list; the Add calls that follow do not raise it again.
             ImprintList = new List<SettingsListModel>();
 
-            var legalNoticeItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.LegalNoticeButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
-            var legalNoticeItemEntry = new SettingsListModel(SettingsCellId.LegalNotice, SettingsCellType.TextAndImage, shouldShowSeparator: true, legalNoticeItemData);
+            var legalNoticeItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.LegalNoticeButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
+            var legalNoticeItemEntry = new SettingsListModel(SettingsCellId.LegalNotice, SettingsCellType.TextAndImage, true, legalNoticeItemData, null);
 
-            var intendedUseItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.IntendedUseButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+            var intendedUseItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.IntendedUseButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
             // IntendUse is the cell id as the enum spells it; OnItemSelected matches on the same
             // value, so a rename must change both places.
-            var intendedUseItemEntry = new SettingsListModel(SettingsCellId.IntendUse, SettingsCellType.TextAndImage, shouldShowSeparator: true, intendedUseItemData);
+            var intendedUseItemEntry = new SettingsListModel(SettingsCellId.IntendUse, SettingsCellType.TextAndImage, true, intendedUseItemData, null);
 
-            var privacyPolicyItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.PrivacyPolicyButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
-            var privacyPolicyItemEntry = new SettingsListModel(SettingsCellId.PrivacyPolicy, SettingsCellType.TextAndImage, shouldShowSeparator: true, privacyPolicyItemData);
+            var privacyPolicyItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.PrivacyPolicyButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
+            var privacyPolicyItemEntry = new SettingsListModel(SettingsCellId.PrivacyPolicy, SettingsCellType.TextAndImage, true, privacyPolicyItemData, null);
 
-            var termsAndConditionsItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.TermsAndConditionsButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
-            var termsAndConditionsItemEntry = new SettingsListModel(SettingsCellId.TermsAndConditions, SettingsCellType.TextAndImage, shouldShowSeparator: true, termsAndConditionsItemData);
+            var termsAndConditionsItemData = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.TermsAndConditionsButton_Text), false, EmptyString, EmptyString, _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
+            var termsAndConditionsItemEntry = new SettingsListModel(SettingsCellId.TermsAndConditions, SettingsCellType.TextAndImage, true, termsAndConditionsItemData, null);
 
             ImprintList.Add(legalNoticeItemEntry);
             ImprintList.Add(intendedUseItemEntry);

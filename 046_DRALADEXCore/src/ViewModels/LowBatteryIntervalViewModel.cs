@@ -5,6 +5,7 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using Foundation.Core.BusinessLayer.HiCommands.Builder;
 using Foundation.Core.BusinessLayer.Logger;
@@ -186,20 +187,20 @@ namespace DRALADEX.Core.ViewModels
         {
             IntervalList = new List<SettingsListModel>();
             var intervalOne = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.Interval_1), false, EmptyString, EmptyString,
-                                            _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", true);
-            var settingsListitem1 = new SettingsListModel(SettingsCellId.LowBatteryInterval1, SettingsCellType.TextAndImage, true, intervalOne);
+                                            _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", isEnabled: true);
+            var settingsListitem1 = new SettingsListModel(SettingsCellId.LowBatteryInterval1, SettingsCellType.TextAndImage, true, intervalOne, null);
 
             var intervalThree = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.Interval_3), false, EmptyString, EmptyString, 
-                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", true);
-            var settingsListitem2 = new SettingsListModel(SettingsCellId.LowBatteryInterval3, SettingsCellType.TextAndImage, true, intervalThree);
+                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", isEnabled: true);
+            var settingsListitem2 = new SettingsListModel(SettingsCellId.LowBatteryInterval3, SettingsCellType.TextAndImage, true, intervalThree, null);
 
             var intervalFive = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.Interval_5), false, EmptyString, EmptyString, 
-                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", true);
-            var settingsListitem3 = new SettingsListModel(SettingsCellId.LowBatteryInterval5, SettingsCellType.TextAndImage, true, intervalFive);
+                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", isEnabled: true);
+            var settingsListitem3 = new SettingsListModel(SettingsCellId.LowBatteryInterval5, SettingsCellType.TextAndImage, true, intervalFive, null);
 
             var intervalSeven = new SettingsItemData(EmptyString, UpdateLocalizedText(AppResources.Interval_7), false, EmptyString, EmptyString, 
-                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", true);
-            var settingsListitem4 = new SettingsListModel(SettingsCellId.LowBatteryInterval7, SettingsCellType.TextAndImage, true, intervalSeven);
+                                                    _colors.PrimaryContentColor, EmptyString, true, "Help_normal.png", isEnabled: true);
+            var settingsListitem4 = new SettingsListModel(SettingsCellId.LowBatteryInterval7, SettingsCellType.TextAndImage, true, intervalSeven, null);
 
             IntervalList.Add(settingsListitem1);
             IntervalList.Add(settingsListitem2);

@@ -174,7 +174,7 @@ namespace DRALADEX.Core.ViewModels
 
         private PermissionModel GetPermission(PermissionType permissionType, PermissionStatus permissionStatus)
         {
-            return new PermissionModel(permissionType, permissionStatus);
+            return new PermissionModel(permissionType, permissionStatus, false);
         }
 
         private IEnumerable<PermissionModel> GetPermissions(IEnumerable<PermissionType> permissionTypes, PermissionStatus status)

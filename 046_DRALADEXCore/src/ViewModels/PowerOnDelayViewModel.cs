@@ -11,6 +11,7 @@ using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using DRALADEX.Core.Models.Utilities;
 
@@ -156,17 +157,17 @@ namespace DRALADEX.Core.ViewModels
             intervalZeroText.Append(" )");
 
 
-            SettingsItemData intervalZeroData = new SettingsItemData(EmptyString,intervalZeroText.ToString(),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png",true);
-            SettingsListModel intervalZero = new SettingsListModel(SettingsCellId.PowerOnDelayInterval0, SettingsCellType.TextAndImage,true,intervalZeroData);
+            SettingsItemData intervalZeroData = new SettingsItemData(EmptyString,intervalZeroText.ToString(),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png", isEnabled: true);
+            SettingsListModel intervalZero = new SettingsListModel(SettingsCellId.PowerOnDelayInterval0, SettingsCellType.TextAndImage,true,intervalZeroData, null);
 
-            SettingsItemData intervalOneData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_6),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png",true);
-            SettingsListModel intervalOne = new SettingsListModel(SettingsCellId.PowerOnDelayInterval1,SettingsCellType.TextAndImage,true,intervalOneData);
+            SettingsItemData intervalOneData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_6),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png", isEnabled: true);
+            SettingsListModel intervalOne = new SettingsListModel(SettingsCellId.PowerOnDelayInterval1,SettingsCellType.TextAndImage,true,intervalOneData, null);
 
-            SettingsItemData intervalTwoData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_12),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png",true);
-            SettingsListModel intervalTwo = new SettingsListModel(SettingsCellId.PowerOnDelayInterval2,SettingsCellType.TextAndImage,true,intervalTwoData);
+            SettingsItemData intervalTwoData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_12),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png", isEnabled: true);
+            SettingsListModel intervalTwo = new SettingsListModel(SettingsCellId.PowerOnDelayInterval2,SettingsCellType.TextAndImage,true,intervalTwoData, null);
 
-            SettingsItemData intervalThreeData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_18),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png",true);
-            SettingsListModel intervalThree = new SettingsListModel(SettingsCellId.PowerOnDelayInterval3,SettingsCellType.TextAndImage,true,intervalThreeData);
+            SettingsItemData intervalThreeData = new SettingsItemData(EmptyString,UpdateLocalizedText(AppResources.POD_Interval_18),false,EmptyString,EmptyString,_colors.PrimaryContentColor,EmptyString,true,"Help_normal.png", isEnabled: true);
+            SettingsListModel intervalThree = new SettingsListModel(SettingsCellId.PowerOnDelayInterval3,SettingsCellType.TextAndImage,true,intervalThreeData, null);
 
             IntervalList.Add(intervalZero);
             IntervalList.Add(intervalOne);

@@ -79,7 +79,7 @@ namespace DRALADEX.Core.ViewModels
         private void InitializeCommands()
         {
             ConfirmCommand = _commandFactoryService.Create(OnConfirmButtonClicked);
-            ItemTappedCommand = _commandFactoryService.Create<object>(OnItemTappedCommandHandler);
+            ItemTappedCommand = _commandFactoryService.Create(OnItemTappedCommandHandler);
         }
 
         private void OnConfirmButtonClicked()

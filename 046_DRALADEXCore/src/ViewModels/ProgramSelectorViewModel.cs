@@ -33,6 +33,16 @@ namespace DRALADEX.Core.ViewModels
         public ICommand SixthRowCommand { get; private set; }
 
         public ICommand DontKnowCommand { get; private set; }
+
+        /// <summary>
+        /// The MAUI page's row taps; the command parameter is the tapped row's program count.
+        /// </summary>
+        public ICommand RowTappedCommand { get; private set; }
+
+        /// <summary>
+        /// The MAUI page's "don't know" button; its parameter is 1, so it is handled as one program.
+        /// </summary>
+        public ICommand UnknownProgramCountCommand { get; private set; }
         public string HeaderText => UpdateLocalizedText(AppResources.ProgramSelector_HeaderText);
 
         private void InitializeCommands()
@@ -46,6 +56,8 @@ namespace DRALADEX.Core.ViewModels
             FifthRowCommand = _commandFactoryService.Create(OnFifthRowTapped);
             SixthRowCommand = _commandFactoryService.Create(OnSixthRowTapped);
             DontKnowCommand = _commandFactoryService.Create(OnDontKnowButtonClicked);
+            RowTappedCommand = _commandFactoryService.Create(OnRowTapped);
+            UnknownProgramCountCommand = _commandFactoryService.Create(OnRowTapped);
         }
 
         /// <summary>
@@ -99,6 +111,19 @@ namespace DRALADEX.Core.ViewModels
         {
             _programUtilities.TotalProgramsConfigured = 1;
             NavigateToUniversalConfigPage();
+        }
+
+        private void OnRowTapped(object programCount)
+        {
+            _programUtilities.TotalProgramsConfigured = System.Convert.ToInt32(programCount);
+            if (_programUtilities.TotalProgramsConfigured == 1)
+            {
+                NavigateToUniversalConfigPage();
+            }
+            else
+            {
+                NavigateToNextPage();
+            }
         }
 
         private void NavigateToNextPage()

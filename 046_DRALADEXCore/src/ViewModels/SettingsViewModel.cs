@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using System.Windows.Input;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Resources;
@@ -5,11 +6,13 @@ using DRALADEX.Core.Services.FeatureManager;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.ViewModels;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using System.Collections.ObjectModel;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Models.Utilities;
 using DRALADEX.Core.ViewModels.Settings.Version;
+using DRALADEX.Core.ViewModels.Settings.AppSettings;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -37,6 +40,7 @@ namespace DRALADEX.Core.ViewModels
         /// remove that same object.
         /// </summary>
         private SettingsListModel _hearingAidSettings;
+        private SettingsListModel _selectedItem;
 
         public SettingsViewModel(IColors colors, IFeatureManager featureManager, NavigationServiceManager navigationServiceManager, ICommandFactoryService commandFactoryService, IAppLaunchManager appLaunchManager)
         {
@@ -84,6 +88,32 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
+        /// The tapped row; cleared when the page closes so the same row can be tapped again.
+        /// </summary>
+        public SettingsListModel SelectedItem
+        {
+            get => _selectedItem;
+            set => SetValue(ref _selectedItem, value);
+        }
+
+        /// <summary>
+        /// Called by the settings page when it appears.
+        /// </summary>
+        public Task OnSettingsOpened()
+        {
+            Appearing();
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Called by the settings page when it disappears.
+        /// </summary>
+        public void OnSettingsClosed()
+        {
+            SelectedItem = null;
+        }
+
+        /// <summary>
         /// Called when the view is Appearing
         /// This for List Updating based on Connection
         /// </summary>
@@ -123,36 +153,36 @@ namespace DRALADEX.Core.ViewModels
             // All five cells share one layout: left icon, label, right arrow, and the same
             // trailing flags; only the left icon, label and cell id differ.
             var hearingAidSettingsItemData = new SettingsItemData("HearingAid_normal.png", UpdateLocalizedText(AppResources.HearingAidSettingsButton_Text), false, _emptyString, _emptyString,
-            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             // Created even when the features are unavailable, so UpdateSettingsList can add it
             // later without rebuilding the list.
             _hearingAidSettings = new SettingsListModel(SettingsCellId.HearingAidSettings, SettingsCellType.ImageTextAndImage, true,
-                hearingAidSettingsItemData);
+                hearingAidSettingsItemData, null);
 
             var appSettingsIconItemData = new SettingsItemData("Smartphone_normal.png", UpdateLocalizedText(AppResources.AppSettingsButton_Text), false, _emptyString, _emptyString,
-            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             var appSettings = new SettingsListModel(SettingsCellId.AppSettings, SettingsCellType.ImageTextAndImage, true,
-                appSettingsIconItemData);
+                appSettingsIconItemData, null);
 
             var helpItemData = new SettingsItemData("Help_normal.png", UpdateLocalizedText(AppResources.HelpButtonText), false, _emptyString, _emptyString,
-                _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+                _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             var helpSettings = new SettingsListModel(SettingsCellId.Help, SettingsCellType.ImageTextAndImage, true,
-                helpItemData);
+                helpItemData, null);
 
             var versionItemData = new SettingsItemData("Version_normal.png", UpdateLocalizedText(AppResources.VersionButton_Text), false, _emptyString, _emptyString,
-            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+            _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             var versionSettings = new SettingsListModel(SettingsCellId.Versions, SettingsCellType.ImageTextAndImage, true,
-                versionItemData);
+                versionItemData, null);
 
             var imprintItemData = new SettingsItemData("Imprint_normal.png", UpdateLocalizedText(AppResources.ImprintButton_Text), false, _emptyString, _emptyString,
-                _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", true);
+                _colors.PrimaryContentColor, "ic_arrow_right.png", false, "Help_normal.png", isEnabled: true);
 
             var imprintSettings = new SettingsListModel(SettingsCellId.Imprint, SettingsCellType.ImageTextAndImage, true,
-                imprintItemData);
+                imprintItemData, null);
 
             // Must run before the other entries are added so the hearing aid entry ends up at the
             // top.

@@ -110,7 +110,7 @@ namespace DRALADEX.Core.ViewModels
             // Tracks the program's stored value, which can differ from the slider value until a
             // save or a device update happens. The value is null if no program has been loaded
             // yet.
-            TrackingEventData(TrackingCategory.RCChange, TrackingAction.SoundBalanceChange, _currentProgram?.ScValue.ToString());
+            TrackingEventData(Models.DataTracking.DataTrackingEventType.RCChange, "SoundBalanceChange", _currentProgram?.ScValue.ToString());
         }
 
         public override void NotificationReceived(object notification)
@@ -133,7 +133,7 @@ namespace DRALADEX.Core.ViewModels
 
         private bool IsAppNotConnectedInBleMode(HearingSystemCommunicationState connectionState)
         {
-            return connectionState != HearingSystemCommunicationState.Connected;
+            return connectionState != HearingSystemCommunicationState.RfModeConnected;
         }
 
         private void UpdateUiBasedOnActiveProgramInfo(BleWrapper.Core.Contracts.IBleHearingAid bleHearingAid)

@@ -3,12 +3,9 @@ using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.BluetoothLE;
-using DRALADEX.Core.Services.Locator;
-using DRALADEX.Core.Services.LiveAnalytics;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Core.Views.CustomControls;
-using DRALADEX.Core.Views.Services.Navigation;
 using Xamarin.Forms;
 
 namespace DRALADEX.Core.ViewModels

@@ -24,7 +24,7 @@ namespace DRALADEX.Core.ViewModels
     /// View model for the streaming tab: shows the active audio source, drives the streaming volume
     /// slider and starts or stops TV box streaming.
     /// </summary>
-    public class StreamingViewModel : BaseViewModel, ITabContentViewModel
+    public class StreamingViewModel : TabContentViewModel
     {
         /// <summary>
         /// Slider range is 0 to 19: 0 means muted and 1..19 map to volume levels 0..18, so a slider
@@ -140,7 +140,7 @@ namespace DRALADEX.Core.ViewModels
         /// Refreshes the whole tab; outside connected mode it only forces the "not connected"
         /// display.
         /// </summary>
-        public void Update()
+        public override void Update()
         {
             if (EnumAppMode.Connected == _foundationConfigurationManager.AppMode)
             {
@@ -168,7 +168,7 @@ namespace DRALADEX.Core.ViewModels
         /// Handles updates pushed from the aids: active program info for either side, volume
         /// changes and newly bonded devices.
         /// </summary>
-        public void NotificationReceived(object notification)
+        public override void NotificationReceived(object notification)
         {
             if (notification is ActiveInfos activeInfos)
             {

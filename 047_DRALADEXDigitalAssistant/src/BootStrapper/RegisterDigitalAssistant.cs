@@ -44,6 +44,16 @@ namespace DRALADEX.DigitalAssistant.BootStrapper
         }
 
         /// <summary>
+        /// Maps the digital assistant's HiCommands to their FAPI commands in the FAPI command factory of the completed container.
+        /// </summary>
+        public static void RegisterDigitalAssistantBluetoothLeFapiCommands(Foundation.Core.BusinessLayer.Locator.IBasicLocator locator)
+        {
+            new BusinessLayer.HiCommands.AppFapiHiCommandRegistration(
+                locator.Resolve<BluetoothLE.Fapi.Core.ParStore.IParStoreAccess>(),
+                locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.CommandFactory.IHiCommandFactory<BluetoothLE.Fapi.Core.HiCommands.FapiHiCommandBase>>()).RegisterFapiCommands();
+        }
+
+        /// <summary>
         /// Registrations shared by both fake and normal setups.
         /// </summary>
         private static void RegisterDigitalAssistantBase(IBasicServiceCollection containerBuilder)

@@ -126,6 +126,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.Register<ISettingPageService, SettingPageService>();
             containerBuilder.RegisterSingleton<IBondingStateProvider, BondingStateProvider>();
             containerBuilder.RegisterSingleton<IBluetoothPermissionService, BluetoothPermissionService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Permission.INotificationPermissionService, NotificationPermissionService>();
         }
 
         /// <summary>

@@ -1,4 +1,5 @@
 using Component.Contracts;
+using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.BluetoothLE;

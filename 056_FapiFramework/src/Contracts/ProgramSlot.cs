@@ -42,6 +42,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         RunSlot = Slot15,
         HiProgram = Slot15,
         OneDsp = Slot15,
+        Online = Slot15,
 
         /// <summary>
         /// Every program of the device at once (e.g. the volume position).

@@ -33,6 +33,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         Patching = ReadOnly,
         Client = ReadOnly,
         EventGet = ReadOnly,
+        Command = ReadOnly,
 
         // activate only
         RamWrite = AneCodeEveWr,

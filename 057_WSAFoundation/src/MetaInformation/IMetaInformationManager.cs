@@ -1,10 +1,10 @@
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
 
 namespace WSA.Foundation.MetaInformation
 {
     public interface IMetaInformationManager
     {
-        IEnumerable<MetaInformationData> MetaInformation { get; }
+        ObservableCollection<MetaInformationData> MetaInformation { get; }
 
         void RegisterInformation(MetaInformationData metaInformationData);
     }

@@ -1,4 +1,5 @@
-using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
 
 namespace WSA.Foundation.MetaInformation
 {
@@ -8,25 +9,18 @@ namespace WSA.Foundation.MetaInformation
     /// </summary>
     public class MetaInformationManager : IMetaInformationManager
     {
-        private readonly List<MetaInformationData> _metaInformation = new List<MetaInformationData>();
-
-        public IEnumerable<MetaInformationData> MetaInformation
-        {
-            get
-            {
-                lock (_metaInformation)
-                {
-                    return _metaInformation.ToArray();
-                }
-            }
-        }
+        public ObservableCollection<MetaInformationData> MetaInformation { get; } = new ObservableCollection<MetaInformationData>();
 
         public void RegisterInformation(MetaInformationData metaInformationData)
         {
-            lock (_metaInformation)
+            lock (MetaInformation)
             {
-                _metaInformation.RemoveAll(data => data.ComponentName == metaInformationData.ComponentName);
-                _metaInformation.Add(metaInformationData);
+                foreach (var registered in MetaInformation.Where(data => data.ComponentName == metaInformationData.ComponentName).ToList())
+                {
+                    MetaInformation.Remove(registered);
+                }
+
+                MetaInformation.Add(metaInformationData);
             }
         }
     }

@@ -30,6 +30,8 @@ namespace WSA.Foundation.Acoustic.Droid
             serviceCollection.RegisterManySingleton<CommandPlayer>(typeof(EngineAdapter), typeof(global::Acoustic.Core.BusinessLayer.AcousticInterface.IAcousticAdapter));
 
             serviceCollection.RegisterSingleton<IToneGenerationConfigurator, ToneGenerationConfigurator>();
+            // the hearing systems acoustic pairing makes
+            serviceCollection.RegisterSingleton<WSA.Foundation.Acoustic.Abstractions.IHearingSystemFactory, WSA.Foundation.Acoustic.HearingSystem.AcousticHearingSystemFactory>();
             if (locator.IsRegistered<ISoundPlayManager>())
             {
                 var soundPlayManager = locator.Resolve<ISoundPlayManager>();

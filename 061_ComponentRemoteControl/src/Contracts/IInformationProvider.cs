@@ -1,3 +1,5 @@
+using System.Threading.Tasks;
+
 namespace Component.RemoteControl.Contracts
 {
     /// <summary>
@@ -5,5 +7,12 @@ namespace Component.RemoteControl.Contracts
     /// </summary>
     public interface IInformationProvider
     {
+        Task<bool> IsVolumeControlDecoupled();
+
+        Task<bool> IsAnyProgramSupportsTinnitus();
+
+        Task<bool> IsAnyProgramSupportsSoundBalance();
+
+        Task<bool> IsDirectionalHearingSupported();
     }
 }

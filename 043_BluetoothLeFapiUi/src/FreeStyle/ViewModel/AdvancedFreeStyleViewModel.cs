@@ -9,7 +9,8 @@ using BluetoothLE.Fapi.Core.Security;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using Foundation.Core.Ui.Navigation.Param;
+using Foundation.Core.Ui.Navigation.Builder;
+using ConnectionState = BleWrapper.Core.ConnectionState;
 
 namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
 {

@@ -5,7 +5,7 @@ using Foundation.Core.BusinessLayer.ServiceLocator;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using Foundation.Core.Ui.Navigation.Builder;
-using Foundation.Core.Ui.Navigation.Param;
+using Foundation.Core.Ui.Navigation.Builder;
 
 namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
 {

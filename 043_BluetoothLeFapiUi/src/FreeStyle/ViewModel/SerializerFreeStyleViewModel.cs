@@ -16,7 +16,6 @@ using BleWrapper.Core.Models;
 using BluetoothLE.Fapi.Core.Fapi.Fragmentation;
 using BluetoothLE.Fapi.Core.ParStore;
 using BluetoothLE.Fapi.Core.Security;
-using BluetoothLE.Fapi.Core.Serialization;
 using Foundation.Core.BusinessLayer;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.Logger;
@@ -27,6 +26,7 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using Xamarin.Forms;
 using ProgramSlot = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.ProgramSlot;
+using ConnectionState = BleWrapper.Core.ConnectionState;
 
 #endregion
 
@@ -863,7 +863,7 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
                 for (var j = 0; j < commandIds.Length; j++)
                 {
                     var commandId = commandIds[j];
-                    CommandBuilder commandBuilder = serviceBuilder.WithCommand(commandId);
+                    FapiCommandBuilder commandBuilder = serviceBuilder.WithCommand(commandId);
                     uint?[] commandValues = j < values.Count ? values[j] : null;
                     if (commandValues == null || commandValues.Length == 0)
                     {
@@ -935,7 +935,7 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
                 for (var j = 0; j < clientInputIds.Length; j++)
                 {
                     var id = clientInputIds[j];
-                    ElementBuilder elementBuilder = serviceBuilder.WithSetClientInput(id);
+                    FapiEntityBuilder elementBuilder = serviceBuilder.WithSetClientInput(id);
                     var vals = values[j];
                     // A single value is written as a scalar, more than one as a vector with the
                     // same bit count per element.

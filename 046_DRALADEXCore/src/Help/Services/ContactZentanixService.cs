@@ -6,6 +6,7 @@ using Component.Consent.Abstraction.Enum;
 using Component.Contracts;
 using Component.Contracts.Models;
 using DRALADEX.Core.Help.Contracts;
+using DRALADEX.Core.Helpers;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models.DataTracking;
@@ -15,6 +16,7 @@ using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.Utilities;
 using Microsoft.Maui.ApplicationModel.Communication;
 using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
 namespace DRALADEX.Core.Help.Services;
 

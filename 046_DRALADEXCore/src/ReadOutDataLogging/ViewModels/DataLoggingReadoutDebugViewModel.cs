@@ -17,6 +17,7 @@ using System.Collections.ObjectModel;
 using System.Text;
 using System.Globalization;
 using Side = WSA.Foundation.Shared.Abstractions.Models.Side;
+using Environment = System.Environment;
 
 namespace DRALADEX.Core.ReadOutDataLogging.ViewModels;
 

@@ -28,8 +28,7 @@ public abstract class BondingStateProviderBase : IBondingStateProvider, IDisposa
     private readonly IHearingSystemProvider _hearingSystemProvider;
     private CancellationTokenSource? _observeBondStateCancellationTokenSource;
     /// <summary>
-    /// Starts at the enum default until the first lifecycle event, so adapter changes before that
-    /// may be ignored.
+    /// Starts at the enum default (LifecycleAppActive) until the first lifecycle event.
     /// </summary>
     private LifecycleState _lifeCycleState;
 
@@ -49,7 +48,7 @@ public abstract class BondingStateProviderBase : IBondingStateProvider, IDisposa
     {
         // Polling only runs in the foreground; backgrounding cancels it and returning to the
         // foreground restarts it.
-        if (_lifeCycleState != LifecycleState.Foreground)
+        if (_lifeCycleState != LifecycleState.LifecycleAppActive)
         {
             Log.Message($"{Header} Adapter state changed to {e} but the app is not in foreground, so return.");
             return;
@@ -76,11 +75,11 @@ public abstract class BondingStateProviderBase : IBondingStateProvider, IDisposa
         
         switch (_lifeCycleState)
         {
-            case LifecycleState.Background:
+            case LifecycleState.LifecycleAppInactive:
                 Log.Message($"{Header} App was brought to background.");
                 _observeBondStateCancellationTokenSource?.Cancel();
                 break;
-            case LifecycleState.Foreground:
+            case LifecycleState.LifecycleAppActive:
                 Log.Message($"{Header} App was brought to foreground.");
                 ObservingBondState().AsFireAndForget();
                 break;

@@ -37,11 +37,11 @@ public class ConnectionStateProvider : IConnectionStateProvider
             // Repeated values raise no event, so listeners see only real transitions.
             if (_connectionState == value)
             {
-                Log.Message(header: Header, message: $"Connection State is still {_connectionState}.");
+                Log.Message(tag: Header, message: $"Connection State is still {_connectionState}.");
                 return;
             }
 
-            Log.Message(header: Header, message: $"Connection State changed from {_connectionState} to {value}.");
+            Log.Message(tag: Header, message: $"Connection State changed from {_connectionState} to {value}.");
             _connectionState = value;
             // Listeners run fire-and-forget, so the setter returns before they finish.
             ConnectionStateChanged?.InvokeAsFireAndForget(this, new ConnectionStateEventArgs(_connectionState));
@@ -70,13 +70,13 @@ public class ConnectionStateProvider : IConnectionStateProvider
     {
         if (e.OldHearingSystem is not null)
         {
-            Log.Message(header: Header, message: "Ble Hearing System deselected.");
+            Log.Message(tag: Header, message: "Ble Hearing System deselected.");
             e.OldHearingSystem!.DeviceState().ConnectionStatusChanged -= OnConnectionStatusChanged;
         }
 
         if (e.NewHearingSystem is not null)
         {
-            Log.Message(header: Header, message: "Ble Hearing System selected.");
+            Log.Message(tag: Header, message: "Ble Hearing System selected.");
             e.NewHearingSystem!.DeviceState().ConnectionStatusChanged -= OnConnectionStatusChanged;
             e.NewHearingSystem!.DeviceState().ConnectionStatusChanged += OnConnectionStatusChanged;
             UpdateState();
@@ -90,7 +90,7 @@ public class ConnectionStateProvider : IConnectionStateProvider
 
     private void OnConnectionStatusChanged(object? sender, ConnectionStatusChangedArgs args)
     {
-        Log.Message(header: Header, message: $"{args.Side} connection state changed to {args.ConnectionStatus}");
+        Log.Message(tag: Header, message: $"{args.Side} connection state changed to {args.ConnectionStatus}");
         UpdateState();
     }
 
@@ -100,7 +100,7 @@ public class ConnectionStateProvider : IConnectionStateProvider
         // acoustic mode.
         if (!_hearingSystemProvider.BluetoothAvailable && _foundationConfigurationManager.IsRfPairingDone)
         {
-            Log.Message(header: Header, message: $"Bluetooth is not available but Bluetooth setup was done - we are connecting.");
+            Log.Message(tag: Header, message: $"Bluetooth is not available but Bluetooth setup was done - we are connecting.");
             // Started on every such pass, so repeated calls can each attach their own wait for
             // Connected.
             StartConnectionPerformanceMeasurement().AsFireAndForget();
@@ -110,7 +110,7 @@ public class ConnectionStateProvider : IConnectionStateProvider
 
         if (!_hearingSystemProvider.BluetoothAvailable)
         {
-            Log.Message(header: Header, message: "Bluetooth is not available - we are in acoustic.");
+            Log.Message(tag: Header, message: "Bluetooth is not available - we are in acoustic.");
             ConnectionState = ConnectionState.Disconnected;
             return;
         }
@@ -119,19 +119,19 @@ public class ConnectionStateProvider : IConnectionStateProvider
         // otherwise Disconnected.
         if (_hearingSystemProvider.BleHearingSystem!.Sides.All(side => _hearingSystemProvider.BleHearingSystem!.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected))
         {
-            Log.Message(header: Header, message: "All Hearing Aids are connected.");
+            Log.Message(tag: Header, message: "All Hearing Aids are connected.");
             ConnectionState = ConnectionState.Connected;
             return;
         }
 
         if (_hearingSystemProvider.BleHearingSystem!.Sides.Any(s => _hearingSystemProvider.BleHearingSystem!.DeviceState().GetConnectionStatus(s) == ConnectionStatus.Connecting))
         {
-            Log.Message(header: Header, message: "At least one side is connecting.");
+            Log.Message(tag: Header, message: "At least one side is connecting.");
             ConnectionState = ConnectionState.Connecting;
             return;
         }
 
-        Log.Message(header: Header, message: "At least one side is disconnected.");
+        Log.Message(tag: Header, message: "At least one side is disconnected.");
         ConnectionState = ConnectionState.Disconnected;
     }
 
@@ -149,10 +149,10 @@ public class ConnectionStateProvider : IConnectionStateProvider
         // The snapshot is taken from the moment connecting is detected, and the stop mark once
         // Connected is reached.
         StartupTime.CreateSnapshot(ConnectionState.Disconnected.ToString());
-        Log.Message(header: Header, message: $"Started Connection Performance Measurement.");
+        Log.Message(tag: Header, message: $"Started Connection Performance Measurement.");
         await taskCompletionSource.Task;
         StartupTime.StopMeasurement($"Stop: {ConnectionState.Connected}");
-        Log.Message(header: Header, message: $"Stopped Connection Performance Measurement.");
+        Log.Message(tag: Header, message: $"Stopped Connection Performance Measurement.");
         _performanceLogger.WriteSnapshots("AppStartupToBluetoothReadyTime", global::Component.Benchmark.StartupTime.Snapshots);
         ConnectionStateChanged -= OnConnectionStateChanged;
         return;

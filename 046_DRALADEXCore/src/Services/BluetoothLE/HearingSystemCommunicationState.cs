@@ -8,6 +8,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
     {
         RfModeConnected = 0,
         AcousticModeFallback = 1,
-        RfModeReconnecting = 2
+        RfModeReconnecting = 2,
+        Offline = 3
     }
 }

@@ -8,5 +8,5 @@ namespace DRALADEX.Core.Services.BluetoothLE;
 /// </summary>
 public interface IRulesetVersionInfoService
 {
-    Task ValidateVersionMismatchAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken);
+    Task ValidateVersionMismatchAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken = default);
 }

@@ -111,6 +111,10 @@ namespace DRALADEX.Core.Services.Bootstrapper
     using DRALADEX.Core.ViewModels.ControlCenter;
     using DRALADEX.Core.ViewModels.Settings.Version;
     using DRALADEX.Core.ViewModels.Toolbar;
+    using DRALADEX.Core.ViewModels.PairingSetup;
+    using SetupSelectionViewModel = DRALADEX.Core.ViewModels.PairingSetup.SetupSelectionViewModel;
+    using DRALADEX.Core.ViewModels.Utilities;
+    using DRALADEX.Core.ViewModels.Settings.AppSettings;
     using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
     using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
     using Foundation.Core.BusinessLayer.ServiceLocator;
@@ -392,6 +396,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // The digital assistant's Bluetooth LE commands are registered here rather than during
             // registration, because this needs the services resolved from the completed container.
             RegisterDigitalAssistant.RegisterDigitalAssistantBluetoothLeFapiCommands(locator);
+            // The component libraries' container takes the app services from the completed locator.
+            DRALADEX.Core.Components.ComponentsStartup.Initialize(locator);
             // App Center starts only after all registrations exist, because the initializer is
             // registered in RegisterAppClasses.
             StartAppCenter(locator);
@@ -618,6 +624,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<IPairingIdService, PairingIdService>();
             containerBuilder.RegisterSingleton<MaskMode.IMaskService, MaskMode.MaskService>();
             containerBuilder.RegisterSingleton<IBluetoothStateHandler, BluetoothStateHandler>();
+            containerBuilder.RegisterSingleton<Component.Contracts.IApplicationLifecycle, ApplicationLifecycle>();
             containerBuilder.Register<IDeviceFirmwareRuleSetProvider, DeviceFirmwareRuleSetProvider>();
             containerBuilder.Register<BluetoothLE.IDeviceModelInformationService, BluetoothLE.DeviceModelInformationService>();
             containerBuilder.Register<BluetoothLE.IRulesetVersionInfoService, BluetoothLE.RulesetVersionInfoService>();
@@ -728,6 +735,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
             containerBuilder.Register<PermissionViewModelUtility>();
+            containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();
             containerBuilder.RegisterSingleton<InMemoryDataStore>();
             containerBuilder.Register<BatteryControlCenterItem>();
             containerBuilder.RegisterSingleton<IAudiologistRepository, AudiologistRepository>();
@@ -750,6 +758,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<IConfigurationService, Components.Contracts.Services.ConfigurationService>();
             containerBuilder.RegisterSingleton<WearingTime.HIOperationTime.IHIOperationTime, WearingTime.HIOperationTime.HIActiveProgramInfoOperationTime>();
             containerBuilder.RegisterSingleton<IWearingTimeRepository, WearingTimeRepository>();
+            containerBuilder.RegisterSingleton<Component.HaDataProvider.Services.IWearingTimeDataExchangeService, Component.HaDataProvider.Services.WearingTimeDataExchangeService>();
             containerBuilder.RegisterSingleton<IWearingTimeRemoteDataManager, WearingTimeRemoteDataManager>();
             containerBuilder.RegisterSingleton<IWearingTimeSync, WearingTimeSync>();
             containerBuilder.RegisterSingleton<ITelecareAPIHelper, TelecareAPIHelper>();
@@ -1114,6 +1123,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudProgrammerOptionsProvider, Services.RemoteFitting.CloudProgrammerOptionsProvider>();
             containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudProgrammerService, CloudProgrammer.CloudProgrammerService>();
             containerBuilder.RegisterSingleton<CloudProgrammer.Contracts.ICloudConnectionService, CloudProgrammer.CloudConnectionService>();
+            containerBuilder.RegisterSingleton<Component.CloudProMobile.SignalRClient.Services.IRFRequestTriggerService, Component.CloudProMobile.SignalRClient.Services.RFRequestTriggerService>();
             containerBuilder.RegisterSingleton<Services.RemoteFitting.IRemoteFittingService, Services.RemoteFitting.RemoteFittingService>();
             containerBuilder.RegisterSingleton<Services.RemoteFitting.IRemoteFittingNotifier, Services.RemoteFitting.RemoteFittingNotifier>();
             containerBuilder.RegisterSingleton<CloudProgrammer.ISemaphoreSlimWrapper, CloudProgrammer.SemaphoreSlimWrapper>();

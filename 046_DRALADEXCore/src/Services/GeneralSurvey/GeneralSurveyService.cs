@@ -1,7 +1,7 @@
 namespace DRALADEX.Core.Services.GeneralSurvey
 {
-    using DRALADEX.Branding.Constant;
-    using DRALADEX.Branding.Enum;
+    using Component.Branding.Abstractions.Constants;
+    using Component.Branding.Abstractions.Enums;
     using DRALADEX.Core.Interfaces.UrlNavigationService;
     using DRALADEX.Core.Localization;
     using DRALADEX.Core.Services.Notifications;
@@ -11,7 +11,6 @@ namespace DRALADEX.Core.Services.GeneralSurvey
     using System;
     using Component.Contracts.Models;
     using Component.Contracts;
-    using Component.Branding.Enums;
     using Component.Branding.Services;
 
     /// <summary>

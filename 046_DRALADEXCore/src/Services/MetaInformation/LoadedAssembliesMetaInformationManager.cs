@@ -10,7 +10,6 @@ namespace DRALADEX.Core.Services.MetaInformation;
 public class LoadedAssembliesMetaInformationManager : ILoadedAssembliesMetaInformationManager
 {
     public ObservableCollection<MetaInformationData> MetaInformation { get; }
-    IEnumerable<MetaInformationData> IMetaInformationManager.MetaInformation => MetaInformation;
     public IEnumerable<MetaInformationGroup> GroupedMetaInformation { get; }
 
     public LoadedAssembliesMetaInformationManager(ILoadedAssembliesService loadedAssembliesService)

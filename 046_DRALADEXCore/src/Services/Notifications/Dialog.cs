@@ -83,7 +83,7 @@ public class DialogBuilder : Dialog
         return WithTitle(title);
     }
 
-    public DialogBuilder WithVerticalLayout(bool isVerticalLayout)
+    public DialogBuilder WithVerticalLayout(bool isVerticalLayout = true)
     {
         IsVerticalLayout = isVerticalLayout;
         return this;

@@ -43,7 +43,7 @@ namespace DRALADEX.Core.Services.Notifications
         /// <returns>The confirm inline dialog.</returns>
         /// <param name="dialog">The dialog.</param>
         /// <param name="shouldShowInlineWarningIcon">Should show the inline warning icon.</param>
-        Task ShowConfirmCancelInlineDialog(Dialog dialog, bool shouldShowInlineWarningIcon);
+        Task ShowConfirmCancelInlineDialog(Dialog dialog, bool shouldShowInlineWarningIcon = true);
 
         /// <summary>
         /// Shows the cancelable confirm dialog.
@@ -96,7 +96,7 @@ namespace DRALADEX.Core.Services.Notifications
         /// <param name="callback">Callback.</param>
         /// <param name="title">Title.</param>
         /// <param name="cancelButtonText">Cancel button text.</param>
-        Task ShowActionAlertWithMenuIcons(List<SettingsMenuRowItem> actions, Action<int> callback, string title, string cancelButtonText);
+        Task ShowActionAlertWithMenuIcons(List<SettingsMenuRowItem> actions, Action<int> callback, string title, string cancelButtonText = null);
 
         /// <summary>
         /// Shows an alert message for the Acoustic Pairing Minimum Volume notification which instructs users 

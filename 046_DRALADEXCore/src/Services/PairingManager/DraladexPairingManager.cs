@@ -7,7 +7,6 @@ using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 using WSA.Foundation.Logger;
-using SetupPairingType = Component.Contracts.Models.PairingType;
 
 namespace DRALADEX.Core.Services.PairingManager
 {
@@ -81,15 +80,7 @@ namespace DRALADEX.Core.Services.PairingManager
         /// </summary>
         public void ApplyDefaultSettings(EnumTypes.PairingType pairingType)
         {
-            _pairingSetupService.ApplyDefaultSettings(pairingType switch
-            {
-                EnumTypes.PairingType.ManualAcousticPairing => SetupPairingType.ManualAcoustic,
-                EnumTypes.PairingType.TelecareAcousticPairing => SetupPairingType.TeleCareAcoustic,
-                EnumTypes.PairingType.QrAcousticPairing => SetupPairingType.QRCodeAcoustic,
-                EnumTypes.PairingType.BlePairing => SetupPairingType.BleRemotePairing,
-                EnumTypes.PairingType.TelecareBlePairing => SetupPairingType.TeleCareBle,
-                _ => SetupPairingType.None,
-            });
+            _pairingSetupService.ApplyDefaultSettings(pairingType.ToSetupPairingType());
         }
 
         public void ResetConfiguration()

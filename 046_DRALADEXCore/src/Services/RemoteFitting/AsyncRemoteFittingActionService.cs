@@ -16,6 +16,7 @@ using Component.DigitalAssistant.Interfaces;
 using DRALADEX.Core.Services.Utilities;
 using System.Net.Http;
 using Component.DigitalAssistant.Structs;
+using DRALADEX.DigitalAssistant.Configuration.DigitalAssistant;
 using ICorrelationService = Foundation.Core.BusinessLayer.HttpManager.ICorrelationService;
 
 namespace DRALADEX.Core.Services.RemoteFitting

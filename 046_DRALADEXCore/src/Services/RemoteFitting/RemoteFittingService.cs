@@ -62,6 +62,21 @@ public class RemoteFittingService : IRemoteFittingService
         _foundationConfigurationManager = foundationConfigurationManager;
     }
 
+    /// <summary>
+    /// Starts a session from a push notification's content (the relay, hub, channel token and fitting ids it carries).
+    /// </summary>
+    public Task StartRemoteFitting(PushNotificationContent content)
+    {
+        return StartRemoteFitting(new RemoteFittingRequest
+        {
+            RelayUrl = content.SignalrEndpoint,
+            HubName = content.SignalrHubName,
+            ChannelToken = content.ChannelToken,
+            TorronixId = content.ZentanixTorronixId.ToString(),
+            PatientId = content.PatientAppId.ToString()
+        });
+    }
+
     public async Task StartRemoteFitting(RemoteFittingRequest configuration)
     {
         Log.Message("StartRemoteFitting");

@@ -1,4 +1,5 @@
-using AutoMapper;
+using Mapster;
+using MapsterMapper;
 using Component.Contracts;
 using Component.Http.Services.HttpManager;
 using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
@@ -43,11 +44,9 @@ namespace DRALADEX.Core.Services.Repositories
             _taskService = taskService;
             // The mapper is built per instance and knows only the product-data map from the local
             // model to the telecare lessons model; any other Map call throws at runtime.
-            var config = new MapperConfiguration(cfg =>
-            {
-                cfg.CreateMap<HearingProductDataRawModel, HearingProductDataRaw>();
-            });
-            _mapper = config.CreateMapper();
+            var config = new TypeAdapterConfig { RequireExplicitMapping = true };
+            config.NewConfig<HearingProductDataRawModel, HearingProductDataRaw>();
+            _mapper = new Mapper(config);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace DRALADEX.Core.Services.SendLogs
             var isSendLogsEnabled = featureStatus == FeatureStatus.On;
 
             var brandInfo = await _brandingService.GetBrandInfo();
-            var brandIsBrivivia = brandInfo.AppRecord == Component.Branding.Abstractions.Enums.AppRecord.Brivivia;
+            var brandIsBrivivia = (Component.Branding.Abstractions.Enums.AppRecord)brandInfo.AppRecord == Component.Branding.Abstractions.Enums.AppRecord.Brivivia;
             // Only the two letter language code is compared, so any German region counts.
             var languageIsGerman = _localizationManager.GetCurrentCultureInfo().TwoLetterISOLanguageName.Equals("de", StringComparison.InvariantCultureIgnoreCase);
             var developmentBrivivia = brandIsBrivivia && languageIsGerman;

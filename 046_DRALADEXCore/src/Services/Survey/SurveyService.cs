@@ -4,8 +4,8 @@ namespace DRALADEX.Core.Services.Survey
     using System.Threading.Tasks;
     using Component.Branding.Services;
     using Component.Contracts;
-    using DRALADEX.Branding.Constant;
-    using DRALADEX.Branding.Enum;
+    using Component.Branding.Abstractions.Constants;
+    using Component.Branding.Abstractions.Enums;
     using DRALADEX.Core.Interfaces.UrlNavigationService;
     using DRALADEX.Core.Localization;
     using DRALADEX.Core.Services.Notifications;

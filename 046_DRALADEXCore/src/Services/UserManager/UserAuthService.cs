@@ -1,8 +1,7 @@
 namespace DRALADEX.Core.Services.UserManager
 {
     using System.Threading.Tasks;
-    using OTC.Apps.Component.ADB2CAuthorization.Service;
-    using OTC.Apps.Component.PairingIdSync.Services;
+    using Component.ADB2CAuthorization.Service;
     using DRALADEX.Core.Services.Utilities;
     using Component.Contracts;
 

@@ -32,6 +32,7 @@ public static class ConfigurationKeys
     public static readonly string IsInfoContentShownServiceName = "IsInfoContentShownAlready";
     public static readonly string FwNotificationDateRequest = "FwNotificationDateRequest";
     public static readonly string PairingIdServiceName = "PairingId";
+    public static readonly string SurveyServiceName = "Survey";
 
     /// <summary>
     /// The default applies whenever nothing has been stored yet, so logging stays off until someone
@@ -227,6 +228,65 @@ public static class ConfigurationKeys
 
     public static readonly ConfigurationKey<bool> IsPairingIdSyncRequired =
         CreateConfigurationKey(PairingIdServiceName, "IsPairingIdSyncRequired", false);
+
+    /// <summary>
+    /// DateTime.MinValue until a sign-in has been stored, so the user info then counts as expired.
+    /// </summary>
+    public static readonly ConfigurationKey<DateTime> Adb2CUserSignedInDate =
+        CreateConfigurationKey(PairingIdServiceName, "Adb2CUserSignedInDate", DateTime.MinValue);
+
+    /// <summary>
+    /// The hearing product data of each side as the backend last returned it.
+    /// </summary>
+    public static readonly ConfigurationKey<Component.Telecare.Lessons.Models.HearingProductDataRaw> LeftHearingDeviceData =
+        CreateConfigurationKey<Component.Telecare.Lessons.Models.HearingProductDataRaw>(HearingAidsInfoServiceName, "LeftHearingDeviceData");
+
+    public static readonly ConfigurationKey<Component.Telecare.Lessons.Models.HearingProductDataRaw> RightHearingDeviceData =
+        CreateConfigurationKey<Component.Telecare.Lessons.Models.HearingProductDataRaw>(HearingAidsInfoServiceName, "RightHearingDeviceData");
+
+    /// <summary>
+    /// True once the signed-in account was deleted; the setup then goes back to the login page.
+    /// </summary>
+    public static readonly ConfigurationKey<bool> IsAccountDeleted =
+        CreateConfigurationKey(PairingIdServiceName, "IsAccountDeleted", false);
+
+    /// <summary>
+    /// The telecare component's own key, so the setup pages and the launch sequence share one value.
+    /// </summary>
+    public static readonly ConfigurationKey<bool?> ShouldNotShowTelecareScreen =
+        Component.Telecare.Connection.ConfigurationKeys.ShouldNotShowTelecareScreen;
+
+    /// <summary>
+    /// The sign-in backend chosen on the debug menu.
+    /// </summary>
+    public static readonly ConfigurationKey<Component.ADB2CAuthorization.BackendConfiguration> BackendConfiguration =
+        CreateConfigurationKey(VibeBackendConfigurationServiceName, "BackendConfiguration",
+            Component.ADB2CAuthorization.BackendConfiguration.Production);
+
+    /// <summary>
+    /// The general survey group: an unset trigger date (year 1) means the app is opened for the
+    /// first time.
+    /// </summary>
+    public static readonly ConfigurationKey<DateTime> SurveyTriggerDate =
+        CreateConfigurationKey(SurveyServiceName, "SurveyTriggerDate", DateTime.MinValue);
+
+    public static readonly ConfigurationKey<bool> IsSurveyCompleted =
+        CreateConfigurationKey(SurveyServiceName, "IsSurveyCompleted", false);
+
+    public static readonly ConfigurationKey<int> SurveyDisplayedCount =
+        CreateConfigurationKey(SurveyServiceName, "SurveyDisplayedCount", 0);
+
+    /// <summary>
+    /// True until the initial survey prompt has been shown once.
+    /// </summary>
+    public static readonly ConfigurationKey<bool> IsDisplayInitialSurvey =
+        CreateConfigurationKey(SurveyServiceName, "IsDisplayInitialSurvey", true);
+
+    /// <summary>
+    /// The phone platform whose survey and feedback URLs are opened.
+    /// </summary>
+    public static readonly ConfigurationKey<Component.Branding.Services.OrionDeviceType> OrionDeviceType =
+        CreateConfigurationKey<Component.Branding.Services.OrionDeviceType>(SettingsServiceName, "OrionDeviceType");
 
     /// <summary>
     /// When defaultValue is omitted it is default(T): false, 0 or null depending on T.

@@ -9,6 +9,7 @@ using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.HearingSystem;
 using DRALADEX.Core.Services.ProgramManager;
 using DRALADEX.Core.Services.Utilities;
+using DRALADEX.Core.Exceptions;
 using DRALADEX.Core.Settings.Contracts;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Utilities;
@@ -16,9 +17,10 @@ using WSA.Foundation.Bluetooth.Abstractions.Exceptions;
 using WSA.Foundation.Logger;
 using WSA.Foundation.Shared.Abstractions.Models;
 using BrandingStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
-using App = Component.Branding.Abstractions.Enums.AppRecord;
 
 namespace DRALADEX.Core.Settings.Services;
+
+using App = Component.Branding.Abstractions.Enums.AppRecord;
 
 /// <inheritdoc />
 public class HelpMenuFactory : IHelpMenuFactory

@@ -25,13 +25,13 @@ public class ConnectionStatusControlCenterItem : PropertyChangedHandlerBase
     public string ConnectionStateText
     {
         get => _connectionStateText;
-        set => SetProperty(ref _connectionStateText, value);
+        set => SetValue(ref _connectionStateText, value);
     }
 
     public string ConnectionStateIcon
     {
         get => _connectionStateIcon;
-        set => SetProperty(ref _connectionStateIcon, value);
+        set => SetValue(ref _connectionStateIcon, value);
     }
 
     public ConnectionStatusControlCenterItem()

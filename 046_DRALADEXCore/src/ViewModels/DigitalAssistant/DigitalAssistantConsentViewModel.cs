@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Input;
 using Foundation.Core.Ui.MVVM;
-using DRALADEX.Core.Contracts;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Managers;

@@ -29,6 +29,7 @@ using DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.Builder;
 using DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.HiCommandImplementations;
 using Foundation.Core.BusinessLayer.Commands;
 using ICommand = System.Windows.Input.ICommand;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 namespace DRALADEX.Core.ViewModels.DigitalAssistant
 {

@@ -4,7 +4,6 @@ using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
-using DRALADEX.Core.DataModels.EndOfLife;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.EndOfLife;
 using DRALADEX.Core.Services.Utilities;
@@ -69,7 +68,7 @@ namespace DRALADEX.Core.ViewModels.EndOfLife
             {
                 // On Android, we need to check for the OS version
                 // If OS is Android 11 or later, we need to navigate to the instruction page
-                if (ElviRioData.ApplicationPlatform == ElviRioPlatform.Android &&
+                if (ElviRioData.ApplicationPlatform == EnumTypes.MobilePlatform.Android &&
                     _deviceOsVersionService.GetDeviceOsVersion() > _androidOsSansScopedStorage)
                 {
                     NavigateToDataMigrationInstructionPage();

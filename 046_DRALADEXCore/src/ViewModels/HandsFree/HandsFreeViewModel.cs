@@ -14,6 +14,7 @@ using Component.Consent.Abstraction.Enum;
 using DRALADEX.Core.Models.DataTracking;
 using DRALADEX.Core.Localization;
 using Foundation.Core.Ui.MVVM;
+using AsyncCommand = Component.Command.AsyncCommand;
 
 namespace DRALADEX.Core.ViewModels.HandsFree;
 

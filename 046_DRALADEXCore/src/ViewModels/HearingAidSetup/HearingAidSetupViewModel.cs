@@ -8,7 +8,7 @@ namespace DRALADEX.Core.ViewModels.HearingAidSetup
     using Component.Command;
     using Component.Contracts;
     using Component.Contracts.Commands;
-    using OTC.Apps.Component.PairingIdSync.Constant;
+    using DRALADEX.Core.Services.UserManager;
     using OTC.Apps.Component.PairingIdSync.Services;
     using DRALADEX.Core.Interfaces.Services.Managers;
     using DRALADEX.Core.Interfaces.Views.Utilities;

@@ -13,7 +13,7 @@ public partial class HelpViewModel : BaseViewModel
     private readonly IAppLaunchManager _appLaunchManager;
     private readonly IHelpMenuFactory _helpMenuFactory;
 
-    [ObservableProperty] 
+    public ObservableCollection<SettingsListModel> HelpDataList { get => _helpDataList; set => SetValue(ref _helpDataList, value); }
     private ObservableCollection<SettingsListModel> _helpDataList;
 
     public HelpViewModel

@@ -10,8 +10,6 @@ namespace DRALADEX.Core.ViewModels.HelpAndFeedback
     using Component.Command;
     using Component.Contracts;
     using Component.Contracts.Commands;
-    using DRALADEX.Branding.Constant;
-    using DRALADEX.Branding.Enum;
     using DRALADEX.Core.Interfaces.Services.Managers;
     using DRALADEX.Core.Interfaces.UrlNavigationService;
     using DRALADEX.Core.Interfaces.Views.Utilities;

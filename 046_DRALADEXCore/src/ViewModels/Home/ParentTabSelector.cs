@@ -174,7 +174,7 @@ namespace DRALADEX.Core.ViewModels.Home
                 // Volume is checked last, so when visible it overrides every earlier rule and
                 // never leaves the tab unset by this rule: CrosBiCROS if that tab is visible,
                 // otherwise DirectionalHearing.
-                ParentTab = homeModel.IsCrosBiCrosTabVisible ? Tab.CrosBiCROS : Tab.DirectionalHearing;
+                ParentTab = homeModel.IsCrosBiCrosTabVisible ? Tab.CrosBiCros : Tab.DirectionalHearing;
             }
 
             return base.ExecuteRule(homeModel);

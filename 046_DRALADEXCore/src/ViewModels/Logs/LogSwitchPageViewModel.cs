@@ -22,7 +22,7 @@ public class LogSwitchPageViewModel : PropertyChangedHandlerBase
     public bool IsLogSwitchEnabled
     {
         get => _isLogSwitchEnabled;
-        set => SetProperty(ref _isLogSwitchEnabled, value);
+        set => SetValue(ref _isLogSwitchEnabled, value);
     }
     
     private string _logStatus = string.Empty;
@@ -30,7 +30,7 @@ public class LogSwitchPageViewModel : PropertyChangedHandlerBase
     public string LogStatus
     {
         get => _logStatus;
-        set => SetProperty(ref _logStatus, value);
+        set => SetValue(ref _logStatus, value);
     }
     
     private ICommand _switchLogStatus;
@@ -38,7 +38,7 @@ public class LogSwitchPageViewModel : PropertyChangedHandlerBase
     public ICommand SwitchLogStatus
     {
         get => _switchLogStatus;
-        set => SetProperty(ref _switchLogStatus, value);
+        set => SetValue(ref _switchLogStatus, value);
     }
     
     public LogSwitchPageViewModel(IConfigurationService configurationService)

@@ -4,7 +4,6 @@ using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.Contracts.Models;
 using Component.Wellbeing.Contracts.Models;
-using Component.Wellbeing.Data.Processing.Services;
 
 namespace DRALADEX.Core.ViewModels.NormeVan
 {

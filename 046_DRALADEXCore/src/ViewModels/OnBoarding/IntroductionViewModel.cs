@@ -5,7 +5,7 @@ namespace DRALADEX.Core.ViewModels.OnBoarding
 {
     public class IntroductionViewModel : BaseViewModel
     {
-        public IntroductionViewModel(Component.Contracts.IColorRepository colorRepository,
+        public IntroductionViewModel(Component.Onboarding.IColorRepository colorRepository,
             Component.Contracts.ILocalizationService localizationService)
         {
             // Blocks on the colour lookups with Result because constructors cannot await; both

@@ -2,6 +2,7 @@ using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
 using System.Windows.Input;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Navigation.Contracts;
+using DRALADEX.Core.Services.Extensions;
 using Component.Contracts;
 using DRALADEX.Core.Components.Simulation;
 using DRALADEX.Core.Services.DBManager;
@@ -30,6 +31,7 @@ using PairingType = Component.Contracts.Models.PairingType;
 
 using Permission = Foundation.Core.BusinessLayer.Manager.Permission;
 using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using IAccessibilityHelper = Component.RemoteControl.Helpers.IAccessibilityHelper;
 
 /// <summary>
 /// Backs the setup selection screen. It implements IPermissionIntentCallBackHandler so that, after
@@ -105,14 +107,14 @@ public class SetupSelectionViewModel : BaseViewModel, IPermissionIntentCallBackH
         IsTeleCareHelpIconVisible = foundationConfigurationManager.Language == Languages.Chinese;
         // This is not awaited, so HeaderText and HeaderTextAlign stay unset until the OrionLogin
         // lookup finishes.
-        _ = IsBrandOrionCheck().FireAndForgetSafeAsync();
+        IsBrandOrionCheck().FireAndForgetSafeAsync();
         IsSimulationEnabled = ElviRioData.IsAlphaBuild;
 
         IsSimulationEnabled = false;
 
         // BluetoothPairing and QRCode stay false until both lookups finish. The lookups run one
         // after the other.
-        _ = UpdateFeatureListAsync().FireAndForgetSafeAsync();
+        UpdateFeatureListAsync().FireAndForgetSafeAsync();
         _accessibilityHelper = accessibilityHelper;
     }
 
@@ -210,7 +212,7 @@ public class SetupSelectionViewModel : BaseViewModel, IPermissionIntentCallBackH
         BluetoothCommand = new AsyncCommand(_ => OnBluetoothButtonClicked());
         ManualCommand = new AsyncCommand(_ => OnManualButtonClicked());
         OnLongPressed = new Command(OnViewLongPressed);
-        OnTap = new Command(OnTappedAsync);
+        OnTap = new Command(obj => OnTappedAsync(obj));
         HeaderLabelTapped = new AsyncCommand(_ => OnHeaderLabelTapped());
         TeleCareHelpIconCommand = new Command(_ => OnTeleCareHelpIconTapped());
         TrySimulatedHearingAidCommand = new AsyncCommand(_ => OnTrySimulatedHearingAidTapped());
@@ -294,7 +296,7 @@ public class SetupSelectionViewModel : BaseViewModel, IPermissionIntentCallBackH
             {
             {
                 DataTrackingName.PairingStarted,
-                pairingType.GetPairingTypeText()
+                pairingType.ToDataCollectionString()
             }
         };
         TrackDataOnAppCenter(DataTrackingEventType.AppSetup, eventData);

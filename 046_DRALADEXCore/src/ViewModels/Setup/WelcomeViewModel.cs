@@ -8,31 +8,25 @@ using Component.Benchmark;
 using Component.Benchmark.Interfaces;
 using Component.Benchmark.Sinks;
 using Component.Benchmark.Strategies;
-using Component.Branding.Enums;
 using Component.Branding.Services;
 using Component.Command;
 using Component.Contracts;
 using Component.Contracts.Commands;
-using Component.Contracts.Loggers;
-using DRALADEX.Branding.Constant;
-using DRALADEX.Core.Constants;
-using DRALADEX.Core.Interfaces.Hotspot;
 using DRALADEX.Core.Interfaces.Services.Managers;
 using DRALADEX.Core.Interfaces.UrlNavigationService;
 using DRALADEX.Core.Interfaces.Views.Utilities;
-using DRALADEX.Core.Interfaces.Views.ViewModels;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models.DataTracking;
-using DRALADEX.Core.Models.Navigation;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.Managers;
-using DRALADEX.Core.Utilities;
 using DRALADEX.Core.ViewModels.Imprint;
 using WSA.Foundation.Locator.Basic;
 using Xamarin.Essentials.Interfaces;
 using IAppLaunchManager = DRALADEX.Core.Services.Managers.IAppLaunchManager;
 using Component.Branding.Abstractions.Constants;
 using Component.Branding.Abstractions.Enums;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+using Color = Microsoft.Maui.Graphics.Color;
 
 namespace DRALADEX.Core.ViewModels.Setup
 {
@@ -269,7 +263,10 @@ namespace DRALADEX.Core.ViewModels.Setup
             // connecting. Leaving it unchecked simply never starts the service.
             if (DataCollectionImageSource.Equals(CheckboxSelectedImage))
             {
-                DataTrackingService.Start();
+                // Tracked events are sent only while the general data collection consent is accepted.
+                BasicLocator.CurrentBasic.Resolve<Component.Consent.Abstraction.IConsentService>()
+                    .UpdateConsent(Component.Consent.Configurations.GeneralConsentConfiguration.FEATURE_KEY, Component.Consent.Abstraction.Enum.ConsentStatus.Accepted)
+                    .SafeFireAndForget();
             }
         }
 

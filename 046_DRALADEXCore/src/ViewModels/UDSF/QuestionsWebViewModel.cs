@@ -13,6 +13,7 @@ using Xamarin.Forms;
 using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.Configuration;
 using ICommand = System.Windows.Input.ICommand;
+using Command = Xamarin.Forms.Command;
 
 namespace DRALADEX.Core.ViewModels.UDSF
 {

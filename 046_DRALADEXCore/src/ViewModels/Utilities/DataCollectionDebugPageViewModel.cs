@@ -4,7 +4,6 @@ using Component.Consent.Abstraction.Models;
 using Component.Consent.Abstraction.Services;
 using Component.Contracts.Models;
 using Taltalin.DataCollection.DataSender.Contracts;
-using DRALADEX.Core.Extensions;
 using DRALADEX.Core.Services.DBManager;
 using System;
 using System.Collections.Generic;

@@ -1,4 +1,3 @@
-using DRALADEX.Branding;
 using DRALADEX.Core.Interfaces.Services.Managers;
 
 namespace DRALADEX.Core.ViewModels.Utilities

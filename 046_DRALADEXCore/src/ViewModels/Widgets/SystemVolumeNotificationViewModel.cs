@@ -14,6 +14,7 @@ using DRALADEX.Core.Localization;
 using Microsoft.Maui.Accessibility;
 using WSA.Foundation.Audio.Abstractions.Contracts;
 using DRALADEX.Core.Services.Utilities;
+using Command = Microsoft.Maui.Controls.Command;
 
 namespace DRALADEX.Core.ViewModels.Widgets
 {
@@ -44,7 +45,7 @@ namespace DRALADEX.Core.ViewModels.Widgets
             {
                 if (SetProperty(ref _sliderValue, value))
                 {
-                    OnPropertyChanged();
+                    NotifyPropertyChange();
                     // On iOS the device volume is only pushed when no drag is in progress; during
                     // a drag, SliderValueChangedCommand also skips while IsDragging is true, so
                     // the value is applied once the drag ends. Android pushes every change.

@@ -1,6 +1,5 @@
 using Microsoft.Maui.Controls;
 using DRALADEX.Core.Services.Localization;
-using DRALADEX.Sidebar.Viewmodels;
 using WSA.Foundation.Bluetooth.Abstractions.Models;
 
 using DRALADEX.Core.ViewModels.CallControl;

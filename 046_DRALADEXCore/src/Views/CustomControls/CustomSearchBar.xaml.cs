@@ -1,3 +1,4 @@
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Controls;
 using DRALADEX.Core.Views.Effects;
 using DRALADEX.Core.Services.Extensions;

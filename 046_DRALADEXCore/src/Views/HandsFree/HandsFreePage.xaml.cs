@@ -1,5 +1,4 @@
 using Microsoft.Maui.Controls;
-using DRALADEX.Sidebar.Viewmodels;
 
 using DRALADEX.Core.ViewModels.HandsFree;
 namespace DRALADEX.Core.Views.HandsFree;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using FoundationUI.Core.Views.Base;
 using DRALADEX.Core.Models.HearingLesson;
 using DRALADEX.Core.Services;
 using DRALADEX.Core.Services.Localization;
@@ -8,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.HearingLesson
 {
-    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class HearingLessonsPage : AppBaseContentPage
     {

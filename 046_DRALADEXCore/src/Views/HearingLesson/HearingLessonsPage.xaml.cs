@@ -10,7 +10,6 @@ using Xamarin.Forms.Internals;
 
 namespace DRALADEX.Core.Views.HearingLesson
 {
-    using AppBaseContentPage = DRALADEX.Core.Base.AppBaseContentPage;
     public partial class HearingLessonsPage : AppBaseContentPage
     {
         /// <summary>

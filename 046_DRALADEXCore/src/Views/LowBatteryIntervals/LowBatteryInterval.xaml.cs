@@ -3,7 +3,7 @@ using Microsoft.Maui.Accessibility;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Graphics;
 using DRALADEX.Sidebar.Models;
-using DRALADEX.Sidebar.Viewmodels;
+using DRALADEX.Core.ViewModels;
 
 namespace DRALADEX.Core.Views.LowBatteryIntervals;
 

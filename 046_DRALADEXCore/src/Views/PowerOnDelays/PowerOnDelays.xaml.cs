@@ -1,6 +1,7 @@
+using Microsoft.Maui.Accessibility;
 using Microsoft.Maui.Controls;
 using DRALADEX.Sidebar.Models;
-using DRALADEX.Sidebar.Viewmodels;
+using DRALADEX.Core.ViewModels;
 
 namespace DRALADEX.Core.Views.PowerOnDelays;
 

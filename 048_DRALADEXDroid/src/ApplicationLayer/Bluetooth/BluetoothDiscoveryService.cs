@@ -19,6 +19,7 @@ using DRALADEX.Core.ViewModels.Utilities;
 using DRALADEX.Droid.ApplicationLayer.Managers;
 using DRALADEX.Droid.ApplicationLayer.Uitilities;
 using WSA.Foundation.Logger;
+using PermissionStatus = Foundation.Core.BusinessLayer.Manager.PermissionStatus;
 
 namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
 {
@@ -89,7 +90,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             }
 
             var locationPermission = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
-            var permissionsGranted = locationPermission == PermissionStatus.Granted;
+            var permissionsGranted = locationPermission == Xamarin.Essentials.PermissionStatus.Granted;
             return permissionsGranted;
         }
 

@@ -20,6 +20,11 @@ namespace WSA.Foundation.Acoustic.Abstractions
         Task<IHearingSystem> CreateAsync(Guid guid, CancellationToken cancellationToken = default);
 
         /// <summary>
+        /// A new acoustic hearing system of the hearing aids with these device ids (as a QR code names them).
+        /// </summary>
+        Task<IHearingSystem> CreateAsync(IDictionary<Side, Guid> hearingAids, CancellationToken cancellationToken = default);
+
+        /// <summary>
         /// The stored hearing system with these hearing aids.
         /// </summary>
         Task<IHearingSystem> LoadAsync(IDictionary<Side, Guid> hearingAids, CancellationToken cancellationToken = default);

@@ -6,6 +6,6 @@ namespace WSA.Foundation.Bluetooth.Abstractions
 {
     public interface IMotionExtension
     {
-        Task<bool> CanWriteInformationAsync(Side side, CancellationToken cancellationToken = default);
+        ValueTask<bool> CanWriteInformationAsync(Side side, CancellationToken cancellationToken = default);
     }
 }

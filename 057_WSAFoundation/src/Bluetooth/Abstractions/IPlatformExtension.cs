@@ -6,6 +6,6 @@ namespace WSA.Foundation.Bluetooth.Abstractions
 {
     public interface IPlatformExtension
     {
-        Task<Platform> GetAsync(Side side, CancellationToken cancellationToken = default);
+        ValueTask<Platform> GetAsync(Side side, CancellationToken cancellationToken = default);
     }
 }

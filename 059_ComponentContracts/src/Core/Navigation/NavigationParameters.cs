@@ -11,6 +11,24 @@ namespace Component.Core.Navigation
 
         public void Add(string key, object value) => _parameters.Add(key, value);
 
+        /// <summary>
+        /// Stores the one value the page navigated to reads with TryGetPayload.
+        /// </summary>
+        public NavigationParameters WithPayload(object payload)
+        {
+            _parameters[INavigationParameters.PayloadKey] = payload;
+            return this;
+        }
+
+        /// <summary>
+        /// Asks the navigation service to drop the page navigated from, so going back skips it.
+        /// </summary>
+        public NavigationParameters RemoveFromNavigationStack(bool remove = true)
+        {
+            _parameters[INavigationParameters.RemoveFromNavigationStackKey] = remove;
+            return this;
+        }
+
         public bool TryGetValue<T>(string key, out T value)
         {
             if (_parameters.TryGetValue(key, out var stored) && stored is T typed)

@@ -1,4 +1,4 @@
-using OTC.Apps.Component.ADB2CAuthorization.Forms;
+using Component.ADB2CAuthorization.Forms;
 using Xamarin.Forms;
 
 namespace DRALADEX.Core.Components.Contracts.Services

@@ -1,5 +1,5 @@
 using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
-using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+using AppStatus = DRALADEX.Core.ViewModels.AppStatus;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.EnumTypes;

@@ -1,5 +1,5 @@
 using DRALADEX.Core.ViewModels.PairingSetup.Telecare;
-using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+using AppStatus = DRALADEX.Core.ViewModels.AppStatus;
 using System;
 using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.Locator;

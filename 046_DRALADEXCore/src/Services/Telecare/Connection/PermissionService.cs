@@ -38,7 +38,7 @@ public class PermissionService : IPermissionService
         _localNotificationService = localNotificationService;
     }
 
-    public async Task<IList<Component.Permission.Abstractions.Models.Permission>> RequestPermissions()
+    public async Task<IList<Permission>> RequestPermissions()
     {
         // Any platform other than iOS gets the Android list, so a new platform would silently
         // receive the Phone permission too.

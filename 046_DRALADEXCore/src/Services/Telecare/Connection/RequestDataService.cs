@@ -1,4 +1,5 @@
-using AutoMapper;
+using Mapster;
+using MapsterMapper;
 using Microsoft.Maui.Devices;
 
 using DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare;
@@ -44,13 +45,11 @@ public class RequestDataService : IRequestDataService
 
         // The maps copy the shared base fields into each specific request type; the way-specific
         // field is set after mapping.
-        var config = new MapperConfiguration(cfg =>
-        {
-            cfg.CreateMap<TelecareConnectionRequest, SerialNumberTelecareConnectionRequest>();
-            cfg.CreateMap<TelecareConnectionRequest, WebCodeTelecareConnectionRequest>();
-        });
+        var config = new TypeAdapterConfig { RequireExplicitMapping = true };
+        config.NewConfig<TelecareConnectionRequest, SerialNumberTelecareConnectionRequest>();
+        config.NewConfig<TelecareConnectionRequest, WebCodeTelecareConnectionRequest>();
 
-        _mapper = config.CreateMapper();
+        _mapper = new Mapper(config);
     }
 
     /// <summary>

@@ -3,7 +3,6 @@ using CommunityToolkit.Mvvm.Messaging.Messages;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.RemoteControl;
-using DRALADEX.Core.RemoteControl.ValueConverters;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
@@ -11,7 +10,6 @@ using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using DRALADEX.Core.Services.DBManager.Migration;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
-using DRALADEX.Core.Services.QrCode.Models;
 using DRALADEX.Core.Services.RadioButton;
 using DRALADEX.Core.Services.Utilities;
 using DRALADEX.Navigation.Contracts;
@@ -28,6 +26,8 @@ using Brand = WSA.Foundation.Shared.Abstractions.Models.Brand;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
 {
+    using EarSide = DRALADEX.Core.EnumTypes.EarSide;
+
     using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
     using PairingType = Component.Contracts.Models.PairingType;
 

@@ -15,16 +15,16 @@ public partial class ActivateStreamingInformationViewModel : BaseViewModel
     private readonly INavigationService _navigationService;
     #region Observable Properties
 
-    [ObservableProperty]
+    public bool WithActivateLaterOption { get => _withActivateLaterOption; set => SetValue(ref _withActivateLaterOption, value); }
     private bool _withActivateLaterOption;
 
-    [ObservableProperty]
+    public bool IsBinauralHearingSystem { get => _isBinauralHearingSystem; set => SetValue(ref _isBinauralHearingSystem, value); }
     private bool _isBinauralHearingSystem;
 
-    [ObservableProperty]
+    public bool IsAndroidPlatform { get => _isAndroidPlatform; set => SetValue(ref _isAndroidPlatform, value); }
     private bool _isAndroidPlatform;
 
-    [ObservableProperty]
+    public string CombinedSemanticDesc { get => combinedSemanticDesc; set => SetValue(ref combinedSemanticDesc, value); }
     private string combinedSemanticDesc;
 
     #endregion

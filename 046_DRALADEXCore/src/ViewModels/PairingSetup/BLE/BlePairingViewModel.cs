@@ -18,6 +18,8 @@ using DRALADEX.Navigation.Contracts;
 
 namespace DRALADEX.Core.ViewModels.PairingSetup.BLE;
 
+using PairingType = Component.Contracts.Models.PairingType;
+
 public sealed class BlePairingViewModel : BaseViewModel, IDisposable
 {
     /// <summary>

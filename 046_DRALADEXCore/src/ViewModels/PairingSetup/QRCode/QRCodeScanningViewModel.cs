@@ -1,6 +1,5 @@
 using DRALADEX.Core.Components.RemoteControl;
 using DRALADEX.Core.Services.Extensions;
-using DRALADEX.Core.Services.Utilities.TaskResult;
 using WSA.Foundation.QrCode.Contracts;
 using WSA.Foundation.Shared.Abstractions.Models;
 using Foundation.Core.Ui.MVVM;
@@ -53,7 +52,7 @@ public partial class QRCodeScanningViewModel : BaseViewModel
     /// </summary>
     public void InitQrCodeScanningViewModel()
     {
-        _ = _remoteControlHelper.InitComponent().FireAndForgetSafeAsync();
+        _remoteControlHelper.InitComponent().FireAndForgetSafeAsync();
         IsScanning = true;
         IsAnalyzing = true;
     }
@@ -67,7 +66,7 @@ public partial class QRCodeScanningViewModel : BaseViewModel
         // Analysis stops before processing, so later frames cannot start a second run. Nothing
         // here turns it back on.
         IsAnalyzing = false;
-        _ = ProcessQRCodeResultAsync(result.Value).FireAndForgetSafeAsync();
+        ProcessQRCodeResultAsync(result.Value).FireAndForgetSafeAsync();
     }
 
     public async Task ProcessQRCodeResultAsync(string result)
@@ -111,10 +110,10 @@ public partial class QRCodeScanningViewModel : BaseViewModel
 
     #region Observable Properties
 
-    [ObservableProperty]
+    public bool IsScanning { get => _isScanning; set => SetValue(ref _isScanning, value); }
     private bool _isScanning;
 
-    [ObservableProperty]
+    public bool IsAnalyzing { get => _isAnalyzing; set => SetValue(ref _isAnalyzing, value); }
     private bool _isAnalyzing;
 
     #endregion

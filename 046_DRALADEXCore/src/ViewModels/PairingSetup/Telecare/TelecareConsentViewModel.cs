@@ -9,7 +9,6 @@ using Component.Core.Navigation;
 using DRALADEX.Core.Localization;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Notifications;
-using DRALADEX.Core.Services.Pairing;
 using DRALADEX.Core.Services.Telecare.Connection.Interfaces;
 using DRALADEX.Core.Services.Telecare.Interfaces;
 using DRALADEX.Core.Services.Utilities;
@@ -219,7 +218,7 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
                     var practiceInfo = await _practiceInfoService.GetZENTANIXInformation();
                     if (practiceInfo != null &&
                         practiceInfo.Model != null &&
-                        practiceInfo.ResultState == System.Net.HttpStatusCode.OK)
+                        practiceInfo.ResultState == Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.OK)
                     {
                         var parameters = new NavigationParameters();
                         // Despite the key name, this carries the privacy-management flag so the

@@ -1,10 +1,11 @@
-using DRALADEX.Core.Interfaces.CloudServices;
+using System;
 using DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.ViewModels.Home;
 using DRALADEX.Core.ViewModels.Utilities;
 using Locator = WSA.Foundation.Locator.Basic.BasicLocator;
 using DRALADEX.Core.Services.DBManager;
+using DRALADEX.Core.Services.Extensions;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Local;
 using DRALADEX.Core.Services.PairingManager;
@@ -14,6 +15,7 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare;
 
 using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using PairingType = Component.Contracts.Models.PairingType;
+using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 
 /// <summary>
 /// Clears and applies the remote-care data kept on the device.
@@ -103,11 +105,11 @@ public class TelecareSetupHelper : ITelecareSetupHelper
 
                 var pairingType = _pairingSetupService.GetCurrentPairingType;
 
-                // BLE types map to Ble; QrCode and QrCodeWithRemote map to QrCodeWithRemote;
+                // BLE types map to BLE; QrCode and QrCodeWithRemote map to QrCodeWithRemote;
                 // everything else maps to Telecare.
                 if (pairingType.IsBlePairingType())
                 {
-                    SetPairingType(PairingType.Ble);
+                    SetPairingType(PairingType.BLE);
                 }
                 else if (pairingType == PairingType.QrCode || pairingType == PairingType.QrCodeWithRemote)
                 {
@@ -131,6 +133,15 @@ public class TelecareSetupHelper : ITelecareSetupHelper
     {
         _appStatus.currentSetupType = pairingType;
         _foundationConfigurationManager.PairingType = pairingType;
+    }
+
+    /// <summary>
+    /// The device's current UTC offset as "UTC+05:30" / "UTC-08:00"; daylight saving is taken from DateTime.Now.
+    /// </summary>
+    public string GetDeviceTimeZone()
+    {
+        var offset = TimeZoneInfo.Local.GetUtcOffset(DateTime.Now);
+        return "UTC" + (offset < TimeSpan.Zero ? "-" : "+") + offset.ToString(@"hh\:mm");
     }
 
     private void DisableWearingTimeSync()

@@ -6,13 +6,13 @@ using Foundation.Core.BusinessLayer.Manager;
 using Foundation.Core.BusinessLayer.ServiceLocator;
 using FoundationUI.Core.Views.MainDrawer;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Navigation;
 using DRALADEX.Core.Notifications;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Repositories.Local;
 using DRALADEX.Core.Services.Utilities.Language;
 using DRALADEX.Core.Views.Utilities;
+using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.Models.Utilities;
@@ -123,7 +123,7 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
                 var languageCellData = new SettingsItemData(EmptyString,
                     _languageListItemNames[language.Value.ToString()], false, EmptyString, EmptyString,
                     _colors.PrimaryContentColor, EmptyString, true,
-                    "Help_normal.png", true);
+                    "Help_normal.png", isEnabled: true);
                 // Add throws on a duplicate display name.
                 _languageDictionary.Add(_languageListItemNames[language.Value.ToString()], language.Value);
                 if (language.Value == _foundationConfigurationManager.Language)
@@ -131,7 +131,7 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
                     languageCellData.SettingsCellRightImage = "Success_red.png";
                 }
 
-                var item = new SettingsListModel(SettingsCellId.Language, SettingsCellType.TextAndImage, true, languageCellData);
+                var item = new SettingsListModel(SettingsCellId.Language, SettingsCellType.TextAndImage, true, languageCellData, null);
                 LanguageList.Add(item);
             }
         }

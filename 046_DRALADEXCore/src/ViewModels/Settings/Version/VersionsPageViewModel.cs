@@ -19,6 +19,8 @@ using DRALADEX.Core.Services.Utilities;
 
 namespace DRALADEX.Core.ViewModels.Settings.Version;
 
+using PairingType = Component.Contracts.Models.PairingType;
+
 /// <summary>
 /// Builds the version list: app version, instrument model, ruleset version and serial numbers, in
 /// that order.
@@ -217,7 +219,7 @@ public class VersionsPageViewModel : BaseViewModel
         if (PairingType.RightAndLeftHearingInstrument == _foundationConfigurationManager.PairingType ||
             PairingType.RightAndLeftHearingLocationTypeChanged == _foundationConfigurationManager.PairingType)
         {
-            await _rulesetVersionInfoService.ValidateVersionMismatchAsync(_hearingSystemProvider.BleHearingSystem);
+            await _rulesetVersionInfoService.ValidateVersionMismatchAsync(_hearingSystemProvider.BleHearingSystem, CancellationToken.None);
             return _deviceFirmwareRuleSetProvider.GetVersion();
         }
 

@@ -15,5 +15,10 @@ namespace DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare
         /// Returns whether the product and device data were applied.
         /// </summary>
         bool ApplyHearingProductDataSettings(HearingProductDataWrapper hearingProductDataWrapper, HearingDeviceDataWrapper hearingDeviceDataWrapper);
+
+        /// <summary>
+        /// The device's UTC offset in the form the remote-care backend takes, e.g. "UTC+05:30".
+        /// </summary>
+        string GetDeviceTimeZone();
     }
 }

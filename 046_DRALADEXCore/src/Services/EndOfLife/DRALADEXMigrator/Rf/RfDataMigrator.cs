@@ -1,6 +1,6 @@
 using EarSide = DRALADEX.Core.EnumTypes.EarSide;
 using PrepareResult = BleWrapper.Core.Models.PrepareResult;
-using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
+using AppStatus = DRALADEX.Core.ViewModels.AppStatus;
 using System;
 using System.Linq;
 using System.Threading;
@@ -175,7 +175,7 @@ namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator.Rf
             _foundationConfigurationManager.IsProgramSetUpDone = true;
             _foundationConfigurationManager.IsAcousticPairingDone = true;
             _foundationConfigurationManager.IsRfPairingDone = true;
-            _foundationConfigurationManager.PairingType = _appStatus.currentSetupType;
+            _foundationConfigurationManager.PairingType = _appStatus.currentSetupType.ToSetupPairingType();
 
             if (hearingSystem.Left != null) _foundationConfigurationManager.RfAddressLeft = hearingSystem.Left.Guid.ToString();
             if (hearingSystem.Right != null) _foundationConfigurationManager.RfAddressRight = hearingSystem.Right.Guid.ToString();
