@@ -41,6 +41,8 @@ namespace CloudProgrammer
 
         private readonly IDelayedCallback _delayedCallback;
 
+        public event EventHandler<bool> EndRemoteFitting;
+
         public CloudConnectionService(
             ILogger logger,
             IBleHearingAidAccess bleHearingAidAccess,
@@ -62,6 +64,7 @@ namespace CloudProgrammer
                 _signalRClient.Stop();
                 _logger.LogAndPopulate(new LogMessage("disconnect countdown expired! Stopping hearing systems programming service...", LogMessageType.Error));
                 StopHearingSystemsProgrammingService();
+                EndRemoteFitting?.Invoke(this, true);
             });
         }
 
@@ -131,6 +134,25 @@ namespace CloudProgrammer
                 "SignalR Endpoint: " + _pushContent.SignalrEndpoint),
                 new Dictionary<string, string>() { { "SignalR Endpoint", _pushContent.SignalrEndpoint } },
                 nameof(SetPushNotificationContent));
+        }
+
+        public async Task SendSignal(CloudProSignal signal)
+        {
+            if (_pushContent == null)
+            {
+                _logger.LogAndPopulate(new LogMessage("No push content present, signal not sent: " + signal, LogMessageType.Warning));
+                return;
+            }
+
+            await _signalRClient.Invoke(
+                "SendSignal",
+                _pushContent.ZentanixTorronixId.ToString(),
+                _pushContent.PatientAppId,
+                new CloudProSignalDto
+                {
+                    SignalToExecute = signal,
+                    SessionId = CurrentConfirmedSession ?? Guid.Empty
+                });
         }
 
         private void SubscribeToHubMessages()
@@ -327,6 +349,7 @@ namespace CloudProgrammer
                             // Terminate stops only the programming services. The hub connection
                             // stays open.
                             StopHearingSystemsProgrammingService();
+                            EndRemoteFitting?.Invoke(this, true);
                             break;
                         }
 

@@ -1,4 +1,5 @@
 using CloudProgrammer.Contracts;
+using Component.AudioVideoCall.Services.ApplicationContext;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using System;
 using System.Threading.Tasks;
@@ -45,6 +46,12 @@ namespace CloudProgrammer
             _options = cloudProgrammerOptionsProvider.Options;
         }
 
+        public event EventHandler<bool> EndRemoteFitting
+        {
+            add => _cloudConnectionService.EndRemoteFitting += value;
+            remove => _cloudConnectionService.EndRemoteFitting -= value;
+        }
+
         public void SetOptions(CloudProgrammerOptions options)
         {
             _options = options;
@@ -78,6 +85,31 @@ namespace CloudProgrammer
             }, "SetupCloudConnectionAsync");
 
             return result;
+        }
+
+        /// <summary>
+        /// Ids that are missing or not Guids are sent as empty Guids.
+        /// </summary>
+        public Task<bool> SetupCloudConnectionAsync(RemoteFittingRequest request, Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest)
+        {
+            Guid.TryParse(request.TorronixId, out var torronixId);
+            Guid.TryParse(request.PatientId, out var patientId);
+            SetPushNotificationContent(new PushNotificationContent
+            {
+                SignalrEndpoint = request.RelayUrl,
+                SignalrHubName = request.HubName,
+                ChannelToken = request.ChannelToken,
+                ZentanixTorronixId = torronixId,
+                PatientAppId = patientId
+            });
+
+            return SetupCloudConnectionAsync(onCxxConfirmationRequest);
+        }
+
+        public Task SendRemoteFittingRequestAcknowledgement(CloudProSignal signal)
+        {
+            _logger.LogAndPopulate("CloudProgrammerService", "START", new Dictionary<string, string> { ["Signal"] = signal.ToString() }, "SendRemoteFittingRequestAcknowledgement");
+            return _cloudConnectionService.SendSignal(signal);
         }
 
         /// <summary>
@@ -121,11 +153,6 @@ namespace CloudProgrammer
             await _cloudConnectionService.Cleanup();
 
             _logger.LogAndPopulate("CloudProgrammerService", "END", null, "StopProgrammerService");
-        }
-
-        void ICloudProgrammerService.StopProgrammerService()
-        {
-            _ = StopProgrammerService();
         }
     }
 }

@@ -1,3 +1,4 @@
+using Component.AudioVideoCall.Services.ApplicationContext;
 using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using System;
 using System.Linq;
@@ -11,14 +12,30 @@ namespace CloudProgrammer.Contracts
     public interface ICloudProgrammerService
     {
         /// <summary>
+        /// Raised with true when the remote fitting session has ended on the cloud side.
+        /// </summary>
+        event EventHandler<bool> EndRemoteFitting;
+
+        /// <summary>
         /// Initiates the service and starts listening to calls from service cloud.
         /// </summary>
         Task<bool> SetupCloudConnectionAsync(Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest);
 
         /// <summary>
+        /// Takes the relay, hub and token of a remote fitting request as push content, then sets up the cloud connection.
+        /// </summary>
+        Task<bool> SetupCloudConnectionAsync(RemoteFittingRequest request, Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest);
+
+        /// <summary>
+        /// Sends the app's answer to a remote fitting request to the fitter as a signal.
+        /// </summary>
+        /// <param name="signal">Answer signal</param>
+        Task SendRemoteFittingRequestAcknowledgement(CloudProSignal signal);
+
+        /// <summary>
         /// Stops the service and stops listening to calls from Service Cloud and disconnects from connected hearing aids.
         /// </summary>
-        void StopProgrammerService();
+        Task StopProgrammerService();
 
         /// <summary>
         /// Pushes the PushNotificationContent to the service.

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Threading.Tasks;
+using Foundation.Core.BusinessLayer.HttpManager;
 using Microsoft.Extensions.Logging;
 using Microsoft.Identity.Client;
 
@@ -116,6 +117,42 @@ namespace Component.ADB2CAuthorization
                 _logger.LogTrace(exception, exception.Message);
                 _logger.LogError(exception, "Error in ADB2CComponent :  Authentication Service : GetAuthenticationResultSilent");
                 throw;
+            }
+        }
+
+        /// <summary>
+        /// Acquires a token for the scope silently with the first cached account; when the user has to
+        /// sign in again, falls back to interactive sign-in only if the flag allows it.
+        /// </summary>
+        public async Task<AuthenticationToken> GetToken(string scope, bool isInteractiveAuthenticationRequiredOnFailure)
+        {
+            var scopes = new[] { Constants.ApiScopeBase + scope };
+            var client = PublicClientApplicationBuilder.Create(Constants.ClientId)
+                .WithIosKeychainSecurityGroup(Constants.IosKeychainSecurityGroups)
+                .WithB2CAuthority(Constants.AuthoritySignIn)
+                .WithRedirectUri($"msal{Constants.ClientId}://auth")
+                .Build();
+
+            try
+            {
+                _logger.LogInformation($"GetToken for {scope}");
+                var accounts = await client.GetAccountsAsync();
+                var authResult = await client.AcquireTokenSilent(scopes, accounts.FirstOrDefault()).ExecuteAsync();
+                return new AuthenticationToken(authResult.AccessToken);
+            }
+            catch (MsalUiRequiredException uiRequiredException)
+            {
+                _logger.LogError(uiRequiredException, "Error in ADB2CComponent :  Authentication Service : GetToken");
+                if (!isInteractiveAuthenticationRequiredOnFailure)
+                {
+                    throw;
+                }
+
+                var authResult = await client.AcquireTokenInteractive(scopes)
+                                             .WithPrompt(Prompt.SelectAccount)
+                                             .WithUseEmbeddedWebView(true)
+                                             .ExecuteAsync();
+                return new AuthenticationToken(authResult.AccessToken);
             }
         }
         #endregion

@@ -19,6 +19,11 @@ namespace Component.ADB2CAuthorization
     { "https://exampletenant.onmicrosoft.com/api-mgt/easyfit.vibeapi.fullaccess" };
 
         /// <summary>
+        /// An AuthenticationScope name appended to this gives the scope requested by GetToken.
+        /// </summary>
+        public static string ApiScopeBase { get; internal set; } = "https://exampletenant.onmicrosoft.com/api-mgt/";
+
+        /// <summary>
         /// Initializers run in declaration order, so these composed values capture TenantName,
         /// TenantId and SignInPolicy as they stand at type initialization; setting those later does
         /// not rebuild them.

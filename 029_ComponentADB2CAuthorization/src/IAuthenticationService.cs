@@ -1,3 +1,4 @@
+using Foundation.Core.BusinessLayer.HttpManager;
 using Microsoft.Identity.Client;
 using System.Threading.Tasks;
 
@@ -13,5 +14,10 @@ namespace Component.ADB2CAuthorization
         /// The flag selects whether a failed silent attempt may fall back to interactive sign-in.
         /// </summary>
         Task<AuthenticationResult> GetAuthenticationResultSilent(IPublicClientApplication client, object uiParent, string accountID, bool isInteractiveAuthenticationRequiredOnFailure=true);
+        /// <summary>
+        /// Access token for the named AuthenticationScope of the signed-in account; the flag selects
+        /// whether a failed silent attempt may fall back to interactive sign-in.
+        /// </summary>
+        Task<AuthenticationToken> GetToken(string scope, bool isInteractiveAuthenticationRequiredOnFailure);
     }
 }

@@ -5,6 +5,9 @@ namespace Component.ADB2CAuthorization
     /// </summary>
     public enum BackendConfiguration
     {
+        // the introduction page's hidden backend selector offers these two and parses the chosen position as the value
+        FitAPP,
+        VibeAPP,
         Production,
         Staging
     }

@@ -21,6 +21,8 @@ namespace TELVAVEL.CloudProgrammer
         private Func<string, int, Task<ConfirmationResult>> _onCxxConfirmation;
         private IHubConnectionWrapper _hubWrapper;
         private IHubProxy _hubProxy;
+
+        public event EventHandler<bool> EndRemoteFitting;
         private readonly ILogger _logger;
         private readonly IHubConnectionWrapperFactory _hubConnectionWrapperFactory;
         private bool _initialized;
@@ -349,6 +351,8 @@ namespace TELVAVEL.CloudProgrammer
                         _logger.LogLocalAndAnalytics(new LogMessage("Exception when calling stop programming mode", ex.Message, LogMessageType.Error),
                             new Dictionary<string, string> { { "Handled Exception type", $"{ex.GetType()}" } }, nameof(OnSignalReceived));
                     }
+
+                    EndRemoteFitting?.Invoke(this, true);
                     break;
                 default:
                     // Thrown inside an async void handler, so it ends up on the synchronization
@@ -533,6 +537,18 @@ namespace TELVAVEL.CloudProgrammer
             {
                 _logger.LogLocalAndAnalytics(new LogMessage($"Error while executing msg of queue", ex.Message, LogMessageType.Error), null, nameof(ExecuteSendFrameRequest));
             }
+        }
+
+        public void SendSignal(CloudProSignal signal)
+        {
+            if (_pushContent == null || _hubProxy == null)
+            {
+                _logger.Log(new LogMessage("No hub connection, signal not sent: " + signal, LogMessageType.Warning));
+                return;
+            }
+
+            InternalCallHub(CloudProHubSendMethods.SendSignal, _pushContent.ZentanixTorronixId.ToString(), _pushContent.PatientAppId,
+                new CloudProSignalDto { SignalToExecute = signal, SessionId = CurrentConfirmedSession ?? Guid.Empty });
         }
 
         private void InternalCallHub(string methodeName, params object[] arguments)

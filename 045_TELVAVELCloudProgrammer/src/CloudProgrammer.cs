@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using BleHearingAidAccess.Contracts;
 using CloudProgrammer.Contracts;
+using Component.AudioVideoCall.Services.ApplicationContext;
 using Logger.Contracts;
 using MvvmCross.Platform;
 using MvvmCross.Platform.IoC;
@@ -39,6 +40,12 @@ namespace TELVAVEL.CloudProgrammer
         private readonly ILogger _logger;
         private CloudProgrammerOptions _options;
         private PushNotificationContent _pushContent;
+        public event EventHandler<bool> EndRemoteFitting
+        {
+            add => Mvx.Resolve<ICloudConnectionService>().EndRemoteFitting += value;
+            remove => Mvx.Resolve<ICloudConnectionService>().EndRemoteFitting -= value;
+        }
+
         public void SetOptions(CloudProgrammerOptions options)
         {
             _options = options;
@@ -105,6 +112,31 @@ namespace TELVAVEL.CloudProgrammer
         }
 
         /// <summary>
+        /// Ids that are missing or not Guids are sent as empty Guids.
+        /// </summary>
+        public Task<bool> SetupCloudConnectionAsync(RemoteFittingRequest request, Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest)
+        {
+            Guid.TryParse(request.TorronixId, out var torronixId);
+            Guid.TryParse(request.PatientId, out var patientId);
+            SetPushNotificationContent(new PushNotificationContent
+            {
+                SignalrEndpoint = request.RelayUrl,
+                SignalrHubName = request.HubName,
+                ChannelToken = request.ChannelToken,
+                ZentanixTorronixId = torronixId,
+                PatientAppId = patientId
+            });
+
+            return SetupCloudConnectionAsync(onCxxConfirmationRequest);
+        }
+
+        public Task SendRemoteFittingRequestAcknowledgement(CloudProSignal signal)
+        {
+            Mvx.Resolve<ICloudConnectionService>().SendSignal(signal);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
         /// Must be called before SetupCloudConnectionAsync. A null content throws when reading
         /// RequestId, before any state is passed to the connection service.
         /// </summary>
@@ -144,11 +176,12 @@ namespace TELVAVEL.CloudProgrammer
         /// Calling this before any setup still resolves the connection service and calls Cleanup on
         /// it.
         /// </summary>
-        public void StopProgrammerService()
+        public Task StopProgrammerService()
         {
             _logger.LogLocalAndAnalytics(nameof(CloudProgrammerService), "START", null, nameof(StopProgrammerService));
             Mvx.Resolve<ICloudConnectionService>().Cleanup();
             _logger.LogLocalAndAnalytics(nameof(CloudProgrammerService), "END", null, nameof(StopProgrammerService));
+            return Task.CompletedTask;
         }
 
         /// <summary>

@@ -17,6 +17,16 @@ namespace TELVAVEL.CloudProgrammer
         void Cleanup();
 
         /// <summary>
+        /// Raised with true when the fitter ends the session.
+        /// </summary>
+        event EventHandler<bool> EndRemoteFitting;
+
+        /// <summary>
+        /// Sends the signal to the fitter of the current push content.
+        /// </summary>
+        void SendSignal(CloudProSignal signal);
+
+        /// <summary>
         /// Null while no session has been confirmed.
         /// </summary>
         Guid? CurrentConfirmedSession { get; }

@@ -5,6 +5,7 @@ using CloudProgrammer.Contracts;
 using BleHearingAidAccess;
 using BluetoothLE.Core.BusinessLayer.Communication;
 using CloudProgrammerHub;
+using Component.AudioVideoCall.Services.ApplicationContext;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.MetaInformation;
@@ -68,16 +69,16 @@ namespace CloudProgrammer.Tests
 
         private static async Task<bool> Setup(CloudProgrammerService service, CloudProgrammerHubHost hub, ConfirmationResult userAnswer)
         {
-            service.SetPushNotificationContent(new PushNotificationContent
+            // As the app's RemoteFittingService starts a session: from the relay request.
+            var request = new RemoteFittingRequest
             {
-                ZentanixTorronixId = Guid.NewGuid(),
-                PatientAppId = Guid.NewGuid(),
+                TorronixId = Guid.NewGuid().ToString(),
+                PatientId = Guid.NewGuid().ToString(),
                 ChannelToken = "channel-token",
-                SignalrEndpoint = hub.Address,
-                SignalrHubName = "cloudprohub",
-                RequestId = "request-1"
-            });
-            return await service.SetupCloudConnectionAsync((name, timeout) => Task.FromResult(userAnswer));
+                RelayUrl = hub.Address,
+                HubName = "cloudprohub"
+            };
+            return await service.SetupCloudConnectionAsync(request, (name, timeout) => Task.FromResult(userAnswer));
         }
 
         [Fact]

@@ -8,6 +8,10 @@ namespace BleWrapper.Core.Models
 		Disconnected = 1,
 		ReadyForUse,
 		Reconnecting,
-		Unknown
+		Unknown,
+		// the states the app's connection callbacks also name: link being set up, link up, link up but the aid not yet usable
+		Connecting,
+		Connected,
+		NotReadyForUse
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using BluetoothLE.Core.BusinessLayer.BluetoothManager.StreamingManager;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager;
 using BleWrapper.Core;
 using BleWrapper.Core.Contracts;
@@ -7,6 +8,8 @@ using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattServices;
 using BleWrapper.Core.Models;
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.HiCommands;
+using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Logger;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
@@ -22,6 +25,16 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
         {
             // Construction registers the connection-state handler immediately.
             return new ActiveProgramInformationManager(hearingAid);
+        }
+
+        public TvBoxManager GetTvBoxManager(HearingAid hearingAid)
+        {
+            return new TvBoxManager(hearingAid, new BondingTableManager.BondingTableManager(hearingAid), BasicLocator.CurrentBasic.Resolve<IHiCommandQueue>());
+        }
+
+        public ObleVolumeManager GetObleVolumeManager(HearingAid hearingAid)
+        {
+            return new ObleVolumeManager(hearingAid);
         }
     }
 }

@@ -2,6 +2,8 @@ using System;
 using BleWrapper.Core;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
+using BleWrapper.Core.Models;
+using BluetoothLE.Core.BusinessLayer.BluetoothManager.StreamingManager;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager;
 using Foundation.Core.BusinessLayer;
 
@@ -17,5 +19,9 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
         /// Each call creates a separate manager with its own subscription state.
         /// </summary>
         ActiveProgramInformationManager GetActiveProgramInformationManager(IBleHearingAid hearingAid);
+
+        TvBoxManager GetTvBoxManager(HearingAid hearingAid);
+
+        ObleVolumeManager GetObleVolumeManager(HearingAid hearingAid);
     }
 }

@@ -16,5 +16,15 @@ namespace CloudProgrammer.Contracts
         Task<bool> RegisterAndConnectToHub(CloudProgrammerOptions options, Func<string, int, Task<ConfirmationResult>> onCxxConfirmationRequest);
         void SetPushNotificationContent(PushNotificationContent content);
         Task Cleanup();
+
+        /// <summary>
+        /// Raised with true when the fitter ends the session or the session times out.
+        /// </summary>
+        event EventHandler<bool> EndRemoteFitting;
+
+        /// <summary>
+        /// Sends the signal to the fitter of the current push content.
+        /// </summary>
+        Task SendSignal(CloudProSignal signal);
     }
 }

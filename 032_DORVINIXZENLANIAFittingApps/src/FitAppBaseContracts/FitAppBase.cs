@@ -160,7 +160,14 @@ namespace DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts
     {
         Yes,
         No,
-        TimeoutExceeded
+        TimeoutExceeded,
+
+        /// <summary>
+        /// The names the app's consent prompt answers with; they share the numbers of Yes and
+        /// TimeoutExceeded, so the other party sees the same values.
+        /// </summary>
+        CONFIRMED = Yes,
+        CONFIRMATION_TIMEOUT = TimeoutExceeded
     }
 
     /// <summary>
@@ -230,6 +237,17 @@ namespace DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts
         /// </summary>
         ReestablisheBleConnection = 1,
         EndFittingSession = 2,
+
+        /// <summary>
+        /// Sent by the app to the fitter: the remote fitting request was not taken up.
+        /// </summary>
+        IGNORE_ALERT = 3,
+
+        /// <summary>
+        /// Sent by the app to the fitter: the direct remote fitting request was accepted with a
+        /// limited connection.
+        /// </summary>
+        LimitedConnection = 4,
     }
 
     public class AckMessageDto : CloudBaseDto

@@ -3,7 +3,7 @@ using Component.DigitalAssistant;
 using Component.DigitalAssistant.Abstractions.Interfaces;
 using Component.DigitalAssistant.Chat.MenuEntries;
 using Component.DigitalAssistant.Interfaces;
-using Component.DigitalAssistant.ViewModel.EvvidorAssist;
+using DRALADEX.Core.ViewModels.DigitalAssistant;
 using Component.Contracts;
 using DRALADEX.Core.Interfaces.Native;
 using DRALADEX.Core.Localization;

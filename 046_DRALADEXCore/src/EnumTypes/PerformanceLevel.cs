@@ -13,6 +13,11 @@ namespace DRALADEX.Core.EnumTypes
         PerformanceLevelOthers,
         PerformanceLevel700,
         PerformanceLevel500,
-        PerformanceLevelNone
+        PerformanceLevelNone,
+
+        // Answers of the directional hearing setup question; DirectionalHearingFacade treats any
+        // level other than 0 as directional hearing available.
+        Directional = PerformanceLevel700,
+        Omnidirectional = PerformanceLevelOthers
     }
 }

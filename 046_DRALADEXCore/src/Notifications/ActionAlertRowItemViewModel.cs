@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Component.Command;
+using Component.Contracts;
 using Component.Contracts.Commands;
 using Component.DigitalAssistant.Chat.MenuEntries;
 using DRALADEX.Core.ViewModels;

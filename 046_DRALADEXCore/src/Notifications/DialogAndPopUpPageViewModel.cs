@@ -1,5 +1,6 @@
 using System;
 using Component.Command;
+using Component.Contracts;
 using Component.Contracts.Commands;
 using DRALADEX.Core.ViewModels;
 

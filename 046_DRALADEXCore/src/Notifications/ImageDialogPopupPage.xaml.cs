@@ -3,7 +3,7 @@ using Microsoft.Maui.Controls;
 
 namespace DRALADEX.Core.Notifications;
 
-public partial class ImageDialogPopupPage
+public partial class ImageDialogPopupPage : Mopups.Pages.PopupPage
 {
     private const int Delay = 100;
 

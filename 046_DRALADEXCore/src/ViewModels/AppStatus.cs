@@ -53,7 +53,7 @@ namespace DRALADEX.Core.ViewModels
         
         public bool TeleCareWorkFlowFromSettings { get; set; }
 
-        public IList<RtProgram> telecareProgramList { get; set; }
+        public IList<Component.RemoteControl.Models.Program> telecareProgramList { get; set; }
 
         public bool IsProgramResetRequired { get; set; }
     }

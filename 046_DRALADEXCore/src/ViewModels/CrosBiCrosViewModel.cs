@@ -46,7 +46,7 @@ namespace DRALADEX.Core.ViewModels
         private bool _isBiCrosSetup;
         private CrosBiCrosValueModel _crosBiCrosValueModel;
         private bool _isStreamingOngoing;
-        private RtProgram _currentProgram;
+        private Component.RemoteControl.Models.Program _currentProgram;
         private int _mainVolumeLabelTapCount;
 
         public CrosBiCrosValueModel CrosBiCrosValueModel
@@ -380,7 +380,7 @@ namespace DRALADEX.Core.ViewModels
               });
         }
 
-        private void UpdateCrosBiCrosSliderCurrentState(RtProgram program)
+        private void UpdateCrosBiCrosSliderCurrentState(Component.RemoteControl.Models.Program program)
         {
             UpdateVolumeSliderUiBasedOnAvailability(program.VcAvailable);
             UpdateCrosSliderUiBasedOnAvailability(ShouldEnableCrosSlider());

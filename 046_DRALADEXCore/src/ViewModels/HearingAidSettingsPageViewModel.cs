@@ -357,7 +357,7 @@ namespace DRALADEX.Core.ViewModels
             {
                 Log.Message("user interacted with motion sensor switch");
 
-                if (!_motionDetectionService.IsMotionDetectionPermissionGranted())
+                if (!await _motionDetectionService.IsMotionDetectionPermissionGranted())
                 {
                     Log.Message("Activity detection permission not granted");
 
@@ -712,7 +712,11 @@ namespace DRALADEX.Core.ViewModels
             settingsItemData.GreyedTextColor = settingsItemData.IsEnabled ? _colors.PrimaryContentColor : _colors.ControlEventsColor;
 
             _motionDetectionSettingsListModel = new SettingsListModel(SettingsCellId.MotionSensor, SettingsCellType.TextImageAndSwitch, true, settingsItemData, null);
-            _motionDetectionSettingsListModel.SettingsItemData.ImageTapped = _commandFactoryService.Create(OnItemTapped);
+            _motionDetectionSettingsListModel.SettingsItemData.ImageTapped = new Component.Command.AsyncCommand(_ =>
+            {
+                OnItemTapped();
+                return Task.CompletedTask;
+            });
 
             HiSettingsList.Add(_motionDetectionSettingsListModel);
         }
@@ -839,7 +843,7 @@ namespace DRALADEX.Core.ViewModels
             }
             else
             {
-                result = await _flightModeManager.EnableFlightModeAsync().ConfigureAwait(false);
+                result = await _flightModeManager.EnableFlightModeAsync(CancellationToken.None).ConfigureAwait(false);
             }
 
             if (result.ExecutionSuccessful)
@@ -891,7 +895,7 @@ namespace DRALADEX.Core.ViewModels
             }
             else
             {
-                result = await _flightModeManager.DisableFlightModeAsync();
+                result = await _flightModeManager.DisableFlightModeAsync(CancellationToken.None);
             }
 
             if (result.ExecutionSuccessful)
@@ -1035,7 +1039,7 @@ namespace DRALADEX.Core.ViewModels
         {
             Log.Message("Requesting Activity detection permission with custom pop up");
 
-            await _rgNotificationHelper.ShowConfirmDialog(UpdateLocalizedText(AppResources.MotionDetectionPermissionRequest_Msg), UpdateLocalizedText(AppResources.MotionDetectionPermissionRequest_Title), cancelButtonText: UpdateLocalizedText(AppResources.Cancel), acceptActionCallback: () =>
+            await _rgNotificationHelper.ShowConfirmDialogAndWait(UpdateLocalizedText(AppResources.MotionDetectionPermissionRequest_Msg), UpdateLocalizedText(AppResources.MotionDetectionPermissionRequest_Title), cancelButtonText: UpdateLocalizedText(AppResources.Cancel), confirmAction: () =>
             {
                 _uiThreadProvider.ExecuteOnUiThread(() =>
                 {

@@ -333,7 +333,7 @@ namespace DRALADEX.Core.ViewModels
                 var bleHearingAidDevice = _selectedHearingSystemProvider.SelectedHearingSystem;
                 // When there is no system or it is not connected, the model and serial text come
                 // from data already stored or discovered, with no device read and no loading view.
-                if (bleHearingAidDevice is null || bleHearingAidDevice.ConnectionState != ConnectionState.Connected)
+                if (bleHearingAidDevice is null || bleHearingAidDevice.ConnectionState != ConnectionState.ReadyForUse)
                 {
                     populatedContent.AppendLine(GetDeviceModelText());
 
@@ -352,7 +352,7 @@ namespace DRALADEX.Core.ViewModels
                 CancellationTokenSource cancellationTokenSource = new CancellationTokenSource(DeviceReadTimeout);
                 // This read is expected to refresh the model numbers that GetDeviceModelText reads
                 // from the device information manager next.
-                await _deviceModelInformationService.ReadAllModelNumberAsync(bleHearingAidDevice, cancellationTokenSource.Token);
+                await _deviceModelInformationService.ReadAllModelNumberAsync(BasicLocator.CurrentBasic.Resolve<Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider>().BleHearingSystem, cancellationTokenSource.Token);
                 populatedContent.AppendLine(GetDeviceModelText());
                 populatedContent.AppendLine(GetHiSerialNumbers());
             }

@@ -56,6 +56,9 @@ using SpatialConfigStatus = DRALADEX.Core.EnumTypes.SpatialConfigStatus;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using PairingType = Component.Contracts.Models.PairingType;
 using Side = BleWrapper.Core.Side;
+using Program = Component.RemoteControl.Models.Program;
+using ConnectionState = BleWrapper.Core.Models.ConnectionState;
+using DRALADEX.Core.RemoteControl;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -140,9 +143,9 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
-        /// Gets the <see cref="RtProgram" />
+        /// Gets the <see cref="Program" />
         /// </summary>
-        public RtProgram CurrentProgram { get; private set; }
+        public Program CurrentProgram { get; private set; }
 
 		public bool IsPageEnabled
 		{
@@ -314,7 +317,7 @@ namespace DRALADEX.Core.ViewModels
             //For telecare acoustic pairing, get program switch availability from the server,
             //otherwise, hide the program bar only for a RUN device.
 
-            if (PairingType.TelecareAcousticPairing == _foundationConfigurationManager.PairingType)
+            if (PairingType.TeleCareAcoustic == _foundationConfigurationManager.PairingType)
             {
                 // For telecare acoustic pairing, visibility comes from the server-side
                 // ProgramSwitchEnabled flag. The continuation may run off the UI thread because of
@@ -638,7 +641,7 @@ namespace DRALADEX.Core.ViewModels
 
             if (activeInfos.Left != null)
             {
-                _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(activeInfos.Left, EnumTypes.EarSide.Left);
+                _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(BasicLocator.CurrentBasic.Resolve<Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider>().BleHearingSystem, EnumTypes.EarSide.Left);
 
                 // This assumes CurrentProgram and UserControl are non-null. If both sides report
                 // different programs, the right side is applied last and wins.
@@ -650,7 +653,7 @@ namespace DRALADEX.Core.ViewModels
 
             if (activeInfos.Right != null)
             {
-                _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(activeInfos.Right, EnumTypes.EarSide.Right);
+                _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(BasicLocator.CurrentBasic.Resolve<Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider>().BleHearingSystem, EnumTypes.EarSide.Right);
 
                 if (CurrentProgram.ProgramID != (int)activeInfos.Right.UserControl.CurrentProgram)
                 {
@@ -925,7 +928,7 @@ namespace DRALADEX.Core.ViewModels
             Log.Message($"[HomeViewModel] Hearing System connection state changed to {e.ConnectionState}.");
             switch (e.ConnectionState)
             {
-                case ConnectionState.Connected:
+                case ConnectionState.ReadyForUse:
                     await UpdateStreamingTabAccordingToHearingSystemAsync(_selectedHearingSystemProvider.SelectedHearingSystem);
                     break;
             }
@@ -944,7 +947,7 @@ namespace DRALADEX.Core.ViewModels
 
                 // When disconnected, the last known bonded state decides the streaming tab, so it
                 // does not flicker while the devices cannot be queried.
-                if (hearingSystem == null || hearingSystem.ConnectionState != ConnectionState.Connected)
+                if (hearingSystem == null || hearingSystem.ConnectionState != ConnectionState.ReadyForUse)
                 {
                     if(_configurationManager.IsStreamingDeviceBonded)
                         ShowStreamingTab();
@@ -958,14 +961,14 @@ namespace DRALADEX.Core.ViewModels
                 // for a right-only system.
                 if (hearingSystem.HasLeft())
                 {
-                    var bondedAccessories = await hearingSystem.StreamingManager.GetAvailableStreamingDevicesAsync(Side.Left);
+                    var bondedAccessories = await hearingSystem.StreamingManager.GetAvailableStreamingDevicesAsync(Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, System.Threading.CancellationToken.None);
                     UpdateStreamingTabAccordingToStreamingDevices(bondedAccessories);
                     return;
                 }
 
                 if (hearingSystem.HasRight())
                 {
-                    var bondedAccessories = await hearingSystem.StreamingManager.GetAvailableStreamingDevicesAsync(Side.Right);
+                    var bondedAccessories = await hearingSystem.StreamingManager.GetAvailableStreamingDevicesAsync(Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Right, System.Threading.CancellationToken.None);
                     UpdateStreamingTabAccordingToStreamingDevices(bondedAccessories);
                 }
             }
@@ -1069,7 +1072,7 @@ namespace DRALADEX.Core.ViewModels
         /// Set current Program and _isProgramSet flag to true
         /// </summary>
         /// <param name="program">RTProgram</param>
-        private void SetCurrentProgram(RtProgram program)
+        private void SetCurrentProgram(Program program)
         {
             // A null program from the repository falls back to program 0. This keeps
             // CurrentProgram non-null for the many callers that dereference it without a check.

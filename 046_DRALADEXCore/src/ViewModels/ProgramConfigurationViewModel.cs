@@ -58,6 +58,12 @@ namespace DRALADEX.Core.ViewModels
             }
         }
 
+        /// <summary>
+        /// Raised once the selected programs are saved, so the page takes the program cells out of
+        /// the accessibility tree before navigating on.
+        /// </summary>
+        public event System.EventHandler RemoveTinnitusProgramsFromAccessibilityTreeRequested;
+
         public ICommand ConfirmCommand { get; private set; }
 
         public ICommand ItemTappedCommand { get; private set; }
@@ -89,6 +95,7 @@ namespace DRALADEX.Core.ViewModels
             _programUtilities.SaveProgramsToDatabase();
             _foundationConfigurationManager.IsProgramSetUpDone = true;
             _foundationConfigurationManager.IsAcousticPairingDone = true;
+            RemoveTinnitusProgramsFromAccessibilityTreeRequested?.Invoke(this, System.EventArgs.Empty);
             var connectionSuccessViewModel = BasicLocator.CurrentBasic.CreateInstance<ConnectionSuccessViewModel>();
 
             _navigationServiceManager.NavigateTo(connectionSuccessViewModel);

@@ -7,6 +7,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.Ui.Navigation;
 using QrCode.Core.Contracts;
 using DRALADEX.Core.EnumTypes;
+using DRALADEX.Core.RemoteControl;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using DRALADEX.Core.Services.DBManager.Migration;
@@ -91,7 +92,8 @@ namespace DRALADEX.Core.ViewModels
                     // The brand is taken from the first hearing aid only. First() throws when the
                     // list is empty, and the catch below turns that into a scan failure.
                     Foundation.Core.Models.Brand brand = hearingSystem?.HearingAids?.First().Configuration.Brand ?? Foundation.Core.Models.Brand.Unknown;
-                    if (this._hiBrandFacade.IsBrandSupported(brand) == true)
+                    // the facade takes the hearing system's brand enum: the same brand by name, else unknown (which it accepts)
+                    if (this._hiBrandFacade.IsBrandSupported(Enum.TryParse(brand.ToString(), true, out WSA.Foundation.Shared.Abstractions.Models.Brand hiBrand) ? hiBrand : WSA.Foundation.Shared.Abstractions.Models.Brand.Unknown) == true)
                     {
                         // The order matters: the config file is complete and stored in app status
                         // before the pairing type and selected system are set and the pairing page

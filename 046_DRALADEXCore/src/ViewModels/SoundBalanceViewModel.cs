@@ -37,7 +37,7 @@ namespace DRALADEX.Core.ViewModels
 
         // this will hold the actual value which needs to be sent to the device
         private int _soundBalanceValue;
-        private RtProgram _currentProgram;
+        private Component.RemoteControl.Models.Program _currentProgram;
 
         public ControlModel ControlModel
         {

@@ -6,6 +6,7 @@ using BluetoothLE.Core.BusinessLayer.BluetoothManager.StreamingManager;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.Utilities;
+using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.BusinessLayer;
 using DRALADEX.Core.Models;
@@ -16,6 +17,7 @@ using DRALADEX.Core.Services.PairingManager;
 using System.Collections.Generic;
 using System.Windows.Input;
 using ITimer = Foundation.Core.BusinessLayer.Utilities.ITimer;
+using ObleVolumeManager = BluetoothLE.Core.BusinessLayer.BluetoothManager.StreamingManager.ObleVolumeManager;
 using BluetoothLE.Core.BusinessLayer.Communication;
 
 namespace DRALADEX.Core.ViewModels
@@ -142,7 +144,7 @@ namespace DRALADEX.Core.ViewModels
         /// </summary>
         public override void Update()
         {
-            if (EnumAppMode.Connected == _foundationConfigurationManager.AppMode)
+            if (BasicLocator.CurrentBasic.Resolve<Component.HearingAidConnection.Abstractions.IConnectionStateProvider>().ConnectionState == Component.HearingAidConnection.Abstractions.ConnectionState.Connected)
             {
                 SetUpTvBoxButton();
                 // Resetting the source first makes ProcessActiveInfo see a change and redraw, even
@@ -450,17 +452,18 @@ namespace DRALADEX.Core.ViewModels
             return IsTvBoxStreaming() || IsPhoneClipStreaming();
         }
 
-        private void ReadObleVolume()
+        private async void ReadObleVolume()
         {
+            var obleVolumeInformation = await _bleManager.GetObleVolumeManager(_selectedHearingSystemProvider.Master).ReadObleVolumeAsync();
             // Same mapping as in the notification handler: muted gives slider 0, otherwise the
             // level plus 1.
-            if (_selectedHearingSystemProvider.Master.ObleVolumeInformation.Muted)
+            if (obleVolumeInformation.Muted)
             {
                 StreamingData.ObleVolumeSliderValue = 0;
                 return;
             }
 
-            StreamingData.ObleVolumeSliderValue = (int)_selectedHearingSystemProvider.Master.ObleVolumeInformation.Level + 1;
+            StreamingData.ObleVolumeSliderValue = (int)obleVolumeInformation.Level + 1;
         }
     }
 }

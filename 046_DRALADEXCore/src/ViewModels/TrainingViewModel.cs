@@ -129,7 +129,7 @@ namespace DRALADEX.Core.ViewModels
             if (loaderNeeded)
             {
                 _isRequestInProgress = true;
-                _nativeActivityIndicator.ShowLoadingView(message, displayProgress: false);
+                _nativeActivityIndicator.ShowLoadingView(message);
             }
         }
 
@@ -275,9 +275,9 @@ namespace DRALADEX.Core.ViewModels
             var message = UpdateLocalizedText(AppResources.DailySatisfactionRating_DialogMessage) +
                           "\n" +
                           UpdateLocalizedText(AppResources.DailySatisfactionRating_ThankYouNote);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                                                          title: UpdateLocalizedText(AppResources.DailySatisfactionRating_DialogTitle),
-                                                         buttonText: string.Empty);
+                                                         confirmButtonText: string.Empty);
         }
 
         /// <summary>
@@ -298,45 +298,45 @@ namespace DRALADEX.Core.ViewModels
         private bool UnauthorizedRequest(string arg)
         {
             var message = UpdateLocalizedText(AppResources.HttpErrorMessages_UnauthorizedRequest_Message);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                                                 title: UpdateLocalizedText(AppResources.HttpErrorMessages_UnauthorizedRequest_Title),
-                                                buttonText: string.Empty);
+                                                confirmButtonText: string.Empty);
             return true;
         }
 
         private bool BadRequest(string arg)
         {
             var message = UpdateLocalizedText(AppResources.HttpErrorMessages_BadRequest_Message);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                                                 title: UpdateLocalizedText(AppResources.HttpErrorMessages_BadRequest_Title),
-                                                buttonText: string.Empty);
+                                                confirmButtonText: string.Empty);
             return true;
         }
 
         private bool InternalServerError(string arg)
         {
             var message = UpdateLocalizedText(AppResources.HttpErrorMessages_InternalServerError_Message);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                                                 title: UpdateLocalizedText(AppResources.HttpErrorMessages_InternalServerError_Title),
-                                                buttonText: string.Empty);
+                                                confirmButtonText: string.Empty);
             return true;
         }
 
         private bool HttpRequestError(string arg)
         {
             var message = UpdateLocalizedText(AppResources.HttpErrorMessages_HttpRequestError_Message);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                                                 title: UpdateLocalizedText(AppResources.HttpErrorMessages_HttpRequestError_Title),
-                                                buttonText: string.Empty);
+                                                confirmButtonText: string.Empty);
             return true;
         }
 
         private void ShowNoInternetConnection()
         {
             var message = UpdateLocalizedText(AppResources.HttpErrorMessages_ShowNoInternetConnection_Message);
-            this._rgNotificationHelper.ShowConfirmDialog(message: message,
+            this._rgNotificationHelper.ShowConfirmDialogAndWait(message: message,
                 title: UpdateLocalizedText(AppResources.HttpErrorMessages_ShowNoInternetConnection_Title),
-                buttonText: string.Empty);
+                confirmButtonText: string.Empty);
         }
 
         /// <summary>

@@ -55,7 +55,13 @@ namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
             BinauralStreamMedia,
             MonauralStreamPhoneAndMedia,
             MonauralStreamPhone,
-            MonauralStreamMedia
+            MonauralStreamMedia,
+
+            // Names the older TvBox and streaming managers read: Mfi is MfiDevice; the two advanced
+            // remote mic sources have no entry in the platform tables.
+            AdvancedRemoteMicMfi,
+            AdvancedRemoteMicProtocol,
+            Mfi = MfiDevice
         }
     }
 }

@@ -12,5 +12,9 @@ namespace DRALADEX.Core.Models.WearingTime
         public string HearingDeviceModel { get; set; }
 
         public int WearingTimeCounter { get; set; }
+
+        public string SerialNumber { get; set; }
+
+        public string UtcOffset { get; set; }
     }
 }

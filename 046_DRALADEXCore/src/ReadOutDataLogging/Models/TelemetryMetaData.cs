@@ -17,7 +17,7 @@ namespace DRALADEX.Core.ReadOutDataLogging.Models
         public Version RulesetVersionLeft { get; set; }
         public Version RulesetVersionRight { get; set; }
         public Platform HearingAidPlatform { get; set; }
-        public BrandDisplayId HearingAidBrand { get; set; }
+        public EnumBrand HearingAidBrand { get; set; }
         public string HearingAidType { get; set; }
 
         public bool Equals(TelemetryMetaData other)

@@ -1,4 +1,4 @@
-using Component.Contracts.Extensions;
+using DRALADEX.Core.Services.Extensions;
 using Component.Contracts;
 using Component.HearingAidConnection.Abstractions;
 using DRALADEX.Core.Services.ProgramManager;

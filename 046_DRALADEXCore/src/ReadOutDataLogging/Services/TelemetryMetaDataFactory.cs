@@ -8,6 +8,7 @@ using WSA.Foundation.Shared.Abstractions.Models;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Utilities;
 using WSA.Foundation.Bluetooth.Abstractions;
+using HiCrosType = DRALADEX.Core.EnumTypes.HiCrosType;
 
 namespace DRALADEX.Core.ReadOutDataLogging.Services
 {

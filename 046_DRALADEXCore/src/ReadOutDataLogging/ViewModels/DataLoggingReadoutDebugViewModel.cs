@@ -1,7 +1,6 @@
 #nullable enable
 using Component.Contracts;
-using Component.Contracts.DTO;
-using Component.Contracts.Extensions;
+using DRALADEX.Core.Services.Extensions;
 using Component.Contracts.Models;
 using Component.HaDataProvider.Abstractions;
 using Component.HearingAidConnection.Abstractions;

@@ -27,6 +27,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
         private readonly HashSet<INotificationsObserver> _activeInfoNotificationObserverSet;
         private readonly IFoundationConfigurationManager _foundationConfigurationManager;
         private readonly IUserSettingPersistenceHandler _userSettingPersistenceHandler;
+        private readonly Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider _bleHearingSystemProvider;
 
         private ActiveProgramInformationManager _leftActiveProgramInformationManager;
         private ActiveProgramInformationManager _rightActiveProgramInformationManager;
@@ -34,8 +35,10 @@ namespace DRALADEX.Core.Services.BluetoothLE
         public ActiveInfoPublisher(IBleManager bleManager,
             ISelectedHearingSystemProvider selectedHearingSystemProvider,
             IFoundationConfigurationManager foundationConfigurationManager,
-            IUserSettingPersistenceHandler userSettingPersistenceHandler)
+            IUserSettingPersistenceHandler userSettingPersistenceHandler,
+            Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider bleHearingSystemProvider)
         {
+            _bleHearingSystemProvider = bleHearingSystemProvider;
             _bleManager = bleManager;
             _selectedHearingSystemProvider = selectedHearingSystemProvider;
             _foundationConfigurationManager = foundationConfigurationManager;
@@ -54,7 +57,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
             NotifyObservers(activeInfo);
             // Persistence runs even when NotifyObservers delivers nothing because the app is not
             // in RF mode.
-            _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(activeInfo.Right, EarSide.Right);
+            _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(_bleHearingSystemProvider.BleHearingSystem, EarSide.Right);
         }
 
         private void OnLeftActiveProgramInfoReceived(object sender,
@@ -62,7 +65,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
         {
             var activeInfo = new ActiveInfos { Left = activeProgramInfo };
             NotifyObservers(activeInfo);
-            _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(activeInfo.Left, EarSide.Left);
+            _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(_bleHearingSystemProvider.BleHearingSystem, EarSide.Left);
         }
 
         private void AddObserver(INotificationsObserver activeInfoNotificationObserver)

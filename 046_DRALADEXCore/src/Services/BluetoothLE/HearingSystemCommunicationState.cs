@@ -9,6 +9,8 @@ namespace DRALADEX.Core.Services.BluetoothLE
         RfModeConnected = 0,
         AcousticModeFallback = 1,
         RfModeReconnecting = 2,
-        Offline = 3
+        Offline = 3,
+        BleConnecting = 4,
+        HearingSystemDetected = 5
     }
 }

@@ -21,6 +21,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
     {
         private readonly IUserSettingPersistenceHandler _userSettingPersistenceHandler;
         private readonly IConfigFileUpdater _configFileUpdater;
+        private readonly Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider _bleHearingSystemProvider;
         private readonly IHearingSystemInformationUpdatedService _hearingSystemInformationUpdatedService;
 
         private bool _informationUpdatedLeft;
@@ -30,8 +31,9 @@ namespace DRALADEX.Core.Services.BluetoothLE
         private CancellationTokenSource LeftCancellationTokenSource { get; set; }
         private CancellationTokenSource RightCancellationTokenSource { get; set; }
 
-        public InformationUpdater(IUserSettingPersistenceHandler userSettingPersistenceHandler, IConfigFileUpdater configFileUpdater, IHearingSystemInformationUpdatedService hearingSystemInformationUpdatedService, IRemoteFittingNotifier remoteFittingNotifier)
+        public InformationUpdater(IUserSettingPersistenceHandler userSettingPersistenceHandler, IConfigFileUpdater configFileUpdater, IHearingSystemInformationUpdatedService hearingSystemInformationUpdatedService, IRemoteFittingNotifier remoteFittingNotifier, Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider bleHearingSystemProvider)
         {
+            _bleHearingSystemProvider = bleHearingSystemProvider;
             _userSettingPersistenceHandler = userSettingPersistenceHandler;
             _configFileUpdater = configFileUpdater;
             _hearingSystemInformationUpdatedService = hearingSystemInformationUpdatedService;
@@ -82,7 +84,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
             // either side finishes.
             if (hearingSystem.IsMonaural() || GetInformationUpToDate(Side.Left) && GetInformationUpToDate(Side.Right))
             {
-                _configFileUpdater.UpdateConfigurationInDb(hearingSystem);
+                _configFileUpdater.UpdateConfigurationInDb(_bleHearingSystemProvider.BleHearingSystem);
 
                 UpdateActiveProgramInfoInDb(hearingSystem);
                 Log.Message("Updated data base.");
@@ -98,11 +100,11 @@ namespace DRALADEX.Core.Services.BluetoothLE
                 // Sides whose active program has no UserControl are skipped and not persisted.
                 if (hearingSystem.HasLeft() && hearingSystem.GetHearingAid(Side.Left).ActiveProgramInformation.UserControl != null)
                 {
-                    _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(hearingSystem.GetHearingAid(Side.Left).ActiveProgramInformation, EarSide.Left);
+                    _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(_bleHearingSystemProvider.BleHearingSystem, EarSide.Left);
                 }
                 if (hearingSystem.HasRight() && hearingSystem.GetHearingAid(Side.Right).ActiveProgramInformation.UserControl != null)
                 {
-                    _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(hearingSystem.GetHearingAid(Side.Right).ActiveProgramInformation, EarSide.Right);
+                    _userSettingPersistenceHandler.UpdateUserSettingsInDatabase(_bleHearingSystemProvider.BleHearingSystem, EarSide.Right);
                 }
             }
             catch (Exception e)

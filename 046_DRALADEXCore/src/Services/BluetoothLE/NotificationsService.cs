@@ -20,12 +20,13 @@ namespace DRALADEX.Core.Services.BluetoothLE
             IBleWrapper bleWrapper,
             ISelectedHearingSystemProvider selectedHearingSystemProvider,
             IFoundationConfigurationManager foundationConfigurationManager,
-            IUserSettingPersistenceHandler userSettingPersistenceHandler)
+            IUserSettingPersistenceHandler userSettingPersistenceHandler,
+            Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider bleHearingSystemProvider)
         {
             // Each service instance creates its own publishers, so observers subscribed here are
             // not shared with other instances.
             _activeInfoNotificationPublisher =
-                new ActiveInfoPublisher(bleManager, selectedHearingSystemProvider, foundationConfigurationManager, userSettingPersistenceHandler);
+                new ActiveInfoPublisher(bleManager, selectedHearingSystemProvider, foundationConfigurationManager, userSettingPersistenceHandler, bleHearingSystemProvider);
             _batteryStatusNotificationPublisher =
                 new BatteryStatusPublisher(bleWrapper, selectedHearingSystemProvider, foundationConfigurationManager);
         }

@@ -578,6 +578,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
         /// <param name="container">the container instance</param>
         public virtual void RegisterAppClasses(IBasicServiceCollection containerBuilder, Container container)
         {
+            // the settings and help items' factories and services (ConnectionSuccessViewModel takes the item factory)
+            Settings.Services.SettingsStartup.Init(container);
             containerBuilder.RegisterSingleton<IConfigFileRepository, ConfigFileRepository>();
             containerBuilder.RegisterSingleton<IAppCenterInitializer, AppCenterInitializer>();
             containerBuilder.RegisterSingleton<IProgramRepository, ProgramRepository>();
@@ -923,7 +925,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(QRCodeScanFailureViewModel), typeof(QRCodeScanFailurePage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(QRCodeScanSuccessViewModel), typeof(QRCodeScanSuccessPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(TelecareCodeSetupViewModel), typeof(TelecareCodeSetupPage)),
-                    NavigationMapping<Type, Type>.FromTypes(typeof(BLEPairingViewModel), typeof(BLEPairingPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(BlePairingViewModel), typeof(BLEPairingPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(BLEPairingFailedViewModel), typeof(BLEPairingFailedPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(BLENotPairedViewModel), typeof(BLENotPairedPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(BLEInstructionsPageViewModel), typeof(BLEInstructionsPage)),
@@ -1017,7 +1019,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningViewModel>();
             containerBuilder.Register<TelecareCodeSetupViewModel>();
             containerBuilder.Register<RemoteFittingViewModel>();
-            containerBuilder.Register<BLEPairingViewModel>();
+            containerBuilder.Register<BlePairingViewModel>();
             containerBuilder.Register<BLEPairingFailedViewModel>();
             containerBuilder.Register<BLENotPairedViewModel>();
             containerBuilder.Register<BLEInstructionsPageViewModel>();

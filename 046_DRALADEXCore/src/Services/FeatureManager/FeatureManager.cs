@@ -46,7 +46,11 @@ namespace DRALADEX.Core.Services.FeatureManager
                 {
                     { FeatureSet.AccountManagement, new Feature(FeatureSet.AccountManagement, false, false)},
                     { FeatureSet.CreateAccount, new Feature(FeatureSet.CreateAccount, false, false)},                
-                    { FeatureSet.ShareWearingTime, new Feature(FeatureSet.ShareWearingTime, false, false)}                
+                    { FeatureSet.ShareWearingTime, new Feature(FeatureSet.ShareWearingTime, false, false)},
+                    { FeatureSet.LowBatteryInterval, new Feature(FeatureSet.LowBatteryInterval, false, false)},
+                    { FeatureSet.PowerOnDelay, new Feature(FeatureSet.PowerOnDelay, false, false)},
+                    { FeatureSet.Aad, new Feature(FeatureSet.Aad, false, false)},
+                    { FeatureSet.FlightMode, new Feature(FeatureSet.FlightMode, false, false)}
                 };
             }          
             else

@@ -19,4 +19,24 @@ public enum FeatureSet
     /// Share wearing time feature.
     /// </summary>
     ShareWearingTime = 2,
+
+    /// <summary>
+    /// Low battery notification interval setting of the hearing aids.
+    /// </summary>
+    LowBatteryInterval = 3,
+
+    /// <summary>
+    /// Power-on delay setting of the hearing aids.
+    /// </summary>
+    PowerOnDelay = 4,
+
+    /// <summary>
+    /// Motion sensor (automatic activity detection) setting of the hearing aids.
+    /// </summary>
+    Aad = 5,
+
+    /// <summary>
+    /// Flight mode setting of the hearing aids.
+    /// </summary>
+    FlightMode = 6,
 }

@@ -199,7 +199,7 @@ public sealed class HandsFreeService : IHandsFreeService
 
     private ValueTask<bool> IsHeadsetModeActiveAsync()
     {
-        return HeadsetModeExtension!.IsEnabledAsync(MasterSide, CancellationToken.None);
+        return new ValueTask<bool>(HeadsetModeExtension!.IsEnabledAsync(MasterSide, CancellationToken.None));
     }
 
     private Task<bool> EnableHeadsetMode()

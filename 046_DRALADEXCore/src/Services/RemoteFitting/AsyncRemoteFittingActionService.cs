@@ -93,13 +93,13 @@ namespace DRALADEX.Core.Services.RemoteFitting
 				var daIdResponse = await _digitalAssistantConfigurationManager.GetDigitalAssistantGuidAsync();
 				// An invalid response or an empty GUID would build a history URL with no usable
 				// id, so the update is skipped.
-				if (!daIdResponse.IsValid || daIdResponse.Object == Guid.Empty)
+				if (!daIdResponse.IsValid || daIdResponse.Value == Guid.Empty)
 				{
-					_logger.LogWarning("AsyncRemoteFitting: DA GUID - {daGuid} is not valid.", daIdResponse.Object.ToString());
+					_logger.LogWarning("AsyncRemoteFitting: DA GUID - {daGuid} is not valid.", daIdResponse.Value.ToString());
 					return;
 				}
 
-				var serviceRequest = CreateAsyncRemoteFittingHistoryRequest(daIdResponse.Object.ToString());
+				var serviceRequest = CreateAsyncRemoteFittingHistoryRequest(daIdResponse.Value.ToString());
 				_logger.LogInformation("AsyncRemoteFitting: Sending request to update history.");
 
 				var response = await _httpManager.PostAsync(serviceRequest);

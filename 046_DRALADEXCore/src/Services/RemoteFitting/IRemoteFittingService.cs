@@ -10,5 +10,7 @@ namespace DRALADEX.Core.Services.RemoteFitting
     {
         Task StartRemoteFitting(PushNotificationContent content);
         void StopRemoteFitting();
+        Task RegisterRemoteFittingTrigger(string payload);
+        void SendDirectRemoteFittingResponse(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProSignal signal);
     }
 }

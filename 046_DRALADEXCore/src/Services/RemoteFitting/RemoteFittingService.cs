@@ -19,6 +19,7 @@ using VideoCall.Core.Models;
 using Component.Benchmark;
 using WSA.Foundation.Logger;
 using LogChannels = WSA.Foundation.Logger.LogChannels;
+using PairingType = Component.Contracts.Models.PairingType;
 using Foundation.Core.Ui.MVVM;
 
 namespace DRALADEX.Core.Services.RemoteFitting;
@@ -184,7 +185,7 @@ public class RemoteFittingService : IRemoteFittingService
                 _platformService.ClearAppNotification("type", "CxxRemoteFitting");
             }
 
-            await _remoteFittingNotifier.StopRemoteFitting();
+            _remoteFittingNotifier.StopRemoteFitting();
         }
     }
 

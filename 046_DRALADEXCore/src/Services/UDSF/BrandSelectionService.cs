@@ -3,6 +3,7 @@ using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.EnumTypes;
+using EnumBrand = Foundation.Core.BusinessLayer.Configuration.EnumBrand;
 
 namespace DRALADEX.Core.Services.UDSF
 {

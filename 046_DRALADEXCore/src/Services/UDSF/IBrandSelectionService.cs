@@ -1,5 +1,6 @@
 using Foundation.Core.LegacyTypes;
 using DRALADEX.Core.EnumTypes;
+using EnumBrand = Foundation.Core.BusinessLayer.Configuration.EnumBrand;
 
 namespace DRALADEX.Core.Services.UDSF
 {

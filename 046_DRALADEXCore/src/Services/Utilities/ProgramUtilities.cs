@@ -604,6 +604,16 @@ public class ProgramUtilities: IProgramUtilities
         }
     }
 
+    /// <summary>
+    /// A program offers the tinnitus tab when its tinnitus masker volume can be set.
+    /// </summary>
+    public bool IsProgramSupportsTinnitus(Program program) => program?.TinitusMaskerVcAvailable ?? false;
+
+    /// <summary>
+    /// A program offers the sound balance tab when its sound control is available.
+    /// </summary>
+    public bool IsProgramSupportsSoundBalance(Program program) => program?.ScAvailable ?? false;
+
     private bool IsTinnitusProgram(int programId)
     {
         // The list is empty until SetTinnitusPrograms runs, so before that no program counts as

@@ -13,6 +13,7 @@ namespace DRALADEX.Core.ViewModels.DigitalAssistant
     public class EvvidorAssistantViewModel : BaseViewModel
     {
         private bool _isDebugMode;
+        private bool _isLoading;
         private readonly IDigitalAssistantFacade _digitalAssistantFacade;
         private readonly IDigitalAssistantAdapter _digitalAssistantAdapter;
 
@@ -55,6 +56,12 @@ namespace DRALADEX.Core.ViewModels.DigitalAssistant
         {
             get => _isDebugMode;
             set => SetValue(ref _isDebugMode, value);
+        }
+
+        public bool IsLoading
+        {
+            get => _isLoading;
+            set => SetValue(ref _isLoading, value);
         }
 
         public IEnumerable<ChatElement> Suggestions

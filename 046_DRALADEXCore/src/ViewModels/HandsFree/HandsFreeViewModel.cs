@@ -120,7 +120,7 @@ public class HandsFreeViewModel : BaseViewModel
            title: _localizationService.GetLocalizedString(title),
            description: _localizationService.GetLocalizedString(info),
            image: image,
-           helpIconTappedCommand: new AsyncCommand<HandsFreeModel>(OnHelpIconTapped),
+           helpCommand: new AsyncCommand<HandsFreeModel>(OnHelpIconTapped),
            isActive: handsFreeState == _currentHandsFreeState);
     }
 

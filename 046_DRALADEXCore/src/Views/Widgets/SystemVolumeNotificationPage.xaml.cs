@@ -51,7 +51,7 @@ public partial class SystemVolumeNotificationPage
 
         // Reads the device volume on every showing, so volume changed outside the page is
         // reflected.
-        _viewModel.SetVolumeLevel(_deviceVolumeManager.GetDeviceCurrentVolume());
+        _viewModel.SetVolumeLevel(System.Convert.ToSingle(_deviceVolumeManager.GetDeviceCurrentVolume()));
     }
 
     protected override void OnDisappearing()

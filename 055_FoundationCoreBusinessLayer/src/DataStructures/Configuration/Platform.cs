@@ -27,6 +27,8 @@ namespace Foundation.Core.BusinessLayer.DataStructures.Configuration
         DIO,
         Nucleus,
         PlatformHI,
-        Sphinx
+        Sphinx,
+        Hi3,
+        Hi3P
     }
 }

@@ -7,6 +7,7 @@ using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using System.Collections.Generic;

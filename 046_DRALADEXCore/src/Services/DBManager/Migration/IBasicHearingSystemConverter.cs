@@ -2,6 +2,7 @@ using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 using Foundation.Core.Models;
 using System.Collections.Generic;
 

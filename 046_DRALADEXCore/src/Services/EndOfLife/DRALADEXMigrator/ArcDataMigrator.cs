@@ -7,6 +7,7 @@ using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 using DRALADEX.Core.Services.Utilities;
 using System;
 using System.Collections.Generic;

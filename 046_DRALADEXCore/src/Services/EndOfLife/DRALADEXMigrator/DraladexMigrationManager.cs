@@ -61,21 +61,21 @@ namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
         {
             // Only this path goes to the RF migrator, always with plain BLE pairing, never
             // telecare BLE.
-            if (migrationData.ApplicationType == EnumApplication.RcApps_Rrc)
+            if (migrationData.ApplicationType == AppIdentifier.RcApps_Rrc)
             {
                 return MigrateRfData(migrationData);
             }
 
             // An app type left at its enum default goes to the ARC migrator. A missing "appType"
             // in the JSON also ends up here.
-            if (migrationData.ApplicationType == default(EnumApplication))
+            if (migrationData.ApplicationType == default(AppIdentifier))
             {
                 // The locale is rewritten before the ARC migrator reads it.
                 UpdateMigrationLanguageLocalWithFullLanguageName(migrationData);
                 return MigrateArcData(migrationData);
             }
 
-            if (migrationData.ApplicationType == EnumApplication.TcApps_MyHearing)
+            if (migrationData.ApplicationType == AppIdentifier.TcApps_MyHearing)
             {
                 return MigrateTelecareData(migrationData);
             }

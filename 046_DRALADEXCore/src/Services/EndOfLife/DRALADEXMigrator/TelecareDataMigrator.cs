@@ -12,6 +12,7 @@ using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Notifications;
@@ -214,7 +215,7 @@ namespace DRALADEX.Core.Services.EndOfLife.DRALADEXMigrator
         {
             // Slider defaults are applied to the device programs before they are cached in
             // AppStatus, and that cache is what the acoustic path later saves.
-            RtProgramExtns.SetDefaultSliderValues(hearingDeviceDataWrapper.HearingDevicePrograms);
+            DRALADEX.Core.RemoteControl.ProgramExtensions.SetDefaultSliderValues(hearingDeviceDataWrapper.HearingDevicePrograms);
             _appStatus.telecareProgramList = hearingDeviceDataWrapper.HearingDevicePrograms;
             _telecareSetupHelper.ApplyHearingProductDataSettings(productDataWrapper, hearingDeviceDataWrapper);
         }

@@ -176,7 +176,7 @@ namespace DRALADEX.Core.Services.EndOfLife.Model
         /// Application Type
         /// </value>
         [JsonProperty("appType")]
-        public EnumApplication ApplicationType { get; set; }
+        public AppIdentifier ApplicationType { get; set; }
 
         /// <summary>
         /// Gets or sets the operating system version.

@@ -6,7 +6,6 @@ using Component.Http.Model;
 using IHttpManager = Foundation.Core.BusinessLayer.HttpManager.IHttpManager;
 using HttpOperationResultState = Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState;
 using Component.Http.Services.HttpManager;
-using Component.HaDataProvider.Models;
 using Component.HaDataProvider.Services;
 using Component.Contracts;
 using DRALADEX.Core.EnumTypes;

@@ -367,7 +367,7 @@ public sealed class BlePairingViewModel : BaseViewModel, IDisposable
         PrepareResult prepareResult = await this.BleWrapperPrepare();
         Log.Message($"prepare hearing result =={prepareResult}");
 
-        if (prepareResult == PrepareResult.CompletedSuccessfully)
+        if (prepareResult == PrepareResult.Success)
         {
             // The success status is stored before the pairing results are handled and before
             // navigation.

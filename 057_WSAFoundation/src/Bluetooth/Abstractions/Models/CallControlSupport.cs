@@ -6,6 +6,8 @@ namespace WSA.Foundation.Bluetooth.Abstractions.Models
         HfpAndMediaFocus,
         MacosCommands,
         Mechanical,
-        Tapping
+        Tapping,
+        // the call-control page shows its switch for this value: the hands-free profile with media focus
+        Supported = HfpAndMediaFocus
     }
 }
