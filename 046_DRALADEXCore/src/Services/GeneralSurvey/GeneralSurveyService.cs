@@ -12,6 +12,8 @@ namespace DRALADEX.Core.Services.GeneralSurvey
     using Component.Contracts.Models;
     using Component.Contracts;
     using Component.Branding.Services;
+    using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+    using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
 
     /// <summary>
     /// Shows a feedback survey invitation at most twice, 14 days apart, starting 14 days after

@@ -3,6 +3,8 @@ namespace DRALADEX.Core.Services.Survey
     using System.Collections.Generic;
     using System.Threading.Tasks;
     using Component.Branding.Services;
+    using IBrandingService = Component.Branding.Abstractions.IBrandingService;
+    using FeatureStatus = Component.Branding.Abstractions.Enums.FeatureStatus;
     using Component.Contracts;
     using Component.Branding.Abstractions.Constants;
     using Component.Branding.Abstractions.Enums;
