@@ -15,6 +15,9 @@ namespace DRALADEX.Core
         public App()
         {
             Instance = this;
+
+            // The setup and pairing pages are MAUI pages: they find the app's styles in the MAUI application.
+            Microsoft.Maui.Controls.Application.Current ??= new Microsoft.Maui.Controls.Application { Resources = new Resources.AppResourceDictionary() };
         }
 
         public static App Instance { get; private set; }

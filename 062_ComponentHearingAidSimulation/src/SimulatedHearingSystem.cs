@@ -39,7 +39,8 @@ public class SimulatedHearingSystem : IFakeHearingSystem
             [typeof(IBatteryExtension)] = new SimulatedBattery(database, entity.Id),
             [typeof(IWellbeingExtension)] = new Wellbeing.SimulatedWellbeing(database, entity.Id),
             [typeof(IDigitalAssistantExtension)] = new SimulatedDigitalAssistant(database, entity.Id),
-            [typeof(IDeviceStateExtension)] = _deviceState
+            [typeof(IDeviceStateExtension)] = _deviceState,
+            [typeof(IAcousticAddressExtension)] = new SimulatedAcousticAddress(database, entity.Id)
         };
     }
 

@@ -37,6 +37,7 @@ namespace AndroidHost
                 Android.StandIn.DataDirectory = dataDirectory;
             }
 
+            MauiPlatform.Init();
             var application = new RTApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             application.OnCreate();
             application.StartActivity(new Intent(application, typeof(MainActivity)));

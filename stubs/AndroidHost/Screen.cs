@@ -4,6 +4,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Component.Core.Forms.Views;
 using Xamarin.Forms;
 
 namespace AndroidHost
@@ -103,8 +104,9 @@ namespace AndroidHost
                         collection.SelectedItem = ItemOf(collection, line);
                         return null;
                     case View view when TapGestureOf(view) is (View owner, TapGestureRecognizer tap):
-                        tap.Command?.Execute(tap.CommandParameter);
                         tap.SendTapped(owner);
+                        return null;
+                    case object maui when MauiTree.Tap(maui, line):
                         return null;
                 }
             }
@@ -150,6 +152,8 @@ namespace AndroidHost
                         search.Text = value;
                         search.OnSearchButtonPressed();
                         return null;
+                    case object maui when MauiTree.Type(maui, name => Matches(name, field), value):
+                        return null;
                 }
             }
 
@@ -188,7 +192,7 @@ namespace AndroidHost
             return false;
         }
 
-        private static IEnumerable<(Element Element, string Line)> Controls(Element root)
+        private static IEnumerable<(object Element, string Line)> Controls(Element root)
         {
             if (root == null || root is VisualElement { IsVisible: false })
             {
@@ -203,6 +207,13 @@ namespace AndroidHost
 
             switch (root)
             {
+                case MauiPageHost host:
+                    foreach (var control in MauiTree.Controls(host.HostedPage))
+                    {
+                        yield return control;
+                    }
+
+                    yield break;
                 case ListView list:
                     foreach (var item in Items(list.ItemsSource))
                     {

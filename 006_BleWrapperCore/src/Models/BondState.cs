@@ -7,6 +7,7 @@ namespace BleWrapper.Core.Models
 	{
         NotBonded,
         Bonded,
-        Unknown
+        Unknown,
+        Bluetooth_Off
 	}
 }

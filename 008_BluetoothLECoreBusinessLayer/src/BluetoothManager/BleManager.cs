@@ -1,8 +1,12 @@
 using System;
+using System.Threading;
+using System.Threading.Tasks;
+using BluetoothLE.Core.BusinessLayer.BluetoothManager.FlightModeManager;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.StreamingManager;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager;
 using BleWrapper.Core;
 using BleWrapper.Core.Contracts;
+using BleWrapper.Core.GattConfig;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.GattServices;
@@ -35,6 +39,54 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
         public ObleVolumeManager GetObleVolumeManager(HearingAid hearingAid)
         {
             return new ObleVolumeManager(hearingAid);
+        }
+
+        public ISystemFlightModeManager FlightModeManager => new SystemFlightModeManager(BleWrapperFactory.Instance.SelectedHearingSystem);
+
+        /// <summary>
+        /// The steps of 006's prepare manager that the older hearing system has: select and bond, then read
+        /// the configuration check of every aid. A failed step gives its result instead of throwing.
+        /// </summary>
+        public async Task<PrepareResult> PrepareHearingSystem(HearingSystem hearingSystem, CancellationToken cancellationToken,
+            IProgress<PrepareState> progress = null)
+        {
+            try
+            {
+                progress?.Report(PrepareState.BondingToHearingSystem);
+                await BleWrapperFactory.Instance.SelectHearingAids(hearingSystem, cancellationToken);
+
+                progress?.Report(PrepareState.ReadingConfiguration);
+                foreach (var hearingAid in hearingSystem.HearingAids)
+                {
+                    if (await hearingAid.Read(Characteristics.HiServiceConfigurationCheck, cancellationToken) == null)
+                    {
+                        return PrepareResult.ReadingConfigurationFailed;
+                    }
+                }
+
+                return PrepareResult.Success;
+            }
+            catch (OperationCanceledException)
+            {
+                return PrepareResult.CancelledPerUserRequest;
+            }
+            catch (global::BleWrapper.Core.Exceptions.BleIsSwitchedOffException)
+            {
+                return PrepareResult.BluetoothNotSwitchedOn;
+            }
+            catch (global::BleWrapper.Core.Exceptions.HearingAidFailedToBondException)
+            {
+                return PrepareResult.SelectAndBondFailed;
+            }
+            catch (global::BleWrapper.Core.Exceptions.PeripheralNotConnectedException)
+            {
+                return PrepareResult.HearingAidNotConnected;
+            }
+            catch (Exception exception)
+            {
+                Log.Exception(exception);
+                return PrepareResult.UndefinedError;
+            }
         }
     }
 }

@@ -132,7 +132,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
                 {
                     // Each device is connected in turn with a 5000 ms limit. A timeout or failure
                     // is only logged, and the device is left out of the result.
-                    isConnectSuccess = await _bleAdapter.ConnectWithTimeout(_currentlyAvailableDeviceList[count], ConnectTimeOut, autoConnect: false, priority: 6);
+                    isConnectSuccess = await _bleAdapter.ConnectWithTimeout(_currentlyAvailableDeviceList[count], ConnectTimeOut, isAutoConnectable: false, maxConnectionRetries: 6);
                 }
                 catch (TaskCanceledException taskCanceledException)
                 {
@@ -189,7 +189,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
             var isBonded = await BondToHis(devicesTobePaired);
             if (!isBonded)
             {
-                return EnumBlePairingStatus.BondingFailed;
+                return EnumBlePairingStatus.HiBondingFailed;
             }
             else
             {
@@ -429,10 +429,8 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
         private async Task<EnumBlePairingStatus> ConnectToHis(IList<IDevice> devicesTobeConnected)
         {
             var status = await _blePairingManager.Pair(devicesTobeConnected);
-            // AlreadyConnected is folded into Ok, so callers see only success or the specific
-            // failure.
-            if (EnumBlePairingStatus.AlreadyConnected == status || EnumBlePairingStatus.Ok == status)
-                return EnumBlePairingStatus.Ok;
+            // 008's Pair reports an already connected pair as success too, so callers see only
+            // success or the specific failure.
             return status;
         }
     }

@@ -11,6 +11,8 @@ using System.Text.RegularExpressions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static BluetoothLE.Core.BusinessLayer.BluetoothManager.BleManager;
+using PrepareHearingAidResult = BleWrapper.Core.Models.PrepareResult;
+using PrepareHearingSystemState = BleWrapper.Core.Models.PrepareState;
 
 namespace BluetoothLE.Ui.BleWraper
 {
@@ -281,7 +283,7 @@ namespace BluetoothLE.Ui.BleWraper
 
             // Any result other than Ok is reported as a failure, and the enum name is included in
             // the message.
-            _viewModel.TextField = result != PrepareHearingAidResult.Ok ?
+            _viewModel.TextField = result != PrepareHearingAidResult.Success ?
                 $"Prepare failed: {result}" :
                 $"Prepare successful: {result}";
         }

@@ -7,6 +7,7 @@ using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using System.Collections.Generic;
 using System.Text;
+using ConnectionState = BleWrapper.Core.ConnectionState;
 
 namespace BluetoothLE.Ui.BleWraper
 {

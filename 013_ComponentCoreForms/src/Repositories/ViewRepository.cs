@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 using Component.Contracts;
+using Component.Core.Forms.Views;
 
 using Xamarin.Forms;
 
@@ -56,6 +57,12 @@ namespace Component.Core.Forms.Repositories
             if (view == null)
             {
                 throw new InvalidOperationException($"View of type {typeof(TView)} is not registered in service provider");
+            }
+
+            // A page that stands only as a MAUI page is shown inside a Xamarin.Forms host page.
+            if (view is Microsoft.Maui.Controls.Page mauiPage)
+            {
+                view = new MauiPageHost(mauiPage);
             }
 
             if (!(view is BindableObject bindableObject))

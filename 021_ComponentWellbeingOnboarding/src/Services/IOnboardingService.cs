@@ -16,5 +16,10 @@ namespace Component.Wellbeing.Onboarding.Services
         /// can register them again.
         /// </summary>
         Task UnregisterOnboardingPages(string componentName, IEnumerable<string> pagePaths);
+
+        /// <summary>
+        /// Shows the onboarding screens of the given scope again.
+        /// </summary>
+        Task Show(OnboardingScope scope);
     }
 }

@@ -10,11 +10,13 @@ namespace Component.Wellbeing.Onboarding.Services
     {
         readonly INavigationService _navigationService;
         readonly IViewRepository _viewRepository;
+        readonly IPopupNavigationService _popupNavigationService;
 
-        public OnboardingService(INavigationService navigationService, IViewRepository viewRepository)
+        public OnboardingService(INavigationService navigationService, IViewRepository viewRepository, IPopupNavigationService popupNavigationService)
         {
             _navigationService = navigationService;
             _viewRepository = viewRepository;
+            _popupNavigationService = popupNavigationService;
         }
 
         public async Task UnregisterOnboardingPages(string componentName, IEnumerable<string> pagePaths)
@@ -37,6 +39,15 @@ namespace Component.Wellbeing.Onboarding.Services
             navigationParameters.Add("launchCompleted", launchCompleted);
 
             _navigationService.SetRootView("/wellbeing.onboarding/IntroductionPage", navigationParameters, false);
+        }
+
+        /// <summary>
+        /// From help the flow starts at the first feature screen, as the introduction's Discover
+        /// does; the screens then lead on to each other.
+        /// </summary>
+        public Task Show(OnboardingScope scope)
+        {
+            return _popupNavigationService.ShowPopupAsync("/wellbeing.onboarding/RemoteControlOnboarding");
         }
     }
 }

@@ -27,9 +27,11 @@ namespace DRALADEX.Core.Components
             AddFromLocator<IDataTrackingService>(services, locator);
             AddFromLocator<IBrandingService>(services, locator);
             AddFromLocator<INavigationService>(services, locator);
+            AddFromLocator<DRALADEX.Core.Services.DBManager.IConfigurationManager>(services, locator);
 
             Component.Wellbeing.Data.Startup.ConfigureServices(services);
             Component.Wellbeing.Onboarding.Startup.ConfigureServices(services);
+            services.AddSingleton<Component.Wellbeing.Onboarding.Services.IOnboardingListener, DRALADEX.Core.Services.OnBoarding.OnboardingListener>();
             Component.ADB2CAuthorization.StartUp.ConfigureServices(services);
 
             ServiceProvider = services.BuildServiceProvider();

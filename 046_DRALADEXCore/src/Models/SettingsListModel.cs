@@ -21,6 +21,16 @@ public class SettingsListModel : BaseModel
 		SettingsItemData.SettingsCellId = settingsCellId.ToString();
 	}
 
+	/// <summary>
+	/// A row whose action takes a link: url is handed to onItemClick when the row is chosen.
+	/// </summary>
+	public SettingsListModel(SettingsCellId settingsCellId, SettingsCellType settingsCellType, bool isEnabled, SettingsItemData itemData, Func<string, Task> onItemClick, string url)
+		: this(settingsCellId, settingsCellType, isEnabled, itemData, () => onItemClick(url))
+	{
+		OnItemClick = onItemClick;
+		Url = url;
+	}
+
 	public SettingsCellId SettingsCellId { get; set; }
 	public SettingsCellType SettingCellType { get; set; }
 	public bool IsEnabled
@@ -30,4 +40,6 @@ public class SettingsListModel : BaseModel
 	}
 	public SettingsItemData SettingsItemData { get; set; }
 	public Func<Task> MenuItemFunc { get; set; }
+	public Func<string, Task> OnItemClick { get; set; }
+	public string Url { get; set; }
 }

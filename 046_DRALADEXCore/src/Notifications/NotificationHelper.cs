@@ -80,7 +80,7 @@ namespace DRALADEX.Core.Notifications
             // so the do-action uses these instances even if it runs much later.
             RtNotificationViewModelGenericBuilder rtNotificationGenericBuilder = Locator.Current.CreateInstance<RtNotificationViewModelGenericBuilder>();
             TelecareSetupHelper telecareSetupHelper = Locator.Current.CreateInstance<TelecareSetupHelper>();
-            IDraladexPairingManager manager = Locator.Current.CreateInstance<IDraladexPairingManager>();
+            IDraladexUnpairingService manager = Locator.Current.CreateInstance<IDraladexUnpairingService>();
             IAppLaunchManager appLaunchManager = Locator.Current.CreateInstance<IAppLaunchManager>();
             IProgramManager programManager = Locator.Current.CreateInstance<IProgramManager>();
 
@@ -89,12 +89,12 @@ namespace DRALADEX.Core.Notifications
                 .WithHeaderTitle(headerTitle)
                 .WithContentDescription(contentDescription)
                 .WithDoButtonTitle(positiveButtonText)
-                .WithDoAction(() =>
+                .WithDoAction(async () =>
                 {
                     // Order matters here: pairing is dropped and reset first, then programs and
                     // remote-care data are cleared, and only then does the app return to setup, so
                     // the setup screen never starts with stale pairing or program data.
-                    manager.Unpair();
+                    await manager.ResetHearingSystem();
                     manager.ResetConfiguration();
                     programManager.DeleteAllPrograms();
                     // Remote-care connection data survives this reset; everything else held by the

@@ -3,7 +3,6 @@ using Microsoft.Maui.Controls.Xaml;
 
 namespace DRALADEX.Core.Resources;
 
-[XamlFilePath("Resources/ListViewDataTemplateResourceDictionary.xaml")]
 public partial class ListViewDataTemplateResourceDictionary : ResourceDictionary
 {
     public ListViewDataTemplateResourceDictionary()

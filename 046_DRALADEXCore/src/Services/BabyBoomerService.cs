@@ -28,6 +28,12 @@ namespace DRALADEX.Core.Services
 
         public event EventHandler<BabyBoomer> OnBabyBoomerStateChanged;
 
+        public Foundation.Core.BusinessLayer.DataStructures.BabyBoomerEnable BabyBoomerPreviousState
+        {
+            get => (Foundation.Core.BusinessLayer.DataStructures.BabyBoomerEnable)_lastSelectedState;
+            set => _lastSelectedState = (BabyBoomer)value;
+        }
+
         public BabyBoomerService(ISelectedHearingSystemProvider selectedHearingSystemProvider, IHiCommandQueue hiCommandQueue, IAcousticCommandIssueCallback acousticCommandIssueCallback,
             IDataTrackingService dataTrackingService)
         {

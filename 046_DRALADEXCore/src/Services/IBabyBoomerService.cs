@@ -19,5 +19,11 @@ namespace DRALADEX.Core.Services
         event EventHandler<BabyBoomer> OnBabyBoomerStateChanged;
 
         void NotifyBabyBoomerStateChanged(BabyBoomer babyBoomerStatus);
+
+        /// <summary>
+        /// The last known state in the volume view's terms (Enable1 boost, Enable2 relax); setting
+        /// Unknown clears it, so the next state read is not taken as unchanged.
+        /// </summary>
+        Foundation.Core.BusinessLayer.DataStructures.BabyBoomerEnable BabyBoomerPreviousState { get; set; }
     }
 }

@@ -89,7 +89,7 @@ namespace DRALADEX.Core.ViewModels
         {
             // Only regular acoustic pairing on a device that is not a run device goes to
             // directional hearing setup. Every other case goes straight to success.
-            if (_foundationConfigurationManager.PairingType == PairingType.RegularAcousticPairing && !_configurationManager.IsRunDevice)
+            if (_foundationConfigurationManager.PairingType == Component.Contracts.Models.PairingType.ManualAcoustic && !_configurationManager.IsRunDevice)
             {
                 var directionalHearingConfigurationViewModel =
                     BasicLocator.CurrentBasic.CreateInstance<DirectionalHearingConfigurationViewModel>();

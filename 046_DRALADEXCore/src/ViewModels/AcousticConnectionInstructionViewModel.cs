@@ -305,9 +305,9 @@ namespace DRALADEX.Core.ViewModels
 
             SendCommands(acousticHiCommand);
 
-            // The app moves on to confirmation only when the tone has finished playing. Otherwise
+            // The app moves on to confirmation only when the phone could play the tone. Otherwise
             // the button is re-enabled so the user can send the request again.
-            if (_soundPlayManager.GetPlayStatus() == SoundPlayStatus.Stopped)
+            if (_soundPlayManager.GetPlayStatus() == SoundPlayStatus.Success)
             {
                 NavigateToConfirmationPage(PairingAddress);
             }

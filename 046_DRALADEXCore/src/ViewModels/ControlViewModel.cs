@@ -29,7 +29,8 @@ using DRALADEX.Core.ViewModels.RemoteFitting;
 using SQLite;
 using Xamarin.Forms;
 using ICommand = System.Windows.Input.ICommand;
-using Program = Foundation.Core.BusinessLayer.DataStructures.Program;
+using Program = Component.RemoteControl.Models.Program;
+using IConfigFileManager = DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB.IConfigFileManager;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -41,7 +42,7 @@ namespace DRALADEX.Core.ViewModels
         private readonly HomeScreenManager _homeScreenManager;
         private readonly HomeModuleConstantKeys _homeModuleConstantKeys;
         private readonly NavigationServiceManager _navigationServiceManager;
-        private readonly IProgramManager _programManager;
+        private readonly Services.DBManager.FoundationDB.ProgramDB.IProgramRepository _programManager;
         private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
         private readonly IConfigFileManager _configFileManager;
         private readonly IFeatureToggleService _featureToggleService;
@@ -215,7 +216,7 @@ namespace DRALADEX.Core.ViewModels
 
         public bool IsVolumeControlEnabled { get => _isVolumeControlEnabled; set => SetValue(ref _isVolumeControlEnabled, value); }
 
-        public VolumeViewModel(IFoundationConfigurationManager foundationConfigurationManager, IProgramManager programManager,
+        public VolumeViewModel(IFoundationConfigurationManager foundationConfigurationManager, Services.DBManager.FoundationDB.ProgramDB.IProgramRepository programManager,
                                 HomeScreenManager homeScreenManager, HomeModuleConstantKeys homeModuleConstantKeys,
                                 ICommandFactoryService commandFactoryService,
                                 NavigationServiceManager navigationServiceManager,
@@ -253,13 +254,12 @@ namespace DRALADEX.Core.ViewModels
 
         private async Task InitializeBabyBoomer()
         {
-            // CurrentProgram must already be set, since its ProgramID decides whether the feature
-            // is offered.
-            var isBabyBoomerAvailable = await _babyBoomerService.IsBabyBoomerAvailable(CurrentProgram.ProgramID);
+            // The service asks the hearing aid whether the feature is offered.
+            var isBabyBoomerAvailable = await _babyBoomerService.IsBabyBoomerAvailable();
 
             SetBabyBoomerVisibility(isBabyBoomerAvailable);
 
-            BabyBoomerCurrentState = _babyBoomerService.GetBabyBoomerCurrentState();
+            BabyBoomerCurrentState = (BabyBoomerEnable)await _babyBoomerService.GetBabyBoomerCurrentState();
 
             EnableBabyBoomerFeature();
             UpdateBabyBoomerUi();
@@ -277,13 +277,13 @@ namespace DRALADEX.Core.ViewModels
 
         private void UpdateBabyBoomerValue(BabyBoomerEnable babyBoomerValue)
         {
-            _babyBoomerService.ApplyBabyBoomerValue(babyBoomerValue);
+            _babyBoomerService.ApplyBabyBoomerValue((Foundation.Core.Models.BabyBoomer)babyBoomerValue, _foundationConfigurationManager.AppMode);
             UpdateBabyBoomerUi();
         }
 
         void UpdateBabyBoomerUi()
         {
-            BabyBoomerCurrentState = _babyBoomerService.GetBabyBoomerCurrentState();
+            BabyBoomerCurrentState = (BabyBoomerEnable)_babyBoomerService.GetBabyBoomerCurrentState().Result;
 
             // Enable1 is speech focus and Enable2 is relax; every other state, including Unknown,
             // shows both buttons as passive.
@@ -313,7 +313,7 @@ namespace DRALADEX.Core.ViewModels
             IsVolumeControlEnabled = true;
             // In simple mode the program comes from the aids' active program information;
             // otherwise it comes from the stored current program ID.
-            if (_foundationConfigurationManager.AppMode == EnumAppMode.SimpleMode)
+            if (_foundationConfigurationManager.AppMode == EnumTypes.AppMode.RfMode)
             {
                 ProcessActiveProgramInfo(_selectedHearingSystemProvider.Left?.ActiveProgramInformation, EnumEarSide.Left);
                 ProcessActiveProgramInfo(_selectedHearingSystemProvider.Right?.ActiveProgramInformation, EnumEarSide.Right);
@@ -329,11 +329,11 @@ namespace DRALADEX.Core.ViewModels
         {
             var features = _featureToggleService.GetToggleFeatures();
             if (features != null && features.ZoomAndRelax
-                && _foundationConfigurationManager.PairingType == PairingType.Binaural)
+                && _foundationConfigurationManager.IsBinuaralPairing)
             {
                 UpdateUiToAccomodateBabyBoomer();
 
-                if (_foundationConfigurationManager.AppMode == EnumAppMode.SimpleMode)
+                if (_foundationConfigurationManager.AppMode == EnumTypes.AppMode.RfMode)
                 {
                     // In simple mode the availability check is awaited in the background and
                     // UpdateSliderValue runs after it finishes, so this method returns early to
@@ -483,7 +483,7 @@ namespace DRALADEX.Core.ViewModels
         {
             // Levels are persisted only in acoustic mode; in connected modes the aids report their
             // own volume through active program information.
-            if (_foundationConfigurationManager.AppMode == EnumAppMode.AcousticMode)
+            if (_foundationConfigurationManager.AppMode == EnumTypes.AppMode.ArcMode)
             {
                 if (EnumEarSide.Binaural == enumEarSide)
                 {
@@ -513,7 +513,7 @@ namespace DRALADEX.Core.ViewModels
             // Coupling comes from the right aid's configuration when a right aid exists, otherwise
             // the left aid's; when coupled, either ear's position is written to both sides so the
             // two values never diverge.
-            if (!(_selectedHearingSystemProvider.Right != null ? _selectedHearingSystemProvider.Right.ConfigurationInformation : _selectedHearingSystemProvider.Left.ConfigurationInformation).VcDecoupled)
+            if (!(_selectedHearingSystemProvider.Right != null ? _selectedHearingSystemProvider.Right.Configuration : _selectedHearingSystemProvider.Left.Configuration).VolumeControlDecoupled)
             {
                 // A coupled change from either ear sets both VcValueLeft and VcValueRight, so the
                 // later slider update shows one shared value.
@@ -540,7 +540,7 @@ namespace DRALADEX.Core.ViewModels
             // With no pairing the slider is always available and VcAvailable of the program is not
             // consulted; with pairing it depends on the current program, which is loaded first if
             // none is set yet.
-            if (_foundationConfigurationManager.PairingType != PairingType.None)
+            if (_foundationConfigurationManager.PairingType != Component.Contracts.Models.PairingType.None)
             {
                 if (CurrentProgram == null)
                 {
@@ -583,7 +583,7 @@ namespace DRALADEX.Core.ViewModels
                 DecoupledSliderModel.RightSliderValue = 8;
             }
 
-            if (EnumEarSide.Binaural == _foundationConfigurationManager.PairedHiSide)
+            if (EnumTypes.EarSide.Both == _foundationConfigurationManager.PairedHiSide)
             {
                 bool isVolumeCoupled = false;
                 // A missing IsVolumeCoupled module entry counts as decoupled, so binaural pairing
@@ -602,12 +602,12 @@ namespace DRALADEX.Core.ViewModels
                     UpdateDecoupledSliderValue(CurrentProgram.VcValueLeft, CurrentProgram.VcValueRight);
                 }
             }
-            else if (EnumEarSide.Left == _foundationConfigurationManager.PairedHiSide)
+            else if (EnumTypes.EarSide.Left == _foundationConfigurationManager.PairedHiSide)
             {
                 UpdateSliderAsCoupled();
                 UpdateCoupledSliderValue(CurrentProgram.VcValueLeft);
             }
-            else if (EnumEarSide.Right == _foundationConfigurationManager.PairedHiSide)
+            else if (EnumTypes.EarSide.Right == _foundationConfigurationManager.PairedHiSide)
             {
                 UpdateSliderAsCoupled();
                 UpdateCoupledSliderValue(CurrentProgram.VcValueRight);

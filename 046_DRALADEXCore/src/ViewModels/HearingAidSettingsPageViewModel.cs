@@ -853,7 +853,7 @@ namespace DRALADEX.Core.ViewModels
             else
             {
                 HideLoader();
-                _acousticCommandIssueCallback.CommandIssueCallback(result.Error);
+                _acousticCommandIssueCallback.CommandIssueCallback(result.IssueCode);
                 SetBluetoothModeSwitchState();
             }
         }
@@ -905,7 +905,7 @@ namespace DRALADEX.Core.ViewModels
             else
             {
                 HideLoader();
-                _acousticCommandIssueCallback.CommandIssueCallback(result.Error);
+                _acousticCommandIssueCallback.CommandIssueCallback(result.IssueCode);
                 SetBluetoothModeSwitchState();
             }
         }

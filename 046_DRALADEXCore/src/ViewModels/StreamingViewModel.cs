@@ -51,7 +51,6 @@ namespace DRALADEX.Core.ViewModels
         private ICommand _onStreamingValueChangedCommand;
         private string _streamingText;
         private int _streamingVolumeValue;
-        private TvBoxManager _tvBoxManager;
 
         public StreamingViewModel(IFoundationConfigurationManager foundationConfigurationManager, 
             HomeScreenManager homeScreenManager, ICommandFactoryService commandFactoryService, ITimer timer, 
@@ -76,21 +75,10 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
-        /// Created lazily because the master aid may not be selected yet; it stays null until a
-        /// master exists, and callers dereference it without checking.
+        /// The streaming manager of the selected hearing system (TV box and streaming volume);
+        /// null until a system is selected, and callers dereference it without checking.
         /// </summary>
-        private TvBoxManager TvBoxManager
-        {
-            get
-            {
-                if (_tvBoxManager == null && _selectedHearingSystemProvider.Master != null)
-                {
-                    _tvBoxManager = _bleManager.GetTvBoxManager(_selectedHearingSystemProvider.Master);
-                }
-
-                return _tvBoxManager;
-            }
-        }
+        private BleWrapper.Core.Contracts.IBleStreamingManager StreamingManager => _selectedHearingSystemProvider.SelectedHearingSystem?.StreamingManager;
 
         public AudioStreaming.Source AudioStreamingSource
         {
@@ -222,43 +210,10 @@ namespace DRALADEX.Core.ViewModels
             // The slider value may be fractional, so it is rounded to the nearest step before it
             // is turned into a level.
             StreamingVolumeValue = (int)System.Math.Round(StreamingData.ObleVolumeSliderValue);
-            ObleVolumeManager obleVolumeManageLeft = null;
-            ObleVolumeManager obleVolumeManageRight = null;
-
-            if (_selectedHearingSystemProvider.Left != null)
-            {
-                obleVolumeManageLeft = _bleManager.GetObleVolumeManager(_selectedHearingSystemProvider.Left);
-            }
-
-            if (_selectedHearingSystemProvider.Right != null)
-            {
-                obleVolumeManageRight = _bleManager.GetObleVolumeManager(_selectedHearingSystemProvider.Right);
-            }
-
             var muted = 0 == StreamingVolumeValue;
-            ObleVolumeInformation.VolumeLevel level;
-            if (muted)
-            {
-                level = (ObleVolumeInformation.VolumeLevel) StreamingVolumeValue;
-            }
-            else
-            {
-                level = (ObleVolumeInformation.VolumeLevel) (StreamingVolumeValue - 1);
-            }
-
-            var obleVolumeInfo = new ObleVolumeInformation(level, muted);
-
-            if (obleVolumeManageRight != null)
-            {
-                // Writes run one after the other, right side first, and each awaits its completion
-                // before the next starts.
-                await obleVolumeManageRight.WriteObleVolumeAsync(obleVolumeInfo);
-            }
-
-            if (obleVolumeManageLeft != null)
-            {
-                await obleVolumeManageLeft.WriteObleVolumeAsync(obleVolumeInfo);
-            }
+            // Slider value 0 is mute; 1..19 are written as levels 0..18 to every aid of the system.
+            await StreamingManager.WriteStreamingVolumeAsync(
+                Foundation.Core.Models.StreamingVolume.FromPosition((byte)(muted ? 0 : StreamingVolumeValue - 1), muted), System.Threading.CancellationToken.None);
         }
 
         /// <summary>
@@ -274,11 +229,11 @@ namespace DRALADEX.Core.ViewModels
 
             if (IsTvBoxStreaming())
             {
-                TvBoxManager.StopStreaming();
+                _ = StreamingManager.WriteStreamingDeviceStateAsync(Foundation.Core.BusinessLayer.DataStructures.Configuration.StreamingDevice.TvBox, Foundation.Core.Models.State.Off, System.Threading.CancellationToken.None);
             }
             else
             {
-                TvBoxManager.StartStreaming();
+                _ = StreamingManager.WriteStreamingDeviceStateAsync(Foundation.Core.BusinessLayer.DataStructures.Configuration.StreamingDevice.TvBox, Foundation.Core.Models.State.On, System.Threading.CancellationToken.None);
             }
 
             if (_timer != null)
@@ -444,7 +399,8 @@ namespace DRALADEX.Core.ViewModels
         {
             // Blocks on the async availability check by reading .Result, and stores the outcome
             // both in the home screen manager and in the button visibility.
-            _homeScreenManager.IsTvBoxAvailable = StreamingData.IsConnectTvBoxButtonVisible = TvBoxManager.IsTvBoxAvailable().Result;
+            _homeScreenManager.IsTvBoxAvailable = StreamingData.IsConnectTvBoxButtonVisible =
+                StreamingManager.GetAvailableStreamingDevicesAsync(_selectedHearingSystemProvider.Master.Side, System.Threading.CancellationToken.None).AsTask().Result.NumberOfTvBoxes > 0;
         }
 
         private bool IsObleVolumeAvailable()
@@ -454,16 +410,16 @@ namespace DRALADEX.Core.ViewModels
 
         private async void ReadObleVolume()
         {
-            var obleVolumeInformation = await _bleManager.GetObleVolumeManager(_selectedHearingSystemProvider.Master).ReadObleVolumeAsync();
-            // Same mapping as in the notification handler: muted gives slider 0, otherwise the
-            // level plus 1.
-            if (obleVolumeInformation.Muted)
+            // The system has a streaming volume only while a TV box or phone clip streams.
+            if (!IsObleVolumeAvailable())
             {
-                StreamingData.ObleVolumeSliderValue = 0;
                 return;
             }
 
-            StreamingData.ObleVolumeSliderValue = (int)obleVolumeInformation.Level + 1;
+            // Same mapping as in the notification handler: the position is 0 when muted, otherwise
+            // the level plus 1.
+            var streamingVolume = await StreamingManager.GetStreamingVolumeAsync(_selectedHearingSystemProvider.Master.Side, System.Threading.CancellationToken.None);
+            StreamingData.ObleVolumeSliderValue = streamingVolume.Position;
         }
     }
 }

@@ -14,6 +14,10 @@ using WSA.Foundation.Audio.Droid;
 using WSA.Foundation.Audio.Abstractions.Models;
 using WSA.Foundation.ActivityDetection.Droid;
 using Component.Permission.Droid.Bluetooth;
+using BluetoothLE.Fapi.Core.HiCommands;
+using BluetoothLE.Fapi.Core.HiCommands.CommandFactory;
+using BluetoothLE.Fapi.Core.ParStore;
+using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Component.Core.Forms.Services;
 using Component.Contracts;
 using Component.HearingAsAService.Services;
@@ -222,6 +226,10 @@ namespace DRALADEX.Droid.ApplicationLayer
 
         public override void RegisterBluetoothLeFapiClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
+            // The FAPI command factory and parameter store the app's own FAPI commands are mapped into once the
+            // container is complete (BootstrapperBase.LocatorInitialized).
+            serviceCollection.RegisterSingleton<IHiCommandFactory<FapiHiCommandBase>, FapiHiCommandFactory>();
+            serviceCollection.RegisterSingleton<IParStoreAccess, BluetoothLE.Fapi.Droid.ParStore.ParStoreAccess>();
         }
 
         public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)

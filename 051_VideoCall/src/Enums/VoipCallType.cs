@@ -6,6 +6,10 @@ namespace VideoCall.Enums
     public enum VoipCallType
     {
         VIDEO,
-        AUDIO
+        AUDIO,
+
+        // The names the incoming-call view model of 046 uses.
+        VideoCall = VIDEO,
+        AudioCall = AUDIO
     }
 }

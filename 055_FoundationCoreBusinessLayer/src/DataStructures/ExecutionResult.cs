@@ -33,10 +33,16 @@ namespace Foundation.Core.BusinessLayer.DataStructures
         public ExecutionResult(bool executionSuccessful, HiCommandIssueCodes issueCode)
             : this(executionSuccessful, ErrorCode.GeneralError)
         {
+            IssueCode = issueCode;
         }
 
         public bool ExecutionSuccessful { get; }
 
         public ErrorCode Error { get; }
+
+        /// <summary>
+        /// Why the hearing system did not take the command (Unknown when no issue was reported).
+        /// </summary>
+        public HiCommandIssueCodes IssueCode { get; }
     }
 }

@@ -67,6 +67,7 @@ namespace Component.Contracts.Models
         AccessoryCES,
         CallMyIphone,
         TorronixAPI,
-        TranslateAPI
+        TranslateAPI,
+        Cloud
     }
 }

@@ -43,6 +43,15 @@ namespace Component.RemoteControl.Models
 
         public bool CrosVcAvailableRight { get; set; }
 
+        public bool CrosEnabledLeft { get; set; }
+
+        public bool CrosEnabledRight { get; set; }
+
+        /// <summary>
+        /// Whether the program came from the hearing aids (Real) or is a generic one.
+        /// </summary>
+        public ProgramType ProgramType { get; set; }
+
         public int SoundControlShape { get; set; }
 
         public int VcValueLeft { get; set; }

@@ -176,6 +176,14 @@ namespace Plugin.BLE
                 .ToList();
         }
 
+        /// <summary>
+        /// The devices the phone is bonded with.
+        /// </summary>
+        public List<IDevice> GetPairedDevices()
+        {
+            return Snapshot().Where(d => d.IsBonded).Cast<IDevice>().ToList();
+        }
+
         internal void DropAllConnections()
         {
             foreach (var device in Snapshot())

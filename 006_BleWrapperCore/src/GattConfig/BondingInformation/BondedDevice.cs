@@ -25,7 +25,9 @@ namespace BleWrapper.Core.GattConfig.BondingInformation
             Microphone = 0x04,
             PhoneClip = 0x05,
             FittingDongle = 0x06,
-            iOsDevice = 0x07
+            iOsDevice = 0x07,
+            StreamingHohTws,
+            StreamingHohTwsBrigde
         }
 
         public override string ToString()

@@ -80,9 +80,9 @@ namespace BleWrapper.Core.Internals.Contracts
 
         Platform Platform { get; }
 
-        Task<bool> ConnectAsync(CancellationToken cancellationToken);
+        Task<bool> ConnectAsync(CancellationToken cancellationToken = default);
 
-        Task<bool> DisconnectAsync(CancellationToken cancellationToken);
+        Task<bool> DisconnectAsync(CancellationToken cancellationToken = default);
 
         /// <summary>
         /// Fills HiId, PartnerId, SerialNumber and Side, so those are only meaningful after it

@@ -7,6 +7,7 @@ namespace BleWrapper.Core.Internals.Models
 	{
         NoCrosSender,
         CrosSender,
-        Unknown
+        Unknown,
+        NotActivated
 	}
 }

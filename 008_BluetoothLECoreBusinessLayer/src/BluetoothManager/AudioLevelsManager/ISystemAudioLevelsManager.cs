@@ -3,6 +3,7 @@ using System.Threading.Tasks;
 using BleWrapper.Core;
 using BleWrapper.Core.GattConfig;
 using BleWrapper.Core.Models;
+using ActiveProgramInformation = BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using static BluetoothLE.Core.BusinessLayer.BluetoothManager.AudioLevelsManager.SystemAudioLevelsManager;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.AudioLevelsManager

@@ -111,7 +111,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.F4bHManager
             // Returns null instead of parsing when the buffer size is not 93.
             if (data.Length != 93)
                 return null;
-            List<Fb4HPackage> packages = _fb4HParser.ParseFb4H(data);
+            List<Fb4HPackage> packages = (List<Fb4HPackage>)_fb4HParser.ParseFb4H(data);
             List<FitBitInformation> fitBitInfoList = new List<FitBitInformation>();
             for (int i = 0; i < packages.Count; i++)
             {

@@ -195,7 +195,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.F4bHManager
             // The parser is only called on a buffer that is exactly 93 bytes long.
             if (data.Length != 93)
                 return null;
-            List<Fb4HPackage> packages = _fb4HParser.ParseFb4H(data);
+            List<Fb4HPackage> packages = (List<Fb4HPackage>)_fb4HParser.ParseFb4H(data);
             List<FitBitInformation> fitBitInfoList = new List<FitBitInformation>();
             for (int i = 0; i < packages.Count; i++)
             {

@@ -2,6 +2,7 @@ using System;
 using System.Threading.Tasks;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using BleWrapper.Core.Models;
+using SystemSounds = BleWrapper.Core.GattConfig.ActiveProgramInformation.SystemSounds;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.SoundsManager
 {

@@ -5,6 +5,7 @@ using BleWrapper.Core;
 using BleWrapper.Core.GattConfig;
 using BleWrapper.Core.GattConfig.ActiveProgramInformation;
 using BleWrapper.Core.Models;
+using SystemSounds = BleWrapper.Core.GattConfig.ActiveProgramInformation.SystemSounds;
 using Foundation.Core.BusinessLayer.Logger;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.SoundsManager

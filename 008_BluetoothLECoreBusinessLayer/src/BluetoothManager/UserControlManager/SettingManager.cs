@@ -9,6 +9,7 @@ using BleWrapper.Core.Models;
 using BluetoothLE.Core.BusinessLayer.DBManager;
 using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.PnlMapping;
+using Program = BleWrapper.Core.GattConfig.ActiveProgramInfo.Program;
 using Source = BleWrapper.Core.GattConfig.ActiveProgramInformation.AudioStreaming.Source;
 
 namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager

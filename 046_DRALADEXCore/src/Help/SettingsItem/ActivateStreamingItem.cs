@@ -48,7 +48,7 @@ namespace DRALADEX.Core.Help.SettingsItem
             // The info tap command is separate from the row tap, which navigates.
             ICommand tappedInfoImageCommand = new Command((_) =>
             {
-                return _infoDialogService.ShowInfoPopUp(SettingsCellId.StreamingActivation);
+                _infoDialogService.ShowInfoPopUp(SettingsCellId.StreamingActivation);
             });
 
             activateStreamingItemData.InfoImageTapped = tappedInfoImageCommand;

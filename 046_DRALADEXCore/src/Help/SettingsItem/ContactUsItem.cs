@@ -64,9 +64,9 @@ namespace DRALADEX.Core.Help.SettingsItem
            });
 
 
-            ICommand tappedInfoImageCommand = new Component.Command.Command((_) =>
+            ICommand tappedInfoImageCommand = new Component.Contracts.Command((_) =>
             {
-                return _infoDialogService.ShowInfoPopUp(SettingsCellId.ContactUs);
+                _infoDialogService.ShowInfoPopUp(SettingsCellId.ContactUs);
             });
 
             contactUsItemData.InfoImageTapped = tappedInfoImageCommand;

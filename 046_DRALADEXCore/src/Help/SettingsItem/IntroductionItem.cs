@@ -13,7 +13,8 @@ using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Builders;
 using DRALADEX.Sidebar.Models.Utilities;
 using Component.Contracts.Commands;
-using Command = Component.Command.Command;
+using Component.Wellbeing.Onboarding.Services;
+using Command = Component.Contracts.Command;
 
 namespace DRALADEX.Core.Help.SettingsItem;
 

@@ -12,6 +12,11 @@ namespace DRALADEX.Core.Models.HearingLesson
 
         NegativelyRated = 0,
 
-        PositivelyRated = 1
+        PositivelyRated = 1,
+
+        /// <summary>
+        /// The lesson was liked: the positive rating under the name the lesson overview uses.
+        /// </summary>
+        Charming = PositivelyRated
     }
 }

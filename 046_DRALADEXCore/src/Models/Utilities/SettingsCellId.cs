@@ -67,5 +67,9 @@ namespace DRALADEX.Core.Models.Utilities
         PrivacyManagement,
         UnpairTvSound,
         ActivateStreaming,
+        GiveFeedback,
+        ContactCustomerService,
+        FaqHelpGuide,
+        SonyCommunity,
     }
 }

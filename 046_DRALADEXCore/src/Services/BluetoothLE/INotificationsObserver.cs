@@ -8,5 +8,13 @@ namespace DRALADEX.Core.Services.BluetoothLE
     {
         void ActiveProgramInfoReceived(ActiveInfos activeInfos);
         void BatteryStatusReceived(BatteryStatus batteryStatus);
+
+        /// <summary>
+        /// The streaming (OBLE) volume of the hearing system changed; observers that do not show
+        /// it ignore it.
+        /// </summary>
+        void ObleVolumeReceived(BleWrapper.Core.GattConfig.ObleVolumeInformation.ObleVolumeInformation obleVolumeInformation)
+        {
+        }
     }
 }

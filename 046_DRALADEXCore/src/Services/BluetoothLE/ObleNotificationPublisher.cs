@@ -20,7 +20,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
         readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
         readonly HashSet<INotificationsObserver> _obleNotificationObserverSet;
 
-        ObleVolumeManager _masterHiObleVolumeManager;
+        BleWrapper.Core.Contracts.IBleStreamingManager _streamingManager;
 
         public ObleNotificationPublisher(IBleManager bleManager, ISelectedHearingSystemProvider selectedHearingSystemProvider)
         {
@@ -29,9 +29,11 @@ namespace DRALADEX.Core.Services.BluetoothLE
             _obleNotificationObserverSet = new HashSet<INotificationsObserver>();
         }
 
-        void OnObleVolumeReceived(object sender, ObleVolumeInformation obleVolumeInformation)
+        void OnObleVolumeReceived(object sender, BleWrapper.Core.Models.StreamingVolumeChangedArgs args)
         {
-            NotifyObservers(obleVolumeInformation);
+            // Position 0 is mute; positions 1..19 are the volume levels 0..18.
+            var position = args.StreamingVolume.Position;
+            NotifyObservers(new ObleVolumeInformation((ObleVolumeInformation.VolumeLevel)(position == 0 ? 0 : position - 1), position == 0));
         }
 
         void AddObserver(INotificationsObserver obleVolumeNotificationsObserver)
@@ -61,22 +63,22 @@ namespace DRALADEX.Core.Services.BluetoothLE
                 return;
             }
 
-            _masterHiObleVolumeManager = _bleManager.GetObleVolumeManager(selectedMasterHiObleManager);
-            // The characteristic is read once before notifications start, presumably to prime the
-            // current value. Its result is discarded.
-            await selectedMasterHiObleManager.Read(Characteristics.ObleVolume);
-            // Calling this again without a stop replaces the stored manager reference. The earlier
-            // subscription is then never stopped here.
-            await _masterHiObleVolumeManager.StartNotifications(OnObleVolumeReceived);
+            // The streaming manager of the selected system reports the volume of every aid; it
+            // subscribes to the aids itself while an OBLE stream runs. Calling this again without a
+            // stop replaces the stored manager reference; the earlier subscription then stays.
+            _streamingManager = _selectedHearingSystemProvider.SelectedHearingSystem.StreamingManager;
+            _streamingManager.StreamingVolumeChanged += OnObleVolumeReceived;
+            await Task.CompletedTask;
         }
 
         public async Task StopNotificationsAsync()
         {
-            if (_masterHiObleVolumeManager != null)
+            if (_streamingManager != null)
             {
-                await _masterHiObleVolumeManager.StopNotifications();
-                _masterHiObleVolumeManager = null;
+                _streamingManager.StreamingVolumeChanged -= OnObleVolumeReceived;
+                _streamingManager = null;
             }
+            await Task.CompletedTask;
             // Stopping also drops every observer. They have to subscribe again after a restart.
             _obleNotificationObserverSet.Clear();
         }

@@ -1,6 +1,7 @@
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ConfigFileDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 using DRALADEX.Core.EnumTypes;
 using HiCrosType = Foundation.Core.BusinessLayer.DataStructures.Configuration.HiCrosType;
 

@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
+using RtProgram = Component.RemoteControl.Models.Program;
 
 namespace DRALADEX.Core.Services.CrosBicros
 {

@@ -18,6 +18,7 @@ namespace DRALADEX.Core.Services.ForegroundService
         private readonly Component.Branding.Abstractions.IBrandingService _brandingService;
         private readonly IFoundationConfigurationManager _foundationConfigurationManager;
         private readonly ICultureInfoService _cultureInfoService;
+        private readonly IForegroundServiceAgent _foregroundServiceAgent;
         /// <summary>
         /// The culture is captured once at construction, so a later language change can be detected
         /// against it.
@@ -26,8 +27,11 @@ namespace DRALADEX.Core.Services.ForegroundService
 
         public ForegroundServiceControl(Component.Branding.Abstractions.IBrandingService brandingService,
             IFoundationConfigurationManager foundationConfigurationManager,
-            ICultureInfoService cultureInfoService)
+            ICultureInfoService cultureInfoService,
+            IForegroundServiceAgent foregroundServiceAgent)
         {
+            // The platform head's agent (on Android the activity that runs the foreground service).
+            _foregroundServiceAgent = foregroundServiceAgent;
             _brandingService = brandingService;
             _foundationConfigurationManager = foundationConfigurationManager;
             _cultureInfoService = cultureInfoService;
@@ -46,13 +50,13 @@ namespace DRALADEX.Core.Services.ForegroundService
             }
             else if (await CanForegroundServiceStart())
             {
-                (Platform.CurrentActivity as IForegroundServiceAgent)?.StartForegroundService();
+                _foregroundServiceAgent?.StartForegroundService();
             }
         }
 
         public void StopForegroundService()
         {
-            (Platform.CurrentActivity as IForegroundServiceAgent)?.StopForegroundService();
+            _foregroundServiceAgent?.StopForegroundService();
         }
 
         private bool ShouldForegroundServiceStop()

@@ -54,5 +54,11 @@ namespace DRALADEX.Core.Services.Localization
         /// </summary>
         /// <returns>true, if the device language has changed since the last check. False, if the language is the same.</returns>
         bool DidDeviceLanguageChange();
+
+        /// <summary>
+        /// Makes the culture the default of the app's threads.
+        /// </summary>
+        /// <param name="cultureInfo">The culture to use.</param>
+        void SetLocale(CultureInfo cultureInfo);
     }
 }

@@ -24,6 +24,11 @@ public class Dialog
     /// Defaults to false.
     /// </summary>
     public bool IsVerticalLayout { get; set; }
+
+    /// <summary>
+    /// Whether a tap on the background outside the dialog closes it.
+    /// </summary>
+    public bool CloseWhenBackgroundIsClicked { get; set; }
 }
 
 /// <summary>
@@ -86,6 +91,12 @@ public class DialogBuilder : Dialog
     public DialogBuilder WithVerticalLayout(bool isVerticalLayout = true)
     {
         IsVerticalLayout = isVerticalLayout;
+        return this;
+    }
+
+    public DialogBuilder WithCloseWhenBackgroundIsClicked(bool closeWhenBackgroundIsClicked)
+    {
+        CloseWhenBackgroundIsClicked = closeWhenBackgroundIsClicked;
         return this;
     }
 

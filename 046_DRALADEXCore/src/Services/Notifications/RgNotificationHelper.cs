@@ -1,7 +1,6 @@
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Notifications;
-using DRALADEX.Core.Services.OnBoarding;
-using Rg.Plugins.Popup.Pages;
+using Mopups.Pages;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -11,15 +10,15 @@ using Xamarin.Forms;
 namespace DRALADEX.Core.Services.Notifications
 {
     /// <summary>
-    /// Shows confirm, image, input and choice pop-ups on the Rg popup stack; pushes go through the
+    /// Shows confirm, image, input and choice pop-ups on the popup stack; pushes go through the
     /// main thread except in ShowImageDialog.
     /// </summary>
     public class RgNotificationHelper : IRgNotificationHelper
     {
-        private readonly IRgPopupNavigationService _popupNavigation;
+        private readonly IPopupNavigationService _popupNavigation;
         private readonly IUiThreadProvider _uiThreadProvider;
 
-        public RgNotificationHelper(IRgPopupNavigationService popupNavigation, IUiThreadProvider uiThreadProvider)
+        public RgNotificationHelper(IPopupNavigationService popupNavigation, IUiThreadProvider uiThreadProvider)
         {
             _popupNavigation = popupNavigation;
             _uiThreadProvider = uiThreadProvider;

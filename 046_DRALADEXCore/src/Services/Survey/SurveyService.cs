@@ -72,7 +72,7 @@ namespace DRALADEX.Core.Services.Survey
                            .WithLocalizedCancelButtonText(LocalizationKeys.Cancel)
                            .Build();
 
-                // The icon is cleared so the header icon variant shows no icon.
+                // The icon is cleared and no warning icon is asked for, so the dialog shows no header icon.
                 initialSurveyDialog.IconName = null;
 
                 initialSurveyDialog.ConfirmAction = async () => { await _urlNavigationService.NavigateToBrowserCustomTab(selectedDeviceUrl); };
@@ -80,7 +80,7 @@ namespace DRALADEX.Core.Services.Survey
                 // other dismissal.
                 initialSurveyDialog.CancelAction = async () => { await _configurationService.SetConfiguration(ConfigurationKeys.IsDisplayInitialSurvey, false); };
 
-                await _notificationHelper.ShowConfirmDialogWithHeaderIcon(initialSurveyDialog, false);
+                await _notificationHelper.ShowConfirmDialog(initialSurveyDialog, false);
                 // The flag is cleared after every display, so the survey prompt appears at most
                 // once per stored setting.
                 await _configurationService.SetConfiguration(ConfigurationKeys.IsDisplayInitialSurvey, false);

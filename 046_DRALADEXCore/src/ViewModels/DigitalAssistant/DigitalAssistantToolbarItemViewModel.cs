@@ -16,6 +16,8 @@ using DRALADEX.Core.Services.RemoteFitting;
 using DRALADEX.Core.ViewModels.Toolbar;
 using Xamarin.Forms;
 using DRALADEX.Core.Adapters;
+using AppRecord = Component.Branding.Abstractions.Enums.AppRecord;
+using PairingType = Component.Contracts.Models.PairingType;
 
 namespace DRALADEX.Core.ViewModels.DigitalAssistant
 {

@@ -17,6 +17,7 @@ namespace DRALADEX.Core.ViewModels.HelpAndFeedback
     using DRALADEX.Core.Models;
     using DRALADEX.Core.Models.Utilities;
     using DRALADEX.Core.Services.Utilities;
+    using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
     /// <summary>
     /// This class contains all the view model logic on help and feedback page.

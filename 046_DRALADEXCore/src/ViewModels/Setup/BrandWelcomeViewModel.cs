@@ -77,7 +77,7 @@ namespace DRALADEX.Core.ViewModels.Setup
         private void InitializeCommands()
         {
             NextButtonCommand = new Component.Command.AsyncCommand(_ => OnNextButtonClicked());
-            WelcomeLongPressedCommand = new Component.Command.Command(_ => OnLongPressedCommand());
+            WelcomeLongPressedCommand = new Component.Contracts.Command(_ => OnLongPressedCommand());
             WelcomeCommand = new AsyncCommand((obj) => OnWelcomeCommand());
             BackButtonCommand = new Component.Command.AsyncCommand(_ => OnBackButtonClicked());
         }

@@ -34,7 +34,7 @@ namespace DRALADEX.Core.ViewModels.Utilities
         /// </summary>
         private const string DateFormat = "yyyy'-'MM'-'dd  HH':'mm':'ss";
         private const string NoDataText = "Data Not Available";
-        private readonly string[] _featureSupported = new string[] { GeneralConsentConfiguration.FEATURE_KEY, "Telecare", Component.DigitalAssistant.Constants.DAFeatureKey };
+        private readonly string[] _featureSupported = new string[] { GeneralConsentConfiguration.FEATURE_KEY, "Telecare", Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.DigitalAssistant };
 
         public DataCollectionDebugPageViewModel(IStorageService storageService, IConfigurationManager configurationManager, IUpidService upidService, IFittingCountryService fittingCountryService, IConsentService consentService)
         {

@@ -196,7 +196,7 @@ namespace DRALADEX.Core.ViewModels.Widgets
         public void SetVolumeLevel(float volumeLevel)
         {
             SliderMinimum = 0;
-            SliderMaximum = _deviceVolumeManager.GetDeviceMaxVolume();
+            SliderMaximum = Convert.ToDouble(_deviceVolumeManager.GetDeviceMaxVolume());
             SliderValue = Convert.ToInt32(volumeLevel);
             SetVolumeChangeValue(SliderValue);
         }
@@ -231,7 +231,7 @@ namespace DRALADEX.Core.ViewModels.Widgets
         /// </summary>
         public async Task SetDeviceCurrentVolume()
         {
-            SetVolumeLevel(_deviceVolumeManager.GetDeviceCurrentVolume());
+            SetVolumeLevel(Convert.ToSingle(_deviceVolumeManager.GetDeviceCurrentVolume()));
             await OnSliderVolumeValueChanged(SliderValue);
         }
 
@@ -252,7 +252,7 @@ namespace DRALADEX.Core.ViewModels.Widgets
                 // Android rescales the value from the slider range to the device range. Because
                 // SetVolumeLevel uses that same maximum, this normally passes the value through
                 // unchanged.
-                var temp = _deviceVolumeManager.GetDeviceMaxVolume();
+                var temp = Convert.ToDouble(_deviceVolumeManager.GetDeviceMaxVolume());
                 var seekBarVolume = (Math.Round((value / (double)SliderMaximum) * temp));
                 _deviceVolumeManager.SetDeviceVolume((int)seekBarVolume);
             }

@@ -3,18 +3,12 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Component.DigitalAssistant.Models;
-using Component.DigitalAssistant.Models.Messages;
-using Component.DigitalAssistant.Envelopes.Payloads;
-using Component.DigitalAssistant.Envelopes.Payloads.Chat;
 using Component.DigitalAssistant.Forms.ViewModels;
 using Rg.Plugins.Popup.Extensions;
-using Acoustic.Core.Configuration;
 using SkiaSharp;
 using Component.Core;
 using Component.Core.Navigation;
 using Component.DigitalAssistant;
-using Component.DigitalAssistant.Core.Services;
-using Component.SignalRClient;
 using Microsoft.AppCenter.Analytics;
 
 namespace DRALADEX.Core.Views.CustomControls

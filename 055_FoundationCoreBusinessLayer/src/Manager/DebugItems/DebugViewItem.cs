@@ -12,18 +12,18 @@ namespace Foundation.Core.BusinessLayer.Manager.DebugItems
         public Action Open { get; set; }
 
         /// <summary>
-        /// Marks entries for test tools rather than for the running app's own screens.
+        /// Marks entries whose use can change the hearing aids' behaviour.
         /// </summary>
-        public bool IsTestTool { get; set; }
+        public bool IsRiskRelevant { get; set; }
 
         public static DebugViewItem From(string title, Action open)
         {
             return From(title, false, open);
         }
 
-        public static DebugViewItem From(string title, bool isTestTool, Action open)
+        public static DebugViewItem From(string title, bool isRiskRelevant, Action open)
         {
-            return new DebugViewItem {Title = title, IsTestTool = isTestTool, Open = open};
+            return new DebugViewItem {Title = title, IsRiskRelevant = isRiskRelevant, Open = open};
         }
     }
 }

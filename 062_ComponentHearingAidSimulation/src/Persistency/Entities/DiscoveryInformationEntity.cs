@@ -19,4 +19,9 @@ public class DiscoveryInformationEntity : HearingAidEntity
     public int HiType { get; set; }
 
     public bool IsConfiguredBinaural { get; set; }
+
+    /// <summary>
+    /// The acoustic (tone) address the app last wrote to this side; 0 until one was written.
+    /// </summary>
+    public int AcousticAddress { get; set; }
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Globalization;
+
 namespace Component.Consent.Abstraction.Models
 {
     /// <summary>
@@ -11,5 +14,23 @@ namespace Component.Consent.Abstraction.Models
         }
 
         public string Alpha2Code { get; }
+
+        /// <summary>
+        /// The country's English name (e.g. "Germany"); the code itself when the region is not known.
+        /// </summary>
+        public string EnglishShortName
+        {
+            get
+            {
+                try
+                {
+                    return new RegionInfo(Alpha2Code).EnglishName;
+                }
+                catch (ArgumentException)
+                {
+                    return Alpha2Code;
+                }
+            }
+        }
     }
 }

@@ -16,6 +16,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using static BleWrapper.Core.TaskExtensions;
 
 namespace BleWrapper.Droid.Services
 {

@@ -8,6 +8,7 @@ using DRALADEX.Core.Services.DBManager.FoundationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using RtProgram = Component.RemoteControl.Models.Program;
+using ProgramType = Component.RemoteControl.Models.ProgramType;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.ProgramManager;
 using System.Collections.Generic;
@@ -497,9 +498,8 @@ namespace DRALADEX.Core.Services.DBManager.Migration
             rtProgram.ScAvailable = program.IsSoundControlAvailable;
             rtProgram.VcAvailable = program.IsVolumeControlAvailable;
             rtProgram.SetCrossVcAvailable(earSide, program.CrosVcAvailable);
-            // Uses the configuration's platform and brand, so the label number matches what
-            // ToLabel expects when the record is read back.
-            rtProgram.ProgramNameLabel = _programNameToProgramNameLabelMapper.ConvertProgramNameToProgramNameLabelNumber(program.ProgramNameLabel, configuration.Platform, configuration.Brand);
+            // The label number is the label's value, as ToLabel reads it back.
+            rtProgram.ProgramNameLabel = (int)program.ProgramNameLabel;
             rtProgram.SoundControlShape = (int)program.SoundControlShape;
             rtProgram.IsSelectable = program.IsSelectable;
             rtProgram.SetCrossEnabled(earSide, program.CrosEnabled);

@@ -67,7 +67,7 @@ namespace DRALADEX.Core.Services.Telecare.Connection
 
         /// <summary>
         /// Returns false with no dialog when there is no internet connection. A state other than
-        /// ConnectionEstablished shows a NotAllowed error, and exceptions are only logged; both
+        /// Connected shows a NotAllowed error, and exceptions are only logged; both
         /// return false.
         /// </summary>
         public async Task<bool> UseExistingConnection(TelecareConnectionWay connectionWay)
@@ -85,7 +85,7 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                 _telecareLogger.LogConnectionStateWhenStayConnected(connectionWay, stayConnectedResult);
                 _telecareLogger.LogMethodEnd(connectionWay, nameof(_telecareConnectionManager.StayConnectedAsync));
 
-                if (stayConnectedResult != TelecareConnnectionState.ConnectionEstablished)
+                if (stayConnectedResult != Component.Telecare.Connection.Models.TelecareConnectionState.Connected)
                 {
                     _telecareLogger.LogUsingExistingConnectionFailed(connectionWay, stayConnectedResult);
                     _errorCodeService.ShowErrorDialog(Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.NotAllowed);
@@ -136,8 +136,8 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                 var password = Guid.NewGuid().ToString();
                 var connectionWrapper = await specificStrategy.ConnectAsync(password);
 
-                // Only ConnectionCreated counts as success. Any other result saves nothing.
-                if (connectionWrapper.ResultState != TelecareConnectionResult.ConnectionCreated)
+                // Only OK (the connection was created) counts as success. Any other result saves nothing.
+                if (connectionWrapper.ResultState != Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.OK)
                 {
                     _telecareLogger.LogConnectionFailed(specificStrategy.ConnectionWay, connectionWrapper);
                     return false;

@@ -4,6 +4,7 @@ using Microsoft.Maui.Devices;
 
 using DRALADEX.Core.Interfaces.ViewModels.PairingSetup.Telecare;
 using DRALADEX.Core.Models.WebService;
+using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.Managers;
@@ -23,6 +24,7 @@ public class RequestDataService : IRequestDataService
     private readonly IConfigurationManager _configurationManager;
     private readonly IFoundationConfigurationManager _foundationConfigurationManager;
     private readonly ITelecareSetupHelper _telecareSetupHelper;
+    private readonly ITelecareBrandService _telecareBrandService;
     private readonly IDeviceInfo _deviceInfo;
     private readonly IVersionTrackingService _versionTracking;
     private readonly IMapper _mapper;
@@ -34,6 +36,7 @@ public class RequestDataService : IRequestDataService
         , ITelecareSetupHelper telecareSetupHelper
         , IDeviceInfo deviceInfo
         , IVersionTrackingService versionTracking
+        , ITelecareBrandService telecareBrandService
     )
     {
         _notificationTokens = notificationTokens;
@@ -42,6 +45,7 @@ public class RequestDataService : IRequestDataService
         _telecareSetupHelper = telecareSetupHelper;
         _deviceInfo = deviceInfo;
         _versionTracking = versionTracking;
+        _telecareBrandService = telecareBrandService;
 
         // The maps copy the shared base fields into each specific request type; the way-specific
         // field is set after mapping.
@@ -95,7 +99,7 @@ public class RequestDataService : IRequestDataService
             Locale = CultureInfo.CurrentCulture.Name,
             DeviceTimeZone = _telecareSetupHelper.GetDeviceTimeZone(),
             PreferredPassword = password,
-            BrandDisplayId = _telecareSetupHelper.GetTelecareSharedBrandDisplayIds()
+            BrandDisplayId = _telecareBrandService.TelecareSharedBrandDisplayIds?.Select(id => (int)id).ToList()
         };
 
         // Writes the brand into configuration as a side effect, then reads AppRecord back for the

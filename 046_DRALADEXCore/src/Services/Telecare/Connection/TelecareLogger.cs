@@ -180,7 +180,7 @@ public class TelecareLogger : ITelecareLogger
         _logger.LogError($"{_connectionInfo} {connectionWay}; Exception when using existing connection: {exception?.Message}");
     }
 
-    public void LogUsingExistingConnectionFailed(TelecareConnectionWay connectionWay, TelecareConnnectionState connectionState)
+    public void LogUsingExistingConnectionFailed(TelecareConnectionWay connectionWay, Component.Telecare.Connection.Models.TelecareConnectionState connectionState)
     {
         _logger.LogError($"{_connectionInfo} {connectionWay}; Using existing connection failed with connection state: {connectionState}");
     }
@@ -201,7 +201,7 @@ public class TelecareLogger : ITelecareLogger
                                           $"Right({rawSerialNumbers?.HashedSerialNumberRight}) => {hashedSerialNumbers?.HashedSerialNumberRight}", "");
     }
 
-    public void LogConnectionStateWhenStayConnected(TelecareConnectionWay connectionWay, TelecareConnnectionState connectionState)
+    public void LogConnectionStateWhenStayConnected(TelecareConnectionWay connectionWay, Component.Telecare.Connection.Models.TelecareConnectionState connectionState)
     {
         _logger.LogInformation($"{_connectionInfo} {connectionWay}; StayConnected returned connection state: {connectionState}");
     }

@@ -17,6 +17,10 @@ using DRALADEX.Core.ViewModels.Widgets;
 using DRALADEX.Core.Views.CustomControls;
 using Component.Contracts;
 using DRALADEX.Core.Interfaces.Native;
+using Component.Contracts.Models;
+using Component.Telecare.Connection.Models;
+// The app's configuration and localization manager hold its own language enum.
+using EnumLanguage = DRALADEX.Core.EnumTypes.Languages;
 
 namespace DRALADEX.Core.Services.Utilities.Language
 {
@@ -37,7 +41,6 @@ namespace DRALADEX.Core.Services.Utilities.Language
                                 ITelecareAPIHelper telecareApiHelper,
                                 IAlertService alertService,
                                 IConnectivityManager connectivityManager,
-                                Foundation.Core.BusinessLayer.Manager.ILocalizationManager foundationLocalizationManager,
                                 DRALADEX.Core.Services.Localization.ILocalizationManager localizationManager)
         {
             _foundationConfigurationManager = foundationConfigurationManager;
@@ -48,7 +51,7 @@ namespace DRALADEX.Core.Services.Utilities.Language
             _connectivityManager = connectivityManager;
             _localizationManager = localizationManager;
 
-            _supportedLanguagesDict = foundationLocalizationManager.SupportedLanguages;
+            _supportedLanguagesDict = localizationManager.SupportedLanguages;
         }
 
         /// <summary>
@@ -126,7 +129,7 @@ namespace DRALADEX.Core.Services.Utilities.Language
                 {
                     _nativeActivityIndicator.ShowLoadingView(AppResources.Language_PleaseWait);
 
-                    if (TelecareConnnectionState.Updated == await _telecareConnectionManager.StayUpdatedAsync())
+                    if (TelecareConnectionState.Updated == await _telecareConnectionManager.UpdateInstallationAsync())
                     {
                         await _telecareApiHelper.RequestAllLanguageDependentAPIs();
                         _nativeActivityIndicator.DismissLoadingView();

@@ -1,5 +1,6 @@
 using Foundation.Core.BusinessLayer.Configuration;
 using System.Threading.Tasks;
+using EnumLanguage = DRALADEX.Core.EnumTypes.Languages;
 
 namespace DRALADEX.Core.Services.Utilities.Language
 {

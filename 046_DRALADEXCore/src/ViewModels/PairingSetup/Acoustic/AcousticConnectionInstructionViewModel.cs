@@ -151,9 +151,9 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
 
         private void InitializeRingerMediaSwitchView()
         {
-            // The stream selection commands and radio state exist only on the RIC platform; on
+            // The stream selection commands and radio state exist only on iOS; on
             // others MediaButtonSelectedCommand and RingerButtonSelectedCommand stay null.
-            if (_foundationConfigurationManager.AppPlatform == FoundationDB.Enum.AppPlatform.RIC)
+            if (_foundationConfigurationManager.AppPlatform == EnumTypes.MobilePlatform.iOS)
             {
                 InitializeRingerMediaSwitchRadioButtons();
                 InitializeRingerMediaSwitchViewCommands();

@@ -54,8 +54,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
             // answers.
             _configurationManager.IsRunDevice = false;
 
-            YesCommand = new Component.Command.Command(_ => OnRunHIButtonClicked());
-            NoCommand = new Component.Command.Command(_ => OnBriviviaModelButtonClicked());
+            YesCommand = new Component.Contracts.Command(_ => OnRunHIButtonClicked());
+            NoCommand = new Component.Contracts.Command(_ => OnBriviviaModelButtonClicked());
         }
 
         private void OnRunHIButtonClicked()

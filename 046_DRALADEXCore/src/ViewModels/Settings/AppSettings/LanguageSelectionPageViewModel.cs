@@ -16,6 +16,9 @@ using IColors = DRALADEX.Core.Interfaces.Views.Utilities.IColors;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.Models.Utilities;
+// The app's configuration and localization manager hold its own language enum.
+using EnumLanguage = DRALADEX.Core.EnumTypes.Languages;
+using ILocalizationManager = DRALADEX.Core.Services.Localization.ILocalizationManager;
 
 namespace DRALADEX.Core.ViewModels.Settings.AppSettings
 {
@@ -61,8 +64,8 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
             {
                 {EnumLanguage.English.ToString(), UpdateLocalizedText(AppResources.Language_English)},
                 {EnumLanguage.German.ToString(), UpdateLocalizedText(AppResources.Language_German)},
-                {EnumLanguage.SimplifiedChinese.ToString(), UpdateLocalizedText(AppResources.Language_Chinese)},
-                {EnumLanguage.TraditionalChinese.ToString(), UpdateLocalizedText(AppResources.Language_Taiwanese)},
+                {EnumLanguage.Chinese.ToString(), UpdateLocalizedText(AppResources.Language_Chinese)},
+                {EnumLanguage.Taiwanese.ToString(), UpdateLocalizedText(AppResources.Language_Taiwanese)},
                 {EnumLanguage.Japanese.ToString(), UpdateLocalizedText(AppResources.Language_Japanese)},
                 {EnumLanguage.Dutch.ToString(), UpdateLocalizedText(AppResources.Language_Dutch)},
                 {EnumLanguage.Italian.ToString(), UpdateLocalizedText(AppResources.Language_Italian)},

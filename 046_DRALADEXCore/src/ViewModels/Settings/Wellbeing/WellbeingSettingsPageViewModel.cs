@@ -102,12 +102,12 @@ public class WellbeingSettingsPageViewModel : BaseViewModel
         var selectedMeasurementUnit =
             await _configurationService.GetConfiguration<MeasurementUnit>(
                 new ConfigurationKey<MeasurementUnit>("WellbeingData", "MeasurementUnit",
-                    MeasurementUnit.Kilometer));
+                    MeasurementUnit.Kilometers));
 
         // Any unit other than kilometers or miles shows no right-hand text.
         return selectedMeasurementUnit switch
         {
-            MeasurementUnit.Kilometer => KilometerSymbol,
+            MeasurementUnit.Kilometers => KilometerSymbol,
             MeasurementUnit.Miles => MileSymbol,
             _ => string.Empty
         };
@@ -158,7 +158,7 @@ public class WellbeingSettingsPageViewModel : BaseViewModel
         // Same mapping as GetCurrentMeasurementUnit; keep the two in step.
         var textEntry = measurementUnit switch
         {
-            MeasurementUnit.Kilometer => KilometerSymbol,
+            MeasurementUnit.Kilometers => KilometerSymbol,
             MeasurementUnit.Miles => MileSymbol,
             _ => string.Empty
         };

@@ -3,15 +3,15 @@ using Foundation.Core.BusinessLayer.DataStructures.Audiogram;
 using Foundation.Core.BusinessLayer.DataStructures.ChannelGain;
 using Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping;
 using Foundation.Core.BusinessLayer.DataStructures.DigitalAssistant;
+using Foundation.Core.BusinessLayer.HiCommands.Builder;
 
 using DRALADEX.DigitalAssistant.BusinessLayer.DataStructures;
 using DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.HiCommandImplementations;
 
 namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.Builder
 {
-    public class GetDigitalAssistantContextInformationHiCommandBuilder
+    public class GetDigitalAssistantContextInformationHiCommandBuilder : HiCommandBuilderBase<GetDigitalAssistantContextInformationHiCommandBuilder>
     {
-        private EnumEarSide _earSide;
         private DigitalAssistantContextInformationDto _digitalAssistantContextInformationDto;
 
         /// <summary>
@@ -25,16 +25,9 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.Builder
                 _digitalAssistantContextInformationDto = new DigitalAssistantContextInformationDto();
             }
 
-            return new GetDigitalAssistantContextInformationHiCommand(_earSide, _digitalAssistantContextInformationDto);
-        }
-
-        /// <summary>
-        /// If never called, the ear side stays at the enum's default value, not an explicit choice.
-        /// </summary>
-        public GetDigitalAssistantContextInformationHiCommandBuilder WithEarSide(EnumEarSide earSide)
-        {
-            _earSide = earSide;
-            return this;
+            return HasHearingAids
+                ? new GetDigitalAssistantContextInformationHiCommand(Left, Right, _digitalAssistantContextInformationDto)
+                : new GetDigitalAssistantContextInformationHiCommand(EarSide, _digitalAssistantContextInformationDto);
         }
     }
 }

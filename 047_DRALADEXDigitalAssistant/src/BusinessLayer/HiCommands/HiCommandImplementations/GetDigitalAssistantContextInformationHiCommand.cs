@@ -23,5 +23,15 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.HiCommandImplementa
         {
             DigitalAssistantContextInformationDto = digitalAssistantContextInformationDto;
         }
+
+        /// <summary>
+        /// For the given hearing aids; a missing one is left out.
+        /// </summary>
+        public GetDigitalAssistantContextInformationHiCommand(Foundation.Core.BusinessLayer.DataStructures.HearingSystem.IBasicHearingAid left,
+            Foundation.Core.BusinessLayer.DataStructures.HearingSystem.IBasicHearingAid right, DigitalAssistantContextInformationDto digitalAssistantContextInformationDto)
+            : base(left, right)
+        {
+            DigitalAssistantContextInformationDto = digitalAssistantContextInformationDto;
+        }
     }
 }

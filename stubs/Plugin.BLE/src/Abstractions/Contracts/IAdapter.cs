@@ -30,5 +30,6 @@ namespace Plugin.BLE.Abstractions.Contracts
         Task<IDevice> ConnectToKnownDeviceAsync(Guid deviceGuid, ConnectParameters connectParameters = default(ConnectParameters),
             CancellationToken cancellationToken = default(CancellationToken));
         List<IDevice> GetSystemConnectedOrPairedDevices(Guid[] services = null);
+        List<IDevice> GetPairedDevices();
     }
 }

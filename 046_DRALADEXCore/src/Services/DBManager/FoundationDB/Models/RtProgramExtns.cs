@@ -30,7 +30,7 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
         /// <summary>
         /// Side.None is ignored; any side other than Left sets the right-ear flag.
         /// </summary>
-        public static void SetCrossEnabled(this RtProgram program, Side earSide, bool val)
+        public static void SetCrossEnabled(this Component.RemoteControl.Models.Program program, Side earSide, bool val)
         {
             if (earSide == Side.None)
                 return;
@@ -41,7 +41,7 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.Models
                 program.CrosEnabledRight = val;            
         }
        
-        public static void SetCrossVcAvailable(this RtProgram program, Side earSide, bool val)
+        public static void SetCrossVcAvailable(this Component.RemoteControl.Models.Program program, Side earSide, bool val)
         {
             if (earSide == Side.None)
                 return;

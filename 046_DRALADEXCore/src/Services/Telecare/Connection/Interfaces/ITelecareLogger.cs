@@ -62,7 +62,7 @@ public interface ITelecareLogger
 
     void LogExceptionWhenUsingExistingConnection(TelecareConnectionWay connectionWay, Exception exception);
 
-    void LogUsingExistingConnectionFailed(TelecareConnectionWay connectionWay, TelecareConnnectionState connectionState);
+    void LogUsingExistingConnectionFailed(TelecareConnectionWay connectionWay, Component.Telecare.Connection.Models.TelecareConnectionState connectionState);
 
     void LogConnectionFailed(TelecareConnectionWay connectionWay, TelecareConnectionResponseWrapper connectionWrapper);
 
@@ -72,5 +72,5 @@ public interface ITelecareLogger
     /// </summary>
     void LogSerialNumbers(SerialNumber rawSerialNumbers, SerialNumber hashedSerialNumbers);
 
-    void LogConnectionStateWhenStayConnected(TelecareConnectionWay connectionWay, TelecareConnnectionState connectionState);
+    void LogConnectionStateWhenStayConnected(TelecareConnectionWay connectionWay, Component.Telecare.Connection.Models.TelecareConnectionState connectionState);
 }

@@ -1,0 +1,12 @@
+namespace Component.RemoteControl.Models
+{
+    /// <summary>
+    /// Origin of a stored program. Values are fixed explicitly, so they must not be renumbered.
+    /// </summary>
+    public enum ProgramType
+    {
+        Real = 0,
+
+        Generic = 1
+    }
+}

@@ -1,0 +1,107 @@
+// Stands in for the MAUI platform on Android, which the app's MAUI pages run on: the main-thread dispatcher and the
+// named font sizes.
+using System;
+using System.Threading;
+using System.Threading.Tasks;
+using Microsoft.Maui.Controls;
+using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.Dispatching;
+
+namespace AndroidHost
+{
+    /// <summary>
+    /// Installs the platform services the MAUI pages need to be built and bound without a screen.
+    /// </summary>
+    public static class MauiPlatform
+    {
+        public static void Init()
+        {
+            DispatcherProvider.SetCurrent(new MainThreadDispatcherProvider());
+            DependencyService.RegisterSingleton<IFontNamedSizeService>(new NamedFontSizes());
+        }
+
+        private sealed class MainThreadDispatcherProvider : IDispatcherProvider
+        {
+            private readonly IDispatcher _dispatcher = new MainThreadDispatcher();
+
+            public IDispatcher GetForCurrentThread() => _dispatcher;
+        }
+
+        /// <summary>
+        /// Like the Xamarin.Forms platform stand-in, the host has one thread of its own, so work runs where it is handed in.
+        /// </summary>
+        private sealed class MainThreadDispatcher : IDispatcher
+        {
+            public bool IsDispatchRequired => false;
+
+            public bool Dispatch(Action action)
+            {
+                action();
+                return true;
+            }
+
+            public bool DispatchDelayed(TimeSpan delay, Action action)
+            {
+                Task.Delay(delay).ContinueWith(_ => action());
+                return true;
+            }
+
+            public IDispatcherTimer CreateTimer() => new DispatcherTimer();
+        }
+
+        private sealed class DispatcherTimer : IDispatcherTimer
+        {
+            private Timer _timer;
+
+            public TimeSpan Interval { get; set; }
+
+            public bool IsRepeating { get; set; } = true;
+
+            public bool IsRunning => _timer != null;
+
+            public event EventHandler Tick;
+
+            public void Start()
+            {
+                Stop();
+                _timer = new Timer(_ => OnTick(), null, Interval, IsRepeating ? Interval : Timeout.InfiniteTimeSpan);
+            }
+
+            public void Stop()
+            {
+                _timer?.Dispose();
+                _timer = null;
+            }
+
+            private void OnTick()
+            {
+                if (!IsRepeating)
+                {
+                    Stop();
+                }
+
+                Tick?.Invoke(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Android's sizes (in dp) for the named font sizes.
+        /// </summary>
+        private sealed class NamedFontSizes : IFontNamedSizeService
+        {
+            public double GetNamedSize(NamedSize size, Type targetElementType, bool useOldSizes) => size switch
+            {
+                NamedSize.Micro => 10,
+                NamedSize.Small => 14,
+                NamedSize.Medium => 17,
+                NamedSize.Large => 22,
+                NamedSize.Body => 16,
+                NamedSize.Header => 96,
+                NamedSize.Title => 24,
+                NamedSize.Subtitle => 16,
+                NamedSize.Caption => 12,
+                _ => 14,
+            };
+        }
+    }
+}

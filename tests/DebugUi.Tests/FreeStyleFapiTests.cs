@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Threading;
+using System.Threading.Tasks;
+using BleWrapper.Core.Models;
+using BluetoothLE.Core.BusinessLayer.Communication;
+using BluetoothLE.Fapi.Core.Fapi.Session;
+using BluetoothLE.Fapi.Core.Security;
+using BluetoothLE.Fapi.Droid.ParStore;
+using BluetoothLe.Fapi.Ui.FreeStyle.ViewModel;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
+using Fapi.Tests;
+using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.Ui.MVVM;
+using Foundation.Core.Ui.Navigation;
+using Plugin.BLE;
+using Xunit;
+
+namespace DebugUi.Tests
+{
+    /// <summary>
+    /// Job 64: 043's free-style FAPI page opens a secured FAPI session on a simulated hearing aid (006's older
+    /// hearing aid, as the page's connection page selects it) and shows the value a parameter read returns.
+    /// </summary>
+    public class FreeStyleFapiTests
+    {
+        private static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
+
+        [Fact]
+        public async Task ReadOfAClientInput_ShowsTheValueTheAidHolds()
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            var device = adapter.AddSimulatedHearingAid("Simulated FAPI left");
+            var aid = new SimulatedFapiAid(device);
+            await adapter.ConnectToDeviceAsync(device);
+            var wrapper = new BleWrapper.Core.Models.BleWrapper(CrossBluetoothLE.Current, RuntimePlatform.Android, null, new BleWrapper.Core.Options());
+            var hearingAid = new HearingAid(wrapper, device);
+            // selected and ready for use, as BleWrapper.SelectHearingAids leaves a bonded aid
+            hearingAid.Select();
+            hearingAid.SetConnectionState(BleWrapper.Core.ConnectionState.ReadyForUse);
+            await hearingAid.NegotiateMtuSize(185, CancellationToken.None);
+            var bleAdapter = new BleAdapter();
+            var authentication = new FapiAuthenticationService(new ClientKeys(), new PairedHis(), bleAdapter, new FapiSessionManager(bleAdapter),
+                new EcdsaCalculation(), new DiffieHellmanCalculation(), new FapiProtocolFunctionFactory(), new CommHiAnalyzerProviderManager(), new HmacCalculation());
+            var viewModel = new SerializerFreeStyleViewModel(new FormsCommandFactoryService(new ErrorHandler()), authentication, new ParStoreAccess());
+            viewModel.NavigatedTo(new BaseNavigationArgs { Payload = hearingAid });
+            await ((IAsyncCommand)viewModel.StartFapiSession).ExecuteAsync(null).WaitAsync(Timeout);
+            viewModel.ServiceID = "46";
+            viewModel.InputID = "2";
+            viewModel.BitCount = "8";
+            aid.Fapi.SetValue(46, 2, 42);
+
+            await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
+
+            Assert.True(aid.Authenticated);
+            Assert.Equal(0, aid.RejectedRequests);
+            Assert.Equal("42", viewModel.ResponseValue);
+        }
+
+        /// <summary>The client's certificate (its public key) and signing key.</summary>
+        private class ClientKeys : IFapiSecuResourceProvider, ICertificateProvider, ICommHiAnalyzerProvider
+        {
+            private readonly ECParameters _key = ECDsa.Create(ECCurve.NamedCurves.nistP256).ExportParameters(true);
+
+            public ICertificateProvider ResolveCertificateProvider() => this;
+
+            public ICommHiAnalyzerProvider ResolveKeyProvider() => this;
+
+            public byte[] GetCertificate() => _key.Q.X.Concat(_key.Q.Y).ToArray();
+
+            public byte[] GetCommHiAnalyzer() => _key.D;
+        }
+    }
+}
