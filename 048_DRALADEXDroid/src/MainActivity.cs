@@ -7,7 +7,6 @@ using Foundation.Core.BusinessLayer.Locator;
 using DRALADEX.Core;
 using DRALADEX.Droid.ApplicationLayer;
 using DRALADEX.Droid.ApplicationLayer.Bluetooth;
-using DRALADEX.Droid.ApplicationLayer.EndOfLife;
 using DRALADEX.Droid.ApplicationLayer.MigrationEventArgs;
 using Xamarin.Forms.Platform.Android;
 
@@ -53,14 +52,15 @@ namespace DRALADEX.Droid
             switch (requestCode)
             {
                 // BleDroidPairing and BluetoothAdapterService ask with the same request code.
-                case BleDroidPairing.TurnOnBluetoothRequestCode:
+                case BluetoothAdapterService.EnableBluetoothRequestCode:
                     RTApplication._blePermissionResultCallback?.BluetoothPermissionResult(requestCode, resultCode == Result.Ok);
                     UserRespondedToBluetoothRequest?.Invoke(this, resultCode == Result.Ok ? BluetoothAdapterState.On : BluetoothAdapterState.Off);
                     break;
                 case BluetoothDiscoveryService.EnableLocationRequestCode:
                     OnLocationStatusResultChange?.Invoke(this, resultCode);
                     break;
-                case EolFileServiceAboveAndroid10.OpenMigrationDataTextFileRequestCode:
+                // EolFileServiceAboveAndroid10.OpenMigrationDataTextFileRequestCode (that service waits for the app's encryption).
+                case 99:
                     UserRespondedInFileExplorer?.Invoke(this, new MigrationActivityResultEventArgs(requestCode, resultCode, data));
                     break;
             }

@@ -40,7 +40,11 @@ public class SimulatedHearingSystem : IFakeHearingSystem
             [typeof(IWellbeingExtension)] = new Wellbeing.SimulatedWellbeing(database, entity.Id),
             [typeof(IDigitalAssistantExtension)] = new SimulatedDigitalAssistant(database, entity.Id),
             [typeof(IDeviceStateExtension)] = _deviceState,
-            [typeof(IAcousticAddressExtension)] = new SimulatedAcousticAddress(database, entity.Id)
+            [typeof(IAcousticAddressExtension)] = new SimulatedAcousticAddress(database, entity.Id),
+            [typeof(ISoundBalanceExtension)] = new SimulatedSoundBalance(database, entity.Id),
+            [typeof(ICrosVolumeExtension)] = new SimulatedCrosVolume(database, entity.Id),
+            [typeof(ISlnfExtension)] = new SimulatedSlnf(database, entity.Id),
+            [typeof(ITinnitusExtension)] = new SimulatedTinnitus(database, entity.Id)
         };
     }
 

@@ -32,6 +32,7 @@ namespace AndroidHost
         {
             Android.StandIn.PackageName = "draladex.droid";
             Android.StandIn.ResourceDirectory = Path.Combine(AppContext.BaseDirectory, "res");
+            Android.StandIn.AssetDirectory = Path.Combine(AppContext.BaseDirectory, "Assets");
             if (dataDirectory != null)
             {
                 Android.StandIn.DataDirectory = dataDirectory;

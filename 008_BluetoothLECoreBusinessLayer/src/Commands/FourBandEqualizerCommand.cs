@@ -75,7 +75,7 @@ namespace BluetoothLE.Core.BusinessLayer.Commands
             // byte five, Value2 spans bytes four and five, Value3 sits above it in byte four, and
             // Value4 spans bytes three and four under the sound indicator bit. Bits above these
             // fields can overlap neighbouring fields.
-            return new byte[] { (byte)Classifier, (byte)((byte)Trigger | (byte)Ack | CommandId), (byte)(SoundIndicator << 7 | Value4 >> 1), (byte)(Value4 << 7 | Value3 << 2 | Value2 >> 3), (byte)(Value2 << 5 | Value1) };
+            return new byte[] { (byte)Classifier, (byte)((byte)Trigger | (byte)Ack | CommandId), (byte)((byte)SoundIndicator << 7 | Value4 >> 1), (byte)(Value4 << 7 | Value3 << 2 | Value2 >> 3), (byte)(Value2 << 5 | Value1) };
         }
     }
 } 

@@ -98,11 +98,11 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
                             // Read and ReadAndWrite both only start notifications; the value
                             // arrives through the notification path, not as a return value.
                             case EnumBleOperation.Read:
-                                cmdExecutionStatus = await _bleAdapter.StartNotify(characteristic);
+                                cmdExecutionStatus = await _bleAdapter.StartNotify(characteristic, null);
 
                                 break;
                             case EnumBleOperation.ReadAndWrite:
-                                cmdExecutionStatus = await _bleAdapter.StartNotify(characteristic);
+                                cmdExecutionStatus = await _bleAdapter.StartNotify(characteristic, null);
                                 break;
                         }
                         Log.Message("BleCommandManager Executed Command on HI : " + pairedHi.Id.ToString());

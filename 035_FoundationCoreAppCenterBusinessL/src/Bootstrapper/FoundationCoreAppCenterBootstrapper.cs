@@ -19,7 +19,7 @@ namespace Foundation.Core.AppCenter.BusinessLayer.Bootstrapper
             public void RegisterAppCenterClasses(ILocator locator)
             {
                 // A single shared tracker serves every resolve of IAppCenterTracker.
-                locator.RegisterType<AppCenterTracker>().As<IAppCenterTracker>().SingleInstance();
+                locator.RegisterType<AppCenterTracker>().As<IAppCenterTracker>().As<WSA.Foundation.Logger.IAppCenterTracker>().SingleInstance();
                 // Meta information is registered only once the locator is initialized, because the
                 // manager must be resolvable then.
                 locator.RegisterOnLocatorIsInitialized(LocatorInitialized);

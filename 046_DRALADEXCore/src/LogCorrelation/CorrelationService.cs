@@ -54,6 +54,9 @@ namespace DRALADEX.Core.LogCorrelation
             _dateTimeProvider = dateTimeProvider;
             _applicationVersion = applicationVersionService;
             lifecycleManager.AppStateChanged += LifecycleManager_AppStateChanged;
+            // Created on first use, after the launch was told: the first workflow starts here; the
+            // launch and later resumes renew it.
+            _ = StartNewCorrelationWorkflow();
         }
 
         /// <summary>

@@ -132,6 +132,7 @@ namespace DRALADEX.Core.ViewModels
                 if (chatMessages != null)
                 {
                     var elements = new List<ChatElement>();
+                    var unreadMessageIds = new List<string>();
                     foreach (var chatMessage in chatMessages)
                     {
                         // Messages written in the app are local, the professional's (portal) remote.
@@ -140,10 +141,20 @@ namespace DRALADEX.Core.ViewModels
                             : ChatElementSource.Remote;
                         elements.Add(new TextChatElement(source, SessionType.TeleCare, chatMessage.CreateDate,
                             ChatElementType.Text, chatMessage.Message));
+                        if (source == ChatElementSource.Remote && chatMessage.ReadOnDate == null && chatMessage.Id != null)
+                        {
+                            unreadMessageIds.Add(chatMessage.Id);
+                        }
                     }
 
                     elements.Sort((first, second) => first.CreationDate.CompareTo(second.CreationDate));
                     _chatHistory.InitializeChatHistory(elements);
+
+                    // The professional's messages now shown are reported read.
+                    if (unreadMessageIds.Count > 0)
+                    {
+                        await _chatRepository.UpdateChatReadStatusAsync(unreadMessageIds.ToArray());
+                    }
                 }
 
                 UpdateChatView?.Invoke();

@@ -334,8 +334,8 @@ namespace DRALADEX.Core.ViewModels
         private void UpdateCurrentProgram()
         {
             // In RfMode the program comes from the paired side's active program info. In other
-            // modes it is read from the repository by the configured program number.
-            if (AppMode.RfMode == _foundationConfigurationManager.AppMode)
+            // modes, or with no aid of that generation selected, it is read from the repository by the configured program number.
+            if (AppMode.RfMode == _foundationConfigurationManager.AppMode && _selectedHearingSystemProvider.Master != null)
             {
                 if (_foundationConfigurationManager.PairedHiSide == EarSide.Left)
                 {

@@ -257,7 +257,7 @@ namespace DRALADEX.Core.ViewModels
         /// </summary>
         private async Task ContactsPermissionRequestResult(PermissionModel permission)
         {
-            if (permission.Status == PermissionStatus.Authorized)
+            if (permission.Status == PermissionStatus.Granted)
             {
                 await SendEmail();
             }

@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+using Foundation.Core.Ui.Navigation.Builder;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Managers;
@@ -40,7 +41,8 @@ namespace DRALADEX.Core.ViewModels
                 }
 
                 SendCommands(new ProgramHiCommand(EnumEarSide.Both, (byte)value.ProgramId, SoundIndicator.On));
-                _navigationServiceManager.PopAsync();
+                // The home screen takes the chosen program id from the payload it is navigated back to with.
+                _navigationServiceManager.PopAsync(new BaseNavigationArgsBuilder().WithPayload(value.ProgramId).BuildBase());
             }
         }
     }

@@ -80,8 +80,8 @@ namespace DRALADEX.Core.ViewModels
         public override void Update()
         {
             // In RfMode the value comes from the master aid's active program information. In any
-            // other mode it comes from the stored current program.
-            if (AppMode.RfMode == _foundationConfigurationManager.AppMode)
+            // other mode, or with no aid of that generation selected, it comes from the stored current program.
+            if (AppMode.RfMode == _foundationConfigurationManager.AppMode && _selectedHearingSystemProvider.Master != null)
             {
                 ProcessActiveInfo(_selectedHearingSystemProvider.Master.ActiveProgramInformation);
             }

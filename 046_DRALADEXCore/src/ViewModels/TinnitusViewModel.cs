@@ -1,34 +1,35 @@
 using System;
 using System.Threading;
 using System.Threading.Tasks;
-using BleWrapper.Core.Contracts;
-using Foundation.Core.BusinessLayer.DataStructures;
+using Component.HearingAidConnection.Abstractions;
 using Foundation.Core.BusinessLayer.Logger;
 using Foundation.Core.BusinessLayer.Utilities;
-using Foundation.Core.Models;
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Models;
-using DRALADEX.Core.Services.PairingManager;
-using Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side;
+using DRALADEX.Core.Services.Managers;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.ViewModels
 {
     /// <summary>
     /// The home page's tinnitus tab: one coupled slider, or a left and a right slider when the hearing
-    /// system reports the tinnitus volume as decoupled. Slider moves are written to the hearing aids.
+    /// system reports the tinnitus volume as decoupled. Slider moves are written to the paired Bluetooth
+    /// hearing system (<see cref="IBleHearingSystemProvider.BleHearingSystem"/>).
     /// </summary>
     public class TinnitusViewModel : TabContentViewModel
     {
-        private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
+        private readonly IBleHearingSystemProvider _bleHearingSystemProvider;
         private ControlModel _controlModel;
 
-        public TinnitusViewModel(ISelectedHearingSystemProvider selectedHearingSystemProvider, ICommandFactoryService commandFactoryService)
+        public TinnitusViewModel(IBleHearingSystemProvider bleHearingSystemProvider, HomeScreenManager homeScreenManager, ICommandFactoryService commandFactoryService)
         {
-            _selectedHearingSystemProvider = selectedHearingSystemProvider;
+            _bleHearingSystemProvider = bleHearingSystemProvider;
             ControlModel = new ControlModel();
             DecoupledSliderModel = new DecoupledValueModel
             {
                 IsCoupledSlider = true,
+                SliderMax = homeScreenManager.GetTinnitusSliderMaxValue(),
                 OnLeftValueChangedCommand = commandFactoryService.Create(_ => WriteVolume(DecoupledSliderModel.LeftSliderValue, ReceiverSide.Left)),
                 OnRightValueChangedCommand = commandFactoryService.Create(_ => WriteVolume(DecoupledSliderModel.RightSliderValue, ReceiverSide.Right)),
                 OnCoupledValueChangedCommand = commandFactoryService.Create(_ => WriteVolume(DecoupledSliderModel.CoupledSliderValue, ReceiverSide.Both))
@@ -44,7 +45,7 @@ namespace DRALADEX.Core.ViewModels
         public DecoupledValueModel DecoupledSliderModel { get; }
 
         /// <summary>
-        /// Reads the slider range, the coupling and both sides' volumes from the selected hearing system.
+        /// Reads the coupling and both sides' volumes from the paired hearing system.
         /// </summary>
         public override void Update()
         {
@@ -57,24 +58,24 @@ namespace DRALADEX.Core.ViewModels
 
         private async Task UpdateFromHearingSystemAsync()
         {
-            var tinnitusManager = _selectedHearingSystemProvider.SelectedHearingSystem?.TinnitusManager;
-            if (tinnitusManager == null)
+            var hearingSystem = _bleHearingSystemProvider.BleHearingSystem;
+            var tinnitus = hearingSystem?.Tinnitus();
+            if (tinnitus == null)
             {
                 return;
             }
 
-            var masterSide = _selectedHearingSystemProvider.SelectedHearingSystem.Left != null ? Side.Left : Side.Right;
-            DecoupledSliderModel.SliderMax = await tinnitusManager.GetMaximalPositionAsync(masterSide, CancellationToken.None);
-            DecoupledSliderModel.IsCoupledSlider = !await tinnitusManager.IsTinnitusVolumeDecoupledAsync(masterSide, CancellationToken.None);
+            var masterSide = hearingSystem.HasSide(Side.Left) ? Side.Left : Side.Right;
+            DecoupledSliderModel.IsCoupledSlider = !await tinnitus.IsDecoupledAsync(masterSide, CancellationToken.None);
 
-            if (_selectedHearingSystemProvider.SelectedHearingSystem.Left != null)
+            if (hearingSystem.HasSide(Side.Left))
             {
-                DecoupledSliderModel.LeftSliderValue = (await tinnitusManager.GetTinnitusVolumeAsync(Side.Left, CancellationToken.None)).Position;
+                DecoupledSliderModel.LeftSliderValue = (await tinnitus.GetAsync(Side.Left, CancellationToken.None)).SliderValue ?? 0;
             }
 
-            if (_selectedHearingSystemProvider.SelectedHearingSystem.Right != null)
+            if (hearingSystem.HasSide(Side.Right))
             {
-                DecoupledSliderModel.RightSliderValue = (await tinnitusManager.GetTinnitusVolumeAsync(Side.Right, CancellationToken.None)).Position;
+                DecoupledSliderModel.RightSliderValue = (await tinnitus.GetAsync(Side.Right, CancellationToken.None)).SliderValue ?? 0;
             }
 
             DecoupledSliderModel.CoupledSliderValue = masterSide == Side.Left ? DecoupledSliderModel.LeftSliderValue : DecoupledSliderModel.RightSliderValue;
@@ -82,15 +83,14 @@ namespace DRALADEX.Core.ViewModels
 
         private void WriteVolume(double sliderValue, ReceiverSide receiverSide)
         {
-            var tinnitusManager = _selectedHearingSystemProvider.SelectedHearingSystem?.TinnitusManager;
-            if (tinnitusManager == null)
+            var tinnitus = _bleHearingSystemProvider.BleHearingSystem?.Tinnitus();
+            if (tinnitus == null)
             {
                 Log.Message("[TinnitusViewModel] No hearing system selected, tinnitus volume not written.");
                 return;
             }
 
-            var volume = TinnitusVolume.FromSlider((byte)Math.Round(sliderValue));
-            tinnitusManager.WriteTinnitusVolumeAsync(volume, CancellationToken.None, receiverSide).FireAndForgetSafeAsync();
+            tinnitus.WriteAsync((int)Math.Round(sliderValue), CancellationToken.None, receiverSide).FireAndForgetSafeAsync();
         }
     }
 }

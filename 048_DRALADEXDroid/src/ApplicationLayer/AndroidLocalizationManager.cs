@@ -52,7 +52,7 @@ namespace DRALADEX.Droid.ApplicationLayer
         {
             var supportedLanguages = GetCommonSupportedLanguages();
             // Add throws if the common set already holds "zh_TW".
-            supportedLanguages.Add("zh_TW", Languages.CHT);
+            supportedLanguages.Add("zh_TW", Languages.Taiwanese);
             return supportedLanguages;
         }
     }

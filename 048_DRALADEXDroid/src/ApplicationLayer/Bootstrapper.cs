@@ -51,6 +51,9 @@ using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using BrandDisplayId = Foundation.Core.LegacyTypes.BrandDisplayId;
 using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
 using RENBEVIA = WSA;
+using BluetoothAdapterService = DRALADEX.Droid.ApplicationLayer.Bluetooth.BluetoothAdapterService;
+using DeviceVolumeManager = DRALADEX.Droid.ApplicationLayer.Managers.DeviceVolumeManager;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Droid.ApplicationLayer
 {
@@ -92,7 +95,7 @@ namespace DRALADEX.Droid.ApplicationLayer
         {
             // Tone playback uses the ringer stream, as does Audio.Init in
             // RegisterFoundationClasses.
-            Acoustic.Init(serviceCollection, locator, OutputStream.Ringer);
+            RENBEVIA.Foundation.Acoustic.Droid.Acoustic.Init(serviceCollection, locator, OutputStream.Ringer);
             // This is resolved after Acoustic.Init, so the acoustic registrations are already in
             // place.
             var configurator = locator.Resolve<RENBEVIA.Foundation.Audio.Abstractions.Contracts.IToneGenerationConfigurator>();
@@ -107,10 +110,16 @@ namespace DRALADEX.Droid.ApplicationLayer
 
             DbData.DbMainPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "DRALADEX_DB.db");
 
+            // The brand record (brand, feature toggles) the app ships as an asset.
+            containerBuilder.RegisterInstance<Component.Branding.Abstractions.IBrandRecordProvider>(
+                new JsonBrandRecordProvider(() => Android.App.Application.Context.Assets.Open("BrandRecord.json")));
             containerBuilder.RegisterSingleton<IUIInitializationHelper, UIInitializationHelper>();            
 
             containerBuilder.RegisterSingleton<IBluetoothDiscoveryService, BluetoothDiscoveryService>();
             containerBuilder.RegisterSingleton<IPlatformUtility, PlatformUtility>();
+            containerBuilder.RegisterSingleton<Component.RemoteControl.Helpers.IAccessibilityHelper, DRALADEX.Droid.Services.Utilities.AccessibilityHelper>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Tracking.IVersionTrackingService, VersionTrackingService>();
+            containerBuilder.RegisterSingleton<ILocationUpdatesManager, LocationUpdatesManager>();
             containerBuilder.RegisterSingleton<ILocalizationManager, AndroidLocalizationManager>();
             containerBuilder.RegisterSingleton<IBluetoothAdapterService, BluetoothAdapterService>();
             containerBuilder.RegisterSingleton<INativeActivityIndicator, ActivityIndicatorDroid>();
@@ -145,7 +154,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             var brandingService = BasicLocator.CurrentBasic.CreateInstance<IBrandingService>();
             // Result blocks start-up until the service answers. A failed task surfaces here as an
             // AggregateException.
-            Component.Branding.BrandInfo brandInfo = brandingService.GetBrandInfo().Result;
+            Component.Branding.Abstractions.Models.BrandInfo brandInfo = brandingService.GetBrandInfo().Result;
 
             UpdateAppBrand();
 
@@ -187,13 +196,15 @@ namespace DRALADEX.Droid.ApplicationLayer
 
         public override void RegisterFoundationClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
+            global::Foundation.Droid.Foundation.Init(serviceCollection, locator, new Foundation.Core.BusinessLayer.Bootstrapper.FoundationBootstrapperConfiguration());
+            serviceCollection.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.ILocalizationManager, global::Foundation.Droid.ApplicationLayer.Manager.LocalizationManager>();
             General.Init(serviceCollection, locator);
             RENBEVIA.Foundation.Audio.Droid.Audio.Init(serviceCollection, locator, OutputStream.Ringer);
             LifeCycle.Init(serviceCollection, locator);
             RENBEVIA.Foundation.Logger.Droid.Logger.Init(serviceCollection, locator);
             RENBEVIA.Foundation.Bluetooth.Droid.Bluetooth.Init(serviceCollection, locator);
             Persistency.Init(serviceCollection, locator);
-            ActivityDetection.Init(serviceCollection, locator);
+            RENBEVIA.Foundation.ActivityDetection.Droid.ActivityDetection.Init(serviceCollection, locator);
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
@@ -234,7 +245,9 @@ namespace DRALADEX.Droid.ApplicationLayer
 
         public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
-
+            // What the pairing takes of the BLE wrapper's registrations (BleWrapper.Droid.BleWrapper.Init does not build yet).
+            serviceCollection.RegisterManySingleton<global::BleWrapper.Core.Internals.Manager.FapiServiceManager.UnknownStepCallback>(
+                new[] { typeof(global::BleWrapper.Core.Contracts.IUndefinedParameterNotifier), typeof(FapiAccessLayer.IUnknownStepCallback) });
         }
 
         public override void RegisterActivityDetectionClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)

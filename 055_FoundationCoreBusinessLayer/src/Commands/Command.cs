@@ -59,6 +59,16 @@ namespace Foundation.Core.BusinessLayer.Commands
 
         public EnumCommandClassifier Classifier { get; set; }
 
+        public byte BondRequest { get; set; }
+
+        public byte DeviceHandle { get; set; }
+
+        public SoundIndicator SoundIndicator { get; set; }
+
+        public byte VolumeLevel { get; set; }
+
+        public EnumObleMuteState MuteState { get; set; }
+
         public override string ToString() =>
             $"CommandType={CommandType}; HiSide={HiSide}; Values={Value1},{Value2},{Value3}";
     }

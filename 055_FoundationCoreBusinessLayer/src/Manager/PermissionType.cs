@@ -20,6 +20,7 @@ namespace Foundation.Core.BusinessLayer.Manager
         LocationPermission,
         TeleCareMediaPermission,
         StoragePermission,
-        Phone
+        Phone,
+        BluetoothNearby
     }
 }

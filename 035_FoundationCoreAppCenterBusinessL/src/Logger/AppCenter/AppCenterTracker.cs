@@ -14,7 +14,7 @@ namespace Foundation.Core.AppCenter.BusinessLayer.Logger.AppCenter
     /// Wraps the static App Center SDK so callers can depend on IAppCenterTracker instead of the
     /// SDK.
     /// </summary>
-    public class AppCenterTracker : IAppCenterTracker
+    public class AppCenterTracker : IAppCenterTracker, WSA.Foundation.Logger.IAppCenterTracker
     {
         private const string LogTag = "AppCenter";
 
@@ -100,6 +100,14 @@ namespace Foundation.Core.AppCenter.BusinessLayer.Logger.AppCenter
         {
             // The properties argument is not passed on.
             Crashes.TrackError(exception);
+        }
+
+        /// <summary>
+        /// The same tracking for the log messages of the WSA generation of the foundation.
+        /// </summary>
+        void WSA.Foundation.Logger.IAppCenterTracker.TrackEventFromLogMessage(WSA.Foundation.Logger.LogMessage logMessage)
+        {
+            TrackEventFromLogMessage(new LogMessage { Timestamp = logMessage.Timestamp, Type = (LogMessageType)logMessage.Type, Content = logMessage.Content });
         }
     }
 }

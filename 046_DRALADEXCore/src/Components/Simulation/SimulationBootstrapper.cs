@@ -19,7 +19,7 @@ public static class SimulationBootstrapper
 {
     private const string SimulatedHearingAidsDb = "SimulatedHearingAids.db";
 
-    public static string DatabasePath { get; internal set; } = Path.Combine(FileSystem.AppDataDirectory, SimulatedHearingAidsDb);
+    public static string DatabasePath { get; internal set; } = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), SimulatedHearingAidsDb);
 
     public static void ConfigureSimulation(this IContainer container)
     {

@@ -54,7 +54,7 @@ public class BackendUrlService : IBackendUrlService
     public string HearingProductDataUrl => Url("api/telecare/hearingproductdata");
     public string HearingDeviceDataUrl => Url("api/telecare/hearingdevicedata");
     public string WearingTimeUpdateStatusUrl => Url("api/telecare/wearingtime");
-    public string AppVersionCheckUrl => Url("api/app/versioncheck");
+    public string AppVersionCheckUrl => Url("api/app/versioncheck?");
     public string PracticeInfoUrl => Url("api/telecare/practiceinfo");
     public string ZentanixInformationUrl => Url("api/telecare/zentanix");
     public string UpidDataCollectionUrl => Url("api/datacollection/upid");

@@ -349,6 +349,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // update service and the configuration manager read from and write to stored tables.
             PerformDatabaseMigration();
             PerformBranding();
+            // The simulated hearing aids (their database, discovery and factories); the user's simulation setting makes them
+            // available for pairing.
+            Components.Simulation.SimulationBootstrapper.ConfigureSimulation(dependencyContainer);
             // The foundation managers start only after migration and branding, so they see the
             // updated version data and the applied brand.
             InitializeFoundationManagers();
@@ -457,6 +460,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
                 .WithPriority(3000)
                 .Build();
             hiCommandManager.RegisterChannelPriority(hiChannelPriorityReadonly);
+            // The home screen's volume and program commands reach the paired Bluetooth hearing system through this execution.
+            locator.Resolve<IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>());
         }
 
         /// <summary>
@@ -597,6 +602,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<ILogRepository, LogRepository>();
             containerBuilder.RegisterSingleton<IProgramNameToPnlTranslator, ProgramNameToPnlTranslator>();
             containerBuilder.Register<IProgramNameToProgramNameLabelMapper, ProgramNameToProgramNameLabelMapper>();
+            containerBuilder.RegisterSingleton<ISqLiteConnection, SqLiteConnectionWrapper>();
+            containerBuilder.RegisterSingleton<IDatabaseDumpService, DatabaseDumpService>();
+            containerBuilder.RegisterSingleton<Component.ADB2CAuthorization.IAuthenticationService, Component.ADB2CAuthorization.AuthenticationService>();
             containerBuilder.RegisterSingleton<IDraladexDatabaseService, DraladexDatabaseService>();
             containerBuilder.RegisterSingleton<IConfigurationManager, ConfigurationManager>();
             containerBuilder.RegisterSingleton<IUserCredentialLocalDataManager, UserCredentialLocalDataManager>();
@@ -657,6 +665,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
                 typeof(Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider));
             containerBuilder.RegisterSingleton<Component.HearingAidConnection.Abstractions.IConnectionStateProvider, BluetoothLE.ConnectionStateProvider>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.Components.RemoteControl.IRemoteControlHelper, DRALADEX.Core.Components.RemoteControl.RemoteControlHelper>();
+            containerBuilder.RegisterSingleton<Component.RemoteControl.Contracts.IRemoteControlService, DRALADEX.Core.Components.RemoteControl.RemoteControlService>();
+            containerBuilder.RegisterSingleton<Component.RemoteControl.Contracts.IInformationProvider, DRALADEX.Core.Components.RemoteControl.InformationProvider>();
             containerBuilder.RegisterSingleton<Component.Contracts.IPairingTypeService, DRALADEX.Core.Helpers.PairingTypeService>();
             containerBuilder.RegisterSingleton<IDraladexPairingService, DraladexPairingService>();
             containerBuilder.RegisterSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
@@ -704,6 +714,27 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<TelecareCodeSetupPage>();
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
+            // The performance loggers the view models and the connection state take (066).
+            container.Register(typeof(Component.Benchmark.Interfaces.IPerformanceLogger<,,>), typeof(Component.Benchmark.PerformanceLogger<,,>));
+            container.Register<Component.Benchmark.Strategies.TimelineMeasurementStrategy>();
+            container.Register<Component.Benchmark.Sinks.CustomDimensionLoggerSink>();
+            containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerProvider>(new AppLogLoggerProvider());
+            containerBuilder.RegisterInstance(new AppLogLoggerProvider().CreateLogger("DRALADEX"));
+            // The services the managers, the pairing and the component adapters take, which no other step registers.
+            containerBuilder.RegisterSingleton<Component.Contracts.IUiThreadService, Component.Core.Forms.Services.UiThreadService>();
+            containerBuilder.RegisterSingleton<Component.Contracts.IAlertService, Components.Contracts.Services.AlertServiceAdapter>();
+            containerBuilder.RegisterSingleton<Component.Contracts.IRegulatoryDataTrackingService, Components.Contracts.Services.RegulatoryDataTrackingService>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IFittingCountryService, Component.Consent.Services.FittingCountryService>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IUpidService, Component.Consent.Services.UpidService>();
+            containerBuilder.Register<DRALADEX.Core.Helpers.ISemaphoreSlimWrapper, DRALADEX.Core.Helpers.SemaphoreSlimWrapper>();
+            containerBuilder.Register<ITimerService, TimerService>();
+            containerBuilder.RegisterSingleton<IDraladexUseCaseApiService, DraladexUseCaseApiService>();
+            containerBuilder.RegisterSingleton<Services.DBManager.Migration.IConfigurationFileUpdater, Services.DBManager.Migration.ConfigurationFileUpdater>();
+            containerBuilder.RegisterSingleton<Services.HandsFree.IHandsFreeService, Services.HandsFree.HandsFreeService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITelecareAPIHelper, Services.Telecare.TelecareAPIHelper>();
+            containerBuilder.RegisterSingleton<Interfaces.Services.IHearingAidContextProvider, Services.HearingSystem.HearingAidContextProvider>();
+            containerBuilder.RegisterSingleton<Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantComponentStateHandler, Services.DigitalAssistant.DigitalAssistantComponentStateHandler>();
+            containerBuilder.RegisterSingleton<Components.Simulation.ISimulationConfigurationManager, Components.Simulation.SimulationConfigurationManager>();
             containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
             containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
             containerBuilder.Register<IUserSettingPersistenceHandler, UserSettingPersistenceHandler>();
@@ -850,12 +881,15 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<Services.ADB2CAuthorization.IUserAuthenticationService, Services.ADB2CAuthorization.UserAuthenticationService>();
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>();
         }
         public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
         {
             // The device info implementation is transient, so a new instance is created on every
             // resolve.
             containerBuilder.Register<IDeviceInfo, DeviceInfoImplementation>();
+            // The MAUI generation's services (hands-free) take the MAUI device info of the platform.
+            containerBuilder.RegisterInstance(Microsoft.Maui.Devices.DeviceInfo.Current);
         }
            
         /// <summary>
@@ -1026,6 +1060,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<DiscoveredDevicesPageViewModel>();
             containerBuilder.Register<HiCategorySelectionViewModel>();
             containerBuilder.Register<AcousticConnectionInstructionViewModel>();
+            containerBuilder.Register<ViewModels.PairingSetup.Acoustic.AcousticConnectionInstructionViewModel>();
             containerBuilder.Register<AcousticConnectionConfirmationViewModel>();
             containerBuilder.Register<ConnectionSuccessViewModel>();
             containerBuilder.Register<ProgramSelectorViewModel>();

@@ -7,7 +7,7 @@ namespace DRALADEX.Core.Services.Telecare;
 /// <summary>
 /// Refreshes remote data whose content depends on the app language.
 /// </summary>
-public class TelecareAPIHelper : ITelecareAPIHelper
+public class TelecareAPIHelper : ITelecareAPIHelper, Interfaces.ITelecareAPIHelper
 
 {
     private readonly IAudiologistRepository _audiologistRepository;

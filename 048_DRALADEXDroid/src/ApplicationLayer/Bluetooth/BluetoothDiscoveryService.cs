@@ -20,6 +20,7 @@ using DRALADEX.Droid.ApplicationLayer.Managers;
 using DRALADEX.Droid.ApplicationLayer.Uitilities;
 using WSA.Foundation.Logger;
 using PermissionStatus = Foundation.Core.BusinessLayer.Manager.PermissionStatus;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
 {

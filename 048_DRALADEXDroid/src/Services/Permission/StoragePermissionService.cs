@@ -6,7 +6,7 @@ using DRALADEX.Core.Services.Notifications;
 using DRALADEX.Core.Services.Permission;
 using DRALADEX.Core.ViewModels.Permission;
 using DRALADEX.Core.ViewModels.Utilities;
-using PermissionStatus = Xamarin.Essentials.PermissionStatus;
+using PermissionStatus = Foundation.Core.BusinessLayer.Manager.PermissionStatus;
 
 namespace DRALADEX.Droid.Services.Permission;
 
@@ -49,7 +49,7 @@ public class StoragePermissionService : IStoragePermissionService
     /// Only Granted completes with true; Denied and every other status complete with false. For
     /// Denied the settings popup is shown after the result is already set.
     /// </summary>
-    private async Task StoragePermissionRequestResult(Component.Permission.Abstractions.Models.Permission permission)
+    private async Task StoragePermissionRequestResult(Foundation.Core.BusinessLayer.Manager.Permission permission)
     {
         if (permission.Status == PermissionStatus.Granted)
         {

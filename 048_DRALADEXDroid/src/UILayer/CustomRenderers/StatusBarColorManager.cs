@@ -26,7 +26,8 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
                     // Zero clears all system UI flags, including the light-status-bar flag, so
                     // status bar icons return to their default light look.
                     window.DecorView.SystemUiVisibility = 0;
-                    window.SetStatusBarColor(_colors.PrimaryAppColor.ToAndroid());
+                    var color = _colors.PrimaryAppColor;
+                    window.SetStatusBarColor(Xamarin.Forms.Color.FromRgba(color.Red, color.Green, color.Blue, color.Alpha).ToAndroid());
                 }
             );
         }

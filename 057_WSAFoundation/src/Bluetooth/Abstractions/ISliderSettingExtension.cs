@@ -7,5 +7,7 @@ namespace WSA.Foundation.Bluetooth.Abstractions
     public interface ISliderSettingExtension
     {
         Task<SliderSetting> GetAsync(Side side, CancellationToken cancellationToken = default);
+
+        Task<bool> WriteAsync(int sliderValue, CancellationToken cancellationToken = default, ReceiverSide receiverSide = ReceiverSide.Both);
     }
 }

@@ -25,6 +25,9 @@ namespace Android
         /// <summary>The app's res/ folder, where layouts and strings are read from.</summary>
         public static string ResourceDirectory { get; set; }
 
+        /// <summary>The app's Assets folder (files the app ships, opened through AssetManager).</summary>
+        public static string AssetDirectory { get; set; }
+
         /// <summary>Permissions the user has granted.</summary>
         public static HashSet<string> GrantedPermissions { get; } = new HashSet<string>();
 
@@ -36,6 +39,9 @@ namespace Android
 
         /// <summary>Hardware features the phone has (PackageManager.HasSystemFeature).</summary>
         public static HashSet<string> SystemFeatures { get; } = new HashSet<string> { Content.PM.PackageManager.FeatureTelephony };
+
+        /// <summary>Whether the phone's screen reader (an accessibility service with touch exploration) is on.</summary>
+        public static bool ScreenReaderOn { get; set; }
 
         /// <summary>Intents no app component handles (browser, settings, dialer…): the system's part, recorded here.</summary>
         public static List<Content.Intent> SystemIntents { get; } = new List<Content.Intent>();

@@ -34,6 +34,12 @@ namespace Android.Views
         public static int GetSize(int measureSpec) => measureSpec & 0x3fffffff;
     }
 
+    public enum StatusBarVisibility
+    {
+        Visible = 0,
+        Hidden = 1,
+    }
+
     public class View : Java.Lang.Object
     {
         private readonly List<EventHandler> _globalLayout = new List<EventHandler>();
@@ -56,6 +62,9 @@ namespace Android.Views
         public int Id { get; set; }
 
         public ViewStates Visibility { get; set; }
+
+        /// <summary>The system bar flags this view asks for (0: the default look).</summary>
+        public StatusBarVisibility SystemUiVisibility { get; set; }
 
         public bool Enabled { get; set; } = true;
 
@@ -416,5 +425,16 @@ namespace Android.Views
             }
             return name.EndsWith("Layout") || name.EndsWith("Group") ? new ViewGroup(context) : new View(context);
         }
+    }
+}
+
+namespace Android.Views.Accessibility
+{
+    /// <summary>The phone's accessibility state (Context.AccessibilityService).</summary>
+    public class AccessibilityManager : Java.Lang.Object
+    {
+        public bool IsEnabled => StandIn.ScreenReaderOn;
+
+        public bool IsTouchExplorationEnabled => StandIn.ScreenReaderOn;
     }
 }

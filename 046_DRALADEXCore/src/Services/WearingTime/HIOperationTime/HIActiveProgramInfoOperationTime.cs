@@ -11,11 +11,13 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
     public class HIActiveProgramInfoOperationTime : IHIOperationTime, INotificationsObserver
     {
         private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
+        private readonly INotificationsService _notificationsService;
         private readonly List<Action<ConcurrentDictionary<EarSide, int>>> _updateCallbackList;
 
-        public HIActiveProgramInfoOperationTime(ISelectedHearingSystemProvider selectedHearingSystemProvider)
+        public HIActiveProgramInfoOperationTime(ISelectedHearingSystemProvider selectedHearingSystemProvider, INotificationsService notificationsService)
         {
             _selectedHearingSystemProvider = selectedHearingSystemProvider;
+            _notificationsService = notificationsService;
             _updateCallbackList = new List<Action<ConcurrentDictionary<EarSide, int>>>();
         }
 
@@ -35,11 +37,18 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
             {
                 _updateCallbackList.Add(updateCallback);
             }
+
+            // The aids' active program information reaches this class only while it is subscribed.
+            _notificationsService.SubscribeActiveProgramInfo(this);
         }
 
         public void RemoveObserver(Action<ConcurrentDictionary<EarSide, int>> updateCallback)
         {
             _updateCallbackList.Remove(updateCallback);
+            if (_updateCallbackList.Count == 0)
+            {
+                _notificationsService.UnSubscribeActiveProgramInfo(this);
+            }
         }
 
         /// <summary>

@@ -17,6 +17,7 @@ namespace Android.Content
 
     public class Context : Java.Lang.Object
     {
+        public const string AccessibilityService = "accessibility";
         public const string ActivityService = "activity";
         public const string AlarmService = "alarm";
         public const string AudioService = "audio";
@@ -48,6 +49,8 @@ namespace Android.Content
 
         public virtual ContentResolver ContentResolver { get; } = new ContentResolver();
 
+        public virtual AssetManager Assets { get; } = new AssetManager();
+
         public string GetString(int resId) => Resources.GetString(resId);
 
         public Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
@@ -72,6 +75,7 @@ namespace Android.Content
         {
             switch (name)
             {
+                case AccessibilityService: return new Views.Accessibility.AccessibilityManager();
                 case ActivityService: return new ActivityManager();
                 case AlarmService: return new AlarmManager();
                 case AudioService: return new Media.AudioManager();
