@@ -1,7 +1,11 @@
 using System;
+using System.Linq;
 using Android.App;
 using Android.Content;
+using Android.Content.PM;
 using Android.OS;
+using EnumPermission = Foundation.Core.BusinessLayer.Manager.EnumPermission;
+using IPermissionManager = Foundation.Core.BusinessLayer.Manager.IPermissionManager;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Locator;
 using DRALADEX.Core;
@@ -44,6 +48,16 @@ namespace DRALADEX.Droid
         {
             IsAppStarted = false;
             base.OnDestroy();
+        }
+
+        /// <summary>
+        /// The foundation's permission manager asks with the permission's number as request code and waits for this answer.
+        /// </summary>
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults)
+        {
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            BasicLocator.CurrentBasic.Resolve<IPermissionManager>()
+                .OnRequestPermissionsResult((EnumPermission)requestCode, permissions, grantResults.Select(result => (int)result).ToArray());
         }
 
         protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)

@@ -6,6 +6,7 @@ using Android.App;
 using Android.Content;
 using Android.Runtime;
 using DRALADEX.Droid;
+using DryIoc;
 
 namespace AndroidHost
 {
@@ -41,6 +42,10 @@ namespace AndroidHost
             MauiPlatform.Init();
             var application = new RTApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             application.OnCreate();
+            // The hearing aids are the program's simulated ones: the host turns on its simulation setting (FakeHearingSystemEnabled)
+            // as the app's debug switch does, which makes the simulated hearing systems available for pairing.
+            DRALADEX.Core.App.Container.Resolve<DRALADEX.Core.Components.Simulation.ISimulationConfigurationManager>()
+                .EnableSimulationPairing().GetAwaiter().GetResult();
             application.StartActivity(new Intent(application, typeof(MainActivity)));
             Settle();
             return new Phone(application);

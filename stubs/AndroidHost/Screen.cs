@@ -15,11 +15,27 @@ namespace AndroidHost
     /// </summary>
     public class Screen
     {
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Maui.Controls.Page, MauiPageHost> _popupHosts =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<Microsoft.Maui.Controls.Page, MauiPageHost>();
+
         public static Page CurrentPage
         {
             get
             {
-                Page page = Application.Current?.MainPage;
+                // A popup (the app's Mopups dialogs, or a Rg.Plugins.Popup page) shows over every page.
+                var mauiPopup = Mopups.Services.MopupService.Instance.PopupStack.LastOrDefault();
+                if (mauiPopup != null)
+                {
+                    return _popupHosts.GetValue(mauiPopup, p => new MauiPageHost(p));
+                }
+
+                Page page = Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.LastOrDefault();
+                if (page != null)
+                {
+                    return page;
+                }
+
+                page = Application.Current?.MainPage;
                 var modal = page?.Navigation.ModalStack.LastOrDefault();
                 page = modal ?? page;
                 while (true)
@@ -169,6 +185,12 @@ namespace AndroidHost
             if (main == null)
             {
                 return false;
+            }
+
+            if (Mopups.Services.MopupService.Instance.PopupStack.Count > 0)
+            {
+                Mopups.Services.MopupService.Instance.PopAsync();
+                return true;
             }
 
             if (main.Navigation.ModalStack.Count > 0)

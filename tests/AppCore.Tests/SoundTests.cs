@@ -55,7 +55,7 @@ namespace AppCore.Tests
     {
         private static void Fake<T>(IContainer container) where T : class => container.RegisterInstance(DispatchProxy.Create<T, SetupTests.Quiet>());
 
-        private static async Task<T> Eventually<T>(Func<Task<T>> read, T expected)
+        internal static async Task<T> Eventually<T>(Func<Task<T>> read, T expected)
         {
             for (var i = 0; i < 50 && !Equals(await read(), expected); i++)
                 await Task.Delay(100);
@@ -63,7 +63,7 @@ namespace AppCore.Tests
         }
 
         /// <summary>A binaural BLE pairing of the simulated PL75 (program 0 stored), the command queue and the execution registered.</summary>
-        private static async Task<(DryIocLocatorAdapter Locator, IHearingSystem Simulated)> PairedSimulatedSystem()
+        internal static async Task<(DryIocLocatorAdapter Locator, IHearingSystem Simulated)> PairedSimulatedSystem()
         {
             var container = new Container(Rules.Default.WithoutThrowOnRegisteringDisposableTransient());
             var locator = new DryIocLocatorAdapter(container);
@@ -103,6 +103,15 @@ namespace AppCore.Tests
             locator.Register<PowerOnDelayViewModel>();
             locator.Register<TinnitusViewModel>();
             locator.Register<DirectionalHearingViewModel>();
+            locator.Register<DRALADEX.Core.ViewModels.RemoteFitting.RemoteFittingViewModel>();
+            locator.Register<VolumeViewModel>();
+            locator.Register<ProgramListPageViewModel>();
+            locator.RegisterSingleton<HomeModuleConstantKeys>();
+            // the programs set up at pairing, as the home screen's program list reads them
+            locator.RegisterInstance(new ProgramUtilities(null, null, null, null, null, null, null, null, null, null, null, null, null, null,
+                NullLogger<ProgramUtilities>.Instance) { ConfiguredProgramList = new System.Collections.Generic.List<DRALADEX.Core.Models.ProgramListModel> { new() { ProgramId = 0 }, new() { ProgramId = 2 } } });
+            Fake<IBabyBoomerService>(container);
+            Fake<DRALADEX.Core.Services.RemoteFitting.IRemoteFittingService>(container);
             locator.RegisterSingleton<HomeScreenManager>();
             locator.Register<DRALADEX.Core.Helpers.IDirectionalHearingFacade, DRALADEX.Core.Helpers.DirectionalHearingFacade>();
             locator.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.DebugItems.IDebugViewItemService, Foundation.Core.BusinessLayer.Manager.DebugItems.DebugViewItemService>();

@@ -1,9 +1,11 @@
+using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
 using AndroidHost;
 using Component.Core.Forms.Views;
 using DRALADEX.Core.Views.PairingSetup;
+using DRALADEX.Core.Views.PairingSetup.BLE;
 using Xunit;
 
 namespace Start.Tests
@@ -12,27 +14,40 @@ namespace Start.Tests
     {
         /// <summary>
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
-        /// shows the first page, the setup selection (nothing is paired yet).
+        /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
+        /// notice, reaches the scan, which lists the simulated hearing systems.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelection()
+        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRouteFindsTheSimulatedHearingAids()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
             try
             {
-                var shown = Stopwatch.StartNew();
-                while (Screen.CurrentPage is not MauiPageHost && shown.ElapsedMilliseconds < 5000)
-                {
-                    Thread.Sleep(100);
-                }
-
-                var host = Assert.IsType<MauiPageHost>(Screen.CurrentPage);
+                var host = Assert.IsType<MauiPageHost>(WaitFor(() => Screen.CurrentPage is MauiPageHost));
                 Assert.IsType<SetupSelectionPage>(host.HostedPage);
+
+                phone.Run("tap [TA-Bluetooth]");
+                WaitFor(() => Screen.CurrentPage is MauiPageHost { HostedPage: DRALADEX.Core.Notifications.ImageDialogPopupPage });
+                phone.Run("tap Ok");
+                WaitFor(() => Screen.CurrentPage is DiscoveredDevicesPage && phone.Screen.Describe().Contains("PL75 Simulation"));
+
+                Assert.Contains("- PL75 Simulation", phone.Screen.Describe());
             }
             finally
             {
                 phone.Stop();
             }
+        }
+
+        private static Xamarin.Forms.Page WaitFor(Func<bool> shown)
+        {
+            var waited = Stopwatch.StartNew();
+            while (!shown() && waited.ElapsedMilliseconds < 5000)
+            {
+                Thread.Sleep(100);
+            }
+
+            return Screen.CurrentPage;
         }
     }
 }

@@ -39,6 +39,11 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             Android.Manifest.Permission.ReadPhoneState
         };
 
+        public readonly string[] BluetoothPermission =
+        {
+            Android.Manifest.Permission.BluetoothScan, Android.Manifest.Permission.BluetoothConnect
+        };
+
         public readonly string[] ActivityRecognitionPermission =
         {
             Android.Manifest.Permission.ActivityRecognition
@@ -77,6 +82,10 @@ namespace Foundation.Droid.ApplicationLayer.Manager
 
                 case EnumPermission.ActivityRecognition:
                     permission = ActivityRecognitionPermission;
+                    break;
+
+                case EnumPermission.Bluetooth:
+                    permission = BluetoothPermission;
                     break;
             }
 

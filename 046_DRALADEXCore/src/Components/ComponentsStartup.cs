@@ -13,10 +13,29 @@ namespace DRALADEX.Core.Components
     /// </summary>
     public static class ComponentsStartup
     {
+        private static bool _viewsConfigured;
+
         /// <summary>
         /// Null until <see cref="Initialize"/> ran.
         /// </summary>
         public static IServiceProvider ServiceProvider { get; private set; }
+
+        /// <summary>
+        /// Maps the components' views and adds their styles to the Xamarin.Forms application's
+        /// resources, once: the components' pages call it before they show, when the application
+        /// exists (<see cref="Initialize"/> runs before it).
+        /// </summary>
+        public static IServiceProvider ConfigureViews()
+        {
+            if (!_viewsConfigured)
+            {
+                _viewsConfigured = true;
+                Component.Wellbeing.Onboarding.Forms.Startup.Configure(ServiceProvider);
+                Component.Wellbeing.NormeVan.Forms.Startup.Configure(ServiceProvider);
+            }
+
+            return ServiceProvider;
+        }
 
         public static IServiceProvider Initialize(IBasicLocator locator)
         {
@@ -26,15 +45,36 @@ namespace DRALADEX.Core.Components
             AddFromLocator<ILocalizationService>(services, locator);
             AddFromLocator<IDataTrackingService>(services, locator);
             AddFromLocator<IBrandingService>(services, locator);
-            AddFromLocator<INavigationService>(services, locator);
+            AddFromLocator<IUiThreadService>(services, locator);
+            AddFromLocator<SQLite.SQLiteConnection>(services, locator);
+            AddFromLocator<IApplicationLifecycle>(services, locator);
+            AddFromLocator<IAlertService>(services, locator);
+            AddFromLocator<BleWrapper.Core.Contracts.IBleWrapper>(services, locator);
+            AddFromLocator<Foundation.Core.BusinessLayer.Manager.Lifecycle.ILifecycleManager>(services, locator);
+            AddFromLocator<Foundation.Core.BusinessLayer.HiCommands.IHiCommandQueue>(services, locator);
             AddFromLocator<DRALADEX.Core.Services.DBManager.IConfigurationManager>(services, locator);
 
             Component.Wellbeing.Data.Startup.ConfigureServices(services);
-            Component.Wellbeing.Onboarding.Startup.ConfigureServices(services);
+            // The components' pages are made by this container, so it has its own view repository and
+            // navigation over it (they push onto the same Application.Current.MainPage as the app's).
+            services.AddSingleton<IViewRepository, Component.Core.Forms.Repositories.ViewRepository>();
+            services.AddSingleton<INavigationService, Component.Core.Forms.Services.NavigationService>();
+            services.AddSingleton<IPopupNavigationService, Component.Core.Forms.Services.PopupNavigationService>();
+            // The screen as the Xamarin.Forms platform reports it (Xamarin.Essentials' display is not implemented in this build).
+            services.AddSingleton<IDeviceInformationService>(_ => new Component.Core.Forms.Services.DeviceInformationService(() => new Xamarin.Essentials.DisplayInfo(
+                Xamarin.Forms.Device.Info.PixelScreenSize.Width, Xamarin.Forms.Device.Info.PixelScreenSize.Height, Xamarin.Forms.Device.Info.ScalingFactor,
+                Xamarin.Essentials.DisplayOrientation.Unknown, Xamarin.Essentials.DisplayRotation.Unknown)));
+            services.AddSingleton(_ => Xamarin.Forms.Application.Current.Resources);
+            // The wellbeing dashboard follows the hearing system's connection and features (014).
+            services.AddSingleton<IBleConnectionService, Component.DeviceInteraction.Services.BleConnectionService>();
+            Component.DeviceInteraction.Startup.ConfigureServices(services);
+            Component.Wellbeing.NormeVan.Forms.Startup.ConfigureServices(services);
+            Component.Wellbeing.Onboarding.Forms.Startup.ConfigureServices(services);
             services.AddSingleton<Component.Wellbeing.Onboarding.Services.IOnboardingListener, DRALADEX.Core.Services.OnBoarding.OnboardingListener>();
             Component.ADB2CAuthorization.StartUp.ConfigureServices(services);
 
             ServiceProvider = services.BuildServiceProvider();
+            _viewsConfigured = false;
             return ServiceProvider;
         }
 

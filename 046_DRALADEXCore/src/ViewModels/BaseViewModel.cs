@@ -22,7 +22,7 @@ using HearingSystemCommunicationState = DRALADEX.Core.Services.BluetoothLE.Heari
 
 namespace DRALADEX.Core.ViewModels
 {
-    public class BaseViewModel : PropertyChangedHandlerBase, INavigable, INavigableTo, INavigableFrom, INavigateable,
+    public class BaseViewModel : PropertyChangedHandlerBase, INavigable, INavigableTo, INavigableFrom, INavigateable, INavigatedAware,
         DRALADEX.Core.Services.IConnectionStateObserver, INotificationsObserver, IHearingSystemInformationUpdatedObserver, IPowerOnDelayInformationUpdatedObserver
     {
         protected readonly IFeatureTrackingService FeatureTrackingService;
@@ -147,6 +147,11 @@ namespace DRALADEX.Core.ViewModels
             await _performanceLogger.StopMeasurement(
                 measurementSegment: "Stop");
         }
+
+        /// <summary>
+        /// The navigation service tells the view model of the page it navigates to through INavigatedAware.
+        /// </summary>
+        void INavigatedAware.OnNavigatedTo(INavigationParameters parameters) => OnNavigatedTo(parameters).FireAndForgetSafeAsync();
 
         public virtual Task OnNavigatingTo(INavigationParameters parameters)
         {

@@ -692,6 +692,29 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Permission.ILocationPermissionService, Services.Permission.LocationPermissionService>();
             containerBuilder.RegisterSingleton<IBleConnectionNavigationService, BleConnectionNavigationService>();
             containerBuilder.RegisterSingleton<ITelecareConnectionNavigationService, TelecareConnectionNavigationService>();
+            // The telecare connection steps (entry point, request senders, preparation, permissions, errors) and their data.
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IEntryPointService, Services.Telecare.Connection.EntryPointService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IConnectionStepsService, Services.Telecare.Connection.ConnectionStepsService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.ISpecificServiceFactory, Services.Telecare.Connection.SpecificServiceFactory>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IRequestDataService, Services.Telecare.Connection.RequestDataService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IErrorCodeService, Services.Telecare.Connection.ErrorCodeService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IPreparationService, Services.Telecare.Connection.PreparationService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IPermissionService, Services.Telecare.Connection.PermissionService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IUserInterfaceService, Services.Telecare.Connection.UserInterfaceService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.ITelecareLogger, Services.Telecare.Connection.TelecareLogger>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IConnectionOptionsDecisionService, Services.Telecare.Connection.ConnectionOptionsDecisionService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IDataStoreService, Services.Telecare.DataStoreService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IHearingAidsService, Services.Telecare.HearingAidsService>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IPracticeInfoService, Services.Telecare.PracticeInfoService>();
+            containerBuilder.RegisterSingleton<Services.Repositories.IPracticeInfoRepository, Services.Repositories.PracticeInfoRepository>();
+            containerBuilder.RegisterSingleton<Component.DigitalAssistant.Interfaces.IDigitalAssistantClientAdapter, Adapters.DigitalAssistantClientAdapter>();
+            containerBuilder.Register<Services.Telecare.Connection.WebCodeRequestSender>();
+            containerBuilder.Register<Services.Telecare.Connection.SerialNumberRequestSender>();
+            containerBuilder.RegisterSingleton<ViewModels.ControlCenter.IBluetoothAndBatteryStatusModelFactory, ViewModels.ControlCenter.BluetoothAndBatteryStatusModelFactory>();
+            containerBuilder.RegisterSingleton<Component.Branding.Maui.Services.ISubBrandService, Component.Branding.Maui.Services.SubBrandService>();
+            containerBuilder.RegisterInstance<Microsoft.Maui.Accessibility.ISemanticScreenReader>(Microsoft.Maui.Accessibility.SemanticScreenReader.Default);
+            containerBuilder.RegisterSingleton<Services.Utilities.Language.IAppLanguageHelper, Services.Utilities.Language.AppLanguageHelper>();
+            containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IConsentNavigationService, Component.Consent.Services.ConsentNavigationService>();
             // The pages the launch and setup flows open by view path (DraladexViewPaths); the view
             // repository creates them through the container.
             containerBuilder.Register<AcousticConnectionConfirmationPage>();
@@ -763,7 +786,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<ControlCenterViewModel>();
             containerBuilder.Register<ConnectionStatusViewModel>();
             containerBuilder.Register<BatteryStatusViewModel>();
-            containerBuilder.RegisterSingleton<TelecareSetupHelper>();
+            containerBuilder.RegisterManySingleton<TelecareSetupHelper>(typeof(TelecareSetupHelper), typeof(Interfaces.ViewModels.PairingSetup.Telecare.ITelecareSetupHelper));
             containerBuilder.RegisterSingleton<NavigationServiceManager>();
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();

@@ -13,6 +13,8 @@ namespace Android
         {
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
             public const string ActivityRecognition = "android.permission.ACTIVITY_RECOGNITION";
+            public const string BluetoothConnect = "android.permission.BLUETOOTH_CONNECT";
+            public const string BluetoothScan = "android.permission.BLUETOOTH_SCAN";
             public const string Camera = "android.permission.CAMERA";
             public const string GetAccounts = "android.permission.GET_ACCOUNTS";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";

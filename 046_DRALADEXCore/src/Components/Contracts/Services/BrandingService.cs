@@ -1,5 +1,5 @@
 using Component.Contracts;
-using DRALADEX.Core.Views.Utilities;
+using DRALADEX.Core.Interfaces.Views.Utilities;
 
 namespace DRALADEX.Core.Components.Contracts.Services
 {
@@ -29,10 +29,10 @@ namespace DRALADEX.Core.Components.Contracts.Services
             };
         }
 
-        private static System.Drawing.Color ToDrawingColor(Xamarin.Forms.Color color)
+        private static System.Drawing.Color ToDrawingColor(Microsoft.Maui.Graphics.Color color)
         {
             return System.Drawing.Color.FromArgb(
-                (int)(color.A * 255), (int)(color.R * 255), (int)(color.G * 255), (int)(color.B * 255));
+                (int)(color.Alpha * 255), (int)(color.Red * 255), (int)(color.Green * 255), (int)(color.Blue * 255));
         }
     }
 }

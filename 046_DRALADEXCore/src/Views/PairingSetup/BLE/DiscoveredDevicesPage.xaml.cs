@@ -1,4 +1,5 @@
 using Xamarin.Forms;
+using DRALADEX.Core.ViewModels.PairingSetup.BLE;
 
 namespace DRALADEX.Core.Views.PairingSetup.BLE
 {
@@ -7,8 +8,9 @@ namespace DRALADEX.Core.Views.PairingSetup.BLE
 	/// </summary>
 	public partial class DiscoveredDevicesPage : ContentPage
 	{
-		public DiscoveredDevicesPage()
+		public DiscoveredDevicesPage(DiscoveredDevicesPageViewModel viewModel)
 		{
+			BindingContext = viewModel;
 			InitializeComponent();
 		}
 	}
