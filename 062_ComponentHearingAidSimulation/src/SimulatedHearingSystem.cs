@@ -44,7 +44,12 @@ public class SimulatedHearingSystem : IFakeHearingSystem
             [typeof(ISoundBalanceExtension)] = new SimulatedSoundBalance(database, entity.Id),
             [typeof(ICrosVolumeExtension)] = new SimulatedCrosVolume(database, entity.Id),
             [typeof(ISlnfExtension)] = new SimulatedSlnf(database, entity.Id),
-            [typeof(ITinnitusExtension)] = new SimulatedTinnitus(database, entity.Id)
+            [typeof(ITinnitusExtension)] = new SimulatedTinnitus(database, entity.Id),
+            [typeof(IPlatformExtension)] = new SimulatedPlatform(database, entity.Id),
+            [typeof(IVersionExtension)] = new SimulatedFirmwareVersion(database, entity.Id),
+            [typeof(IIntelliZoomExtension)] = new SimulatedIntelliZoom(database, entity.Id),
+            [typeof(INeleExtension)] = new SimulatedNele(database, entity.Id),
+            [typeof(IMotionExtension)] = new SimulatedMotion()
         };
     }
 

@@ -34,10 +34,11 @@ namespace AndroidHost
             Android.StandIn.PackageName = "draladex.droid";
             Android.StandIn.ResourceDirectory = Path.Combine(AppContext.BaseDirectory, "res");
             Android.StandIn.AssetDirectory = Path.Combine(AppContext.BaseDirectory, "Assets");
-            if (dataDirectory != null)
-            {
-                Android.StandIn.DataDirectory = dataDirectory;
-            }
+            Android.StandIn.DataDirectory = dataDirectory ?? Android.StandIn.DataDirectory;
+            // As on a phone, the app's documents and local application data (its databases) lie in its own files folder.
+            var files = Directory.CreateDirectory(Path.Combine(Android.StandIn.DataDirectory, "files")).FullName;
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", files);
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
 
             MauiPlatform.Init();
             var application = new RTApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);

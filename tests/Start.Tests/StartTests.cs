@@ -15,10 +15,11 @@ namespace Start.Tests
         /// <summary>
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
         /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
-        /// notice, reaches the scan, which lists the simulated hearing systems.
+        /// notice, reaches the scan, which lists the simulated hearing systems; tapping one pairs it (its configuration read)
+        /// and shows the connection success.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRouteFindsTheSimulatedHearingAids()
+        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAid()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
             try
@@ -32,6 +33,10 @@ namespace Start.Tests
                 WaitFor(() => Screen.CurrentPage is DiscoveredDevicesPage && phone.Screen.Describe().Contains("PL75 Simulation"));
 
                 Assert.Contains("- PL75 Simulation", phone.Screen.Describe());
+
+                phone.Run("tap PL75 Simulation");
+                var success = WaitFor(() => Screen.CurrentPage is MauiPageHost { HostedPage: ConnectionSuccessPage }, 30000);
+                Assert.IsType<ConnectionSuccessPage>(Assert.IsType<MauiPageHost>(success).HostedPage);
             }
             finally
             {
@@ -39,10 +44,10 @@ namespace Start.Tests
             }
         }
 
-        private static Xamarin.Forms.Page WaitFor(Func<bool> shown)
+        private static Xamarin.Forms.Page WaitFor(Func<bool> shown, int milliseconds = 5000)
         {
             var waited = Stopwatch.StartNew();
-            while (!shown() && waited.ElapsedMilliseconds < 5000)
+            while (!shown() && waited.ElapsedMilliseconds < milliseconds)
             {
                 Thread.Sleep(100);
             }

@@ -8,6 +8,16 @@ namespace Component.HearingAidSimulation.Persistency.Creation;
 
 public class DiscoveryInformationCreator : EntityCreator<DiscoveryInformationEntity>
 {
+    /// <summary>
+    /// No simulation names its platform: the lowest one whose program names the app can map, for any brand.
+    /// </summary>
+    private const Platform PlainestPlatform = Platform.Platform10;
+
+    /// <summary>
+    /// No simulation names its firmware: the plainest version.
+    /// </summary>
+    private const string PlainestFirmwareVersion = "1.0";
+
     public DiscoveryInformationCreator(IDatabaseFacade database, HearingSystemEntity hearingSystemEntity)
         : base(database, hearingSystemEntity)
     {
@@ -22,6 +32,8 @@ public class DiscoveryInformationCreator : EntityCreator<DiscoveryInformationEnt
             entity.SerialNumber = $"SIM{HearingSystemEntity.Id}{(entity.Side == Side.Left ? "L" : "R")}";
             entity.Brand = Brand.Unknown;
             entity.IsConfiguredBinaural = true;
+            entity.Platform = PlainestPlatform;
+            entity.FirmwareVersion = PlainestFirmwareVersion;
         }
     }
 }

@@ -20,6 +20,13 @@ public class DiscoveryInformationEntity : HearingAidEntity
 
     public bool IsConfiguredBinaural { get; set; }
 
+    public Platform Platform { get; set; }
+
+    /// <summary>
+    /// The firmware version as "major.minor".
+    /// </summary>
+    public string FirmwareVersion { get; set; }
+
     /// <summary>
     /// The acoustic (tone) address the app last wrote to this side; 0 until one was written.
     /// </summary>

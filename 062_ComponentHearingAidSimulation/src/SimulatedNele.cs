@@ -1,0 +1,30 @@
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Component.HearingAidSimulation.Abstraction.Persistency;
+using Component.HearingAidSimulation.Persistency.Entities;
+using WSA.Foundation.Bluetooth.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
+
+namespace Component.HearingAidSimulation;
+
+/// <summary>
+/// NELE of a simulated hearing system, offered on a side that supports it.
+/// </summary>
+public class SimulatedNele : INeleExtension
+{
+    private readonly IDatabaseFacade _database;
+    private readonly int _hearingSystemId;
+
+    public SimulatedNele(IDatabaseFacade database, int hearingSystemId)
+    {
+        _database = database;
+        _hearingSystemId = hearingSystemId;
+    }
+
+    public async Task<bool> IsSupportedAsync(Side side, CancellationToken cancellationToken = default)
+    {
+        var support = await _database.WhereAsync<IsSupportedEntity>(x => x.HearingSystemId == _hearingSystemId && x.Side == side);
+        return support.FirstOrDefault()?.NeleSupported ?? false;
+    }
+}
