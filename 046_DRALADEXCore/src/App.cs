@@ -18,6 +18,17 @@ namespace DRALADEX.Core
 
             // The setup and pairing pages are MAUI pages: they find the app's styles in the MAUI application.
             Microsoft.Maui.Controls.Application.Current ??= new Microsoft.Maui.Controls.Application { Resources = new Resources.AppResourceDictionary() };
+            // The Xamarin.Forms pages and view models read the same app colours from this application's resources.
+            foreach (var resource in Microsoft.Maui.Controls.Application.Current.Resources)
+            {
+                if (resource.Value is Microsoft.Maui.Graphics.Color color)
+                {
+                    Resources[resource.Key] = Color.FromRgba(color.Red, color.Green, color.Blue, color.Alpha);
+                }
+            }
+
+            // The components' view mappings and styles (wellbeing, onboarding), with the brand's colours, go into that application's resources.
+            Components.ComponentsStartup.ConfigureViews();
         }
 
         public static App Instance { get; private set; }

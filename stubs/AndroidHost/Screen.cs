@@ -162,7 +162,10 @@ namespace AndroidHost
 
                         return null;
                     case Slider slider when Named(slider, field) && double.TryParse(value, out var number):
+                        // A finger drags the thumb: the slider hears the drag start, the value, and its end.
+                        ((ISliderController)slider).SendDragStarted();
                         slider.Value = number;
+                        ((ISliderController)slider).SendDragCompleted();
                         return null;
                     case SearchBar search when Named(search, field):
                         search.Text = value;

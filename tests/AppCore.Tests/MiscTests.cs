@@ -17,7 +17,6 @@ using DRALADEX.Core.Components.Simulation.Creators;
 using DRALADEX.Core.EnumTypes;
 using DRALADEX.Core.FirmwareUpdateNotification.Abstractions;
 using DRALADEX.Core.FirmwareUpdateNotification.Models;
-using DRALADEX.Core.FirmwareUpdateNotification.Services;
 using DRALADEX.Core.RemoteControl.HearingSystemProvider;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.BluetoothLE;
@@ -43,7 +42,7 @@ namespace AppCore.Tests
     public class MiscTests : IDisposable
     {
         /// <summary>The app's own registrations; the platform parts (Android head, native BLE, acoustic) are not made.</summary>
-        private class AppClasses : BootstrapperBase
+        internal class AppClasses : BootstrapperBase
         {
             public override void RegisterAcousticClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator) { }
             public override void InitializeAppDatabase() { }
@@ -224,7 +223,7 @@ namespace AppCore.Tests
         }
 
         /// <summary>
-        /// The firmware-update notification as the lead registers it in BootstrapperBase, on the connected simulated system whose
+        /// The firmware-update notification as BootstrapperBase.RegisterAppClasses registers it, on the connected simulated system whose
         /// aids run <paramref name="firmware"/>; the backend offers a 1.5 package. Shown banners go to
         /// <paramref name="banners"/>.
         /// </summary>
@@ -249,16 +248,6 @@ namespace AppCore.Tests
             })));
             // never notified before (the app's configuration cache is process-wide, so another test's date would stay)
             await _locator.Resolve<Component.Contracts.IConfigurationService>().SetConfiguration(DRALADEX.Core.Services.Utilities.ConfigurationKeys.FwNotificationDate, DateTime.MinValue);
-            _locator.RegisterSingleton<IFirmwareNotificationService, FirmwareNotificationService>();
-            _locator.RegisterSingleton<IFirmwareUpdateService, FirmwareUpdateService>();
-            _locator.RegisterSingleton<IFirmwareUpdateFilter, FirmwareUpdateFilter>();
-            _locator.RegisterSingleton<IRemoteFirmwareService, RemoteFirmwareService>();
-            _locator.RegisterSingleton<IFirmwareUpdateFactory, FirmwareUpdateFactory>();
-            _locator.RegisterSingleton<IUpdateAlertService, UpdateAlertService>();
-            _locator.RegisterSingleton<IFirmwareUpdateTrackingService, FirmwareUpdateTrackingService>();
-            _locator.RegisterSingleton<IApiCallGuardrailFacade, ApiCallGuardrailFacade>();
-            _container.RegisterDelegate<Component.Consent.Services.IRestClientService>(
-                r => new Component.Consent.Services.RestClientService(() => r.Resolve<IBackendUrlService>().BaseUrl), Reuse.Singleton);
             return _locator.Resolve<IFirmwareNotificationService>();
         }
 

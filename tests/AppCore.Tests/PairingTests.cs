@@ -264,8 +264,8 @@ namespace AppCore.Tests
                 typeof(DRALADEX.Core.Services.Managers.IAppLaunchManager), typeof(DRALADEX.Core.Settings.Contracts.ISettingsItemFactory),
             })
                 FakeOf(container, type);
-            // manual acoustic setup chosen; the instruction screen played the tone with pairing address 0x25 (HiCommands.Tests)
-            locator.Resolve<DRALADEX.Core.ViewModels.AppStatus>().currentSetupType = DRALADEX.Core.EnumTypes.PairingType.ManualAcousticPairing;
+            // manual setup chosen (as the setup selection sets it); the instruction screen played the tone with pairing address 0x25 (HiCommands.Tests)
+            locator.Resolve<DRALADEX.Core.Services.Utilities.AppStatus>().currentSetupType = Component.Contracts.Models.PairingType.Manual;
             var confirmation = locator.CreateInstance<AcousticConnectionConfirmationViewModel>();
             confirmation.NavigatedTo(new DRALADEX.Core.Models.AcousticPairingNavigationArgs(0x25, 0x25));
 
@@ -279,7 +279,8 @@ namespace AppCore.Tests
             Assert.Equal(Component.Contracts.Models.PairingType.ManualAcoustic, configuration.PairingType);
             Assert.True(configuration.IsAcousticPairingDone && configuration.IsProgramSetUpDone);
             Assert.Equal(0x25, configuration.AcousticAddressLeft);
-            Assert.Contains(locator.Resolve<IProgramRepository>().GetPrograms(), p => p.ProgramID == 0);
+            // the two programs picked on the program selector
+            Assert.Equal(new[] { 0, 1 }, locator.Resolve<IProgramRepository>().GetPrograms().Select(p => p.ProgramID).OrderBy(id => id));
         }
     }
 }

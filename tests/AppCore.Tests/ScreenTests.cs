@@ -293,7 +293,7 @@ namespace AppCore.Tests
             container.RegisterInstance<Component.Branding.Abstractions.IBrandingService>(new Component.Branding.Services.BrandingService(
                 new Component.Branding.Services.JsonBrandRecordProvider(() => new MemoryStream(System.Text.Encoding.UTF8.GetBytes(
                     "{ \"BrandInfo\": { \"BrandDisplayName\": \"DRALADEX\" }, \"MetaData\": { \"SalesMarketMailIds\": { \"DE\": \"hilfe@draladex.example\" } } }")))));
-            locator.RegisterSingleton<AppStatus>();
+            locator.RegisterSingleton<DRALADEX.Core.Services.Utilities.AppStatus>();
             locator.RegisterSingleton<DRALADEX.Core.Services.Repositories.InMemoryDataStore>();
             locator.Register<PermissionViewModelUtility>();
             locator.RegisterSingleton<DRALADEX.Core.Services.Utilities.LocalSalesMarketInfo>();
@@ -452,7 +452,7 @@ namespace AppCore.Tests
             {
                 ProgramList = new List<Component.RemoteControl.Models.Program> { universal, tinnitus },
                 ConfiguredProgramList = new List<DRALADEX.Core.Models.ProgramListModel>
-                    { new DRALADEX.Core.Models.ProgramListModel { ProgramId = 0, RtProgram = new DRALADEX.Core.Services.DBManager.FoundationDB.Models.RtProgram { UserDefinedName = "Universal" } }, new DRALADEX.Core.Models.ProgramListModel { ProgramId = 2, RtProgram = new DRALADEX.Core.Services.DBManager.FoundationDB.Models.RtProgram { UserDefinedName = "Tinnitus" } } }
+                    { new DRALADEX.Core.Models.ProgramListModel { ProgramId = 0, RtProgram = new Component.RemoteControl.Models.Program { UserDefinedName = "Universal" } }, new DRALADEX.Core.Models.ProgramListModel { ProgramId = 2, RtProgram = new Component.RemoteControl.Models.Program { UserDefinedName = "Tinnitus" } } }
             });
             Fake<IUiThreadProvider>(container, ("ExecuteOnUiThread", a =>
             {
@@ -461,7 +461,7 @@ namespace AppCore.Tests
             }));
             Fake<DRALADEX.Core.Services.Branding.IFeatureToggleService>(container, ("GetToggleFeatures", _ => new DRALADEX.Core.Models.Branding.ToggleFeature()));
             locator.RegisterSingleton<HomeScreenManager>();
-            locator.RegisterSingleton<AppStatus>();
+            locator.RegisterSingleton<DRALADEX.Core.Services.Utilities.AppStatus>();
             locator.RegisterSingleton<HomeViewModel>();
             FakeTheRest<HomeViewModel>(container);
 

@@ -16,10 +16,10 @@ namespace Start.Tests
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
         /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
         /// notice, reaches the scan, which lists the simulated hearing systems; tapping one pairs it (its configuration read)
-        /// and shows the connection success.
+        /// and shows the connection success, whose button opens the home screen.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAid()
+        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHome()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
             try
@@ -37,6 +37,10 @@ namespace Start.Tests
                 phone.Run("tap PL75 Simulation");
                 var success = WaitFor(() => Screen.CurrentPage is MauiPageHost { HostedPage: ConnectionSuccessPage }, 30000);
                 Assert.IsType<ConnectionSuccessPage>(Assert.IsType<MauiPageHost>(success).HostedPage);
+
+                phone.Run("tap ConnectionSuccess_ButtonText");
+                WaitFor(() => phone.Screen.Describe().Contains("TA-MainVolumeSliderLeft"), 20000);
+                Assert.IsType<FoundationUI.Core.Views.MainDrawer.MainDrawerPage>(Xamarin.Forms.Application.Current.MainPage);
             }
             finally
             {

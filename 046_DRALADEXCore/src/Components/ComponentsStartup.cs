@@ -22,8 +22,8 @@ namespace DRALADEX.Core.Components
 
         /// <summary>
         /// Maps the components' views and adds their styles to the Xamarin.Forms application's
-        /// resources, once: the components' pages call it before they show, when the application
-        /// exists (<see cref="Initialize"/> runs before it).
+        /// resources, once: App runs it when it is created, since the styles and the brand's colours
+        /// go into its resources (<see cref="Initialize"/> runs before it, in the bootstrapper).
         /// </summary>
         public static IServiceProvider ConfigureViews()
         {

@@ -1,6 +1,7 @@
 using Foundation.Core.Ui.MVVM;
 using DRALADEX.Core.Services.DBManager.FoundationDB.Models;
 using Xamarin.Forms;
+using RtProgram = Component.RemoteControl.Models.Program;
 
 namespace DRALADEX.Core.Models
 {
@@ -29,7 +30,10 @@ namespace DRALADEX.Core.Models
 
         public string Icon { get; set; }
 
-        public Component.RemoteControl.Models.Program Program { get; set; }
+        /// <summary>
+        /// The program list's name for the row's program (RtProgram).
+        /// </summary>
+        public RtProgram Program { get => RtProgram; set => RtProgram = value; }
 
         private string _editableProgramName;
         public string EditableProgramName

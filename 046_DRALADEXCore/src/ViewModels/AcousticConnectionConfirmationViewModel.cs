@@ -22,23 +22,23 @@ namespace DRALADEX.Core.ViewModels
     /// </summary>
     public class AcousticConnectionConfirmationViewModel : BaseViewModel
     {
-        private readonly AppStatus _appStatus;
+        private readonly Services.Utilities.AppStatus _appStatus;
         private readonly ICommandFactoryService _commandFactoryService;
         private readonly IFoundationConfigurationManager _foundationConfigurationManager;
         private readonly NavigationServiceManager _navigationServiceManager;
-        private readonly IDraladexPairingManager _draladexPairingManager;
+        private readonly IPairingSetupService _pairingSetupService;
         private readonly IConfigurationManager _configurationManager;
         private readonly IFeatureToggleService _featureToggleService;
         private byte _leftAcousticAddress;
         private byte _rightAcousticAddress;
 
-        public AcousticConnectionConfirmationViewModel(AppStatus appStatus, IDraladexPairingManager draladexPairingManager,
+        public AcousticConnectionConfirmationViewModel(Services.Utilities.AppStatus appStatus, IPairingSetupService pairingSetupService,
             ICommandFactoryService commandFactoryService, NavigationServiceManager navigationServiceManager,
             IFoundationConfigurationManager foundationConfigurationManager, IConfigurationManager configurationManager,
             IFeatureToggleService featureToggleService)
         {
             _appStatus = appStatus;
-            _draladexPairingManager = draladexPairingManager;
+            _pairingSetupService = pairingSetupService;
             _commandFactoryService = commandFactoryService;
             _navigationServiceManager = navigationServiceManager;
             _foundationConfigurationManager = foundationConfigurationManager;
@@ -79,7 +79,7 @@ namespace DRALADEX.Core.ViewModels
             await Task.Run(() =>
             {
                 SaveAcousticPairingAddresses(_leftAcousticAddress, _rightAcousticAddress);
-                _draladexPairingManager.ApplyDefaultSettings(_appStatus.currentSetupType);
+                _pairingSetupService.ApplyDefaultSettings(_appStatus.currentSetupType);
             });
 
             NavigateUserToAppropriateScreenBasedOnPairingTypeAndRunDeviceStatus();
@@ -114,9 +114,9 @@ namespace DRALADEX.Core.ViewModels
             // Reaching the confirmation screen during Telecare BLE setup means the BLE route
             // failed and acoustic pairing was used instead, so the setup type is recorded as
             // acoustic.
-            if (PairingType.TelecareBlePairing == _appStatus.currentSetupType)
+            if (Component.Contracts.Models.PairingType.TeleCareBle == _appStatus.currentSetupType)
             {
-                _appStatus.currentSetupType = PairingType.TelecareAcousticPairing;
+                _appStatus.currentSetupType = Component.Contracts.Models.PairingType.TeleCareAcoustic;
             }
         }
 

@@ -45,7 +45,7 @@ namespace DRALADEX.Core.ViewModels
         private readonly NavigationServiceManager _navigationServiceManager;
         private readonly ISoundPlayManager _soundPlayManager;
         private readonly IUiThreadProvider _uiThreadProvider;
-        private readonly AppStatus _appStatus;
+        private readonly Services.Utilities.AppStatus _appStatus;
         private readonly IDeviceStreamManager _deviceStreamManager;
         private readonly Component.Contracts.IConfigurationService _configurationService;
         private readonly IRgNotificationHelper _rgNotificationHelper;
@@ -64,7 +64,7 @@ namespace DRALADEX.Core.ViewModels
             NavigationServiceManager navigationServiceManager,
             ISelectedHearingSystemProvider selectedHearingSystemProvider,
             IBasicHearingSystemConverter basicHearingSystemConverter, ISoundPlayManager soundPlayManager,
-            AppStatus appStatus, IDeviceStreamManager deviceStreamManager,
+            Services.Utilities.AppStatus appStatus, IDeviceStreamManager deviceStreamManager,
             Component.Contracts.IConfigurationService configurationService,
             IRgNotificationHelper rgNotificationHelper, IPairingIdService pairingIdService,
             IFeatureToggleService featureToggleService,
@@ -240,7 +240,7 @@ namespace DRALADEX.Core.ViewModels
             // whatever ear side was already set.
             _foundationConfigurationManager.AppMode = AppMode.ArcMode;
 
-            if (_appStatus.currentSetupType != PairingType.TelecareAcousticPairing)
+            if (_appStatus.currentSetupType != Component.Contracts.Models.PairingType.TeleCareAcoustic)
             {
                 _foundationConfigurationManager.PairedHiSide = EarSide.Both;
             }

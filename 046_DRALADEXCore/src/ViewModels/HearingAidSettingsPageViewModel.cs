@@ -73,7 +73,7 @@ namespace DRALADEX.Core.ViewModels
 
         private readonly IMotionDetectionService _motionDetectionService;
 
-        private readonly AppStatus _appStatus;
+        private readonly Services.Utilities.AppStatus _appStatus;
 
         private readonly IColors _colors;
 
@@ -154,7 +154,7 @@ namespace DRALADEX.Core.ViewModels
 
         #region Constructor
 
-        public HearingAidSettingsPageViewModel(IColors colors, NavigationServiceManager navigationServiceManager, IConfigurationManager configurationManager, IFeatureManager featureManager, IFoundationConfigurationManager foundationConfigurationManager, IMotionDetectionService motionDetectionService, ICommandFactoryService commandFactoryService, AppStatus appStatus, IUiThreadProvider uiThreadProvider,
+        public HearingAidSettingsPageViewModel(IColors colors, NavigationServiceManager navigationServiceManager, IConfigurationManager configurationManager, IFeatureManager featureManager, IFoundationConfigurationManager foundationConfigurationManager, IMotionDetectionService motionDetectionService, ICommandFactoryService commandFactoryService, Services.Utilities.AppStatus appStatus, IUiThreadProvider uiThreadProvider,
             ISelectedHearingSystemProvider selectedHearingSystemProvider, INotificationsService notificationsService, INavigationService<PropertyChangedHandlerBase> navigationService, INativeActivityIndicator nativeActivityIndicator, ITimer timer, IBleWrapper bleWrapper,
             IHiCommandQueue hiCommandQueue, IBluetoothAdapterService bluetoothAdapterService, IAcousticCommandIssueCallback acousticCommandIssueCallback, IPlatformService platformService, IRgNotificationHelper rgNotificationHelper)
         {

@@ -51,7 +51,7 @@ namespace DRALADEX.Core.ViewModels
     {
         private IList<SettingsListModel> _helpDataList;
         private readonly IRgNotificationHelper _rgNotificationHelper;
-        private readonly AppStatus _appStatus;
+        private readonly Services.Utilities.AppStatus _appStatus;
         private readonly IColors _colors;
         private readonly IDeviceInformationManager _deviceInformationManager;
         private readonly IDeviceModelInformationService _deviceModelInformationService;
@@ -85,7 +85,7 @@ namespace DRALADEX.Core.ViewModels
         private const int DeviceReadTimeout = 5000;
 
         public HelpViewModel(IColors colors, IPlatformService platformService,
-            IRgNotificationHelper rgNotificationHelper, AppStatus appStatus,
+            IRgNotificationHelper rgNotificationHelper, Services.Utilities.AppStatus appStatus,
             IDeviceInformationManager deviceInformationManager, IPermissionIntentViewModelHolder permissionIntentViewModelHolder,
             ISelectedHearingSystemProvider selectedHearingSystemProvider, ILocalizationManager localizationManager, IUiThreadProvider uiThreadProvider,
             IRgPopupNavigationService onboardingPopupNavigationService, IDigitalAssistantFacade digitalAssistantFacade,
@@ -316,7 +316,7 @@ namespace DRALADEX.Core.ViewModels
         {
             // Hardware, firmware, model and serial lines are only written for these three pairing
             // types; any other type leaves them out.
-            if (_appStatus.currentSetupType == PairingType.BlePairing || _appStatus.currentSetupType == PairingType.TelecareBlePairing || _appStatus.currentSetupType == PairingType.BluetoothClassicPairing)
+            if (_appStatus.currentSetupType == Component.Contracts.Models.PairingType.BleRemotePairing || _appStatus.currentSetupType == Component.Contracts.Models.PairingType.TeleCareBle || _appStatus.currentSetupType == Component.Contracts.Models.PairingType.Bluetooth)
             {
                 var hardwareRevision = _deviceInformationManager.HardwareRevision;
                 prepopulatedContent.AppendLine(UpdateLocalizedText(AppResources.ContactUs_HardwareVersion) + " : " + hardwareRevision);

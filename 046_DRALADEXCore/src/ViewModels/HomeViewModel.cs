@@ -91,7 +91,7 @@ namespace DRALADEX.Core.ViewModels
 
 
         private readonly IAppStartUpLog _appStartUpLog;
-        private readonly AppStatus _appStatus;
+        private readonly Services.Utilities.AppStatus _appStatus;
         private readonly IUserSettingPersistenceHandler _userSettingPersistenceHandler;
         private readonly INativeActivityIndicator _nativeActivityIndicator;
         private readonly IConfigurationService _configurationService;
@@ -206,7 +206,7 @@ namespace DRALADEX.Core.ViewModels
             IDirectionalHearingFacade directionalHearingFacade,
             IHearingSystemInformationUpdatedService hearingSystemInformationUpdatedService,
             IAppStartUpLog appStartUpLog,
-            AppStatus appStatus,
+            Services.Utilities.AppStatus appStatus,
             IUserSettingPersistenceHandler userSettingPersistenceHandler,
             INativeActivityIndicator nativeActivityIndicator,
             IHearingSystemInitializationService hearingSystemInitializationService,

@@ -14,12 +14,12 @@ namespace DRALADEX.Core.ViewModels
         private readonly NavigationServiceManager _navigationServiceManager;
         private readonly IAppLaunchManager _appLaunchManager;
         private readonly IUiThreadProvider _uiThreadProvider;
-        public readonly AppStatus _appStatus;
+        public readonly Services.Utilities.AppStatus _appStatus;
 
         public ICommand CancelCommand { get; private set; }
         public ICommand RetryCommand { get; private set; }
 
-        public QRCodeScanFailureViewModel(AppStatus appStatus, ICommandFactoryService commandFactoryService, NavigationServiceManager navigationServiceManager, IUiThreadProvider uiThreadProvider, IAppLaunchManager appLaunchManager)
+        public QRCodeScanFailureViewModel(Services.Utilities.AppStatus appStatus, ICommandFactoryService commandFactoryService, NavigationServiceManager navigationServiceManager, IUiThreadProvider uiThreadProvider, IAppLaunchManager appLaunchManager)
         { 
             _appStatus = appStatus;
             _commandFactoryService = commandFactoryService;

@@ -23,7 +23,7 @@ namespace DRALADEX.Core.ViewModels
     /// </summary>
     public class QRCodeScanningViewModel : BaseViewModel
     {
-        private readonly AppStatus                         _appStatus;
+        private readonly Services.Utilities.AppStatus      _appStatus;
         private readonly NavigationServiceManager          _navigationServiceManager;
         private readonly IBasicHearingSystemConverter      _basicHearingSystemConverter;
         private readonly ISelectedHearingSystemProvider    _selectedHearingSystemProvider;
@@ -46,7 +46,7 @@ namespace DRALADEX.Core.ViewModels
         }
 
         public QRCodeScanningViewModel(
-            AppStatus appStatus,
+            Services.Utilities.AppStatus appStatus,
             NavigationServiceManager navigationServiceManager,
             IBasicHearingSystemConverter basicHearingSystemConverter,
             ISelectedHearingSystemProvider selectedHearingSystemProvider,
@@ -100,7 +100,7 @@ namespace DRALADEX.Core.ViewModels
                         // opens.
                         configFile.ProgramList.SetDefaultSliderValues();
                         this._appStatus.configFileFromQrCode = configFile;
-                        this._appStatus.currentSetupType = PairingType.QrAcousticPairing;
+                        this._appStatus.currentSetupType = Component.Contracts.Models.PairingType.QRCodeAcoustic;
                         this._selectedHearingSystemProvider.SetBasicHearingSystem(hearingSystem);
                         this.NavigateToAcousticConnectionInstructionPage();
                     }

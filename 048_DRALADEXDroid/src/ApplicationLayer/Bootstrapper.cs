@@ -122,7 +122,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<ILocationUpdatesManager, LocationUpdatesManager>();
             containerBuilder.RegisterSingleton<ILocalizationManager, AndroidLocalizationManager>();
             containerBuilder.RegisterSingleton<IBluetoothAdapterService, BluetoothAdapterService>();
-            containerBuilder.RegisterSingleton<INativeActivityIndicator, ActivityIndicatorDroid>();
+            containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
@@ -140,6 +140,19 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IBondingStateProvider, BondingStateProvider>();
             containerBuilder.RegisterSingleton<IBluetoothPermissionService, BluetoothPermissionService>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Permission.INotificationPermissionService, NotificationPermissionService>();
+            containerBuilder.RegisterSingleton<ILocalNotificationService, DRALADEX.Droid.Services.LocalNotificationService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.ViewModels.Widgets.IAlertService, DRALADEX.Droid.UILayer.CustomRenderers.AlertService>();
+            // Remote fitting: the app's start state, the screen kept on during a session, the MAUI vibration, the alert's timer and
+            // the hearing aids' programming access over the BLE layer.
+            containerBuilder.RegisterSingleton<Component.AudioVideoCall.Services.ApplicationContext.IApplicationStartupConditionProvider, ApplicationStartupConditionProvider>();
+            containerBuilder.RegisterSingleton<IIdleTimerService, IdleTimerService>();
+            containerBuilder.RegisterInstance(Microsoft.Maui.Devices.Vibration.Default);
+            containerBuilder.Register<DRALADEX.Core.Helpers.ITimer, DRALADEX.Core.Helpers.Timer>();
+            containerBuilder.RegisterSingleton<BleHearingAidAccess.ITaltalinProgrammingServiceFactory, BleHearingAidAccess.TaltalinProgrammingServiceFactory>();
+            containerBuilder.RegisterSingleton<BleHearingAidAccess.IAndroidBleAdapterFactory, DRALADEX.Droid.Services.RemoteFitting.AndroidBleAdapterFactory>();
+            containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IAndroidBleAdapter, BluetoothLE.Droid.ApplicationLayer.Communication.AndroidBleAdapter>();
+            containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter, BluetoothLE.Core.BusinessLayer.Communication.BleAdapter>();
+            containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>();
         }
 
         /// <summary>
@@ -207,6 +220,11 @@ namespace DRALADEX.Droid.ApplicationLayer
             RENBEVIA.Foundation.ActivityDetection.Droid.ActivityDetection.Init(serviceCollection, locator);
         }
 
+        public override void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+            new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
+        }
+
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             BluetoothPermissionInitializer.Init(serviceCollection, locator);
@@ -235,6 +253,11 @@ namespace DRALADEX.Droid.ApplicationLayer
             //No interface register service is needed to abstract for Android
         }
 
+        public override void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
+        {
+            serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.BluetoothManager.IBleManager, BluetoothLE.Core.BusinessLayer.BluetoothManager.BleManager>();
+        }
+
         public override void RegisterBluetoothLeFapiClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             // The FAPI command factory and parameter store the app's own FAPI commands are mapped into once the
@@ -245,9 +268,19 @@ namespace DRALADEX.Droid.ApplicationLayer
 
         public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
-            // What the pairing takes of the BLE wrapper's registrations (BleWrapper.Droid.BleWrapper.Init does not build yet).
+            // What the pairing and the home screen take of the BLE wrapper's registrations (BleWrapper.Droid.BleWrapper.Init does not
+            // build yet: its FAPI command protocol needs FAPI tables the tree lacks).
             serviceCollection.RegisterManySingleton<global::BleWrapper.Core.Internals.Manager.FapiServiceManager.UnknownStepCallback>(
                 new[] { typeof(global::BleWrapper.Core.Contracts.IUndefinedParameterNotifier), typeof(FapiAccessLayer.IUnknownStepCallback) });
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Contracts.IBleDiscovery, global::BleWrapper.Core.Internals.Discovery.BleDiscovery>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Contracts.IPrepareManager, global::BleWrapper.Core.Internals.Prepare.PrepareManager>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Contracts.IBleAdapter, global::BleWrapper.Core.Internals.Adapter.BleAdapter>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Internals.Contracts.IBleTrackHelper, global::BleWrapper.Core.Internals.Tracking.BleTrackHelper>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Contracts.IBleWrapper, global::BleWrapper.Core.Internals.InternalBleWrapper>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Internals.Contracts.IDiscoveryService, global::BleWrapper.Droid.Services.DiscoveryService>();
+            serviceCollection.Register<global::BleWrapper.Core.Internals.Contracts.IAdvertisingDataParser, global::BleWrapper.Core.Internals.Discovery.AdvertisingDataParser>();
+            serviceCollection.Register<global::BleWrapper.Core.Internals.Contracts.ISerialNumberParser, global::BleWrapper.Core.Internals.Discovery.SerialNumberParser>();
+            serviceCollection.RegisterSingleton<FapiProtocol.Core.Contracts.IFapiErrorCodeParser, FapiProtocol.Core.Internals.FapiErrorCodeParser>();
         }
 
         public override void RegisterActivityDetectionClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)

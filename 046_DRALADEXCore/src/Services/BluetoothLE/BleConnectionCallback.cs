@@ -1,4 +1,4 @@
-using AppStatus = DRALADEX.Core.ViewModels.AppStatus;
+using AppStatus = DRALADEX.Core.Services.Utilities.AppStatus;
 using System.Collections.Generic;
 using System.Linq;
 using BleWrapper.Core.Contracts;

@@ -616,7 +616,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<HomeModuleConstantKeys>();
             containerBuilder.RegisterSingleton<ICommandFactoryService, FormsCommandFactoryService>();
             containerBuilder.RegisterSingleton<TabBarManager>();
-            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Views.Utilities.IColors, Colors>();
+            containerBuilder.RegisterManySingleton<Colors>(typeof(DRALADEX.Core.Interfaces.Views.Utilities.IColors), typeof(DRALADEX.Core.Views.Utilities.IColors));
             containerBuilder.RegisterSingleton<Authentication>();
             containerBuilder.RegisterSingleton<IAppMigrationService, AppMigrationService>();
             containerBuilder.RegisterSingleton<IDeviceOsVersionService, DeviceOsVersionService>();
@@ -701,12 +701,14 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IPreparationService, Services.Telecare.Connection.PreparationService>();
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IPermissionService, Services.Telecare.Connection.PermissionService>();
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IUserInterfaceService, Services.Telecare.Connection.UserInterfaceService>();
+            containerBuilder.Register<Services.ActivitiyIndicatorFactory.IActivityIndicatorFactory, Services.ActivitiyIndicatorFactory.ActivityIndicatorFactory>();
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.ITelecareLogger, Services.Telecare.Connection.TelecareLogger>();
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IConnectionOptionsDecisionService, Services.Telecare.Connection.ConnectionOptionsDecisionService>();
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IDataStoreService, Services.Telecare.DataStoreService>();
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IHearingAidsService, Services.Telecare.HearingAidsService>();
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.IPracticeInfoService, Services.Telecare.PracticeInfoService>();
             containerBuilder.RegisterSingleton<Services.Repositories.IPracticeInfoRepository, Services.Repositories.PracticeInfoRepository>();
+            containerBuilder.RegisterSingleton<Services.Repositories.Remote.IPracticeInfoRemoteDataManager, Services.Repositories.Remote.PracticeInfoRemoteDataManager>();
             containerBuilder.RegisterSingleton<Component.DigitalAssistant.Interfaces.IDigitalAssistantClientAdapter, Adapters.DigitalAssistantClientAdapter>();
             containerBuilder.Register<Services.Telecare.Connection.WebCodeRequestSender>();
             containerBuilder.Register<Services.Telecare.Connection.SerialNumberRequestSender>();
@@ -900,6 +902,18 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<Services.Wellbeing.IWellbeingManager, Services.Wellbeing.WellbeingManager>();
             containerBuilder.Register<Services.Utilities.IFileReader, Services.Utilities.FileReader>();
             containerBuilder.RegisterSingleton<Services.Utilities.IDateTimeProvider, Services.Utilities.DateTimeProvider>();
+            // The firmware-update notice: the backend's packages (at most every 14 days) matched to the connected aids, shown as a banner.
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IFirmwareNotificationService, DRALADEX.Core.FirmwareUpdateNotification.Services.FirmwareNotificationService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IFirmwareUpdateService, DRALADEX.Core.FirmwareUpdateNotification.Services.FirmwareUpdateService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IFirmwareUpdateFilter, DRALADEX.Core.FirmwareUpdateNotification.Services.FirmwareUpdateFilter>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IRemoteFirmwareService, DRALADEX.Core.FirmwareUpdateNotification.Services.RemoteFirmwareService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IFirmwareUpdateFactory, DRALADEX.Core.FirmwareUpdateNotification.Services.FirmwareUpdateFactory>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IUpdateAlertService, DRALADEX.Core.FirmwareUpdateNotification.Services.UpdateAlertService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IFirmwareUpdateTrackingService, DRALADEX.Core.FirmwareUpdateNotification.Services.FirmwareUpdateTrackingService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.IApiCallGuardrailFacade, DRALADEX.Core.FirmwareUpdateNotification.Services.ApiCallGuardrailFacade>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.FirmwareUpdateNotification.Abstractions.ILocalSystemService, DRALADEX.Core.FirmwareUpdateNotification.Services.LocalSystemService>();
+            container.RegisterDelegate<Component.Consent.Services.IRestClientService>(
+                r => new Component.Consent.Services.RestClientService(() => r.Resolve<IBackendUrlService>().BaseUrl), Reuse.Singleton);
             containerBuilder.Register<DRALADEX.Core.Helpers.IDirectionalHearingFacade, DRALADEX.Core.Helpers.DirectionalHearingFacade>();
             containerBuilder.Register<Services.ADB2CAuthorization.IUserAuthenticationService, Services.ADB2CAuthorization.UserAuthenticationService>();
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();

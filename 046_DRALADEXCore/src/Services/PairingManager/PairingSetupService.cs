@@ -68,6 +68,7 @@ namespace DRALADEX.Core.Services.PairingManager
 
             switch (pairingType)
             {
+                case PairingType.Manual:
                 case PairingType.ManualAcoustic:
                     ApplyManualAcousticPairingSettings();
                     break;

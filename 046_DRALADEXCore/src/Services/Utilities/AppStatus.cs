@@ -32,6 +32,10 @@ public class AppStatus
 
     public bool IsAppInBackground { get; set; }
 
+    public bool IsAppModeChanged { get; set; }
+
+    public DRALADEX.Core.Services.BluetoothLE.HearingSystemCommunicationState ConnectionStatus { get; set; }
+
     public bool CanNavigateToHomeScreenOnConnectionChange { get; set; }
 
     public RtConfigFile configFileFromQrCode { get; set; }

@@ -103,7 +103,9 @@ public class ProgramUtilities: IProgramUtilities
                 _hiPlatformService
             );
 
-            if (_pairingTypeService.GetPairingType() == PairingType.Arc)
+            // The acoustic (Arc) pairing whose program count the user picks is stored as ManualAcoustic
+            // before program setup; the setup type itself is cleared by the configuration reset.
+            if (_foundationConfigurationManager.PairingType == PairingType.ManualAcoustic)
             {
                 SetupProgramsForArcPairing();
             }

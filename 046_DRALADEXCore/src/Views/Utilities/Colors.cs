@@ -7,7 +7,7 @@ namespace DRALADEX.Core.Views.Utilities
     /// runtime shows on the next read. Nothing is cached, and no fallback exists: every key must be
     /// defined as a Color before any screen reads it.
     /// </summary>
-    public class Colors : Interfaces.Views.Utilities.IColors
+    public class Colors : Interfaces.Views.Utilities.IColors, IColors
     {
 
         #region Bluetooth Colors
@@ -77,6 +77,27 @@ namespace DRALADEX.Core.Views.Utilities
 
         #region AppRating Colors
         public Color RatingAlertBackgroundColor => (Color)Microsoft.Maui.Controls.Application.Current.Resources["RatingAlertBackgroundColor"];
+        #endregion
+
+        #region Xamarin.Forms Colors
+        // The same keys, read from the Xamarin.Forms App's resources, where the brand's colours are applied.
+        private static Xamarin.Forms.Color FormsColor(string key) => (Xamarin.Forms.Color)Xamarin.Forms.Application.Current.Resources[key];
+
+        Xamarin.Forms.Color IColors.ControlEventsColor => FormsColor("ControlEventsColor");
+        Xamarin.Forms.Color IColors.PrimaryTextColor => FormsColor("PrimaryTextColor");
+        Xamarin.Forms.Color IColors.PrimaryAppColor => FormsColor("PrimaryAppColor");
+        Xamarin.Forms.Color IColors.PrimaryContentColor => FormsColor("PrimaryContentColor");
+        Xamarin.Forms.Color IColors.PrimaryContentTextColor => FormsColor("PrimaryContentTextColor");
+        Xamarin.Forms.Color IColors.PrimaryBackgroundControlsColor => FormsColor("PrimaryBackgroundControlsColor");
+        Xamarin.Forms.Color IColors.WelcomeScreenTextColor => FormsColor("WelcomeScreenTextColor");
+        Xamarin.Forms.Color IColors.WelcomeScreenButtonColor => FormsColor("WelcomeScreenButtonColor");
+        Xamarin.Forms.Color IColors.WelcomeScreenButtonTextColor => FormsColor("WelcomeScreenButtonTextColor");
+        Xamarin.Forms.Color IColors.WelcomeScreenCheckBoxColor => FormsColor("WelcomeScreenCheckBoxColor");
+        Xamarin.Forms.Color IColors.OnBoardingBackgroundColor => FormsColor("OnBoardingBackgroundColor");
+        Xamarin.Forms.Color IColors.OnBoardingTextColor => FormsColor("OnBoardingTextColor");
+        Xamarin.Forms.Color IColors.OnBoardingAccentColor => FormsColor("OnBoardingAccentColor");
+        Xamarin.Forms.Color IColors.OnBoardingIconBackgroundColor => FormsColor("OnBoardingIconBackgroundColor");
+        Xamarin.Forms.Color IColors.OnBoardingAppBackgroundColor => FormsColor("OnBoardingAppBackgroundColor");
         #endregion
     }
 }

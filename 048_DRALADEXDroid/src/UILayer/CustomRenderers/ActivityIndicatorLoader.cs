@@ -17,7 +17,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
     /// Shows a Forms ContentPage inside a full-screen, non-cancelable, transparent native Dialog.
     /// It serves as the blocking loading overlay or the system volume notice.
     /// </summary>
-    public class ActivityIndicatorDroid : INativeActivityIndicator
+    public class ActivityIndicatorDroid : INativeActivityIndicator, Core.Views.CustomControls.INativeActivityIndicator
     {
         private Dialog _dialog;
         private bool _isDialogDisplayed;
@@ -128,6 +128,12 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             // Counts as active from Show until Dismiss, even before IsShowing turns true.
             return _dialog != null && (_dialog.IsShowing || _isDialogDisplayed);
         }
+
+        // The Xamarin.Forms view models' name for the same indicator: the notice has no minimum-volume line there.
+        void Core.Views.CustomControls.INativeActivityIndicator.InitializePage(object page, string title, string message, string header) =>
+            InitializePage(page, title, message, header, null);
+
+        bool Core.Views.CustomControls.INativeActivityIndicator.isDialogActive() => IsDialogActive();
 
         public void DismissLoadingView()
         {

@@ -11,6 +11,7 @@ using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Views.CustomControls;
 using DRALADEX.Core.Views.Utilities;
 using Exception = System.Exception;
+using INativeActivityIndicator = DRALADEX.Core.Interfaces.Native.INativeActivityIndicator;
 
 namespace DRALADEX.Droid.UILayer.CustomRenderers
 {
@@ -53,7 +54,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
 
             // The default timeout is 30000 ms, which is 30 seconds. The timer fires off the UI
             // thread, so the callback is marshalled back before it reports.
-            _timer.StartTimer(autoClosedInterval ?? 30000L, () => { _uiThreadProvider.RunOnUis(() => AutoClose(false, true)); });
+            _timer.StartTimer(autoClosedInterval ?? 30000L, () => { _uiThreadProvider.ExecuteOnUiThread(() => AutoClose(false, true)); });
 
             alertDialog.Show();
 
