@@ -279,7 +279,13 @@ namespace AndroidHost
             {
                 case Label label:
                     var text = label.FormattedText?.ToString() ?? label.Text;
-                    return string.IsNullOrWhiteSpace(text) ? null : text.Trim();
+                    if (string.IsNullOrWhiteSpace(text))
+                    {
+                        // a blank label a finger can still tap goes by its automation id
+                        return label.AutomationId != null && label.GestureRecognizers.OfType<TapGestureRecognizer>().Any() ? $"[{label.AutomationId}]" : null;
+                    }
+
+                    return text.Trim();
                 case Button button:
                     return $"[{button.Text}]" + (button.IsEnabled ? string.Empty : " (disabled)");
                 case ImageButton imageButton:

@@ -6,6 +6,7 @@ using AndroidHost;
 using Component.Core.Forms.Views;
 using DRALADEX.Core.Views.PairingSetup;
 using DRALADEX.Core.Views.PairingSetup.BLE;
+using WSA.Foundation.Bluetooth.Abstractions;
 using Xunit;
 
 namespace Start.Tests
@@ -16,10 +17,10 @@ namespace Start.Tests
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
         /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
         /// notice, reaches the scan, which lists the simulated hearing systems; tapping one pairs it (its configuration read)
-        /// and shows the connection success, whose button opens the home screen.
+        /// and shows the connection success, whose button opens the home screen, where the volume slider reaches the aid.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHome()
+        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHomeWhoseVolumeReachesIt()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
             try
@@ -41,6 +42,13 @@ namespace Start.Tests
                 phone.Run("tap ConnectionSuccess_ButtonText");
                 WaitFor(() => phone.Screen.Describe().Contains("TA-MainVolumeSliderLeft"), 20000);
                 Assert.IsType<FoundationUI.Core.Views.MainDrawer.MainDrawerPage>(Xamarin.Forms.Application.Current.MainPage);
+
+                // the left volume slider, dragged to 5, reaches the paired simulated aid (it starts at 8)
+                var paired = Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
+                    .Resolve<Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider>().BleHearingSystem;
+                phone.Run("type TA-MainVolumeSliderLeft 5");
+                WaitFor(() => paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result == 5);
+                Assert.Equal(5, paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result);
             }
             finally
             {

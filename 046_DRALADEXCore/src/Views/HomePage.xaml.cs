@@ -66,7 +66,7 @@ namespace DRALADEX.Core.Views
 
 		/// <summary>
 		/// Shows the view of the selected tab. Its view model becomes the tab content's current view
-		/// model at once, so the home view model updates it right after it switched the tab.
+		/// model at once and is brought up to date, as the home view model does when it switches the tab.
 		/// </summary>
 		private void ShowTabContent()
 		{
@@ -79,6 +79,7 @@ namespace DRALADEX.Core.Views
 			View view = CreateTabView(tabContent.SelectedTab);
 			TabContentView.Content = view;
 			tabContent.currentViewModel = view?.BindingContext as TabContentViewModel;
+			tabContent.currentViewModel?.Update();
 		}
 
 		private static View CreateTabView(Utilities.Tab tab)
