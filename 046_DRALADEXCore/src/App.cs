@@ -27,6 +27,8 @@ namespace DRALADEX.Core
                 }
             }
 
+            // The brand's features, colours and texts (the Xamarin.Forms side of the branding).
+            BasicLocator.CurrentBasic.Resolve<Services.Branding.IBrandingService>().ApplyBranding();
             // The components' view mappings and styles (wellbeing, onboarding), with the brand's colours, go into that application's resources.
             Components.ComponentsStartup.ConfigureViews();
         }

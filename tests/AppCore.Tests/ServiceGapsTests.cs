@@ -109,23 +109,15 @@ namespace AppCore.Tests
         [Fact]
         public async Task PracticeIsLookedUpByTheAidsHashedSerialNumbers()
         {
-            // the practice lookup of the backend on this machine, which the backend address setting points at
+            // the telecare backend on this machine, which the backend address setting points at; the practice fitted both aids
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            var url = $"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+            using var backend = new TelecareBackend.TelecareBackendServer($"http://localhost:{((IPEndPoint)probe.LocalEndpoint).Port}/");
             probe.Stop();
-            using var backend = new HttpListener { Prefixes = { url } };
+            backend.PracticeInformation = new Newtonsoft.Json.Linq.JObject { ["practiceName"] = "Hörwelt Mitte", ["city"] = "Kassel" };
+            backend.FittedSerialNumbers.UnionWith(new[] { "1811A0042", "1811A0043" });
             backend.Start();
-            var request = Task.Run(async () =>
-            {
-                var context = await backend.GetContextAsync();
-                var answer = Encoding.UTF8.GetBytes("{\"practiceName\":\"Hörwelt Mitte\",\"city\":\"Kassel\"}");
-                context.Response.ContentType = "application/json";
-                await context.Response.OutputStream.WriteAsync(answer);
-                context.Response.Close();
-                return context.Request.Url.PathAndQuery;
-            });
-            Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, url);
+            Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, backend.BaseUrl);
             var configuration = _container.Resolve<IConfigurationService>();
             await configuration.SetConfiguration(ConfigurationKeys.SerialNumberLeft, "1811A0042");
             await configuration.SetConfiguration(ConfigurationKeys.SerialNumberRight, "1811A0043");
@@ -134,8 +126,6 @@ namespace AppCore.Tests
 
             Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, null);
             Assert.Equal("Hörwelt Mitte", practice.Model.PracticeName);
-            Assert.Equal("/api/telecare/practiceinfo?serialNumberLeft=" + HashingUtility.GetHashedValue("1811A0042")
-                + "&serialNumberRight=" + HashingUtility.GetHashedValue("1811A0043"), await request);
         }
 
         /// <summary>Job 39: the chosen language's culture is applied; offline, a telecare user is told the content may mix languages.</summary>

@@ -34,6 +34,21 @@ namespace DRALADEX.Core.Views
 			WatchHomeModel();
 		}
 
+		/// <summary>
+		/// The home view model follows the page's appearing and disappearing (notification subscriptions, program state).
+		/// </summary>
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			_homeViewModel?.OnAppearing();
+		}
+
+		protected override void OnDisappearing()
+		{
+			base.OnDisappearing();
+			_homeViewModel?.OnDisappearing();
+		}
+
 		private void OnHomeViewModelPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
 			if (e.PropertyName == nameof(HomeViewModel.HomeModel))

@@ -135,6 +135,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
+            containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
             containerBuilder.Register<ISettingPageService, SettingPageService>();
             containerBuilder.RegisterSingleton<IBondingStateProvider, BondingStateProvider>();

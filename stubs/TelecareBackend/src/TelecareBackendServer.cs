@@ -2,12 +2,14 @@
 // server on the address it is given (the app's backend base address setting, DRALADEX_BACKEND_URL, points at it). The practice
 // side issues web codes and writes chat messages; the app side links by a web code (tokens and a generated user), renews its
 // tokens, updates its installation, reads the practice information, the chat and the daily satisfaction questions, posts
-// ratings, and deletes its telecare data. Every call but linking, refreshing and reconnecting needs a valid bearer token.
+// ratings, and deletes its telecare data. Every call but linking, refreshing, reconnecting and looking the practice up by the
+// hashed serial numbers of the aids it fitted needs a valid bearer token.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
@@ -33,8 +35,12 @@ namespace TelecareBackend
 
         public string BaseUrl { get; }
 
-        /// <summary>The practice's information as the professional entered it (ZentanixName, PhoneNumber, OpeningHours, ...).</summary>
+        /// <summary>The practice's information as the professional entered it (ZentanixName, PhoneNumber, OpeningHours, ...,
+        /// and for the lookup by serial numbers practiceName, firstName, lastName, street, zipCode, city, countryCode).</summary>
         public JObject PracticeInformation { get; set; } = new JObject();
+
+        /// <summary>Serial numbers of the hearing aids the practice fitted; the app finds the practice by their hashes.</summary>
+        public HashSet<string> FittedSerialNumbers { get; } = new HashSet<string>();
 
         /// <summary>The daily satisfaction questionnaire the practice set (InitialQuestionId, Questions).</summary>
         public JObject SatisfactionQuestions { get; set; } = new JObject();
@@ -136,6 +142,13 @@ namespace TelecareBackend
                         var patient = _patients.FirstOrDefault(p => p.GeneratedUsername != null && p.GeneratedUsername == (string)json?["UserName"] && p.Password == (string)json?["Password"]);
                         return patient == null ? (401, null) : (200, IssueTokens(patient));
                     }
+                case "GET /api/telecare/practiceinfo":
+                    {
+                        // the app sends SHA-512 hashes (uppercase hex) of the left and/or right serial number
+                        var sent = new[] { query["serialNumberLeft"], query["serialNumberRight"] }.Where(s => !string.IsNullOrEmpty(s));
+                        var fitted = FittedSerialNumbers.Any(n => sent.Contains(Convert.ToHexString(SHA512.HashData(Encoding.UTF8.GetBytes(n)))));
+                        return fitted ? (200, PracticeInformation) : (404, null);
+                    }
             }
 
             var caller = _patients.FirstOrDefault(p => p.AuthToken != null && authorization == "Bearer " + p.AuthToken && p.AuthTokenExpiry > DateTime.UtcNow);
@@ -148,7 +161,6 @@ namespace TelecareBackend
                     caller.Installation = json as JObject;
                     return (200, null);
                 case "GET /api/telecare/zentanix":
-                case "GET /api/telecare/practiceinfo":
                     return (200, PracticeInformation);
                 case "GET /api/telecare/chat":
                     {

@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Forms.Platform.Android's FormsAppCompatActivity: hosts a Xamarin.Forms Application in an activity and
-// forwards the activity lifecycle and back key to it.
+// forwards the activity lifecycle and back key to it; the page it shows appears, the one it replaces disappears.
 using Android.OS;
 using AndroidX.AppCompat.App;
 
@@ -13,6 +13,17 @@ namespace Xamarin.Forms.Platform.Android
         {
             _application = application;
             Xamarin.Forms.Application.Current = application;
+            _application.PropertyChanging += (sender, e) => { if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage)) Show(_application.MainPage, false); };
+            _application.PropertyChanged += (sender, e) => { if (e.PropertyName == nameof(Xamarin.Forms.Application.MainPage)) Show(_application.MainPage, true); };
+        }
+
+        /// <summary>A drawer's renderer also shows (or hides) its detail page.</summary>
+        private static void Show(Page page, bool appearing)
+        {
+            foreach (var shown in page is FlyoutPage flyout ? new[] { page, flyout.Detail } : new[] { page })
+            {
+                if (appearing) shown?.SendAppearing(); else shown?.SendDisappearing();
+            }
         }
 
         protected override void OnStart()

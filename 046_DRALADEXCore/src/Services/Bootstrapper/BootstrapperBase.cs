@@ -732,6 +732,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<ManualBrandSelectionPage>();
             containerBuilder.Register<NormeVanPage>();
             containerBuilder.Register<PermissionPage>();
+            containerBuilder.Register<PracticeInfoPage>();
             containerBuilder.Register<ProgramSelectorPage>();
             containerBuilder.Register<QRCodeScanFailurePage>();
             containerBuilder.Register<QRCodeScanningPage>();
@@ -969,6 +970,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<ManualBrandSelectionPage>(DraladexViewPaths.ManualBrandSelectionPage);
             viewRepository.Register<NormeVanPage>(DraladexViewPaths.NormeVanPage);
             viewRepository.Register<PermissionPage>(DraladexViewPaths.PermissionPage);
+            viewRepository.Register<PracticeInfoPage>(DraladexViewPaths.PracticeInfoPage);
             viewRepository.Register<ProgramSelectorPage>(DraladexViewPaths.ProgramSelectorPage);
             viewRepository.Register<QRCodeScanFailurePage>(DraladexViewPaths.QRCodeScanFailurePage);
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
@@ -1111,6 +1113,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<VolumeViewModel>();
             containerBuilder.RegisterSingleton<AudiologistViewModel>();
             containerBuilder.Register<AudiologistInfoViewModel>();
+            containerBuilder.Register<ViewModels.Audiologist.PracticeInfoViewModel>();
             containerBuilder.RegisterSingleton<DigitalAssistantViewModel>();
             containerBuilder.RegisterSingleton<EvvidorAssistantViewModel>();
 
@@ -1135,6 +1138,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<SettingsViewModel>();
             containerBuilder.Register<HearingAidSettingsPageViewModel>();
             containerBuilder.Register<AppSettingsPageViewModel>();
+            containerBuilder.Register<LanguageSelectionPageViewModel>();
             containerBuilder.Register<HelpViewModel>();
             containerBuilder.Register<VersionsPageViewModel>();
             containerBuilder.Register<LowBatteryIntervalViewModel>();
