@@ -13,6 +13,8 @@ using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.ViewModels.PairingSetup;
+using WSA.Foundation.Acoustic.Abstractions;
+using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace DRALADEX.Core.ViewModels
 {
@@ -59,6 +61,21 @@ namespace DRALADEX.Core.ViewModels
                 _leftAcousticAddress = ((AcousticPairingNavigationArgs)arg).LeftAcousticAddress;
                 _rightAcousticAddress = ((AcousticPairingNavigationArgs)arg).RightAcousticAddress;
             }
+        }
+
+        /// <summary>
+        /// The acoustic instruction screen hands on the hearing system acoustic pairing made; its
+        /// addresses are kept as NavigatedTo keeps those of AcousticPairingNavigationArgs.
+        /// </summary>
+        public override async Task OnNavigatedTo(Component.Contracts.Models.INavigationParameters parameters)
+        {
+            if (parameters is not null && parameters.TryGetPayload(out IHearingSystem hearingSystem))
+            {
+                _leftAcousticAddress = (byte)(await hearingSystem.Acoustic().GetAsync(Side.Left)).Address;
+                _rightAcousticAddress = (byte)(await hearingSystem.Acoustic().GetAsync(Side.Right)).Address;
+            }
+
+            await base.OnNavigatedTo(parameters);
         }
 
         private void InitializeCommands()

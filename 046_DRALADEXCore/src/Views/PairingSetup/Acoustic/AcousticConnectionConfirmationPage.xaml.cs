@@ -1,3 +1,5 @@
+using Foundation.Core.BusinessLayer.Locator;
+using DRALADEX.Core.ViewModels;
 using Xamarin.Forms;
 
 namespace DRALADEX.Core.Views.PairingSetup.Acoustic
@@ -9,6 +11,8 @@ namespace DRALADEX.Core.Views.PairingSetup.Acoustic
 	{
 		public AcousticConnectionConfirmationPage()
 		{
+			// The view path navigation shows the page as built; the view model navigation sets its own view model over this one.
+			BindingContext = BasicLocator.CurrentBasic.Resolve<AcousticConnectionConfirmationViewModel>();
 			InitializeComponent();
 		}
 	}

@@ -1,0 +1,60 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using AndroidHost;
+using Component.Contracts.Models;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Views.PairingSetup.Acoustic;
+using Foundation.Core.BusinessLayer.Locator;
+using Xunit;
+
+// Each test starts the one app the process holds (static locator and application), so the host tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Start.Tests
+{
+    public class AcousticStartTests
+    {
+        /// <summary>
+        /// The manual route of the setup selection: the acoustic instruction's Connect now opens the confirmation, whose Yes
+        /// (the tone was heard) stores the manual acoustic pairing with its first program, program setup still to come.
+        /// </summary>
+        [Fact]
+        public void ManualSetupsHeardPairingToneStoresTheManualAcousticPairing()
+        {
+            var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-acoustic").FullName);
+            try
+            {
+                WaitFor(() => phone.Screen.Describe().Contains("[TA-Manual]"));
+                phone.Run("tap [TA-Manual]");
+                WaitFor(() => phone.Screen.Describe().Contains("[AcousticConnectionInstruction_ConnectNow_Button]"));
+                phone.Run("tap [AcousticConnectionInstruction_ConnectNow_Button]");
+                WaitFor(() => Screen.CurrentPage is AcousticConnectionConfirmationPage);
+                Assert.IsType<AcousticConnectionConfirmationPage>(Screen.CurrentPage);
+
+                var configuration = BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>();
+                phone.Run("tap Yes");
+                WaitFor(() => configuration.PairingType == PairingType.ManualAcoustic);
+
+                Assert.Equal(PairingType.ManualAcoustic, configuration.PairingType);
+                Assert.False(configuration.IsProgramSetUpDone);
+                Assert.Single(BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB.IProgramRepository>().GetPrograms());
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        private static void WaitFor(Func<bool> done, int milliseconds = 10000)
+        {
+            var waited = Stopwatch.StartNew();
+            while (!done() && waited.ElapsedMilliseconds < milliseconds)
+            {
+                Thread.Sleep(100);
+            }
+        }
+    }
+}
