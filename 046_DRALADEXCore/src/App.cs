@@ -45,6 +45,18 @@ namespace DRALADEX.Core
         /// </summary>
         public static object UiParent { get; set; }
 
+        /// <summary>
+        /// The view-model navigation (the setup screens of the Xamarin.Forms version) pushes onto the navigation page the app shows.
+        /// </summary>
+        protected override void OnPropertyChanged(string propertyName = null)
+        {
+            base.OnPropertyChanged(propertyName);
+            if (propertyName == nameof(MainPage) && MainPage is NavigationPage navigationPage)
+            {
+                BasicLocator.CurrentBasic.Resolve<Foundation.Core.Ui.Navigation.IPlatformNavigationProvider>().SetCurrentNavigation(navigationPage);
+            }
+        }
+
         protected override void OnStart()
         {
             BasicLocator.CurrentBasic.Resolve<IAppLaunchManager>().InitiateLaunchSequence().FireAndForgetSafeAsync();

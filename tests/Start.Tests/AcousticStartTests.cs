@@ -19,10 +19,11 @@ namespace Start.Tests
     {
         /// <summary>
         /// The manual route of the setup selection: the acoustic instruction's Connect now opens the confirmation, whose Yes
-        /// (the tone was heard) stores the manual acoustic pairing with its first program, program setup still to come.
+        /// (the tone was heard) stores the manual acoustic pairing; the program setup (directional hearing, number of
+        /// programs, tinnitus) then stores the chosen programs and shows the connection success.
         /// </summary>
         [Fact]
-        public void ManualSetupsHeardPairingToneStoresTheManualAcousticPairing()
+        public void ManualSetupsHeardPairingToneAndProgramSetupStoreTheManualAcousticPairingWithItsPrograms()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-acoustic").FullName);
             try
@@ -37,10 +38,21 @@ namespace Start.Tests
                 var configuration = BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>();
                 phone.Run("tap Yes");
                 WaitFor(() => configuration.PairingType == PairingType.ManualAcoustic);
-
                 Assert.Equal(PairingType.ManualAcoustic, configuration.PairingType);
                 Assert.False(configuration.IsProgramSetUpDone);
-                Assert.Single(BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB.IProgramRepository>().GetPrograms());
+
+                // program setup: no directional hearing, two programs, no tinnitus program
+                WaitFor(() => phone.Screen.Describe().Contains("[No]") && !(Screen.CurrentPage is AcousticConnectionConfirmationPage));
+                phone.Run("tap No");
+                WaitFor(() => phone.Screen.Describe().Contains("ProgramSelector_Program2"));
+                phone.Run("tap ProgramSelector_Program2");
+                WaitFor(() => !phone.Screen.Describe().Contains("ProgramSelector_Program2"));
+                phone.Run("tap No");
+                WaitFor(() => phone.Screen.Describe().Contains("ConnectionSuccess_ButtonText"));
+
+                Assert.True(configuration.IsProgramSetUpDone);
+                Assert.Equal(new[] { 0, 1 }, BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB.IProgramRepository>()
+                    .GetPrograms().Select(program => program.ProgramID).OrderBy(id => id));
             }
             finally
             {

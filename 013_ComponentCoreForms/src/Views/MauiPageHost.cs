@@ -28,7 +28,9 @@ namespace Component.Core.Forms.Views
         protected override void OnBindingContextChanged()
         {
             base.OnBindingContextChanged();
-            if (HostedPage.BindingContext != BindingContext)
+            // A page built with the view model of its own version keeps it when the navigation hands the other version's.
+            if (HostedPage.BindingContext != BindingContext
+                && (HostedPage.BindingContext == null || HostedPage.BindingContext.GetType().IsInstanceOfType(BindingContext)))
             {
                 HostedPage.BindingContext = BindingContext;
             }

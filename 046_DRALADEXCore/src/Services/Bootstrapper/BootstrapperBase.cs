@@ -734,6 +734,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<PermissionPage>();
             containerBuilder.Register<PracticeInfoPage>();
             containerBuilder.Register<ProgramSelectorPage>();
+            // The directional-hearing setup page comes with its own version's view model.
+            containerBuilder.Register<DirectionalHearingConfigurationPage>();
+            containerBuilder.Register<ViewModels.ProgramSetup.DirectionalHearingConfigurationViewModel>();
             containerBuilder.Register<QRCodeScanFailurePage>();
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
@@ -948,6 +951,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
         {
             new FoundationUiBootstrapper().RegisterFoundationUiClasses(Locator.Current);
            FoundationCoreUiBootstrapper.Create().RegisterFoundationUiClasses(Locator.Current);
+            // The view-model navigation also shows the pages that stand only as MAUI pages.
+            Locator.Current.RegisterType<Services.Navigation.MauiPageViewResolver>().As<IResolveViewForViewModelService>().SingleInstance();
         }
 
         /// <summary>
