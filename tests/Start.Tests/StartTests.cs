@@ -17,10 +17,10 @@ namespace Start.Tests
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
         /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
         /// notice, reaches the scan, which lists the simulated hearing systems; tapping one pairs it (its configuration read)
-        /// and shows the connection success, whose button opens the home screen, where the volume slider reaches the aid.
+        /// and shows the connection success, whose button opens the home screen, where the program list and the volume slider reach the aid.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHomeWhoseVolumeReachesIt()
+        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHomeWhoseProgramAndVolumeReachIt()
         {
             var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
             try
@@ -40,12 +40,21 @@ namespace Start.Tests
                 Assert.IsType<ConnectionSuccessPage>(Assert.IsType<MauiPageHost>(success).HostedPage);
 
                 phone.Run("tap ConnectionSuccess_ButtonText");
-                WaitFor(() => phone.Screen.Describe().Contains("TA-MainVolumeSliderLeft"), 20000);
+                WaitFor(() => phone.Screen.Describe().Contains("Program_Universal"), 20000);
                 Assert.IsType<FoundationUI.Core.Views.MainDrawer.MainDrawerPage>(Xamarin.Forms.Application.Current.MainPage);
 
-                // the left volume slider, dragged to 5, reaches the paired simulated aid (it starts at 8)
+                // the program bar's list switches the paired simulated aids to the third program (id 2)
                 var paired = Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
                     .Resolve<Component.HearingAidConnection.Abstractions.IBleHearingSystemProvider>().BleHearingSystem;
+                phone.Run("tap Program_Universal");
+                WaitFor(() => phone.Screen.Describe().Contains("- Program3"));
+                phone.Run("tap Program3");
+                WaitFor(() => paired.Program().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Right).Result == WSA.Foundation.Shared.Abstractions.Models.ProgramId.Program2);
+                Assert.Equal(WSA.Foundation.Shared.Abstractions.Models.ProgramId.Program2, paired.Program().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Right).Result);
+
+                // on the volume tab, the left slider dragged to 5 reaches the aid (it starts at 8)
+                phone.Run("tap Volume");
+                WaitFor(() => phone.Screen.Describe().Contains("TA-MainVolumeSliderLeft"));
                 phone.Run("type TA-MainVolumeSliderLeft 5");
                 WaitFor(() => paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result == 5);
                 Assert.Equal(5, paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result);

@@ -135,7 +135,8 @@ namespace FoundationUI.Core.Views.MainDrawer
         }
 
         /// <summary>
-        /// Sets the one callback told about each item the user selects; a later call replaces it.
+        /// Sets the one callback told about each item that becomes selected, before its view model hears of the navigation;
+        /// a later call replaces it.
         /// </summary>
         public void OnSelectMasterPageItem(Action<MasterPageItem> onSelectMasterPageItem)
         {
@@ -195,7 +196,6 @@ namespace FoundationUI.Core.Views.MainDrawer
 
             SetDetailPage(selectedPageItem);
             SelectMasterPageItem(selectedPageItem);
-            _onSelectMasterPageItem?.Invoke(selectedPageItem);
         }
 
         /// <summary>
@@ -230,6 +230,7 @@ namespace FoundationUI.Core.Views.MainDrawer
 
             pageToBeSelected.IsSelected = true;
             this.Title = pageToBeSelected.Title;
+            _onSelectMasterPageItem?.Invoke(pageToBeSelected);
 
             // inform view model about navigation
             var pageToBeSelectedViewModelAsNavigateable = pageToBeSelected.ViewModel as INavigateable;
