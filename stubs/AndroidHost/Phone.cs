@@ -73,8 +73,16 @@ namespace AndroidHost
                 case "show":
                     result = null;
                     break;
+                case "menu" when Xamarin.Forms.Application.Current?.MainPage is Xamarin.Forms.FlyoutPage drawer:
+                    // the hamburger button opens the side drawer
+                    drawer.IsPresented = true;
+                    result = null;
+                    break;
+                case "wait" when parts.Length > 1:
+                    result = WaitFor(command.Substring(5).Trim());
+                    break;
                 default:
-                    return "commands: tap <text> | type <field> <text> | back | show | quit";
+                    return "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | quit";
             }
 
             Settle();
@@ -92,6 +100,20 @@ namespace AndroidHost
             var activity = ActivityStack.Current;
             activity?.OnBackPressed();
             return ActivityStack.Current == null ? "(the app was closed)" : null;
+        }
+
+        /// <summary>
+        /// Waits until the page shows the text (or some seconds pass), so a script runs the same on a loaded machine.
+        /// </summary>
+        private string WaitFor(string text)
+        {
+            var waited = System.Diagnostics.Stopwatch.StartNew();
+            while (!Screen.Describe().Contains(text, StringComparison.OrdinalIgnoreCase) && waited.Elapsed.TotalSeconds < 30)
+            {
+                Thread.Sleep(100);
+            }
+
+            return waited.Elapsed.TotalSeconds < 30 ? null : $"(not shown: {text})";
         }
 
         /// <summary>

@@ -4,7 +4,7 @@ using System;
 namespace AndroidHost
 {
     /// <summary>
-    /// Reads `tap &lt;text&gt;`, `type &lt;field&gt; &lt;text&gt;`, `back`, `show` and `quit` from standard input and prints
+    /// Reads `tap &lt;text&gt;`, `type &lt;field&gt; &lt;text&gt;`, `back`, `show`, `menu`, `wait &lt;text&gt;` and `quit` from standard input and prints
     /// the current page after each command.
     /// </summary>
     public static class Program
