@@ -1,0 +1,63 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using AndroidHost;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// The ways a user walks through the app's start that the host tests share: a fresh install, and a fresh install
+    /// paired with a simulated system up to the home screen.
+    /// </summary>
+    public static class Walk
+    {
+        public static Phone FreshInstall() => Phone.Start(Directory.CreateTempSubdirectory("draladex").FullName);
+
+        /// <summary>
+        /// A fresh install whose Bluetooth route pairs the simulated system and opens the home screen.
+        /// </summary>
+        public static Phone PairedHome(string system = "PL75 Simulation")
+        {
+            var phone = FreshInstall();
+            try
+            {
+                Until(phone, "[TA-Bluetooth]");
+                phone.Run("tap [TA-Bluetooth]");
+                Until(phone, "[Ok]");
+                phone.Run("tap Ok");
+                Until(phone, "- " + system, 20000);
+                phone.Run("tap " + system);
+                Until(phone, "ConnectionSuccess_ButtonText", 30000);
+                phone.Run("tap ConnectionSuccess_ButtonText");
+                Until(phone, "Program_", 20000);
+                return phone;
+            }
+            catch
+            {
+                phone.Stop();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// Waits until the page shows the text; fails with the page as it stands when it does not show in time.
+        /// </summary>
+        public static void Until(Phone phone, string text, int milliseconds = 10000) =>
+            Until(() => phone.Screen.Describe().Contains(text), milliseconds, () => $"not shown: {text}{Environment.NewLine}{phone.Screen.Describe()}");
+
+        public static void Until(Func<bool> done, int milliseconds = 10000, Func<string> why = null)
+        {
+            var waited = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (waited.ElapsedMilliseconds > milliseconds)
+                {
+                    throw new TimeoutException(why?.Invoke() ?? "condition not met in time");
+                }
+
+                Thread.Sleep(100);
+            }
+        }
+    }
+}
