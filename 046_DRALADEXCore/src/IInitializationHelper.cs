@@ -12,5 +12,6 @@ namespace DRALADEX.Core
         Task<LogChannels> GetLogChannel();
         Task SetDefaultEnvironment();
         void InitializeLogEncryption();
+        void StartAppCenter();
     }
 }

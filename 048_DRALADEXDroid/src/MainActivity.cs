@@ -44,6 +44,19 @@ namespace DRALADEX.Droid
             IsAppStarted = true;
         }
 
+        /// <summary>
+        /// A tapped chat or lessons notification opens this activity again (PushNotification action); its type and payload
+        /// go to the push handler as the user's response.
+        /// </summary>
+        protected override void OnNewIntent(Intent intent)
+        {
+            base.OnNewIntent(intent);
+            if (intent?.Action == DRALADEX.Droid.Models.IntentActions.PushNotificationIntentAction)
+            {
+                BasicLocator.CurrentBasic.Resolve<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>().HandleRemotePushResponse(intent);
+            }
+        }
+
         protected override void OnDestroy()
         {
             IsAppStarted = false;

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using VideoCall.Core.Models;
+using Foundation.Core.BusinessLayer.Utilities;
 
 namespace DRALADEX.Core.Models;
 
@@ -21,7 +21,7 @@ public class NotificationPayload
         Data.TryGetValue(TypeKey, out var type);
         PushNotificationType = Enum.TryParse(type, true, out PushNotificationType parsedType)
             ? parsedType
-            : PushNotificationType.Unknown;
+            : PushNotificationType.Invalid;
     }
 
     public IDictionary<string, string> Data { get; }
@@ -35,7 +35,7 @@ public class NotificationPayload
     /// </summary>
     public bool IsValid()
     {
-        return PushNotificationType != PushNotificationType.Unknown && !string.IsNullOrEmpty(Payload);
+        return PushNotificationType != PushNotificationType.Invalid && !string.IsNullOrEmpty(Payload);
     }
 
     public override string ToString()

@@ -154,6 +154,15 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IAndroidBleAdapter, BluetoothLE.Droid.ApplicationLayer.Communication.AndroidBleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter, BluetoothLE.Core.BusinessLayer.Communication.BleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>();
+            // Push messages (NotificationMessagingService): the factory's processors show their notification and hand the
+            // message to the handler, which tells the shared push service; one VoIP notifier rings and is cancelled.
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFacade>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFactory>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.NotificationFactory>();
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.VoipNotifier>();
+            containerBuilder.RegisterInstance<Func<Foundation.Core.BusinessLayer.Utilities.PushNotificationType, DRALADEX.Droid.Services.PushNotification.TextNotifier>>(
+                type => new DRALADEX.Droid.Services.PushNotification.TextNotifier(type));
         }
 
         /// <summary>

@@ -6,8 +6,8 @@ using Firebase.Messaging;
 using Android.App;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Tracking;
-using DRALADEX.Core.EnumTypes;
-using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using PairingType = Component.Contracts.Models.PairingType;
 using DRALADEX.Droid.Services.PushNotification;
 
 namespace DRALADEX.Droid.Services

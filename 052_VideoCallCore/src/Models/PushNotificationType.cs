@@ -9,6 +9,8 @@ namespace VideoCall.Core.Models
         VideoCall = 1,
         IncomingCall = 2,
         RemoteFittingPrivacy = 3,
-        DirectRemoteFittingRequest = 4
+        DirectRemoteFittingRequest = 4,
+        Chat = 5,
+        EducationAndTraining = 6
     }
 }

@@ -35,6 +35,11 @@ namespace VideoCall.Core.Services
         void StopPrepareCall();
 
         /// <summary>
+        /// Declines the ringing call: its preparation stops and the session is cleared.
+        /// </summary>
+        Task DeclineCallAsync();
+
+        /// <summary>
         /// Reports the UI preparation result, read alongside the data and channel preparation.
         /// </summary>
         void SetUIPreparationStatus(PreparationStatus preparationStatus);

@@ -164,6 +164,13 @@ namespace VideoCall.Core.Services
             CleanupVideoCallSession();
         }
 
+        public Task DeclineCallAsync()
+        {
+            _videoCallLogger.Message($"DeclineCallAsync invoked");
+            StopPrepareCall();
+            return Task.CompletedTask;
+        }
+
         public void ToggleAudioMute()
         {
             _videoCallLogger.Message($"ToggleAudioMute invoked");

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Foundation.Core.BusinessLayer.Utilities;
 
 namespace Foundation.Core.BusinessLayer.Manager
 {

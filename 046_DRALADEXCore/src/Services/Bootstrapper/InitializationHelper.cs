@@ -1,6 +1,7 @@
 using System.Globalization;
 using System.Threading.Tasks;
 using Component.Contracts;
+using DRALADEX.Core.AppCenterLog;
 using DRALADEX.Core.Resources;
 using DRALADEX.Core.Services.Backend;
 using DRALADEX.Core.Services.Utilities;
@@ -17,9 +18,12 @@ namespace DRALADEX.Core.Services.Bootstrapper
     {
         private readonly IConfigurationService _configurationService;
         private readonly IBackendUrlService _backendUrlService;
+        private readonly IAppCenterInitializer _appCenterInitializer;
 
-        public InitializationHelper(IConfigurationService configurationService, IBackendUrlService backendUrlService)
+        public InitializationHelper(IConfigurationService configurationService, IBackendUrlService backendUrlService,
+            IAppCenterInitializer appCenterInitializer)
         {
+            _appCenterInitializer = appCenterInitializer;
             _configurationService = configurationService;
             _backendUrlService = backendUrlService;
         }
@@ -63,6 +67,14 @@ namespace DRALADEX.Core.Services.Bootstrapper
         {
             bool areLogsEnabled = _configurationService.GetConfiguration<bool>(ConfigurationKeys.EnableLogs).GetAwaiter().GetResult();
             _configurationService.SetConfiguration(ConfigurationKeys.AreLogsEncrypted, !areLogsEnabled).GetAwaiter().GetResult();
+        }
+
+        /// <summary>
+        /// A push that wakes the app starts App Center as the app's start does.
+        /// </summary>
+        public void StartAppCenter()
+        {
+            _appCenterInitializer.StartAppCenter();
         }
     }
 }

@@ -5,6 +5,7 @@ using Foundation.Core.BusinessLayer.Utilities;
 using DRALADEX.Droid.ApplicationLayer;
 using VideoCall.Core.Services;
 using VideoCall.Core.Models;
+using PushNotificationType = Foundation.Core.BusinessLayer.Utilities.PushNotificationType;
 using VideoCall.Droid;
 
 namespace DRALADEX.Droid.Services.PushNotification

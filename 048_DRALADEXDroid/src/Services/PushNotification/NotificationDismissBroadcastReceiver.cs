@@ -5,6 +5,7 @@ using Foundation.Core.BusinessLayer.Utilities;
 using Foundation.Core.Ui.MVVM;
 using VideoCall.Core.Services;
 using VideoCall.Core.Models;
+using PushNotificationType = Foundation.Core.BusinessLayer.Utilities.PushNotificationType;
 
 namespace DRALADEX.Droid.Services.PushNotification
 {

@@ -63,7 +63,7 @@ namespace DRALADEX.Droid.Services.PushNotification
 
                 // The response flag tells the shared service whether the user opened the
                 // notification or the message just arrived.
-                _pushNotificationService.NotifyReceivedPushNotification(new PushNotificationData(pushNotificationType, pushPayload, isPushNotificationResponse));
+                _pushNotificationService.NotifyReceivedPushNotification(new PushNotificationData((VideoCall.Core.Models.PushNotificationType)pushNotificationType, pushPayload, isPushNotificationResponse));
             }
             catch (Exception ex)
             {

@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using AndroidHost;
+using Firebase.Messaging;
+using Xunit;
+using NotificationManager = Android.App.NotificationManager;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// One telecare-paired start that the push jobs share: Android hands each message to the service the app declares
+    /// for MESSAGING_EVENT, as the host's push command does.
+    /// </summary>
+    public sealed class PushedPhone : IDisposable
+    {
+        public PushedPhone()
+        {
+            Phone = Walk.PairedHome();
+            // Pushes act only for a telecare pairing, which the telecare link stores.
+            Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
+                .Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB.IFoundationConfigurationManager>()
+                .PairingType = Component.Contracts.Models.PairingType.Telecare;
+        }
+
+        public Phone Phone { get; }
+
+        public void Push(string type, string payload) =>
+            FirebaseMessagingService.Deliver(Android.App.Application.Context, new Dictionary<string, string> { { "type", type }, { "payload", payload } });
+
+        public void Dispose() => Phone.Stop();
+    }
+
+    public class PushTests : IClassFixture<PushedPhone>
+    {
+        private const int TextNotificationId = 1;
+        private readonly PushedPhone _pushed;
+
+        public PushTests(PushedPhone pushed)
+        {
+            _pushed = pushed;
+        }
+
+        /// <summary>
+        /// Job 35: a message of a type the app does not know is dropped; a chat message reaches the chat processor,
+        /// whose notification shows the message's text.
+        /// </summary>
+        [Fact]
+        public void AMessageOfUnknownTypeIsIgnoredAndAChatMessageShowsItsNotification()
+        {
+            NotificationManager.FromContext(Android.App.Application.Context).CancelAll();
+
+            _pushed.Push("Weather", "{\"Message\":\"sunny\"}");
+            _pushed.Push("Chat", "{\"Message\":\"Hello from the practice\"}");
+
+            Walk.Until(() => NotificationManager.Posted.ContainsKey(TextNotificationId));
+            Assert.Equal("Hello from the practice", NotificationManager.Posted[TextNotificationId].Text);
+            Assert.Single(NotificationManager.Posted);
+        }
+
+        /// <summary>
+        /// Job 31: tapping the chat notification opens the chat with the professional.
+        /// </summary>
+        [Fact]
+        public void TappingAChatNotificationOpensTheChat()
+        {
+            _pushed.Push("Chat", "{\"Message\":\"Please call us\"}");
+            Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Text == "Please call us");
+
+            NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
+
+            Walk.Until(_pushed.Phone, "AudiologistPage_Title");
+        }
+
+        /// <summary>
+        /// Job 32: a lessons message shows its notification; tapping it opens the hearing lessons.
+        /// </summary>
+        [Fact]
+        public void TappingALessonsNotificationOpensTheHearingLessons()
+        {
+            _pushed.Push("EducationAndTraining", "{\"Message\":\"A new lesson\"}");
+            Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Text == "A new lesson");
+
+            NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
+
+            Walk.Until(_pushed.Phone, "HearingLessons");
+        }
+    }
+}
