@@ -85,5 +85,30 @@ namespace Start.Tests
 
             Walk.Until(_pushed.Phone, "HearingLessons");
         }
+
+        /// <summary>
+        /// Job 34: a VoIP message rings (the call notification with accept and decline, and the incoming-call screen);
+        /// declining closes it.
+        /// </summary>
+        [Fact]
+        public void AVoipCallRingsAndDecliningClosesIt()
+        {
+            const string call = "{\"requestId\":\"r1\",\"sessionId\":\"s1\",\"origin\":1,\"callType\":1}";
+            _pushed.Push("Voip", call);
+            Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Actions.Count == 2);
+            var ringing = NotificationManager.Posted[TextNotificationId];
+            Assert.Equal(new[] { "TitleAccept", "TitleDecline" }, ringing.Actions.Select(a => a.Title));
+
+            ringing.Actions[1].Intent.Send();
+            Assert.False(NotificationManager.Posted.ContainsKey(TextNotificationId));
+
+            _pushed.Push("Voip", call);
+            Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Actions.Count == 2);
+            NotificationManager.Posted[TextNotificationId].FullScreenIntent.Send();
+            Walk.Until(() => Android.App.ActivityStack.Current is DRALADEX.Droid.IncomingCallActivity);
+            var screen = (DRALADEX.Droid.IncomingCallActivity)Android.App.ActivityStack.Current;
+            screen.FindViewById<Android.Widget.ImageView>(DRALADEX.Droid.Resource.Id.imageView_decline).PerformClick();
+            Walk.Until(() => Android.App.ActivityStack.Current is not DRALADEX.Droid.IncomingCallActivity);
+        }
     }
 }

@@ -161,6 +161,8 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFactory>();
             containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.NotificationFactory>();
             containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.VoipNotifier>();
+            // The call component tells a denied camera or microphone permission through the app's alert.
+            containerBuilder.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.IPermissionCallBack, DRALADEX.Core.Services.Managers.PermissionCallBack>();
             containerBuilder.RegisterInstance<Func<Foundation.Core.BusinessLayer.Utilities.PushNotificationType, DRALADEX.Droid.Services.PushNotification.TextNotifier>>(
                 type => new DRALADEX.Droid.Services.PushNotification.TextNotifier(type));
         }
@@ -233,6 +235,10 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
+            // The incoming-call screen takes the VoIP call service and the IceLink call component of the video call's other
+            // generation (053).
+            new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
+                locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)

@@ -6,7 +6,7 @@ using VideoCall.Services;
 
 namespace VideoCall.Droid.Services
 {
-    public class RingtoneService : IRingtoneService
+    public class RingtoneService : IRingtoneService, VideoCall.Core.Services.IRingtoneService
     {
         #region Fields
         

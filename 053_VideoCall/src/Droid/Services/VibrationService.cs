@@ -5,7 +5,7 @@ using Xamarin.Forms;
 
 namespace VideoCall.Droid.Services
 {
-    public class VibrationService : IVibrationService
+    public class VibrationService : IVibrationService, VideoCall.Core.Services.IVibrationService
     {
         #region Fields 
 
