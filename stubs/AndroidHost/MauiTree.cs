@@ -71,6 +71,17 @@ namespace AndroidHost
             return false;
         }
 
+        /// <summary>
+        /// The element is a field (search bar, entry, editor, slider) the name fits.
+        /// </summary>
+        public static bool Named(VisualElement element, Func<string, bool> named) => element switch
+        {
+            SearchBar search => named(search.Placeholder) || named(search.AutomationId),
+            InputView input => named(input.AutomationId) || named(input.Placeholder),
+            Slider slider => named(slider.AutomationId) || named("slider"),
+            _ => false,
+        };
+
         public static bool Type(object element, Func<string, bool> named, string value)
         {
             switch (element)
@@ -101,7 +112,8 @@ namespace AndroidHost
             var line = Line(root);
             if (line != null)
             {
-                yield return (root, line);
+                // a control that is off (its own or a parent's IsEnabled false) takes no finger
+                yield return (root, Screen.Disabled(root) && !(root is Label label && TapGestureOf(label) == null) ? line + Screen.DisabledMark : line);
             }
 
             if (root is ItemsView or ListView)
@@ -141,7 +153,7 @@ namespace AndroidHost
                     var text = label.FormattedText?.ToString() ?? label.Text;
                     return string.IsNullOrWhiteSpace(text) ? null : text.Trim();
                 case Button button:
-                    return $"[{button.Text ?? button.AutomationId}]" + (button.IsEnabled ? string.Empty : " (disabled)");
+                    return $"[{button.Text ?? button.AutomationId}]";
                 case ImageButton imageButton:
                     return $"[{imageButton.AutomationId ?? imageButton.Source?.ToString() ?? "image button"}]";
                 case Entry entry:

@@ -93,11 +93,13 @@ namespace AndroidHost
         public string Tap(string target)
         {
             var page = CurrentPage;
-            foreach (var (element, line) in Controls(page))
+            // As a finger finds the control that reads what it looks for: an exact text or automation id before a prefix.
+            var controls = Controls(page).ToList();
+            foreach (var (element, line) in controls.Where(c => Exact(c.Element, c.Line, target)).Concat(controls.Where(c => Matches(c.Line, target))))
             {
-                if (!Matches(line, target))
+                if (line.EndsWith(DisabledMark, StringComparison.Ordinal))
                 {
-                    continue;
+                    return $"(disabled: {target})";
                 }
 
                 switch (element)
@@ -149,34 +151,50 @@ namespace AndroidHost
 
         public string Type(string field, string value)
         {
-            foreach (var (element, _) in Controls(CurrentPage))
+            var controls = Controls(CurrentPage).ToList();
+            var result = Type(controls, field, value, exact: true) ?? Type(controls, field, value, exact: false) ?? $"(no field: {field})";
+            return result.Length == 0 ? null : result;
+        }
+
+        /// <summary>
+        /// Types into the first field named so (exactly, or by a prefix); "" when typed, null when no field is named so.
+        /// </summary>
+        private static string Type(List<(object Element, string Line)> controls, string field, string value, bool exact)
+        {
+            foreach (var (element, line) in controls)
             {
+                if (line.EndsWith(DisabledMark, StringComparison.Ordinal)
+                    && (element is VisualElement visual && Named(visual, field, exact) || element is Microsoft.Maui.Controls.VisualElement mauiField && MauiTree.Named(mauiField, n => Names(n, field, exact))))
+                {
+                    return $"(disabled: {field})";
+                }
+
                 switch (element)
                 {
-                    case InputView input when Named(input, field):
+                    case InputView input when Named(input, field, exact):
                         input.SetValue(InputView.TextProperty, value);
                         if (input is Entry entry)
                         {
                             entry.SendCompleted();
                         }
 
-                        return null;
-                    case Slider slider when Named(slider, field) && double.TryParse(value, out var number):
+                        return string.Empty;
+                    case Slider slider when Named(slider, field, exact) && double.TryParse(value, out var number):
                         // A finger drags the thumb: the slider hears the drag start, the value, and its end.
                         ((ISliderController)slider).SendDragStarted();
                         slider.Value = number;
                         ((ISliderController)slider).SendDragCompleted();
-                        return null;
-                    case SearchBar search when Named(search, field):
+                        return string.Empty;
+                    case SearchBar search when Named(search, field, exact):
                         search.Text = value;
                         search.OnSearchButtonPressed();
-                        return null;
-                    case object maui when MauiTree.Type(maui, name => Matches(name, field), value):
-                        return null;
+                        return string.Empty;
+                    case object maui when MauiTree.Type(maui, name => Names(name, field, exact), value):
+                        return string.Empty;
                 }
             }
 
-            return $"(no field: {field})";
+            return null;
         }
 
         /// <summary>
@@ -227,7 +245,8 @@ namespace AndroidHost
             var line = Line(root);
             if (line != null)
             {
-                yield return (root, line);
+                // a control that is off (its own or a parent's IsEnabled false) takes no finger
+                yield return (root, Disabled(root) && !(root is Label label && TapGestureOf(label) == null) ? line + DisabledMark : line);
             }
 
             switch (root)
@@ -287,7 +306,7 @@ namespace AndroidHost
 
                     return text.Trim();
                 case Button button:
-                    return $"[{button.Text}]" + (button.IsEnabled ? string.Empty : " (disabled)");
+                    return $"[{button.Text}]";
                 case ImageButton imageButton:
                     return $"[{imageButton.AutomationId ?? imageButton.Source?.ToString() ?? "image button"}]";
                 case Entry entry:
@@ -312,14 +331,59 @@ namespace AndroidHost
         private static string FieldName(InputView input) =>
             input.AutomationId ?? (input as Entry)?.Placeholder ?? (input as Editor)?.Placeholder ?? "text";
 
-        private static bool Named(VisualElement element, string field) =>
-            Matches(element.AutomationId, field) || Matches((element as Entry)?.Placeholder, field)
-            || Matches((element as Editor)?.Placeholder, field) || Matches((element as SearchBar)?.Placeholder, field)
-            || (element is Slider && Matches("slider", field));
+        private static bool Named(VisualElement element, string field, bool exact) =>
+            Names(element.AutomationId, field, exact) || Names((element as Entry)?.Placeholder, field, exact)
+            || Names((element as Editor)?.Placeholder, field, exact) || Names((element as SearchBar)?.Placeholder, field, exact)
+            || (element is Slider && Names("slider", field, exact));
+
+        private static bool Names(string name, string field, bool exact) =>
+            exact ? name != null && name.Equals(field, StringComparison.OrdinalIgnoreCase) : Matches(name, field);
 
         private static bool Matches(string text, string target) =>
             text != null && text.Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase)
             || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase);
+
+        internal const string DisabledMark = " (disabled)";
+
+        /// <summary>
+        /// The line reads the target as a whole (its text, or a field's or switch's name), or the control's automation id is it.
+        /// </summary>
+        private static bool Exact(object element, string line, string target)
+        {
+            var text = line.EndsWith(DisabledMark, StringComparison.Ordinal) ? line.Substring(0, line.Length - DisabledMark.Length) : line;
+            if (text.StartsWith("- ", StringComparison.Ordinal))
+            {
+                return text.Substring(2).Trim().Equals(target, StringComparison.OrdinalIgnoreCase);
+            }
+
+            var name = text.Length > 0 && (text[0] == '<' || text[0] == '(') && text.Contains(": ") ? text.Substring(1, text.IndexOf(": ", StringComparison.Ordinal) - 1) : text.Trim('[', ']', '<', '>', '(', ')', ' ');
+            var automationId = (element as Element)?.AutomationId ?? (element as Microsoft.Maui.Controls.Element)?.AutomationId;
+            return name.Equals(target, StringComparison.OrdinalIgnoreCase) || target.Equals(automationId, StringComparison.OrdinalIgnoreCase);
+        }
+
+        /// <summary>
+        /// The element or one of its parents is switched off (IsEnabled false), as Android greys out a disabled view's children.
+        /// </summary>
+        internal static bool Disabled(object element)
+        {
+            for (var current = element as Element; current != null; current = current.Parent)
+            {
+                if (current is VisualElement { IsEnabled: false })
+                {
+                    return true;
+                }
+            }
+
+            for (var current = element as Microsoft.Maui.Controls.Element; current != null; current = current.Parent)
+            {
+                if (current is Microsoft.Maui.Controls.VisualElement { IsEnabled: false })
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
 
         private static IEnumerable<object> Items(IEnumerable source) => source?.Cast<object>() ?? Enumerable.Empty<object>();
 
