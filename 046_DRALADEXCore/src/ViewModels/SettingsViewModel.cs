@@ -268,7 +268,7 @@ namespace DRALADEX.Core.ViewModels
 
         private void NavigateToHelpPage()
         {
-            var helpVm = BasicLocator.CurrentBasic.CreateInstance<HelpViewModel>();
+            var helpVm = BasicLocator.CurrentBasic.CreateInstance<Help.HelpViewModel>();
             _navigationServiceManager.NavigateTo(helpVm); 
         }
 

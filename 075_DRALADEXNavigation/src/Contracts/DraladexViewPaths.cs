@@ -29,9 +29,17 @@ namespace DRALADEX.Navigation.Contracts
 
         public const string DiscoveredDevicesPage = "/Draladex/DiscoveredDevicesPage";
 
+        public const string EnvironmentSwitchDebugPage = "/Draladex/EnvironmentSwitchDebugPage";
+
+        public const string FirmwareUpdateNotificationDebugPage = "/Draladex/FirmwareUpdateNotificationDebugPage";
+
         public const string FirmwareUpdateNotificationScreen = "/Draladex/FirmwareUpdateNotificationScreen";
 
+        public const string ForegroundServiceControlPage = "/Draladex/ForegroundServiceControlPage";
+
         public const string HICategorySelectionPage = "/Draladex/HICategorySelectionPage";
+
+        public const string LoadedAssembliesPage = "/Draladex/LoadedAssembliesPage";
 
         public const string ManualBrandSelectionPage = "/Draladex/ManualBrandSelectionPage";
 
@@ -52,5 +60,9 @@ namespace DRALADEX.Navigation.Contracts
         public const string SetupSelectionPage = "/Draladex/SetupSelectionPage";
 
         public const string TelecareCodeSetupPage = "/Draladex/TelecareCodeSetupPage";
+
+        public const string UserRatingRequestDebugPage = "/Draladex/UserRatingRequestDebugPage";
+
+        public const string WellbeingDataDebugView = "/Draladex/WellbeingDataDebugView";
     }
 }

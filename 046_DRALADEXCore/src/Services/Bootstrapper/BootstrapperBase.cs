@@ -496,6 +496,15 @@ namespace DRALADEX.Core.Services.Bootstrapper
             {
                 NavigateTo<NewFeaturePopupViewModel>(locator);
             }));
+
+            // The debug pages that stand as MAUI pages with their own version's view models open by their paths.
+            var pathNavigation = locator.Resolve<Component.Contracts.INavigationService>();
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Environment Switch", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.EnvironmentSwitchDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Firmware Update Notification", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.FirmwareUpdateNotificationDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("User Rating Request", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.UserRatingRequestDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Foreground Service Control", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.ForegroundServiceControlPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Wellbeing Data", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.WellbeingDataDebugView)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Loaded Assemblies", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.LoadedAssembliesPage)));
         }
 
         /// <summary>
@@ -741,6 +750,21 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
+            // The debug list (038's page and view model) and the debug pages its items open by path.
+            container.RegisterDelegate(typeof(FoundationUI.Core.Views.DebugView.DebugPage),
+                r => new FoundationUI.Core.Views.DebugView.DebugPage { BindingContext = r.Resolve(typeof(FoundationUI.Core.Views.DebugView.DebugViewModel)) });
+            containerBuilder.Register<Views.Utilities.EnvironmentSwitchDebugPage>();
+            containerBuilder.Register<ViewModels.Utilities.EnvironmentSwitchDebugViewModel>();
+            containerBuilder.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>();
+            containerBuilder.Register<DRALADEX.Core.FirmwareUpdateNotification.ViewModels.FirmwareUpdateNotificationDebugViewModel>();
+            containerBuilder.Register<Views.RateTheApp.UserRatingRequestDebugPage>();
+            containerBuilder.Register<ViewModels.RateTheApp.UserRatingRequestDebugViewModel>();
+            containerBuilder.Register<Views.Utilities.ForegroundServiceControlPage>();
+            containerBuilder.Register<ViewModels.Utilities.ForegroundServiceControlViewModel>();
+            containerBuilder.Register<Views.NormeVan.WellbeingDataDebugView>();
+            containerBuilder.Register<WellbeingDataDebugViewModel>();
+            containerBuilder.Register<Views.MetaInformation.LoadedAssembliesPage>();
+            containerBuilder.Register<ViewModels.MetaInformation.LoadedAssembliesViewModel>();
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -981,6 +1005,13 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
             viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
             viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
+            viewRepository.Register<FoundationUI.Core.Views.DebugView.DebugPage>(DraladexViewPaths.DebugPage);
+            viewRepository.Register<Views.Utilities.EnvironmentSwitchDebugPage>(DraladexViewPaths.EnvironmentSwitchDebugPage);
+            viewRepository.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>(DraladexViewPaths.FirmwareUpdateNotificationDebugPage);
+            viewRepository.Register<Views.RateTheApp.UserRatingRequestDebugPage>(DraladexViewPaths.UserRatingRequestDebugPage);
+            viewRepository.Register<Views.Utilities.ForegroundServiceControlPage>(DraladexViewPaths.ForegroundServiceControlPage);
+            viewRepository.Register<Views.NormeVan.WellbeingDataDebugView>(DraladexViewPaths.WellbeingDataDebugView);
+            viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
         }
 
         /// <summary>
@@ -1040,7 +1071,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
-                    NavigationMapping<Type, Type>.FromTypes(typeof(HelpViewModel), typeof(HelpPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ViewModels.Help.HelpViewModel), typeof(HelpPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(LegalNoticePageViewModel), typeof(LegalNoticePage)),
@@ -1144,7 +1175,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<HearingAidSettingsPageViewModel>();
             containerBuilder.Register<AppSettingsPageViewModel>();
             containerBuilder.Register<LanguageSelectionPageViewModel>();
-            containerBuilder.Register<HelpViewModel>();
+            containerBuilder.Register<ViewModels.Help.HelpViewModel>();
             containerBuilder.Register<VersionsPageViewModel>();
             containerBuilder.Register<LowBatteryIntervalViewModel>();
             containerBuilder.Register<PowerOnDelayViewModel>();

@@ -59,7 +59,7 @@ using PairingType = Component.Contracts.Models.PairingType;
 using EnumBrand = Component.Branding.Abstractions.Enums.EnumBrand;
 using HomeViewModel = DRALADEX.Core.ViewModels.HomeViewModel;
 using SettingsViewModel = DRALADEX.Core.ViewModels.SettingsViewModel;
-using HelpViewModel = DRALADEX.Core.ViewModels.HelpViewModel;
+using HelpViewModel = DRALADEX.Core.ViewModels.Help.HelpViewModel;
 using LockPage = DRALADEX.Core.Views.LockPage;
 
 namespace DRALADEX.Core.Services.Managers;

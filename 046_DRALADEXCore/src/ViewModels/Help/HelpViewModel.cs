@@ -35,6 +35,14 @@ public partial class HelpViewModel : BaseViewModel
         await base.OnNavigatedTo(parameters);
     }
 
+    /// <summary>
+    /// The drawer and the view-model navigation show the page through NavigatedTo; the list is filled then too.
+    /// </summary>
+    public override void NavigatedTo(Foundation.Core.Ui.Navigation.BaseNavigationArgs arg)
+    {
+        Foundation.Core.Ui.MVVM.TaskExtension.FireAndForgetSafeAsync(InitializeHelpDataList());
+    }
+
     private async Task InitializeHelpDataList()
     {
         var helpList = new List<SettingsListModel>();
