@@ -4,7 +4,10 @@ using WSA.Foundation.Shared.Abstractions.Models;
 
 namespace WSA.Foundation.Bluetooth.Abstractions
 {
-    public interface ITinnitusExtension : ISliderSettingExtension
+    /// <summary>
+    /// The tinnitus noiser's volume; whether a side offers it at all is its support.
+    /// </summary>
+    public interface ITinnitusExtension : ISliderSettingExtension, ISupportExtension
     {
         Task<bool> IsDecoupledAsync(Side side, CancellationToken cancellationToken = default);
     }

@@ -113,8 +113,8 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
         for (var i = 0; i < numberOfPrograms; ++i)
         {
             var programId = (ProgramId)i;
-            // Each program starts from the default left/right volumes and default sliders. Only
-            // ID, name label and selectability come from the device.
+            // Each program starts from the default left/right volumes and default sliders; ID, name
+            // label, selectability and the controls it offers come from the device.
             var program = new Component.RemoteControl.Models.Program(Constants.DefaultLeftVolume, Constants.DefaultRightVolume);
             program.SetDefaultSliderValues();
             await SetRtProgramForBle(program, bleHearingSystem, programId, cancellationToken);
@@ -168,6 +168,25 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
 
         program.ProgramNameLabel = programNameLabelNumber;
         program.IsSelectable = await bleHearingSystem.Program().IsSelectableAsync(bleHearingSystem.MasterSide, programId, cancellationToken);
+
+        // The controls the hearing system offers: its volume and sound balance, the tinnitus noiser where one of
+        // the aids has it, and the CROS volume on a side fitted as CROS or BiCROS.
+        program.VcAvailable = bleHearingSystem.Volume() != null;
+        program.ScAvailable = bleHearingSystem.SoundBalance() != null;
+        program.TinitusMaskerVcAvailable = false;
+        foreach (var side in bleHearingSystem.Sides)
+        {
+            program.TinitusMaskerVcAvailable |= bleHearingSystem.Tinnitus() != null && await bleHearingSystem.Tinnitus().IsSupportedAsync(side, cancellationToken);
+        }
+
+        var crosVolume = bleHearingSystem.CrosVolume();
+        if (crosVolume != null)
+        {
+            program.CrosVcAvailableLeft = bleHearingSystem.HasSide(Side.Left)
+                && (await crosVolume.IsCrosAsync(Side.Left, cancellationToken) || await crosVolume.IsBiCrosAsync(Side.Left, cancellationToken));
+            program.CrosVcAvailableRight = bleHearingSystem.HasSide(Side.Right)
+                && (await crosVolume.IsCrosAsync(Side.Right, cancellationToken) || await crosVolume.IsBiCrosAsync(Side.Right, cancellationToken));
+        }
     }
 
     private async Task SetRtProgramForArc(Side side, Component.RemoteControl.Models.Program program, AcousticHearingSystem arcHearingSystem, ProgramId programId, CancellationToken cancellationToken)
