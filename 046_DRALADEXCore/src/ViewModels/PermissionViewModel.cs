@@ -17,8 +17,8 @@ namespace DRALADEX.Core.ViewModels
     public class PermissionViewModel : BaseViewModel
     {
         private readonly ICommandFactoryService _commandFactoryService;
-        private readonly Action<bool> _exitAction;
-        private readonly PermissionType _permissionType;
+        private Action<bool> _exitAction;
+        private PermissionType _permissionType;
         private readonly InMemoryDataStore _inMemoryDataStore;
 
         private readonly IDictionary<PermissionType, PermissionDetails> _permissionDetails;
@@ -44,6 +44,34 @@ namespace DRALADEX.Core.ViewModels
             // Fails at construction for any type without an entry, so the icon and text getters
             // below cannot miss a key.
             CheckIsPermissionTypeValid();
+        }
+
+        /// <summary>
+        /// The permission page shown by its view path: the permission type and the exit action come with the
+        /// navigation parameters ("PermissionType", "ExitAction").
+        /// </summary>
+        public PermissionViewModel(ICommandFactoryService commandFactoryService, InMemoryDataStore inMemoryDataStore)
+        {
+            _commandFactoryService = commandFactoryService;
+            _inMemoryDataStore = inMemoryDataStore;
+
+            InitializeCommands();
+            _permissionDetails = InitializeList();
+        }
+
+        public override Task OnNavigatedTo(Component.Contracts.Models.INavigationParameters parameters)
+        {
+            if (parameters is not null && parameters.TryGetValue("PermissionType", out PermissionType permissionType)
+                && parameters.TryGetValue("ExitAction", out TaskCompletionSource<bool> exitAction))
+            {
+                _permissionType = permissionType;
+                _exitAction = exitAction.SetResult;
+                CheckIsPermissionTypeValid();
+                NotifyPropertyChange(nameof(PermissionIcon));
+                NotifyPropertyChange(nameof(PermissionText));
+            }
+
+            return base.OnNavigatedTo(parameters);
         }
 
         private void InitializeCommands()
@@ -78,12 +106,12 @@ namespace DRALADEX.Core.ViewModels
 
         private string GetPermissionText()
         {
-            return _permissionDetails[_permissionType].PermissionText;
+            return _permissionDetails.TryGetValue(_permissionType, out var details) ? details.PermissionText : null;
         }
 
         private string GetPermissionIcon()
         {
-            return _permissionDetails[_permissionType].PermissionIcon;
+            return _permissionDetails.TryGetValue(_permissionType, out var details) ? details.PermissionIcon : null;
         }
 
         private void OnCancelCommand()

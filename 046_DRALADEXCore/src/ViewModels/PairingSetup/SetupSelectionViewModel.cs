@@ -241,7 +241,7 @@ public class SetupSelectionViewModel : BaseViewModel, IPermissionIntentCallBackH
     private async Task RequestCameraPermissionAsync()
     {
         var permission = await _permissionUtility.RequestPermission(
-            PermissionType.Camera,
+            PermissionType.QrCodeCameraPermission,
             _isAndroidSettingsCalledForCameraPermission,
             new TaskCompletionSource<bool>());
         await CameraPermissionRequestResult(permission);

@@ -100,7 +100,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             try
             {
                 //Setting the requestFromSettings flag to false since this request is initiated from the app.
-                var permission = await _permissionViewModelUtility.RequestPermission(PermissionType.Location, false, new TaskCompletionSource<bool>());
+                var permission = await _permissionViewModelUtility.RequestPermission(PermissionType.LocationPermission, false, new TaskCompletionSource<bool>());
 
                 if (permission.Status == PermissionStatus.Denied)
                 {
