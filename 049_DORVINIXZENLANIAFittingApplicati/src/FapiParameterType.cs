@@ -38,5 +38,13 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
 		/// In general, these are inputs which have to be fixed in decoders defining them.
 		/// </summary>
 		SecurityInput,
+
+		/// <summary>
+		/// The entity kinds by which 041's migration service (written against another version) names its inputs: a vector
+		/// and a program dependent vector.
+		/// </summary>
+		VECTOR,
+
+		PROGRAM_DEPENDENT_VECTOR,
 	}
 }

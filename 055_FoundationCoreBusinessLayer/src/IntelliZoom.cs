@@ -28,6 +28,19 @@ namespace Foundation.Core.BusinessLayer
         Local3s = Plus02,
         Local4s = Plus08,
         Local56s = Plus14,
-        Local8s = Plus20
+        Local8s = Plus20,
+
+        // the off state and steps 1 to 10 as the advanced control command names them
+        IntelliZoomOff = Off,
+        IntelliZoomForwardLow = Min34,
+        IntelliZoomForwardMedium = Min28,
+        IntelliZoomForwardHigh = Min22,
+        IntelliZoomBackwardLow = Min16,
+        IntelliZoomBackwardMedium = Min10,
+        IntelliZoomBackwardHigh = Min04,
+        IntelliZoomLeftLow = Plus02,
+        IntelliZoomLeftMedium = Plus08,
+        IntelliZoomLeftHigh = Plus14,
+        IntelliZoomRightLow = Plus20
     }
 }

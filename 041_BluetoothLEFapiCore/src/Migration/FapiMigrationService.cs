@@ -463,7 +463,7 @@ namespace BluetoothLE.Fapi.Core.Migration
 
         private static FapiServiceConfiguration ConvertToFapiServiceConfiguration(IEnumerable<FapiServiceDto> services)
         {
-            return new FapiServiceConfiguration(services.Select(service => new FapiServiceData(service.ServiceId, service.Version)).ToList());
+            return new FapiServiceConfiguration(services.Select(service => new FapiServiceData((uint)service.ServiceId, service.Version)).ToList(), null);
         }
 
         private static FapiInputConfiguration ConvertToFapiInputConfiguration(IEnumerable<FapiMigrationDto> inputs)
@@ -478,13 +478,13 @@ namespace BluetoothLE.Fapi.Core.Migration
         {
             return input.Input.IsProgramDependent
                        ? new ProgramDependentFapiParameterID(
-                       input.Service.ServiceId,
-                       input.Input.Id,
+                       (uint)input.Service.ServiceId,
+                       (uint)input.Input.Id,
                        input.Input.EntityType == FapiEntityType.Vector ? FapiParameterType.VECTOR : FapiParameterType.PROGRAM_DEPENDENT_VECTOR,
                        (int)input.Program)
                        :            new FapiParameterID(
-                       input.Service.ServiceId,
-                       input.Input.Id,
+                       (uint)input.Service.ServiceId,
+                       (uint)input.Input.Id,
                        input.Input.EntityType == FapiEntityType.Vector ? FapiParameterType.VECTOR : FapiParameterType.PROGRAM_DEPENDENT_VECTOR);
         }
 
@@ -657,7 +657,7 @@ namespace BluetoothLE.Fapi.Core.Migration
         {
             var taskCompletionSource = new TaskCompletionSource<Version>();
 
-            var fapiRuleSetHiCommand = new GetFapiRulesetHiCommand(null, GetSide(hearingAid));
+            var fapiRuleSetHiCommand = new GetFapiRulesetHiCommand(GetSide(hearingAid));
             var hiCommandArgs = new HiCommandArgsBuilder().AddHiCommand(fapiRuleSetHiCommand)
                                                           .WithForcedChannel(HiCommandChannels.CommChannelHa)
                                                           .WithCommandIssueCallback(args => Task.FromResult(new HiCommandIssueResolveArgs { DiscardCommand = true }))

@@ -17,6 +17,8 @@ using Component.Permission.Droid.Bluetooth;
 using BluetoothLE.Fapi.Core.HiCommands;
 using BluetoothLE.Fapi.Core.HiCommands.CommandFactory;
 using BluetoothLE.Fapi.Core.ParStore;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Component.Core.Forms.Services;
 using Component.Contracts;
@@ -265,6 +267,55 @@ namespace DRALADEX.Droid.ApplicationLayer
             // container is complete (BootstrapperBase.LocatorInitialized).
             serviceCollection.RegisterSingleton<IHiCommandFactory<FapiHiCommandBase>, FapiHiCommandFactory>();
             serviceCollection.RegisterSingleton<IParStoreAccess, BluetoothLE.Fapi.Droid.ParStore.ParStoreAccess>();
+
+            // What 041's BluetoothLeFapiCoreBootstrapper and 042's BluetoothLeFapiDroidBootstrapper register (both left out: they
+            // also register FapiDeviceAccess and the image decoder CommHiAnalyzer): the FAPI session, request and authentication.
+            serviceCollection.RegisterSingleton<FapiHiCommandExecution>();
+            serviceCollection.RegisterSingleton<FapiHiCommandFactoryRegistration>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Session.IFapiSessionManager, BluetoothLE.Fapi.Core.Fapi.Session.FapiSessionManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Pairing.IFapiDiscoveryManager, BluetoothLE.Fapi.Core.Fapi.Pairing.FapiDiscoveryManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Request.IFapiRequestManager, BluetoothLE.Fapi.Core.Fapi.Request.FapiRequestManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Command.IFapiCommandFactory, BluetoothLE.Fapi.Core.Fapi.Command.FapiCommandFactory>();
+            serviceCollection.Register<BluetoothLE.Fapi.Core.Migration.IFapiMigrationService, BluetoothLE.Fapi.Core.Migration.FapiMigrationService>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiAuthenticationService, BluetoothLE.Fapi.Core.Security.FapiAuthenticationService>();
+            serviceCollection.RegisterSingleton<IEcdsaCalculation, EcdsaCalculation>();
+            serviceCollection.RegisterSingleton<IDiffieHellmanCalculation, DiffieHellmanCalculation>();
+            serviceCollection.RegisterSingleton<ICommHiAnalyzerProviderManager, CommHiAnalyzerProviderManager>();
+            serviceCollection.RegisterSingleton<IHmacCalculation, HmacCalculation>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider, BluetoothLE.Fapi.Core.Security.FapiSecuResourceProviderEmpty>();
+            // 024's FAPI protocol (FapiProtocol.Droid.FapiProtocol.Init, in no folder, calls this) under 006's FAPI communication
+            // factory (BleWrapperBase, left out); the accessory resources come from the security resources above.
+            FapiProtocol.Core.FapiProtocolBase.RegisterCoreClasses(serviceCollection);
+            serviceCollection.RegisterSingleton<FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider, FapiAccessoryProvider>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Internals.Contracts.IFapiCommunicationFactory, global::BleWrapper.Core.Internals.Manager.FapiServiceManager.FapiCommunicationFactory>();
+            // 007's Android adapter and bonding services for 006's BleWrapperFactory.
+            new global::BleWrapper.Droid.Bootstrapper.BleWrapperAndroidBootstrapper().RegisterClasses(Foundation.Core.BusinessLayer.ServiceLocator.Locator.Current);
+            locator.RegisterOnLocatorIsInitialized(FapiLocatorInitialized);
+        }
+
+        /// <summary>
+        /// As 041's bootstrapper does once the locator is complete: the FAPI channel first, then the commands sent through it.
+        /// </summary>
+        private void FapiLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<FapiHiCommandExecution>());
+            locator.Resolve<FapiHiCommandFactoryRegistration>().RegisterFapiCommands();
+            locator.UnregisterFromLocatorIsInitialized(FapiLocatorInitialized);
+        }
+
+        /// <summary>024's accessory resources: the certificate and key providers of the app's FAPI security resources.</summary>
+        private class FapiAccessoryProvider : FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider
+        {
+            private readonly BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider _fapiSecuResourceProvider;
+
+            public FapiAccessoryProvider(BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider fapiSecuResourceProvider)
+            {
+                _fapiSecuResourceProvider = fapiSecuResourceProvider;
+            }
+
+            public ICertificateProvider ResolveCertificateProvider() => _fapiSecuResourceProvider.ResolveCertificateProvider();
+
+            public ICommHiAnalyzerProvider ResolveCommHiAnalyzerProvider() => _fapiSecuResourceProvider.ResolveKeyProvider();
         }
 
         public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
