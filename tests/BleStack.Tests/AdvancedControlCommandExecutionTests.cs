@@ -9,6 +9,7 @@ using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
+using Foundation.Core.BusinessLayer.Manager;
 using Xunit;
 
 namespace BleStack.Tests
@@ -24,17 +25,8 @@ namespace BleStack.Tests
         public async Task ProgramHiCommand_IsWrittenAsAdvancedControlCommand()
         {
             var aid = await SimulatedHearingSystem.ConnectAsync(new byte[20]);
-            // Stands in for AdvancedControlHiCommandFactorRegistration (not built yet): the program mapping alone.
             var factory = new AdvancedControlHiCommandFactory();
-            factory.RegisterCommandFactoryMapping(
-                new HiCommandFactoryMappingBuilder<AdvancedControlCommandBase>()
-                    .ForType(typeof(ProgramHiCommand))
-                    .WithResolveFunc(args =>
-                    {
-                        var program = (ProgramHiCommand)args.HiCommand;
-                        return new AdvancedControlCommandBase[] { new ProgramAdvancedControlCommand(program.ProgramId, program.SoundIndicator) };
-                    })
-                    .Build());
+            new AdvancedControlHiCommandFactorRegistration(new FirmwareVolumeManager(), factory).RegisterAdvancedControlCommands();
             var processed = new List<HiCommandProcessedArgs<object>>();
             var args = new HiCommandArgs<object>
             {

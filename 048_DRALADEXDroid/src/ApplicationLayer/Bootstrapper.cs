@@ -259,6 +259,19 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.BluetoothManager.IBleManager, BluetoothLE.Core.BusinessLayer.BluetoothManager.BleManager>();
+            // The advanced control channel, as 008's BluetoothLeBootstrapperBase (left out) registers it: its execution, factory and mappings.
+            serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandExecution>();
+            serviceCollection.RegisterSingleton<IHiCommandFactory<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandBase>, BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactory>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactorRegistration>();
+            locator.RegisterOnLocatorIsInitialized(BluetoothLeLocatorInitialized);
+        }
+
+        private void BluetoothLeLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(
+                locator.Resolve<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandExecution>());
+            locator.Resolve<BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactorRegistration>().RegisterAdvancedControlCommands();
+            locator.UnregisterFromLocatorIsInitialized(BluetoothLeLocatorInitialized);
         }
 
         public override void RegisterBluetoothLeFapiClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
