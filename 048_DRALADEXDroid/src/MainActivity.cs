@@ -45,13 +45,15 @@ namespace DRALADEX.Droid
         }
 
         /// <summary>
-        /// A tapped chat or lessons notification opens this activity again (PushNotification action); its type and payload
-        /// go to the push handler as the user's response.
+        /// A tapped notification opens this activity again: the app's chat or lessons notification (PushNotification
+        /// action) or one Android showed for a push message (its data as extras); its type and payload go to the push
+        /// handler as the user's response.
         /// </summary>
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
-            if (intent?.Action == DRALADEX.Droid.Models.IntentActions.PushNotificationIntentAction)
+            if (intent?.Action == DRALADEX.Droid.Models.IntentActions.PushNotificationIntentAction
+                || intent?.GetStringExtra(DRALADEX.Droid.Models.BundleKeys.PushNotificationType) != null)
             {
                 BasicLocator.CurrentBasic.Resolve<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>().HandleRemotePushResponse(intent);
             }

@@ -110,5 +110,32 @@ namespace Start.Tests
             screen.FindViewById<Android.Widget.ImageView>(DRALADEX.Droid.Resource.Id.imageView_decline).PerformClick();
             Walk.Until(() => Android.App.ActivityStack.Current is not DRALADEX.Droid.IncomingCallActivity);
         }
+
+        /// <summary>
+        /// Job 33: a remote fitting request the user opens from its notification (Android hands its data to MainActivity)
+        /// connects to the hub's relay and asks for confirmation; declining starts no fitting session.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task ARemoteFittingRequestAsksForConfirmationAndDecliningStartsNoSession()
+        {
+            await using var hub = await CloudProgrammerHub.CloudProgrammerHubHost.StartAsync(new CloudProgrammerHub.CloudProgrammerHubSettings { Port = 0 });
+            var request = "{\"relayUrl\":\"" + hub.Address + "\",\"channelToken\":\"channel-token\",\"hubName\":\"cloudprohub\",\"torronixId\":\""
+                + Guid.NewGuid() + "\",\"patientId\":\"" + Guid.NewGuid() + "\"}";
+            var tapped = new Android.Content.Intent(Android.App.Application.Context, typeof(DRALADEX.Droid.MainActivity));
+            tapped.AddFlags(Android.Content.ActivityFlags.SingleTop);
+            tapped.PutExtra("type", "RemoteFitting");
+            tapped.PutExtra("payload", request);
+            Android.App.Application.Context.StartActivity(tapped);
+
+            Android.App.AlertDialog Confirmation() => Android.App.Dialog.Showing.OfType<Android.App.AlertDialog>()
+                .FirstOrDefault(d => d.Buttons.Values.Any(b => b.Text == "TitleDecline"));
+            Walk.Until(() => Confirmation() != null, 15000);
+            Confirmation().Press(Android.App.DialogButtonType.Neutral);
+
+            Walk.Until(() => Confirmation() == null);
+            Assert.False(Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
+                .Resolve<VideoCall.Core.Services.IVideoRemoteFittingComponent>().IsFittingSessionInProcess);
+            Assert.False(hub.Session.FrameAnswer.Task.IsCompleted);
+        }
     }
 }

@@ -241,6 +241,15 @@ namespace DRALADEX.Droid.ApplicationLayer
             // generation (053).
             new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
                 locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+            // Direct remote fitting listens for the remote fitting requests the user opens, for the app's lifetime.
+            serviceCollection.RegisterSingleton<DRALADEX.Core.Services.RemoteFitting.DirectRemoteFittingService>();
+            locator.RegisterOnLocatorIsInitialized(DirectRemoteFittingLocatorInitialized);
+        }
+
+        private void DirectRemoteFittingLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<DRALADEX.Core.Services.RemoteFitting.DirectRemoteFittingService>();
+            locator.UnregisterFromLocatorIsInitialized(DirectRemoteFittingLocatorInitialized);
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
