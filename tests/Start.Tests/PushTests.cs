@@ -69,7 +69,7 @@ namespace Start.Tests
 
             NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
 
-            Walk.Until(_pushed.Phone, "AudiologistPage_Title");
+            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 10000, _pushed.Phone.Screen.Describe);
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace Start.Tests
 
             NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
 
-            Walk.Until(_pushed.Phone, "HearingLessons");
+            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("HearingLessons") == true, 10000, _pushed.Phone.Screen.Describe);
         }
 
         /// <summary>

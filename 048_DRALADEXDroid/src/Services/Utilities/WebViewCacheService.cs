@@ -2,7 +2,7 @@ using System;
 using System.Threading.Tasks;
 using Android.Webkit;
 using Microsoft.Extensions.Logging;
-using OTC.Apps.Component.ADB2CAuthorization.Service;
+using Component.ADB2CAuthorization.Service;
 
 namespace DRALADEX.Droid.Services.Utilities;
 
