@@ -49,7 +49,7 @@ public class SimulatedHearingSystem : IFakeHearingSystem
             [typeof(IVersionExtension)] = new SimulatedFirmwareVersion(database, entity.Id),
             [typeof(IIntelliZoomExtension)] = new SimulatedIntelliZoom(database, entity.Id),
             [typeof(INeleExtension)] = new SimulatedNele(database, entity.Id),
-            [typeof(IMotionExtension)] = new SimulatedMotion()
+            [typeof(IMotionExtension)] = new SimulatedMotion(database, entity.Id)
         };
     }
 

@@ -82,7 +82,7 @@ namespace AndroidHost
                 text.AppendLine(line);
             }
 
-            foreach (var item in page.ToolbarItems)
+            foreach (var item in ToolbarItems(page))
             {
                 text.AppendLine($"[{item.Text}]");
             }
@@ -127,7 +127,7 @@ namespace AndroidHost
                 }
             }
 
-            var toolbar = page?.ToolbarItems.FirstOrDefault(t => Matches(t.Text, target));
+            var toolbar = ToolbarItems(page).FirstOrDefault(t => Matches(t.Text, target));
             if (toolbar != null)
             {
                 ((IMenuItemController)toolbar).Activate();
@@ -217,6 +217,20 @@ namespace AndroidHost
             return false;
         }
 
+        /// <summary>
+        /// The page's toolbar items and those its navigation page shows over it (the drawer puts its items there).
+        /// </summary>
+        private static IEnumerable<ToolbarItem> ToolbarItems(Page page)
+        {
+            if (page == null)
+            {
+                return Enumerable.Empty<ToolbarItem>();
+            }
+
+            var navigation = page.Parent as NavigationPage;
+            return navigation == null ? page.ToolbarItems : page.ToolbarItems.Concat(navigation.ToolbarItems.Except(page.ToolbarItems));
+        }
+
         private static IEnumerable<(object Element, string Line)> Controls(Element root)
         {
             if (root == null || root is VisualElement { IsVisible: false })
@@ -234,6 +248,13 @@ namespace AndroidHost
             {
                 case MauiPageHost host:
                     foreach (var control in MauiTree.Controls(host.HostedPage))
+                    {
+                        yield return control;
+                    }
+
+                    yield break;
+                case MauiPageView view:
+                    foreach (var control in MauiTree.Controls(view.HostedPage))
                     {
                         yield return control;
                     }

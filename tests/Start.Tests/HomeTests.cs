@@ -97,6 +97,33 @@ namespace Start.Tests
                 () => $"the aids' tinnitus volume is {_paired.Aids.Tinnitus().GetAsync(Side.Right).Result.SliderValue}");
         }
 
+        /// <summary>
+        /// The toolbar's expand item opens the control center over the home screen: each aid's connection and battery level.
+        /// </summary>
+        [Fact]
+        public void TheControlCenterShowsTheAidsBatteryAndConnection()
+        {
+            Assert.DoesNotContain("Bluetooth_Connected", Phone.Screen.Describe());
+            // the simulated aids' batteries have run down unevenly
+            var battery = Assert.IsType<Component.HearingAidSimulation.SimulatedBattery>(_paired.Aids.Battery());
+            Assert.True(battery.WriteBatteryLevelAsync(Side.Left, 40).Result);
+            Assert.True(battery.WriteBatteryLevelAsync(Side.Right, 70).Result);
+
+            Phone.Run("tap StatusWindow_Title");
+            try
+            {
+                Walk.Until(Phone, "Bluetooth_Connected");
+                var lines = Phone.Screen.Describe().Split(Environment.NewLine).ToList();
+                Assert.Equal("40%", lines[lines.IndexOf("Left") + 2]);
+                Assert.Equal("70%", lines[lines.IndexOf("Right") + 2]);
+                Assert.Equal("Bluetooth_Connected", lines[lines.IndexOf("Right") + 1]);
+            }
+            finally
+            {
+                Phone.Run("tap StatusWindow_Title");
+            }
+        }
+
         private static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element root)
         {
             foreach (var child in ((Xamarin.Forms.IElementController)root).LogicalChildren.ToList())
