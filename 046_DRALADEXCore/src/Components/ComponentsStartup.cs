@@ -21,8 +21,8 @@ namespace DRALADEX.Core.Components
         public static IServiceProvider ServiceProvider { get; private set; }
 
         /// <summary>
-        /// Maps the components' views and adds their styles to the Xamarin.Forms application's
-        /// resources, once: App runs it when it is created, since the styles and the brand's colours
+        /// Maps the components' views, adds their styles to the Xamarin.Forms application's
+        /// resources and starts the wellbeing data collection, once: App runs it when it is created, since the styles and the brand's colours
         /// go into its resources (<see cref="Initialize"/> runs before it, in the bootstrapper).
         /// </summary>
         public static IServiceProvider ConfigureViews()
@@ -32,6 +32,8 @@ namespace DRALADEX.Core.Components
                 _viewsConfigured = true;
                 Component.Wellbeing.Onboarding.Forms.Startup.Configure(ServiceProvider);
                 Component.Wellbeing.NormeVan.Forms.Startup.Configure(ServiceProvider);
+                // the wellbeing data collection (FIT packet readout) and the hearing-system features it follows
+                Component.DeviceInteraction.Startup.Configure(ServiceProvider);
             }
 
             return ServiceProvider;
