@@ -64,8 +64,8 @@ namespace Start.Tests
         {
             Phone.Run("tap Volume");
             Walk.Until(Phone, "TA-MainVolumeSliderRight");
-            var slider = Descendants(Screen.CurrentPage).OfType<Xamarin.Forms.Slider>().First(s => s.AutomationId == "TA-MainVolumeSliderRight");
-            Walk.Until(() => IsEnabledOnScreen(slider), 5000, () => "the volume slider stays disabled");
+            var slider = Phone.Screen.Describe().Split(Environment.NewLine).First(line => line.StartsWith("<TA-MainVolumeSliderRight:"));
+            Assert.DoesNotContain("(disabled)", slider);
 
             Phone.Run("type TA-MainVolumeSliderRight 11");
             Walk.Until(() => _paired.Aids.Volume().GetAsync(Side.Right).Result == 11, 5000, () => "the right aid's volume did not follow");
@@ -122,31 +122,6 @@ namespace Start.Tests
             {
                 Phone.Run("tap StatusWindow_Title");
             }
-        }
-
-        private static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element root)
-        {
-            foreach (var child in ((Xamarin.Forms.IElementController)root).LogicalChildren.ToList())
-            {
-                yield return child;
-                foreach (var descendant in Descendants(child))
-                {
-                    yield return descendant;
-                }
-            }
-        }
-
-        private static bool IsEnabledOnScreen(Xamarin.Forms.Element element)
-        {
-            for (var current = element; current != null; current = current.Parent)
-            {
-                if (current is Xamarin.Forms.VisualElement { IsEnabled: false })
-                {
-                    return false;
-                }
-            }
-
-            return true;
         }
     }
 
