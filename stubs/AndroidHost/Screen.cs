@@ -129,7 +129,7 @@ namespace AndroidHost
                 }
             }
 
-            var toolbar = ToolbarItems(page).FirstOrDefault(t => Matches(t.Text, target));
+            var toolbar = ToolbarItems(page).FirstOrDefault(t => Matches(t.Text, target) || t.AutomationId == target);
             if (toolbar != null)
             {
                 ((IMenuItemController)toolbar).Activate();

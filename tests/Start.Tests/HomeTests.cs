@@ -109,7 +109,7 @@ namespace Start.Tests
             Assert.True(battery.WriteBatteryLevelAsync(Side.Left, 40).Result);
             Assert.True(battery.WriteBatteryLevelAsync(Side.Right, 70).Result);
 
-            Phone.Run("tap StatusWindow_Title");
+            Phone.Run("tap TA-ExpandToolbarItem");
             try
             {
                 Walk.Until(Phone, "Bluetooth_Connected");
@@ -120,8 +120,10 @@ namespace Start.Tests
             }
             finally
             {
-                Phone.Run("tap StatusWindow_Title");
+                Phone.Run("tap TA-ExpandToolbarItem");
             }
+
+            Walk.Until(() => !Phone.Screen.Describe().Contains("Bluetooth_Connected"), 5000, () => "the control center stays open");
         }
     }
 
