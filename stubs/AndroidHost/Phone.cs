@@ -1,12 +1,18 @@
 // Stands in for Android, the app's host: creates the app's Application, starts its launcher activity through its lifecycle.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Android.App;
 using Android.Content;
+using Android.Gms.Location;
 using Android.Runtime;
+using Component.HearingAidSimulation;
+using Component.HearingAidSimulation.Abstraction;
 using DRALADEX.Droid;
 using DryIoc;
+using Plugin.BLE.Abstractions.Contracts;
 
 namespace AndroidHost
 {
@@ -81,13 +87,31 @@ namespace AndroidHost
                 case "wait" when parts.Length > 1:
                     result = WaitFor(command.Substring(5).Trim());
                     break;
+                case "bluetooth" when parts.Length > 1 && (parts[1] == "on" || parts[1] == "off"):
+                    result = SwitchBluetooth(parts[1] == "on");
+                    break;
+                case "unbond":
+                    result = Unbond();
+                    break;
+                case "permission" when parts.Length > 1 && parts[1] == "deny":
+                    // the user will refuse the next permission dialog
+                    Android.StandIn.DenyNextPermissionRequest = true;
+                    result = null;
+                    break;
+                case "activity" when parts.Length > 1:
+                    result = ReportActivity(parts[1]);
+                    break;
                 default:
-                    return "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | quit";
+                    return Usage;
             }
 
             Settle();
             return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe();
         }
+
+        /// <summary>The commands a user can give.</summary>
+        public const string Usage = "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | bluetooth off|on | unbond"
+            + " | permission deny | activity <type> | quit";
 
         public void Stop()
         {
@@ -114,6 +138,52 @@ namespace AndroidHost
             }
 
             return waited.Elapsed.TotalSeconds < 30 ? null : $"(not shown: {text})";
+        }
+
+        /// <summary>
+        /// The user switches Bluetooth in the phone's settings: the one radio is Android's adapter (which broadcasts the
+        /// state change) and Plugin.BLE's view of it.
+        /// </summary>
+        private static string SwitchBluetooth(bool on)
+        {
+            var adapter = Android.Bluetooth.BluetoothAdapter.DefaultAdapter;
+            var switched = on ? adapter.Enable() : adapter.Disable();
+            (Plugin.BLE.CrossBluetoothLE.Current as Plugin.BLE.BleImplementation)?.SetState(on ? BluetoothState.On : BluetoothState.Off);
+            return switched ? null : $"(Bluetooth is {(on ? "on" : "off")} already)";
+        }
+
+        /// <summary>
+        /// The user forgets the hearing aids in the phone's Bluetooth settings: Android removes every bond (broadcasting
+        /// each), and the simulated aids, which count as bonded while their system is selected, are deselected.
+        /// </summary>
+        private static string Unbond()
+        {
+            var adapter = Android.Bluetooth.BluetoothAdapter.DefaultAdapter;
+            var removed = adapter.BondedDevices.Count(adapter.RemoveBond);
+            var simulation = DRALADEX.Core.App.Container.Resolve<IFakeHearingSystemRepository>(IfUnresolved.ReturnDefault);
+            foreach (var system in simulation?.HearingSystems.OfType<SimulatedHearingSystem>().Where(s => s.Entity.IsSelected).ToList() ?? new List<SimulatedHearingSystem>())
+            {
+                system.DeselectAsync().GetAwaiter().GetResult();
+                removed++;
+            }
+
+            return removed > 0 ? null : "(nothing bonded)";
+        }
+
+        /// <summary>
+        /// Activity recognition detects what the user does (a DetectedActivity type: still, walking, running, in_vehicle, …, or its number).
+        /// </summary>
+        private static string ReportActivity(string type)
+        {
+            var name = type.Replace("_", string.Empty);
+            var field = typeof(DetectedActivity).GetFields().FirstOrDefault(f => f.IsLiteral && f.Name.Equals(name, StringComparison.OrdinalIgnoreCase));
+            if (field == null && !int.TryParse(type, out _))
+            {
+                return "activities: " + string.Join(" | ", typeof(DetectedActivity).GetFields().Where(f => f.IsLiteral).Select(f => f.Name.ToLowerInvariant()));
+            }
+
+            ActivityRecognition.Report(field != null ? (int)field.GetValue(null) : int.Parse(type), 100);
+            return null;
         }
 
         /// <summary>

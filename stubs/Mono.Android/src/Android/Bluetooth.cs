@@ -169,6 +169,22 @@ namespace Android.Bluetooth
             return true;
         }
 
+        /// <summary>
+        /// The user forgets the device in the phone's Bluetooth settings: Bonded → None is broadcast.
+        /// </summary>
+        public bool RemoveBond(BluetoothDevice device)
+        {
+            lock (_bonded)
+            {
+                if (!_bonded.Remove(device.Address))
+                {
+                    return false;
+                }
+            }
+            AnnounceBond(device, Bond.None, Bond.Bonded);
+            return true;
+        }
+
         private static void AnnounceBond(BluetoothDevice device, Bond state, Bond previous)
         {
             var intent = new Intent(BluetoothDevice.ActionBondStateChanged);

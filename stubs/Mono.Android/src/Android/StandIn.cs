@@ -34,6 +34,9 @@ namespace Android
         /// <summary>What the user answers to a permission request dialog.</summary>
         public static bool GrantPermissionsOnRequest { get; set; } = true;
 
+        /// <summary>The user refuses the next permission request dialog (then answers as <see cref="GrantPermissionsOnRequest"/> says again).</summary>
+        public static bool DenyNextPermissionRequest { get; set; }
+
         /// <summary>The app's version name (what PackageInfo.VersionName reports).</summary>
         public static string VersionName { get; set; } = "1.0.0";
 

@@ -114,15 +114,24 @@ namespace Android.App
 
         public bool ShouldShowRequestPermissionRationale(string permission) => false;
 
-        /// <summary>The user answers the permission dialog as <see cref="StandIn.GrantPermissionsOnRequest"/> says.</summary>
+        /// <summary>
+        /// The user answers the permission dialog as <see cref="StandIn.GrantPermissionsOnRequest"/> says, or refuses it once
+        /// after <see cref="StandIn.DenyNextPermissionRequest"/>; no dialog shows when all are granted already.
+        /// </summary>
         public void RequestPermissions(string[] permissions, int requestCode)
         {
             var results = new Permission[permissions.Length];
             lock (StandIn.GrantedPermissions)
             {
+                var grant = StandIn.GrantPermissionsOnRequest;
+                if (StandIn.DenyNextPermissionRequest && permissions.Any(p => !StandIn.GrantedPermissions.Contains(p)))
+                {
+                    StandIn.DenyNextPermissionRequest = false;
+                    grant = false;
+                }
                 for (var i = 0; i < permissions.Length; i++)
                 {
-                    if (StandIn.GrantPermissionsOnRequest)
+                    if (grant)
                     {
                         StandIn.GrantedPermissions.Add(permissions[i]);
                     }
