@@ -101,6 +101,9 @@ namespace AndroidHost
                 case "activity" when parts.Length > 1:
                     result = ReportActivity(parts[1]);
                     break;
+                case "camera" when parts.Length > 1:
+                    result = Camera(command.Substring(7).Trim());
+                    break;
                 default:
                     return Usage;
             }
@@ -111,7 +114,7 @@ namespace AndroidHost
 
         /// <summary>The commands a user can give.</summary>
         public const string Usage = "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | bluetooth off|on | unbond"
-            + " | permission deny | activity <type> | quit";
+            + " | permission deny | activity <type> | camera <image file> | quit";
 
         public void Stop()
         {
@@ -184,6 +187,21 @@ namespace AndroidHost
 
             ActivityRecognition.Report(field != null ? (int)field.GetValue(null) : int.Parse(type), 100);
             return null;
+        }
+
+        /// <summary>
+        /// The camera sees the picture in the file (PNG, JPEG, …): one frame goes to the scanner view on the page.
+        /// </summary>
+        private string Camera(string file)
+        {
+            using var picture = File.Exists(file) ? SkiaSharp.SKBitmap.Decode(file) : null;
+            if (picture == null)
+            {
+                return $"(no picture: {file})";
+            }
+
+            using var frame = picture.Copy(SkiaSharp.SKColorType.Bgra8888);
+            return Screen.Camera(new ZXing.RGBLuminanceSource(frame.Bytes, frame.Width, frame.Height, ZXing.RGBLuminanceSource.BitmapFormat.BGRA32));
         }
 
         /// <summary>

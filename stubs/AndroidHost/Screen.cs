@@ -198,6 +198,54 @@ namespace AndroidHost
         }
 
         /// <summary>
+        /// The camera sees the frame: it goes to the QR scanner view the page shows (ZXing.Net.Mobile's or ZXing.Net.Maui's).
+        /// </summary>
+        public string Camera(ZXing.LuminanceSource frame)
+        {
+            foreach (var view in Elements(CurrentPage))
+            {
+                switch (view)
+                {
+                    case ZXing.Net.Mobile.Forms.ZXingScannerView scanner:
+                        scanner.AnalyzeFrame(frame);
+                        return null;
+                    case ZXing.Net.Maui.Controls.CameraBarcodeReaderView reader:
+                        reader.AnalyzeFrame(frame);
+                        return null;
+                }
+            }
+
+            return "(no camera view on the page)";
+        }
+
+        /// <summary>
+        /// The visible elements of the page, and of the MAUI page a host page shows.
+        /// </summary>
+        private static IEnumerable<object> Elements(object root)
+        {
+            if (root is VisualElement { IsVisible: false } || root is Microsoft.Maui.Controls.VisualElement { IsVisible: false })
+            {
+                yield break;
+            }
+
+            yield return root;
+            IEnumerable<object> children = root switch
+            {
+                MauiPageHost host => new object[] { host.HostedPage },
+                Element element => ((IElementController)element).LogicalChildren.Cast<object>().ToList(),
+                Microsoft.Maui.Controls.Element element => ((Microsoft.Maui.Controls.IElementController)element).LogicalChildren.Cast<object>().ToList(),
+                _ => new List<object>(),
+            };
+            foreach (var child in children)
+            {
+                foreach (var element in Elements(child))
+                {
+                    yield return element;
+                }
+            }
+        }
+
+        /// <summary>
         /// Hands the back button to the pages; false when none of them took it.
         /// </summary>
         public bool Back()
