@@ -25,7 +25,7 @@ namespace Start.Tests
         [Fact]
         public void ManualSetupsHeardPairingToneAndProgramSetupStoreTheManualAcousticPairingWithItsPrograms()
         {
-            var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-acoustic").FullName);
+            var phone = Walk.FreshInstall();
             try
             {
                 WaitFor(() => phone.Screen.Describe().Contains("[TA-Manual]"));

@@ -15,14 +15,14 @@ namespace Start.Tests
     {
         /// <summary>
         /// A fresh install: Android creates RTApplication and starts MainActivity, the app loads and its launch manager
-        /// shows the first page, the setup selection (nothing is paired yet). Tapping the Bluetooth route, past its
+        /// shows the first page, the brand choice (nothing is paired yet), whose brand and welcome lead to the setup selection. Tapping the Bluetooth route, past its
         /// notice, reaches the scan, which lists the simulated hearing systems; tapping one pairs it (its configuration read)
         /// and shows the connection success, whose button opens the home screen, where the program list and the volume slider reach the aid.
         /// </summary>
         [Fact]
-        public void AFreshInstallStartsOnTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHomeWhoseProgramAndVolumeReachIt()
+        public void AFreshInstallReachesTheSetupSelectionAndItsBluetoothRoutePairsASimulatedHearingAidAndOpensTheHomeWhoseProgramAndVolumeReachIt()
         {
-            var phone = Phone.Start(Directory.CreateTempSubdirectory("draladex-start").FullName);
+            var phone = Walk.FreshInstall();
             try
             {
                 var host = Assert.IsType<MauiPageHost>(WaitFor(() => Screen.CurrentPage is MauiPageHost));
@@ -52,10 +52,9 @@ namespace Start.Tests
                 WaitFor(() => paired.Program().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Right).Result == WSA.Foundation.Shared.Abstractions.Models.ProgramId.Program2);
                 Assert.Equal(WSA.Foundation.Shared.Abstractions.Models.ProgramId.Program2, paired.Program().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Right).Result);
 
-                // on the volume tab, the left slider dragged to 5 reaches the aid (it starts at 8)
-                phone.Run("tap Volume");
-                WaitFor(() => phone.Screen.Describe().Contains("TA-MainVolumeSliderLeft"));
-                phone.Run("type TA-MainVolumeSliderLeft 5");
+                // the volume slider (one for both sides: the brand's zoom and relax couple it) dragged to 5 reaches the aid (it starts at 8)
+                WaitFor(() => phone.Screen.Describe().Contains("<TA-MainVolume:"));
+                phone.Run("type TA-MainVolume 5");
                 WaitFor(() => paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result == 5);
                 Assert.Equal(5, paired.Volume().GetAsync(WSA.Foundation.Shared.Abstractions.Models.Side.Left).Result);
             }

@@ -12,7 +12,35 @@ namespace Start.Tests
     /// </summary>
     public static class Walk
     {
-        public static Phone FreshInstall() => Phone.Start(Directory.CreateTempSubdirectory("draladex").FullName);
+        /// <summary>
+        /// A fresh install walked through the first-launch pages the brand record enables up to the setup selection: the
+        /// brand choice (the brand's name typed, Continue) and the brand's welcome (its button).
+        /// </summary>
+        public static Phone FreshInstall()
+        {
+            var phone = Installed();
+            try
+            {
+                Until(phone, "<TA-BrandNameEntry");
+                phone.Run("type TA-BrandNameEntry DRALADEX");
+                Until(phone, "[Continue]");
+                phone.Run("tap Continue");
+                Until(phone, "[BrandWelcomePage_ButtonText]");
+                phone.Run("tap BrandWelcomePage_ButtonText");
+                Until(phone, "[TA-Bluetooth]");
+                return phone;
+            }
+            catch
+            {
+                phone.Stop();
+                throw;
+            }
+        }
+
+        /// <summary>
+        /// A fresh install as it starts, on its first page (the brand choice).
+        /// </summary>
+        public static Phone Installed() => Phone.Start(Directory.CreateTempSubdirectory("draladex").FullName);
 
         /// <summary>
         /// A fresh install whose Bluetooth route pairs the simulated system and opens the home screen.

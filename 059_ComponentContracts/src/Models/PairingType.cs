@@ -11,22 +11,14 @@ namespace Component.Contracts.Models
         Manual,
         ManualAcoustic,
         Acoustic,
-        AcousticTelecare,
         AcousticSingleSided,
         TeleCareAcoustic,
-        TelecareAcoustic,
-        HybridAcousticTelecare,
         QrCode,
         QrCodeWithRemote,
         QRCodeAcoustic,
-        TeleCareQRAcoustic,
         QrLink,
         QrLinkOnly,
         QrBluetooth,
-        BLE,
-        BleAsha,
-        BleTelecare,
-        BleRemotePairing,
         TeleCareBle,
         Bluetooth,
         BluetoothDevice,
@@ -34,11 +26,8 @@ namespace Component.Contracts.Models
         TelecarePairingCode,
         TelecareSerialNumberPairing,
         TelecareBirthDate,
-        TelecareAndTravelDetection,
-        OtherAndTelecare,
         Arc,
         Eid,
-        External,
         Backoffice,
         Demo,
         SimulatedDevice,
@@ -68,6 +57,13 @@ namespace Component.Contracts.Models
         CallMyIphone,
         TorronixAPI,
         TranslateAPI,
-        Cloud
+        Cloud,
+
+        // One pairing under the names its callers use: a BLE pairing, a BLE and an acoustic pairing linked to
+        // telecare, and a telecare link of any other hearing system.
+        BLE = Bluetooth, BleAsha = Bluetooth, BleRemotePairing = Bluetooth,
+        BleTelecare = TeleCareBle, OtherAndTelecare = TeleCareBle,
+        AcousticTelecare = TeleCareAcoustic, TelecareAcoustic = TeleCareAcoustic, HybridAcousticTelecare = TeleCareAcoustic,
+        External = Telecare, TeleCareQRAcoustic = Telecare, TelecareAndTravelDetection = Telecare
     }
 }
