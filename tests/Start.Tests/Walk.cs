@@ -43,7 +43,13 @@ namespace Start.Tests
         public static Phone Installed() => Phone.Start(Directory.CreateTempSubdirectory("draladex").FullName);
 
         /// <summary>
-        /// A fresh install whose Bluetooth route pairs the simulated system and opens the home screen.
+        /// The simulated system whose aids offer the digital assistant (the PL75's do not).
+        /// </summary>
+        public const string DigitalAssistantSystem = "PL200 Simulation";
+
+        /// <summary>
+        /// A fresh install whose Bluetooth route pairs the simulated system and opens the home screen (past the new-feature
+        /// onboarding the digital assistant's system brings).
         /// </summary>
         public static Phone PairedHome(string system = "PL75 Simulation")
         {
@@ -58,6 +64,15 @@ namespace Start.Tests
                 phone.Run("tap " + system);
                 Until(phone, "ConnectionSuccess_ButtonText", 30000);
                 phone.Run("tap ConnectionSuccess_ButtonText");
+                if (system == DigitalAssistantSystem)
+                {
+                    // its aids offer the digital assistant: the new-feature onboarding shows over the home screen
+                    Until(phone, "OnboardingFeaturePopup_Next_CommandText", 20000);
+                    phone.Run("tap OnboardingFeaturePopup_Next_CommandText");
+                    Until(phone, "OnboardingFeaturePopup_Close_CommandText");
+                    phone.Run("tap OnboardingFeaturePopup_Close_CommandText");
+                }
+
                 Until(phone, "Program_", 20000);
                 return phone;
             }

@@ -1,5 +1,5 @@
 // Stand-in for CarouselView.FormsPlugin's CarouselViewControl: a view over a list of items with the
-// current position, kept inside the list when the items change.
+// current position, kept inside the list when the items change; an item that is a view is shown while it is current.
 using System.Collections;
 using System.Linq;
 using Xamarin.Forms;
@@ -12,14 +12,15 @@ namespace CarouselView.FormsPlugin.Abstractions
         Vertical,
     }
 
-    public class CarouselViewControl : View
+    public class CarouselViewControl : ContentView
     {
         public static readonly BindableProperty ItemsSourceProperty =
             BindableProperty.Create(nameof(ItemsSource), typeof(IEnumerable), typeof(CarouselViewControl),
                 propertyChanged: (bindable, oldValue, newValue) => ((CarouselViewControl)bindable).KeepPositionInItems());
 
         public static readonly BindableProperty PositionProperty =
-            BindableProperty.Create(nameof(Position), typeof(int), typeof(CarouselViewControl), 0, BindingMode.TwoWay);
+            BindableProperty.Create(nameof(Position), typeof(int), typeof(CarouselViewControl), 0, BindingMode.TwoWay,
+                propertyChanged: (bindable, oldValue, newValue) => ((CarouselViewControl)bindable).ShowCurrentItem());
 
         public static readonly BindableProperty AnimateTransitionProperty =
             BindableProperty.Create(nameof(AnimateTransition), typeof(bool), typeof(CarouselViewControl), true);
@@ -93,6 +94,12 @@ namespace CarouselView.FormsPlugin.Abstractions
             var count = ItemsSource?.Cast<object>().Count() ?? 0;
             if (Position >= count)
                 Position = count == 0 ? 0 : count - 1;
+            ShowCurrentItem();
+        }
+
+        private void ShowCurrentItem()
+        {
+            Content = ItemsSource?.Cast<object>().ElementAtOrDefault(Position) as View;
         }
     }
 }

@@ -649,7 +649,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Contracts.INavigationService, Component.Core.Forms.Services.NavigationService>();
             containerBuilder.RegisterSingleton<IHashService, HashService>();
             containerBuilder.RegisterSingleton<Component.Wellbeing.Abstractions.Interfaces.IWellbeingComponentStateHandler, Component.Wellbeing.Abstractions.WellbeingComponentStateHandler>();
-            containerBuilder.RegisterSingleton<IDraladexConsentManager, DraladexConsentManager>();
+            // Deletes the telecare data when its consent is withdrawn (the fuller of the two versions of the consent manager).
+            containerBuilder.RegisterSingleton<IDraladexConsentManager, TelecareConsentDeletionSafeGuardService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IConsentService, Component.Consent.ConsentService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IFeatureTrackingService, Component.Consent.Services.FeatureTrackingService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IConsentManagementService, Component.Consent.Services.ConsentManagementService>();
@@ -741,6 +742,16 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
+            // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
+            // their view models from the factory.
+            containerBuilder.Register<TelecareConsentPage>();
+            containerBuilder.Register<AudiologistPage>();
+            containerBuilder.Register<HearingLessonsOverviewPage>();
+            containerBuilder.Register<TrainingPage>();
+            containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
+            containerBuilder.Register<DigitalAssistantPage>();
+            containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
+            container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -763,6 +774,17 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITelecareAPIHelper, Services.Telecare.TelecareAPIHelper>();
             containerBuilder.RegisterSingleton<Interfaces.Services.IHearingAidContextProvider, Services.HearingSystem.HearingAidContextProvider>();
             containerBuilder.RegisterSingleton<Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantComponentStateHandler, Services.DigitalAssistant.DigitalAssistantComponentStateHandler>();
+            containerBuilder.RegisterManySingleton<Adapters.DigitalAssistantNavigator>(typeof(Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantNavigator), typeof(Component.DigitalAssistant.Interfaces.IDigitalAssistantHelper));
+            // The features a given consent starts (064's activation adapter hands each on to its provider).
+            containerBuilder.Register<Services.ConsentActivationProvider.TelecareActivationProvider>();
+            containerBuilder.Register<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IDefineTargetPageAfterCancelingTelecareConnection, Services.Telecare.Connection.TelecareConnectionFinalizer>();
+            container.RegisterDelegate<Component.Consent.Abstraction.Services.IFeatureActivationAdapter>(r => new Component.Consent.Services.FeatureActivationAdapter(
+                r.Resolve<Component.Consent.Abstraction.IConsentService>(), new Dictionary<string, Component.Consent.Abstraction.Services.IFeatureActivationProvider>
+                {
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.Telecare] = r.Resolve<Services.ConsentActivationProvider.TelecareActivationProvider>(),
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.DigitalAssistant] = r.Resolve<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>()
+                }), Reuse.Singleton);
             containerBuilder.RegisterSingleton<Components.Simulation.ISimulationConfigurationManager, Components.Simulation.SimulationConfigurationManager>();
             containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
             containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
@@ -981,6 +1003,16 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
             viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
             viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
+            viewRepository.Register<TelecareConsentPage>(Component.Telecare.Connection.NavigationPaths.TelecareSetupPage);
+            viewRepository.Register<AudiologistPage, Services.Navigation.ViewModelFactory<AudiologistViewModel>>("/telecare.chat/audiologistview");
+            viewRepository.Register<HearingLessonsOverviewPage, Services.Navigation.ViewModelFactory<HearingLessonsOverviewViewModel>>("/telecare.lessons/hearinglessons");
+            viewRepository.Register<TrainingPage, Services.Navigation.ViewModelFactory<TrainingViewModel>>("/telecare.dailysatisfaction/training");
+            viewRepository.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage, Services.Navigation.ViewModelFactory<BaseViewModelWrapper<DigitalAssistantConsentViewModel>>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
+            viewRepository.Register<DigitalAssistantPage, Services.Navigation.ViewModelFactory<DigitalAssistantViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
+            viewRepository.Register<DigitalAssistantGetContextInformationPage, Services.Navigation.ViewModelFactory<DigitalAssistantGetContextInformationViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_GET_CONTEXT_INFO_PAGE);
         }
 
         /// <summary>
