@@ -666,6 +666,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Branding.Abstractions.IBrandingService, Component.Branding.Services.BrandingService>();
             containerBuilder.RegisterSingleton<Services.Managers.IVersionCheckManager, VersionCheckManager>();
             containerBuilder.RegisterSingleton<INotificationHelper, Services.Notifications.NotificationHelper>();
+            // The builder of the full-screen notices (NotificationHelper.DisplayAlert), a new one per notice.
+            containerBuilder.Register<RtNotificationViewModelGenericBuilder>();
             // The hearing-system pairing and connection services the launch and setup flows take
             // (pairing, preparing, storing and restoring the hearing system over WSA.Foundation).
             containerBuilder.RegisterManySingleton<DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider>(
@@ -1071,6 +1073,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LanguageSelectionPageViewModel), typeof(LanguageSelectionPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ViewModels.Help.HelpViewModel), typeof(HelpPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),

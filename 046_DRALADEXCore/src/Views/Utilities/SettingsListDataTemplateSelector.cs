@@ -39,10 +39,49 @@ namespace DRALADEX.Core.Views.Utilities
 
         protected override DataTemplate OnSelectTemplate(object item, BindableObject container)
         {
-            // Every list item must be a SettingsListModel. Any other type throws
+            // The lists the app's own settings view models build hold DRALADEX.Core.Models rows, whose cell types
+            // name the same layouts in that version's words.
+            if (item is DRALADEX.Core.Models.SettingsListModel row)
+            {
+                return this.GetDataTemplate(row.SettingCellType);
+            }
+
+            // Every other list item must be a SettingsListModel. Any other type throws
             // InvalidCastException, and a null item throws once its cell type is read.
             var wrapper = (SettingsListModel)item;
             return this.GetDataTemplate(container, wrapper);
+        }
+
+        private DataTemplate GetDataTemplate(DRALADEX.Core.Models.Utilities.SettingsCellType settingsCellType)
+        {
+            switch (settingsCellType)
+            {
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.OnlyText:
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextAndText:
+                    return this.TextTextTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextAndSwitch:
+                    return this.TextSwitchTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextImageAndSwitch:
+                    return this.TextImageSwitchTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextAndImage:
+                    return this.TextImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextDetailsAndImage:
+                    return this.TextDetailsImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextTextAndImage:
+                    return this.TextTextImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextWithTwoImage:
+                    return this.TextWithTwoImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.TextImageTextImage:
+                    return this.TextImageTextImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.ImageTextImageImage:
+                    return this.ImageTextImageImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.SvgImageTextAndImage:
+                    return this.SvgImageTextImageTemplate;
+                case DRALADEX.Core.Models.Utilities.SettingsCellType.SvgImageTextImageImage:
+                    return this.SvgImageTextImageImageTemplate;
+                default:
+                    return this.ImageTextImageTemplate;
+            }
         }
 
         private DataTemplate GetDataTemplate(BindableObject container, SettingsListModel settingsListModel)

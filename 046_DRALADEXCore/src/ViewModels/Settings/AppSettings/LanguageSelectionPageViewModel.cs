@@ -26,7 +26,7 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
     /// Lists the languages the app supports, marks the current one and applies a new choice after
     /// the user confirms.
     /// </summary>
-    public class LanguageSelectionPageViewModel : BaseViewModel
+    public class LanguageSelectionPageViewModel : BaseViewModel, FoundationUI.Core.Notifications.INotificationSupport
     {
         private const string EmptyString = "";
         private readonly IAppLanguageHelper _appLanguageHelper;
@@ -41,6 +41,7 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
         private Dictionary<string, EnumLanguage> _languageDictionary;
         private IList<SettingsListModel> _languageList;
         private SettingsListModel _selectedItem;
+        private FoundationUI.Core.Notifications.NotificationViewModel _notificationViewModel;
 
         public LanguageSelectionPageViewModel(ILocalizationManager localizationManager,
             IFoundationConfigurationManager foundationConfigurationManager, IColors colors,
@@ -109,6 +110,15 @@ namespace DRALADEX.Core.ViewModels.Settings.AppSettings
         }
 
         public string PageTitle { get; set; }
+
+        /// <summary>
+        /// The notice the notification service shows on this page: the confirmation of a language change.
+        /// </summary>
+        public FoundationUI.Core.Notifications.NotificationViewModel NotificationViewModel
+        {
+            get => _notificationViewModel;
+            set => SetValue(ref _notificationViewModel, value);
+        }
 
         public IList<SettingsListModel> LanguageList
         {
