@@ -822,6 +822,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<NavigationServiceManager>();
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
+            // Help's contact e-mail and its zipped logs; the browser of the help rows' links.
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeature, Services.SendLogs.SendLogFeature>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeatureConfiguration, Services.SendLogs.SendLogFeatureConfiguration>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.IAttachmentCreator, Services.SendLogs.ZipFileAttachmentCreator>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IBrowserService, Services.Utilities.BrowserService>();
             containerBuilder.Register<PermissionViewModelUtility>();
             containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();
             containerBuilder.RegisterSingleton<InMemoryDataStore>();

@@ -14,6 +14,7 @@ namespace Android.Content
         MultipleTask = 0x08000000,
         ClearTop = 0x04000000,
         NewDocument = 0x00080000,
+        GrantReadUriPermission = 0x00000001,
     }
 
     /// <summary>Names an app component by its .NET type.</summary>
@@ -34,8 +35,13 @@ namespace Android.Content
         public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";
         public const string ActionDial = "android.intent.action.DIAL";
         public const string ActionOpenDocument = "android.intent.action.OPEN_DOCUMENT";
+        public const string ActionSend = "android.intent.action.SEND";
         public const string ActionView = "android.intent.action.VIEW";
         public const string CategoryOpenable = "android.intent.category.OPENABLE";
+        public const string ExtraEmail = "android.intent.extra.EMAIL";
+        public const string ExtraStream = "android.intent.extra.STREAM";
+        public const string ExtraSubject = "android.intent.extra.SUBJECT";
+        public const string ExtraText = "android.intent.extra.TEXT";
 
         private readonly Dictionary<string, object> _extras = new Dictionary<string, object>();
         private readonly List<string> _categories = new List<string>();
@@ -131,6 +137,7 @@ namespace Android.Content
         public Intent PutExtra(string name, long value) => Put(name, value);
         public Intent PutExtra(string name, bool value) => Put(name, value);
         public Intent PutExtra(string name, Java.Lang.Object value) => Put(name, value);
+        public Intent PutExtra(string name, string[] value) => Put(name, value);
 
         /// <summary>Copies all extras of the other intent into this one.</summary>
         public Intent PutExtras(Intent src)
@@ -160,6 +167,8 @@ namespace Android.Content
         public long GetLongExtra(string name, long defaultValue) => _extras.TryGetValue(name, out var value) && value is long l ? l : defaultValue;
 
         public bool GetBooleanExtra(string name, bool defaultValue) => _extras.TryGetValue(name, out var value) && value is bool b ? b : defaultValue;
+
+        public string[] GetStringArrayExtra(string name) => _extras.TryGetValue(name, out var value) ? value as string[] : null;
 
         public T GetParcelableExtra<T>(string name) where T : Java.Lang.Object => _extras.TryGetValue(name, out var value) ? value as T : null;
 
