@@ -667,6 +667,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Branding.Abstractions.IBrandingService, Component.Branding.Services.BrandingService>();
             containerBuilder.RegisterSingleton<Services.Managers.IVersionCheckManager, VersionCheckManager>();
             containerBuilder.RegisterSingleton<INotificationHelper, Services.Notifications.NotificationHelper>();
+            // The builder of the full-screen notices (NotificationHelper.DisplayAlert), a new one per notice.
+            containerBuilder.Register<RtNotificationViewModelGenericBuilder>();
             // The hearing-system pairing and connection services the launch and setup flows take
             // (pairing, preparing, storing and restoring the hearing system over WSA.Foundation).
             containerBuilder.RegisterManySingleton<DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider>(
@@ -842,6 +844,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<NavigationServiceManager>();
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
+            // Help's contact e-mail and its zipped logs; the browser of the help rows' links.
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeature, Services.SendLogs.SendLogFeature>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeatureConfiguration, Services.SendLogs.SendLogFeatureConfiguration>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.IAttachmentCreator, Services.SendLogs.ZipFileAttachmentCreator>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IBrowserService, Services.Utilities.BrowserService>();
             containerBuilder.Register<PermissionViewModelUtility>();
             containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();
             containerBuilder.RegisterSingleton<InMemoryDataStore>();
@@ -1103,6 +1110,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LanguageSelectionPageViewModel), typeof(LanguageSelectionPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ViewModels.Help.HelpViewModel), typeof(HelpPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),
