@@ -64,8 +64,8 @@ namespace Start.Tests
         {
             Phone.Run("tap Volume");
             Walk.Until(Phone, "TA-MainVolumeSliderRight");
-            var slider = Descendants(Screen.CurrentPage).OfType<Xamarin.Forms.Slider>().First(s => s.AutomationId == "TA-MainVolumeSliderRight");
-            Walk.Until(() => IsEnabledOnScreen(slider), 5000, () => "the volume slider stays disabled");
+            var slider = Phone.Screen.Describe().Split(Environment.NewLine).First(line => line.StartsWith("<TA-MainVolumeSliderRight:"));
+            Assert.DoesNotContain("(disabled)", slider);
 
             Phone.Run("type TA-MainVolumeSliderRight 11");
             Walk.Until(() => _paired.Aids.Volume().GetAsync(Side.Right).Result == 11, 5000, () => "the right aid's volume did not follow");
@@ -97,29 +97,31 @@ namespace Start.Tests
                 () => $"the aids' tinnitus volume is {_paired.Aids.Tinnitus().GetAsync(Side.Right).Result.SliderValue}");
         }
 
-        private static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Descendants(Xamarin.Forms.Element root)
+        /// <summary>
+        /// The toolbar's expand item opens the control center over the home screen: each aid's connection and battery level.
+        /// </summary>
+        [Fact]
+        public void TheControlCenterShowsTheAidsBatteryAndConnection()
         {
-            foreach (var child in ((Xamarin.Forms.IElementController)root).LogicalChildren.ToList())
-            {
-                yield return child;
-                foreach (var descendant in Descendants(child))
-                {
-                    yield return descendant;
-                }
-            }
-        }
+            Assert.DoesNotContain("Bluetooth_Connected", Phone.Screen.Describe());
+            // the simulated aids' batteries have run down unevenly
+            var battery = Assert.IsType<Component.HearingAidSimulation.SimulatedBattery>(_paired.Aids.Battery());
+            Assert.True(battery.WriteBatteryLevelAsync(Side.Left, 40).Result);
+            Assert.True(battery.WriteBatteryLevelAsync(Side.Right, 70).Result);
 
-        private static bool IsEnabledOnScreen(Xamarin.Forms.Element element)
-        {
-            for (var current = element; current != null; current = current.Parent)
+            Phone.Run("tap StatusWindow_Title");
+            try
             {
-                if (current is Xamarin.Forms.VisualElement { IsEnabled: false })
-                {
-                    return false;
-                }
+                Walk.Until(Phone, "Bluetooth_Connected");
+                var lines = Phone.Screen.Describe().Split(Environment.NewLine).ToList();
+                Assert.Equal("40%", lines[lines.IndexOf("Left") + 2]);
+                Assert.Equal("70%", lines[lines.IndexOf("Right") + 2]);
+                Assert.Equal("Bluetooth_Connected", lines[lines.IndexOf("Right") + 1]);
             }
-
-            return true;
+            finally
+            {
+                Phone.Run("tap StatusWindow_Title");
+            }
         }
     }
 
