@@ -319,7 +319,9 @@ namespace AndroidHost
 
         private static bool Matches(string text, string target) =>
             text != null && text.Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase)
-            || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase);
+            || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase)
+            // an icon font's glyph (private use area) in front of an item's text is no text a user types
+            || text != null && new string(text.Where(c => c < '\ue000' || c > '\uf8ff').ToArray()).Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase);
 
         private static IEnumerable<object> Items(IEnumerable source) => source?.Cast<object>() ?? Enumerable.Empty<object>();
 

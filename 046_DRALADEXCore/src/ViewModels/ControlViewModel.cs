@@ -714,6 +714,7 @@ namespace DRALADEX.Core.ViewModels
             // from firmware keeps it in that range.
             var volumeCommand = new VolumeHiCommandBuilder()
                                              .WithVolumeValue((byte)value)
+                                             .ForHearingSystem(_selectedHearingSystemProvider.SystemBasic)
                                              .WithEarSide(earSide)
                                              .WithSoundIndicator()
                                              .Build();

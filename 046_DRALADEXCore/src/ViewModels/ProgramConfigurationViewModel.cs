@@ -78,6 +78,9 @@ namespace DRALADEX.Core.ViewModels
             ProgramList = new ObservableCollection<ProgramListModel>();
             foreach (var program in _programUtilities.GetSelectedProgramList())
             {
+                // every program starts unselected: the tap handler flips these between the two states
+                program.SelectionImage = "Checkbox_unselected.png";
+                program.ProgramImage = program.PassiveProgramImage = program.ActiveProgramImage = program.Icon;
                 ProgramList.Add(program);
             }
         }

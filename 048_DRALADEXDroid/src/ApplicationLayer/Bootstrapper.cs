@@ -125,6 +125,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
             // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
             // itself.

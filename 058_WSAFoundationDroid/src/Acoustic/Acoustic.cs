@@ -31,7 +31,8 @@ namespace WSA.Foundation.Acoustic.Droid
 
             serviceCollection.RegisterSingleton<IToneGenerationConfigurator, ToneGenerationConfigurator>();
             // the hearing systems acoustic pairing makes
-            serviceCollection.RegisterSingleton<WSA.Foundation.Acoustic.Abstractions.IHearingSystemFactory, WSA.Foundation.Acoustic.HearingSystem.AcousticHearingSystemFactory>();
+            serviceCollection.RegisterSingleton<global::Acoustic.Core.BusinessLayer.AcousticInterface.IAcousticPairingManager, global::Acoustic.Core.BusinessLayer.AcousticInterface.AcousticPairingManager>();
+            serviceCollection.RegisterSingleton<WSA.Foundation.Acoustic.Abstractions.IHearingSystemFactory, AcousticPairingHearingSystemFactory>();
             if (locator.IsRegistered<ISoundPlayManager>())
             {
                 var soundPlayManager = locator.Resolve<ISoundPlayManager>();

@@ -923,6 +923,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>();
+            // the foreground service control (over the platform's IForegroundServiceAgent) and the culture it compares against
+            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
+            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
         }
         public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
         {

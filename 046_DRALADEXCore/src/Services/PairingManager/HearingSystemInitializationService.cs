@@ -23,12 +23,14 @@ public class HearingSystemInitializationService : IHearingSystemInitializationSe
     private readonly IHearingSystemFactory _hearingSystemFactory;
     private readonly IPairingDataService _pairingDataService;
     private readonly IDbUpdateService _dbUpdateService;
+    private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
 
     public HearingSystemInitializationService(IFoundationConfigurationManager foundationConfigurationManager, IDraladexPairingService draladexPairingService,
         IHearingSystemProvider hearingSystemProvider, IRemoteControlHelper remoteControlHelper,
          IHearingSystemFactory hearingSystemFactory, IHearingSystemPersistenceService hearingSystemPersistenceService,
-         IPairingDataService pairingDataService, IDbUpdateService dbUpdateService)
+         IPairingDataService pairingDataService, IDbUpdateService dbUpdateService, ISelectedHearingSystemProvider selectedHearingSystemProvider)
     {
+        _selectedHearingSystemProvider = selectedHearingSystemProvider;
         _foundationConfigurationManager = foundationConfigurationManager;
         _draladexPairingService = draladexPairingService;
         _hearingSystemProvider = hearingSystemProvider;
@@ -71,8 +73,16 @@ public class HearingSystemInitializationService : IHearingSystemInitializationSe
                 acousticIdsList = await _hearingSystemPersistenceService.GetStoredAcousticIds();
             }
             var hearingSystem = await _hearingSystemFactory.LoadAsync(acousticIdsList, cancellationToken);
-            await _hearingSystemProvider.SelectAsync(hearingSystem, cancellationToken);
+            await SelectAcousticHearingSystemAsync(hearingSystem, cancellationToken);
         }
+    }
+
+    private async Task SelectAcousticHearingSystemAsync(WSA.Foundation.Acoustic.Abstractions.IHearingSystem hearingSystem, CancellationToken cancellationToken)
+    {
+        await _hearingSystemProvider.SelectAsync(hearingSystem, cancellationToken);
+        // the hearing aids the remote control's commands carry, with the pairing addresses stored at pairing
+        _selectedHearingSystemProvider.SetBasicHearingSystem(AcousticBasicHearingSystem.Of(hearingSystem,
+            _foundationConfigurationManager.AcousticAddressLeft, _foundationConfigurationManager.AcousticAddressRight));
     }
 
     private void InitiateReconnectionTask()
@@ -141,7 +151,7 @@ public class HearingSystemInitializationService : IHearingSystemInitializationSe
                 return;
             }
             var hearingSystem = await _hearingSystemFactory.LoadAsync(acousticIdsList, CancellationToken.None);
-            await _hearingSystemProvider.SelectAsync(hearingSystem, CancellationToken.None);
+            await SelectAcousticHearingSystemAsync(hearingSystem, CancellationToken.None);
         }
     }
 }

@@ -62,9 +62,11 @@ namespace DRALADEX.Core.Services.PairingManager
         private readonly IRemoteControlHelper _remoteControlHelper;
         private readonly IRegulatoryDataTrackingService _regulatoryDataTrackingService;
         private readonly IFeatureTrackingService _featureTrackingService;
+        private readonly ISelectedHearingSystemProvider _selectedHearingSystemProvider;
 
-        public PairingDataService(IBrandConverter brandConverter, IFoundationConfigurationManager foundationConfigurationManager, IBrandingService brandingService, IConfigurationManager configurationManager, AppStatus appStatus, IPairingSetupService pairingSetupService, ITaskService taskService, IDeviceInformationManager deviceInformationManager, IProgramRepository programRepository, IAudiologistRepository audiologistRepository, ProgramUtilities programUtilities, IHearingSystemFactory hearingSystemFactory, IHearingSystemProvider hearingSystemProvider, IHearingInstrumentParameterBuilder hearingInstrumentParameterBuilder, IRemoteControlHelper remoteControlHelper)
+        public PairingDataService(IBrandConverter brandConverter, IFoundationConfigurationManager foundationConfigurationManager, IBrandingService brandingService, IConfigurationManager configurationManager, AppStatus appStatus, IPairingSetupService pairingSetupService, ITaskService taskService, IDeviceInformationManager deviceInformationManager, IProgramRepository programRepository, IAudiologistRepository audiologistRepository, ProgramUtilities programUtilities, IHearingSystemFactory hearingSystemFactory, IHearingSystemProvider hearingSystemProvider, IHearingInstrumentParameterBuilder hearingInstrumentParameterBuilder, IRemoteControlHelper remoteControlHelper, ISelectedHearingSystemProvider selectedHearingSystemProvider)
         {
+            _selectedHearingSystemProvider = selectedHearingSystemProvider;
             _brandConverter = brandConverter;
             _foundationConfigurationManager = foundationConfigurationManager;
             _brandingService = brandingService;
@@ -153,6 +155,8 @@ namespace DRALADEX.Core.Services.PairingManager
             // builder reads its sides and Guids.
             IHearingSystem arcHearingSystem = await _hearingSystemFactory.CreateAsync(sides);
             await _hearingSystemProvider.SelectAsync(arcHearingSystem, System.Threading.CancellationToken.None);
+            // the hearing aids the remote control's commands carry
+            _selectedHearingSystemProvider.SetBasicHearingSystem(AcousticBasicHearingSystem.Of(arcHearingSystem, leftPairingAddress, rightPairingAddress));
             await BuildHearingInstrumentParameterBuilder(arcHearingSystem);
         }
 

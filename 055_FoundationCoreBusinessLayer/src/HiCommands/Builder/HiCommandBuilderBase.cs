@@ -6,13 +6,16 @@ namespace Foundation.Core.BusinessLayer.HiCommands.Builder
 {
     /// <summary>
     /// What every HiCommand builder takes: the hearing aids the command goes to, or else the ear
-    /// side.
+    /// side. With both, the command goes to the hearing aid of a single ear side given.
     /// </summary>
     public abstract class HiCommandBuilderBase<TBuilder> where TBuilder : HiCommandBuilderBase<TBuilder>
     {
-        protected IBasicHearingAid Left { get; private set; }
+        private IBasicHearingAid _left;
+        private IBasicHearingAid _right;
 
-        protected IBasicHearingAid Right { get; private set; }
+        protected IBasicHearingAid Left { get => EarSide == EnumEarSide.Right ? null : _left; private set => _left = value; }
+
+        protected IBasicHearingAid Right { get => EarSide == EnumEarSide.Left ? null : _right; private set => _right = value; }
 
         protected EnumEarSide EarSide { get; private set; } = EnumEarSide.Both;
 

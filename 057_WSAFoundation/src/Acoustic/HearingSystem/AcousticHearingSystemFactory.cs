@@ -18,7 +18,10 @@ namespace WSA.Foundation.Acoustic.HearingSystem
         private readonly Dictionary<Guid, AcousticDeviceInformation> _known = new Dictionary<Guid, AcousticDeviceInformation>();
         private readonly Dictionary<(Guid, Side), AcousticDeviceInformation> _knownBySide = new Dictionary<(Guid, Side), AcousticDeviceInformation>();
 
-        public Task<IHearingSystem> CreateAsync(IEnumerable<Side> sides, Brand brand = Brand.Unknown, CancellationToken cancellationToken = default) =>
+        /// <summary>
+        /// Without acoustic pairing the hearing aids have no pairing address; the platform's factory pairs them.
+        /// </summary>
+        public virtual Task<IHearingSystem> CreateAsync(IEnumerable<Side> sides, Brand brand = Brand.Unknown, CancellationToken cancellationToken = default) =>
             CreateAsync(sides.ToDictionary(side => side, side => new AcousticDeviceInformation(0, Guid.NewGuid(), brand)), cancellationToken);
 
         public Task<IHearingSystem> CreateAsync(Guid guid, CancellationToken cancellationToken = default) =>

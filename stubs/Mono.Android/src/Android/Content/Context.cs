@@ -102,6 +102,9 @@ namespace Android.Content
 
         public virtual ComponentName StartService(Intent intent) => ServiceHost.Start(intent);
 
+        /// <summary>Starts a service that is to put itself in the foreground (StartForeground) once started.</summary>
+        public virtual ComponentName StartForegroundService(Intent intent) => ServiceHost.Start(intent);
+
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {
             if (receiver != null)
