@@ -82,7 +82,7 @@ namespace Fapi.Core.Internals.BasicHiCommand
             {
                 foreach (var basicCommand in _commandFactory.GetCommand(hiCommand))
                 {
-                    var task = bleHearingAid.WriteAsync(HiService.BasicControlCommand.Characteristic, basicCommand.GetBasicCommandRequest(), cancellationToken, nameof(ExecuteCommandForBleHearingAid));
+                    var task = bleHearingAid.WriteAsync(BasicControlCommand.Characteristic, basicCommand.GetBasicCommandRequest(), cancellationToken, nameof(ExecuteCommandForBleHearingAid));
 
                     taskPool.Add(task);
                 }

@@ -8,6 +8,16 @@ namespace Foundation.Core.BusinessLayer.HiCommands.CommandFactory
     /// </summary>
     public class HiCommandFactoryMapping<T>
     {
+        public HiCommandFactoryMapping()
+        {
+        }
+
+        public HiCommandFactoryMapping(Type hiCommandType, Func<HiCommandFactoryResolveArgs<T>, IEnumerable<T>> commandResolveFunc)
+        {
+            HiCommandType = hiCommandType;
+            CommandResolveFunc = commandResolveFunc;
+        }
+
         public Type HiCommandType { get; set; }
 
         public Func<HiCommandFactoryResolveArgs<T>, IEnumerable<T>> CommandResolveFunc { get; set; }

@@ -5,6 +5,7 @@ using Fapi.Core.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 
 using Foundation.Core.BusinessLayer;
+using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 
 using Service = FapiAccessLayer.ProductFapiService.FourBandEqualizer;

@@ -39,12 +39,12 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             {
                 return CreateFapiCommunication().AsPermanentSetting()
                     .SelectService<Communication_2_4>()
-                    .SetTinnitusMasterGain((TinnitusMasterGainStep_2_4) _commandTinnitusMasterGainValue, (int) _programId)
+                    .SetTinnitusMasterGain((TinnitusMasterGainStep_2_4)(int) _commandTinnitusMasterGainValue, (int) _programId)
                     .SerializeFapiCommunicationRequest();
             }
             return CreateFapiCommunication().AsPermanentSetting()
                 .SelectService<Communication_3_1>()
-                .SetTinnitusMasterGain((TinnitusMasterGainStep_3_1) _commandTinnitusMasterGainValue, (int) _programId)
+                .SetTinnitusMasterGain((TinnitusMasterGainStep_3_1)(int) _commandTinnitusMasterGainValue, (int) _programId)
                 .SerializeFapiCommunicationRequest();
         }
 
