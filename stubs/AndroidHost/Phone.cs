@@ -1,5 +1,7 @@
 // Stands in for Android, the app's host: creates the app's Application, starts its launcher activity through its lifecycle.
 using System;
+using System.Linq;
+using Plugin.BLE;
 using System.IO;
 using System.Threading;
 using Android.App;
@@ -29,6 +31,18 @@ namespace AndroidHost
         /// Creates RTApplication (the manifest's application), runs OnCreate, then starts MainActivity (the launcher)
         /// through create, start and resume.
         /// </summary>
+        /// <summary>
+        /// The Plugin.BLE stand-in's hearing aids, which the BLE debug pages scan: a pair of simulated FAPI hearing aids in range
+        /// (once per process, as the radio is).
+        /// </summary>
+        private static readonly Lazy<SimulatedFapiHearingAid[]> FapiAidsInRange = new Lazy<SimulatedFapiHearingAid[]>(() =>
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            return new[] { "FAPI Simulation Left", "FAPI Simulation Right" }
+                .Select(name => new SimulatedFapiHearingAid(adapter.AddSimulatedHearingAid(name)))
+                .ToArray();
+        });
+
         public static Phone Start(string dataDirectory = null)
         {
             Android.StandIn.PackageName = "draladex.droid";
@@ -47,6 +61,7 @@ namespace AndroidHost
             // as the app's debug switch does, which makes the simulated hearing systems available for pairing.
             DRALADEX.Core.App.Container.Resolve<DRALADEX.Core.Components.Simulation.ISimulationConfigurationManager>()
                 .EnableSimulationPairing().GetAwaiter().GetResult();
+            _ = FapiAidsInRange.Value;
             application.StartActivity(new Intent(application, typeof(MainActivity)));
             Settle();
             return new Phone(application);

@@ -12,7 +12,6 @@ using BluetoothLe.Fapi.Ui.FreeStyle.ViewModel;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
-using Fapi.Tests;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
@@ -34,7 +33,7 @@ namespace DebugUi.Tests
         {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
             var device = adapter.AddSimulatedHearingAid("Simulated FAPI left");
-            var aid = new SimulatedFapiAid(device);
+            var aid = new SimulatedFapiHearingAid(device);
             await adapter.ConnectToDeviceAsync(device);
             var wrapper = new BleWrapper.Core.Models.BleWrapper(CrossBluetoothLE.Current, RuntimePlatform.Android, null, new BleWrapper.Core.Options());
             var hearingAid = new HearingAid(wrapper, device);
@@ -51,7 +50,7 @@ namespace DebugUi.Tests
             viewModel.ServiceID = "46";
             viewModel.InputID = "2";
             viewModel.BitCount = "8";
-            aid.Fapi.SetValue(46, 2, 42);
+            aid.SetValue(46, 2, 42);
 
             await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
 

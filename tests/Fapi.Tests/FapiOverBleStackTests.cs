@@ -54,7 +54,7 @@ namespace Fapi.Tests
         {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
             var device = adapter.AddSimulatedHearingAid("left");
-            var aid = new SimulatedFapiAid(device);
+            var aid = new SimulatedFapiHearingAid(device);
             var locator = RegisterServices();
             var bleDevice = new BleDevice(device) { Side = Side.Left };
             Assert.True(await bleDevice.ConnectAsync(CancellationToken.None));
@@ -78,7 +78,7 @@ namespace Fapi.Tests
 
             Assert.True(aid.Authenticated);
             Assert.Equal(0, aid.RejectedRequests);
-            Assert.Equal(new uint[] { 11, 0 }, Assert.Single(aid.Fapi.Commands).Arguments);
+            Assert.Equal(new uint[] { 11, 0 }, Assert.Single(aid.Commands).Arguments);
             Assert.True(Assert.Single(processed).CompletionSuccessful);
             Assert.Equal(11, processed[0].CommandResultValue);
         }

@@ -27,14 +27,14 @@ namespace Fapi.Tests
     public class FapiOverBleTests
     {
         private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
-        private readonly SimulatedFapiAid _aid;
+        private readonly SimulatedFapiHearingAid _aid;
         private readonly HiCommandQueue _queue;
 
         public FapiOverBleTests()
         {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
             var device = adapter.AddSimulatedHearingAid("left");
-            _aid = new SimulatedFapiAid(device);
+            _aid = new SimulatedFapiHearingAid(device);
             adapter.ConnectToDeviceAsync(device).Wait();
             var pairedHis = new PairedHis();
             pairedHis.SetHi(EnumEarSide.Left, device);
@@ -69,7 +69,7 @@ namespace Fapi.Tests
 
             Assert.True(_aid.Authenticated);
             Assert.Equal(0, _aid.RejectedRequests);
-            var command = Assert.Single(_aid.Fapi.Commands);
+            var command = Assert.Single(_aid.Commands);
             Assert.Equal(new uint[] { 11, 0 }, command.Arguments); // the position runs 15 - volume; beep
             Assert.True(processed.CompletionSuccessful);
             Assert.Equal(11, processed.CommandResultValue);
@@ -78,7 +78,7 @@ namespace Fapi.Tests
         [Fact]
         public async Task GetProgramReadsTheProgramTheAidRuns()
         {
-            _aid.Fapi.SetValue(ProgramHandling, CurrentHearingProgram, 3);
+            _aid.SetValue(ProgramHandling, CurrentHearingProgram, 3);
 
             var processed = await Enqueue(new GetProgramHiCommand(EnumEarSide.Left));
 
