@@ -127,6 +127,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
             // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
             // itself.
@@ -136,6 +137,8 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IInternetConnectivityWatchdog, InternetConnectivityWatchdog>();
             containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
+            containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
@@ -156,6 +159,17 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IAndroidBleAdapter, BluetoothLE.Droid.ApplicationLayer.Communication.AndroidBleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter, BluetoothLE.Core.BusinessLayer.Communication.BleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>();
+            // Push messages (NotificationMessagingService): the factory's processors show their notification and hand the
+            // message to the handler, which tells the shared push service; one VoIP notifier rings and is cancelled.
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFacade>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFactory>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.NotificationFactory>();
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.VoipNotifier>();
+            // The call component tells a denied camera or microphone permission through the app's alert.
+            containerBuilder.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.IPermissionCallBack, DRALADEX.Core.Services.Managers.PermissionCallBack>();
+            containerBuilder.RegisterInstance<Func<Foundation.Core.BusinessLayer.Utilities.PushNotificationType, DRALADEX.Droid.Services.PushNotification.TextNotifier>>(
+                type => new DRALADEX.Droid.Services.PushNotification.TextNotifier(type));
         }
 
         /// <summary>
@@ -226,6 +240,10 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
+            // The incoming-call screen takes the VoIP call service and the IceLink call component of the video call's other
+            // generation (053).
+            new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
+                locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
