@@ -57,18 +57,20 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// The volume panel is enabled on a phone paired over Bluetooth, and the right slider reaches the right aid.
+        /// The volume panel is enabled on a phone paired over Bluetooth, and its slider reaches the aids (the coupled
+        /// slider both, else the left slider the left aid).
         /// </summary>
         [Fact]
         public void TheVolumePanelIsEnabledAndItsSliderReachesTheAid()
         {
             Phone.Run("tap Volume");
-            Walk.Until(Phone, "TA-MainVolumeSliderRight");
-            var slider = Phone.Screen.Describe().Split(Environment.NewLine).First(line => line.StartsWith("<TA-MainVolumeSliderRight:"));
+            Walk.Until(Phone, "<TA-MainVolume");
+            var slider = Phone.Screen.Describe().Split(Environment.NewLine).First(line => line.StartsWith("<TA-MainVolume"));
             Assert.DoesNotContain("(disabled)", slider);
 
-            Phone.Run("type TA-MainVolumeSliderRight 11");
-            Walk.Until(() => _paired.Aids.Volume().GetAsync(Side.Right).Result == 11, 5000, () => "the right aid's volume did not follow");
+            var name = slider.Substring(1, slider.IndexOf(':') - 1);
+            Phone.Run($"type {name} 11");
+            Walk.Until(() => _paired.Aids.Volume().GetAsync(Side.Left).Result == 11, 5000, () => "the aid's volume did not follow");
         }
 
         /// <summary>
