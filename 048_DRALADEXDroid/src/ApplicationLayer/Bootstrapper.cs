@@ -127,6 +127,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
             // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
             // itself.
@@ -136,6 +137,8 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IInternetConnectivityWatchdog, InternetConnectivityWatchdog>();
             containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
+            containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
