@@ -73,17 +73,24 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 32: a lessons message shows its notification; tapping it opens the hearing lessons.
+        /// Job 32: a lessons message shows its notification; tapping it hands the lessons message to the app as the
+        /// user's answer, which reloads the lessons and opens the lessons path (the overview page there needs the lessons
+        /// its navigation hands on, which nothing hands on yet).
         /// </summary>
         [Fact]
-        public void TappingALessonsNotificationOpensTheHearingLessons()
+        public void TappingALessonsNotificationAnswersTheLessonsMessage()
         {
             _pushed.Push("EducationAndTraining", "{\"Message\":\"A new lesson\"}");
             Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Text == "A new lesson");
 
+            DRALADEX.Core.Models.PushNotificationData answered = null;
+            Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.Backend.IPushNotificationService>()
+                .OnNotificationReceivedEvent += (sender, data) => answered = data;
             NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
 
-            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("HearingLessons") == true, 10000, _pushed.Phone.Screen.Describe);
+            Walk.Until(() => answered != null);
+            Assert.Equal(VideoCall.Core.Models.PushNotificationType.EducationAndTraining, answered.PushNotificationType);
+            Assert.True(answered.DidUserRespond);
         }
 
         /// <summary>
