@@ -104,6 +104,9 @@ namespace AndroidHost
                 case "camera" when parts.Length > 1:
                     result = Camera(command.Substring(7).Trim());
                     break;
+                case "push" when parts.Length > 1:
+                    result = Push(command.Substring(5).Trim());
+                    break;
                 default:
                     return Usage;
             }
@@ -114,7 +117,7 @@ namespace AndroidHost
 
         /// <summary>The commands a user can give.</summary>
         public const string Usage = "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | bluetooth off|on | unbond"
-            + " | permission deny | activity <type> | camera <image file> | quit";
+            + " | permission deny | activity <type> | camera <image file> | push <type> [key=value ...] | quit";
 
         public void Stop()
         {
@@ -202,6 +205,33 @@ namespace AndroidHost
 
             using var frame = picture.Copy(SkiaSharp.SKColorType.Bgra8888);
             return Screen.Camera(new ZXing.RGBLuminanceSource(frame.Bytes, frame.Width, frame.Height, ZXing.RGBLuminanceSource.BitmapFormat.BGRA32));
+        }
+
+        /// <summary>
+        /// A Firebase data message arrives (its "type" entry and the key=value pairs; a word without "=" goes on the
+        /// value before it): Firebase starts the app's service that filters com.google.firebase.MESSAGING_EVENT with it.
+        /// </summary>
+        private string Push(string message)
+        {
+            var words = message.Split(' ', StringSplitOptions.RemoveEmptyEntries);
+            var data = new Dictionary<string, string> { ["type"] = words[0] };
+            string key = null;
+            foreach (var word in words.Skip(1))
+            {
+                var equals = word.IndexOf('=');
+                if (equals > 0)
+                {
+                    key = word.Substring(0, equals);
+                    data[key] = word.Substring(equals + 1);
+                }
+                else if (key != null)
+                {
+                    data[key] += " " + word;
+                }
+            }
+
+            Firebase.Messaging.FirebaseMessagingService.Deliver(_application, data);
+            return null;
         }
 
         /// <summary>
