@@ -48,6 +48,9 @@ namespace TelecareBackend
         /// <summary>The hearing lessons the practice assigned.</summary>
         public JArray Lessons { get; set; } = new JArray();
 
+        /// <summary>Which app versions the version check alerts or locks (none unless set).</summary>
+        public VersionCheck VersionCheck { get; } = new VersionCheck();
+
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
 
@@ -142,6 +145,8 @@ namespace TelecareBackend
                         var patient = _patients.FirstOrDefault(p => p.GeneratedUsername != null && p.GeneratedUsername == (string)json?["UserName"] && p.Password == (string)json?["Password"]);
                         return patient == null ? (401, null) : (200, IssueTokens(patient));
                     }
+                case "GET /api/app/versioncheck":
+                    return (200, VersionCheck.Answer(query["v"]));
                 case "GET /api/telecare/practiceinfo":
                     {
                         // the app sends SHA-512 hashes (uppercase hex) of the left and/or right serial number
