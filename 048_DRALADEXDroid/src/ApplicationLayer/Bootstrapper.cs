@@ -17,6 +17,8 @@ using Component.Permission.Droid.Bluetooth;
 using BluetoothLE.Fapi.Core.HiCommands;
 using BluetoothLE.Fapi.Core.HiCommands.CommandFactory;
 using BluetoothLE.Fapi.Core.ParStore;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
+using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
 using Foundation.Core.BusinessLayer.HiCommands.CommandFactory;
 using Component.Core.Forms.Services;
 using Component.Contracts;
@@ -125,6 +127,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
             // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
             // itself.
@@ -134,6 +137,8 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IInternetConnectivityWatchdog, InternetConnectivityWatchdog>();
             containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
+            containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
@@ -154,6 +159,17 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IAndroidBleAdapter, BluetoothLE.Droid.ApplicationLayer.Communication.AndroidBleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter, BluetoothLE.Core.BusinessLayer.Communication.BleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>();
+            // Push messages (NotificationMessagingService): the factory's processors show their notification and hand the
+            // message to the handler, which tells the shared push service; one VoIP notifier rings and is cancelled.
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFacade>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFactory>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.NotificationFactory>();
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.VoipNotifier>();
+            // The call component tells a denied camera or microphone permission through the app's alert.
+            containerBuilder.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.IPermissionCallBack, DRALADEX.Core.Services.Managers.PermissionCallBack>();
+            containerBuilder.RegisterInstance<Func<Foundation.Core.BusinessLayer.Utilities.PushNotificationType, DRALADEX.Droid.Services.PushNotification.TextNotifier>>(
+                type => new DRALADEX.Droid.Services.PushNotification.TextNotifier(type));
         }
 
         /// <summary>
@@ -224,6 +240,10 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
+            // The incoming-call screen takes the VoIP call service and the IceLink call component of the video call's other
+            // generation (053).
+            new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
+                locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
@@ -257,6 +277,19 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.BluetoothManager.IBleManager, BluetoothLE.Core.BusinessLayer.BluetoothManager.BleManager>();
+            // The advanced control channel, as 008's BluetoothLeBootstrapperBase (left out) registers it: its execution, factory and mappings.
+            serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandExecution>();
+            serviceCollection.RegisterSingleton<IHiCommandFactory<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandBase>, BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactory>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactorRegistration>();
+            locator.RegisterOnLocatorIsInitialized(BluetoothLeLocatorInitialized);
+        }
+
+        private void BluetoothLeLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(
+                locator.Resolve<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandExecution>());
+            locator.Resolve<BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactorRegistration>().RegisterAdvancedControlCommands();
+            locator.UnregisterFromLocatorIsInitialized(BluetoothLeLocatorInitialized);
         }
 
         public override void RegisterBluetoothLeFapiClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
@@ -265,6 +298,55 @@ namespace DRALADEX.Droid.ApplicationLayer
             // container is complete (BootstrapperBase.LocatorInitialized).
             serviceCollection.RegisterSingleton<IHiCommandFactory<FapiHiCommandBase>, FapiHiCommandFactory>();
             serviceCollection.RegisterSingleton<IParStoreAccess, BluetoothLE.Fapi.Droid.ParStore.ParStoreAccess>();
+
+            // What 041's BluetoothLeFapiCoreBootstrapper and 042's BluetoothLeFapiDroidBootstrapper register (both left out: they
+            // also register FapiDeviceAccess and the image decoder CommHiAnalyzer): the FAPI session, request and authentication.
+            serviceCollection.RegisterSingleton<FapiHiCommandExecution>();
+            serviceCollection.RegisterSingleton<FapiHiCommandFactoryRegistration>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Session.IFapiSessionManager, BluetoothLE.Fapi.Core.Fapi.Session.FapiSessionManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Pairing.IFapiDiscoveryManager, BluetoothLE.Fapi.Core.Fapi.Pairing.FapiDiscoveryManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Request.IFapiRequestManager, BluetoothLE.Fapi.Core.Fapi.Request.FapiRequestManager>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Command.IFapiCommandFactory, BluetoothLE.Fapi.Core.Fapi.Command.FapiCommandFactory>();
+            serviceCollection.Register<BluetoothLE.Fapi.Core.Migration.IFapiMigrationService, BluetoothLE.Fapi.Core.Migration.FapiMigrationService>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiAuthenticationService, BluetoothLE.Fapi.Core.Security.FapiAuthenticationService>();
+            serviceCollection.RegisterSingleton<IEcdsaCalculation, EcdsaCalculation>();
+            serviceCollection.RegisterSingleton<IDiffieHellmanCalculation, DiffieHellmanCalculation>();
+            serviceCollection.RegisterSingleton<ICommHiAnalyzerProviderManager, CommHiAnalyzerProviderManager>();
+            serviceCollection.RegisterSingleton<IHmacCalculation, HmacCalculation>();
+            serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider, BluetoothLE.Fapi.Core.Security.FapiSecuResourceProviderEmpty>();
+            // 024's FAPI protocol (FapiProtocol.Droid.FapiProtocol.Init, in no folder, calls this) under 006's FAPI communication
+            // factory (BleWrapperBase, left out); the accessory resources come from the security resources above.
+            FapiProtocol.Core.FapiProtocolBase.RegisterCoreClasses(serviceCollection);
+            serviceCollection.RegisterSingleton<FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider, FapiAccessoryProvider>();
+            serviceCollection.RegisterSingleton<global::BleWrapper.Core.Internals.Contracts.IFapiCommunicationFactory, global::BleWrapper.Core.Internals.Manager.FapiServiceManager.FapiCommunicationFactory>();
+            // 007's Android adapter and bonding services for 006's BleWrapperFactory.
+            new global::BleWrapper.Droid.Bootstrapper.BleWrapperAndroidBootstrapper().RegisterClasses(Foundation.Core.BusinessLayer.ServiceLocator.Locator.Current);
+            locator.RegisterOnLocatorIsInitialized(FapiLocatorInitialized);
+        }
+
+        /// <summary>
+        /// As 041's bootstrapper does once the locator is complete: the FAPI channel first, then the commands sent through it.
+        /// </summary>
+        private void FapiLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<FapiHiCommandExecution>());
+            locator.Resolve<FapiHiCommandFactoryRegistration>().RegisterFapiCommands();
+            locator.UnregisterFromLocatorIsInitialized(FapiLocatorInitialized);
+        }
+
+        /// <summary>024's accessory resources: the certificate and key providers of the app's FAPI security resources.</summary>
+        private class FapiAccessoryProvider : FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider
+        {
+            private readonly BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider _fapiSecuResourceProvider;
+
+            public FapiAccessoryProvider(BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider fapiSecuResourceProvider)
+            {
+                _fapiSecuResourceProvider = fapiSecuResourceProvider;
+            }
+
+            public ICertificateProvider ResolveCertificateProvider() => _fapiSecuResourceProvider.ResolveCertificateProvider();
+
+            public ICommHiAnalyzerProvider ResolveCommHiAnalyzerProvider() => _fapiSecuResourceProvider.ResolveKeyProvider();
         }
 
         public override void RegisterBluetoothLeWrapperClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)

@@ -496,6 +496,15 @@ namespace DRALADEX.Core.Services.Bootstrapper
             {
                 NavigateTo<NewFeaturePopupViewModel>(locator);
             }));
+
+            // The debug pages that stand as MAUI pages with their own version's view models open by their paths.
+            var pathNavigation = locator.Resolve<Component.Contracts.INavigationService>();
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Environment Switch", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.EnvironmentSwitchDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Firmware Update Notification", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.FirmwareUpdateNotificationDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("User Rating Request", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.UserRatingRequestDebugPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Foreground Service Control", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.ForegroundServiceControlPage)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Wellbeing Data", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.WellbeingDataDebugView)));
+            debugViewItemService.RegisterDebugViewItem(DebugViewItem.From("Loaded Assemblies", false, () => pathNavigation.NavigateAsync(DraladexViewPaths.LoadedAssembliesPage)));
         }
 
         /// <summary>
@@ -649,7 +658,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Contracts.INavigationService, Component.Core.Forms.Services.NavigationService>();
             containerBuilder.RegisterSingleton<IHashService, HashService>();
             containerBuilder.RegisterSingleton<Component.Wellbeing.Abstractions.Interfaces.IWellbeingComponentStateHandler, Component.Wellbeing.Abstractions.WellbeingComponentStateHandler>();
-            containerBuilder.RegisterSingleton<IDraladexConsentManager, DraladexConsentManager>();
+            // Deletes the telecare data when its consent is withdrawn (the fuller of the two versions of the consent manager).
+            containerBuilder.RegisterSingleton<IDraladexConsentManager, TelecareConsentDeletionSafeGuardService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IConsentService, Component.Consent.ConsentService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IFeatureTrackingService, Component.Consent.Services.FeatureTrackingService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IConsentManagementService, Component.Consent.Services.ConsentManagementService>();
@@ -657,6 +667,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Branding.Abstractions.IBrandingService, Component.Branding.Services.BrandingService>();
             containerBuilder.RegisterSingleton<Services.Managers.IVersionCheckManager, VersionCheckManager>();
             containerBuilder.RegisterSingleton<INotificationHelper, Services.Notifications.NotificationHelper>();
+            // The builder of the full-screen notices (NotificationHelper.DisplayAlert), a new one per notice.
+            containerBuilder.Register<RtNotificationViewModelGenericBuilder>();
             // The hearing-system pairing and connection services the launch and setup flows take
             // (pairing, preparing, storing and restoring the hearing system over WSA.Foundation).
             containerBuilder.RegisterManySingleton<DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider>(
@@ -741,6 +753,31 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
+            // The debug list (038's page and view model) and the debug pages its items open by path.
+            container.RegisterDelegate(typeof(FoundationUI.Core.Views.DebugView.DebugPage),
+                r => new FoundationUI.Core.Views.DebugView.DebugPage { BindingContext = r.Resolve(typeof(FoundationUI.Core.Views.DebugView.DebugViewModel)) });
+            containerBuilder.Register<Views.Utilities.EnvironmentSwitchDebugPage>();
+            containerBuilder.Register<ViewModels.Utilities.EnvironmentSwitchDebugViewModel>();
+            containerBuilder.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>();
+            containerBuilder.Register<DRALADEX.Core.FirmwareUpdateNotification.ViewModels.FirmwareUpdateNotificationDebugViewModel>();
+            containerBuilder.Register<Views.RateTheApp.UserRatingRequestDebugPage>();
+            containerBuilder.Register<ViewModels.RateTheApp.UserRatingRequestDebugViewModel>();
+            containerBuilder.Register<Views.Utilities.ForegroundServiceControlPage>();
+            containerBuilder.Register<ViewModels.Utilities.ForegroundServiceControlViewModel>();
+            containerBuilder.Register<Views.NormeVan.WellbeingDataDebugView>();
+            containerBuilder.Register<WellbeingDataDebugViewModel>();
+            containerBuilder.Register<Views.MetaInformation.LoadedAssembliesPage>();
+            containerBuilder.Register<ViewModels.MetaInformation.LoadedAssembliesViewModel>();
+            // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
+            // their view models from the factory.
+            containerBuilder.Register<TelecareConsentPage>();
+            containerBuilder.Register<AudiologistPage>();
+            containerBuilder.Register<HearingLessonsOverviewPage>();
+            containerBuilder.Register<TrainingPage>();
+            containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
+            containerBuilder.Register<DigitalAssistantPage>();
+            containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
+            container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -763,6 +800,17 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITelecareAPIHelper, Services.Telecare.TelecareAPIHelper>();
             containerBuilder.RegisterSingleton<Interfaces.Services.IHearingAidContextProvider, Services.HearingSystem.HearingAidContextProvider>();
             containerBuilder.RegisterSingleton<Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantComponentStateHandler, Services.DigitalAssistant.DigitalAssistantComponentStateHandler>();
+            containerBuilder.RegisterManySingleton<Adapters.DigitalAssistantNavigator>(typeof(Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantNavigator), typeof(Component.DigitalAssistant.Interfaces.IDigitalAssistantHelper));
+            // The features a given consent starts (064's activation adapter hands each on to its provider).
+            containerBuilder.Register<Services.ConsentActivationProvider.TelecareActivationProvider>();
+            containerBuilder.Register<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IDefineTargetPageAfterCancelingTelecareConnection, Services.Telecare.Connection.TelecareConnectionFinalizer>();
+            container.RegisterDelegate<Component.Consent.Abstraction.Services.IFeatureActivationAdapter>(r => new Component.Consent.Services.FeatureActivationAdapter(
+                r.Resolve<Component.Consent.Abstraction.IConsentService>(), new Dictionary<string, Component.Consent.Abstraction.Services.IFeatureActivationProvider>
+                {
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.Telecare] = r.Resolve<Services.ConsentActivationProvider.TelecareActivationProvider>(),
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.DigitalAssistant] = r.Resolve<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>()
+                }), Reuse.Singleton);
             containerBuilder.RegisterSingleton<Components.Simulation.ISimulationConfigurationManager, Components.Simulation.SimulationConfigurationManager>();
             containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
             containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
@@ -796,6 +844,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<NavigationServiceManager>();
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
+            // Help's contact e-mail and its zipped logs; the browser of the help rows' links.
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeature, Services.SendLogs.SendLogFeature>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeatureConfiguration, Services.SendLogs.SendLogFeatureConfiguration>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.IAttachmentCreator, Services.SendLogs.ZipFileAttachmentCreator>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IBrowserService, Services.Utilities.BrowserService>();
             containerBuilder.Register<PermissionViewModelUtility>();
             containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();
             containerBuilder.RegisterSingleton<InMemoryDataStore>();
@@ -923,6 +976,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>();
+            // the foreground service control (over the platform's IForegroundServiceAgent) and the culture it compares against
+            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
+            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
         }
         public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
         {
@@ -981,6 +1037,23 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
             viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
             viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
+            viewRepository.Register<FoundationUI.Core.Views.DebugView.DebugPage>(DraladexViewPaths.DebugPage);
+            viewRepository.Register<Views.Utilities.EnvironmentSwitchDebugPage>(DraladexViewPaths.EnvironmentSwitchDebugPage);
+            viewRepository.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>(DraladexViewPaths.FirmwareUpdateNotificationDebugPage);
+            viewRepository.Register<Views.RateTheApp.UserRatingRequestDebugPage>(DraladexViewPaths.UserRatingRequestDebugPage);
+            viewRepository.Register<Views.Utilities.ForegroundServiceControlPage>(DraladexViewPaths.ForegroundServiceControlPage);
+            viewRepository.Register<Views.NormeVan.WellbeingDataDebugView>(DraladexViewPaths.WellbeingDataDebugView);
+            viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
+            viewRepository.Register<TelecareConsentPage>(Component.Telecare.Connection.NavigationPaths.TelecareSetupPage);
+            viewRepository.Register<AudiologistPage, Services.Navigation.ViewModelFactory<AudiologistViewModel>>("/telecare.chat/audiologistview");
+            viewRepository.Register<HearingLessonsOverviewPage, Services.Navigation.ViewModelFactory<HearingLessonsOverviewViewModel>>("/telecare.lessons/hearinglessons");
+            viewRepository.Register<TrainingPage, Services.Navigation.ViewModelFactory<TrainingViewModel>>("/telecare.dailysatisfaction/training");
+            viewRepository.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage, Services.Navigation.ViewModelFactory<BaseViewModelWrapper<DigitalAssistantConsentViewModel>>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
+            viewRepository.Register<DigitalAssistantPage, Services.Navigation.ViewModelFactory<DigitalAssistantViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
+            viewRepository.Register<DigitalAssistantGetContextInformationPage, Services.Navigation.ViewModelFactory<DigitalAssistantGetContextInformationViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_GET_CONTEXT_INFO_PAGE);
         }
 
         /// <summary>
@@ -1040,7 +1113,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
-                    NavigationMapping<Type, Type>.FromTypes(typeof(HelpViewModel), typeof(HelpPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LanguageSelectionPageViewModel), typeof(LanguageSelectionPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(ViewModels.Help.HelpViewModel), typeof(HelpPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(LegalNoticePageViewModel), typeof(LegalNoticePage)),
@@ -1144,7 +1218,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<HearingAidSettingsPageViewModel>();
             containerBuilder.Register<AppSettingsPageViewModel>();
             containerBuilder.Register<LanguageSelectionPageViewModel>();
-            containerBuilder.Register<HelpViewModel>();
+            containerBuilder.Register<ViewModels.Help.HelpViewModel>();
             containerBuilder.Register<VersionsPageViewModel>();
             containerBuilder.Register<LowBatteryIntervalViewModel>();
             containerBuilder.Register<PowerOnDelayViewModel>();
