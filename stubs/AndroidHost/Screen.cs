@@ -232,6 +232,7 @@ namespace AndroidHost
             IEnumerable<object> children = root switch
             {
                 MauiPageHost host => new object[] { host.HostedPage },
+                MauiPageView view => new object[] { view.HostedPage },
                 Element element => ((IElementController)element).LogicalChildren.Cast<object>().ToList(),
                 Microsoft.Maui.Controls.Element element => ((Microsoft.Maui.Controls.IElementController)element).LogicalChildren.Cast<object>().ToList(),
                 _ => new List<object>(),
@@ -422,6 +423,7 @@ namespace AndroidHost
         private static bool Exact(object element, string line, string target)
         {
             var text = line.EndsWith(DisabledMark, StringComparison.Ordinal) ? line.Substring(0, line.Length - DisabledMark.Length) : line;
+            text = new string(text.Where(c => c < '\ue000' || c > '\uf8ff').ToArray()).Replace("-  ", "- ");
             if (text.StartsWith("- ", StringComparison.Ordinal))
             {
                 return text.Substring(2).Trim().Equals(target, StringComparison.OrdinalIgnoreCase);
@@ -429,6 +431,7 @@ namespace AndroidHost
 
             var name = text.Length > 0 && (text[0] == '<' || text[0] == '(') && text.Contains(": ") ? text.Substring(1, text.IndexOf(": ", StringComparison.Ordinal) - 1) : text.Trim('[', ']', '<', '>', '(', ')', ' ');
             var automationId = (element as Element)?.AutomationId ?? (element as Microsoft.Maui.Controls.Element)?.AutomationId;
+            target = target.Trim('[', ']', '<', '>', '(', ')', ' ');
             return name.Equals(target, StringComparison.OrdinalIgnoreCase) || target.Equals(automationId, StringComparison.OrdinalIgnoreCase);
         }
 
