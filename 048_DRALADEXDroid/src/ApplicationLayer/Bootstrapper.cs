@@ -288,6 +288,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Session.IFapiSessionManager, BluetoothLE.Fapi.Core.Fapi.Session.FapiSessionManager>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Pairing.IFapiDiscoveryManager, BluetoothLE.Fapi.Core.Fapi.Pairing.FapiDiscoveryManager>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Request.IFapiRequestManager, BluetoothLE.Fapi.Core.Fapi.Request.FapiRequestManager>();
+            serviceCollection.RegisterSingleton<Foundation.Core.BusinessLayer.CommandProcessor.ICommandProcessor, Foundation.Core.BusinessLayer.CommandProcessor.BleCommandProcessor>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Command.IFapiCommandFactory, BluetoothLE.Fapi.Core.Fapi.Command.FapiCommandFactory>();
             serviceCollection.Register<BluetoothLE.Fapi.Core.Migration.IFapiMigrationService, BluetoothLE.Fapi.Core.Migration.FapiMigrationService>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiAuthenticationService, BluetoothLE.Fapi.Core.Security.FapiAuthenticationService>();
@@ -313,6 +314,15 @@ namespace DRALADEX.Droid.ApplicationLayer
         {
             locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<FapiHiCommandExecution>());
             locator.Resolve<FapiHiCommandFactoryRegistration>().RegisterFapiCommands();
+            // 008's BLE command manager writes the FAPI requests of 041's request manager (through the command processor) to the paired
+            // aids; its active-program-info manager (an obsolete interface, "not used any more") stays out and is asked only after an
+            // advanced control command, which this manager is not given.
+            ((IBasicServiceCollection)locator).RegisterInstance<Foundation.Core.BusinessLayer.BleSupport.IBleCommandManager>(
+                new BluetoothLE.Core.BusinessLayer.Communication.BleCommandManager(
+                    new Lazy<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter>(locator.Resolve<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter>),
+                    new BluetoothLE.Core.BusinessLayer.Commands.CommandFactory(),
+                    locator.Resolve<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>(),
+                    null));
             locator.UnregisterFromLocatorIsInitialized(FapiLocatorInitialized);
         }
 
