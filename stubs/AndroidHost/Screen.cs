@@ -82,7 +82,7 @@ namespace AndroidHost
                 text.AppendLine(line);
             }
 
-            foreach (var item in page.ToolbarItems)
+            foreach (var item in ToolbarItems(page))
             {
                 text.AppendLine($"[{item.Text}]");
             }
@@ -129,7 +129,7 @@ namespace AndroidHost
                 }
             }
 
-            var toolbar = page?.ToolbarItems.FirstOrDefault(t => Matches(t.Text, target));
+            var toolbar = ToolbarItems(page).FirstOrDefault(t => Matches(t.Text, target));
             if (toolbar != null)
             {
                 ((IMenuItemController)toolbar).Activate();
@@ -198,6 +198,54 @@ namespace AndroidHost
         }
 
         /// <summary>
+        /// The camera sees the frame: it goes to the QR scanner view the page shows (ZXing.Net.Mobile's or ZXing.Net.Maui's).
+        /// </summary>
+        public string Camera(ZXing.LuminanceSource frame)
+        {
+            foreach (var view in Elements(CurrentPage))
+            {
+                switch (view)
+                {
+                    case ZXing.Net.Mobile.Forms.ZXingScannerView scanner:
+                        scanner.AnalyzeFrame(frame);
+                        return null;
+                    case ZXing.Net.Maui.Controls.CameraBarcodeReaderView reader:
+                        reader.AnalyzeFrame(frame);
+                        return null;
+                }
+            }
+
+            return "(no camera view on the page)";
+        }
+
+        /// <summary>
+        /// The visible elements of the page, and of the MAUI page a host page shows.
+        /// </summary>
+        private static IEnumerable<object> Elements(object root)
+        {
+            if (root is VisualElement { IsVisible: false } || root is Microsoft.Maui.Controls.VisualElement { IsVisible: false })
+            {
+                yield break;
+            }
+
+            yield return root;
+            IEnumerable<object> children = root switch
+            {
+                MauiPageHost host => new object[] { host.HostedPage },
+                Element element => ((IElementController)element).LogicalChildren.Cast<object>().ToList(),
+                Microsoft.Maui.Controls.Element element => ((Microsoft.Maui.Controls.IElementController)element).LogicalChildren.Cast<object>().ToList(),
+                _ => new List<object>(),
+            };
+            foreach (var child in children)
+            {
+                foreach (var element in Elements(child))
+                {
+                    yield return element;
+                }
+            }
+        }
+
+        /// <summary>
         /// Hands the back button to the pages; false when none of them took it.
         /// </summary>
         public bool Back()
@@ -235,6 +283,20 @@ namespace AndroidHost
             return false;
         }
 
+        /// <summary>
+        /// The page's toolbar items and those its navigation page shows over it (the drawer puts its items there).
+        /// </summary>
+        private static IEnumerable<ToolbarItem> ToolbarItems(Page page)
+        {
+            if (page == null)
+            {
+                return Enumerable.Empty<ToolbarItem>();
+            }
+
+            var navigation = page.Parent as NavigationPage;
+            return navigation == null ? page.ToolbarItems : page.ToolbarItems.Concat(navigation.ToolbarItems.Except(page.ToolbarItems));
+        }
+
         private static IEnumerable<(object Element, string Line)> Controls(Element root)
         {
             if (root == null || root is VisualElement { IsVisible: false })
@@ -253,6 +315,13 @@ namespace AndroidHost
             {
                 case MauiPageHost host:
                     foreach (var control in MauiTree.Controls(host.HostedPage))
+                    {
+                        yield return control;
+                    }
+
+                    yield break;
+                case MauiPageView view:
+                    foreach (var control in MauiTree.Controls(view.HostedPage))
                     {
                         yield return control;
                     }
@@ -341,7 +410,9 @@ namespace AndroidHost
 
         private static bool Matches(string text, string target) =>
             text != null && text.Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase)
-            || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase);
+            || text != null && text.Equals(target, StringComparison.OrdinalIgnoreCase)
+            // an icon font's glyph (private use area) in front of an item's text is no text a user types
+            || text != null && new string(text.Where(c => c < '\ue000' || c > '\uf8ff').ToArray()).Trim('[', ']', '<', '>', '(', ')', '-', ' ').StartsWith(target, StringComparison.OrdinalIgnoreCase);
 
         internal const string DisabledMark = " (disabled)";
 
