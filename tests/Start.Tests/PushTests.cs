@@ -1,16 +1,14 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
-using Firebase.Messaging;
 using Xunit;
 using NotificationManager = Android.App.NotificationManager;
 
 namespace Start.Tests
 {
     /// <summary>
-    /// One telecare-paired start that the push jobs share: Android hands each message to the service the app declares
-    /// for MESSAGING_EVENT, as the host's push command does.
+    /// One telecare-paired start that the push jobs share: the host's push command hands each message to the service the
+    /// app declares for MESSAGING_EVENT.
     /// </summary>
     public sealed class PushedPhone : IDisposable
     {
@@ -25,8 +23,7 @@ namespace Start.Tests
 
         public Phone Phone { get; }
 
-        public void Push(string type, string payload) =>
-            FirebaseMessagingService.Deliver(Android.App.Application.Context, new Dictionary<string, string> { { "type", type }, { "payload", payload } });
+        public void Push(string type, string payload) => Phone.Run($"push {type} payload={payload}");
 
         public void Dispose() => Phone.Stop();
     }
