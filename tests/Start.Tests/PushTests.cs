@@ -141,5 +141,36 @@ namespace Start.Tests
                 .Resolve<VideoCall.Core.Services.IVideoRemoteFittingComponent>().IsFittingSessionInProcess);
             Assert.False(hub.Session.FrameAnswer.Task.IsCompleted);
         }
+
+        /// <summary>
+        /// Job 33: accepting the request opens the fitting page; the fitter's session asks to be allowed, and once allowed
+        /// its programming frame goes to the paired aid, whose answer reaches the fitter.
+        /// </summary>
+        [Fact]
+        public async System.Threading.Tasks.Task AcceptingARemoteFittingRequestRelaysTheFittersFrameToTheAid()
+        {
+            await using var hub = await CloudProgrammerHub.CloudProgrammerHubHost.StartAsync(new CloudProgrammerHub.CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
+            var request = "{\"relayUrl\":\"" + hub.Address + "\",\"channelToken\":\"channel-token\",\"hubName\":\"cloudprohub\",\"torronixId\":\""
+                + Guid.NewGuid() + "\",\"patientId\":\"" + Guid.NewGuid() + "\"}";
+            var tapped = new Android.Content.Intent(Android.App.Application.Context, typeof(DRALADEX.Droid.MainActivity));
+            tapped.AddFlags(Android.Content.ActivityFlags.SingleTop);
+            tapped.PutExtra("type", "RemoteFitting");
+            tapped.PutExtra("payload", request);
+            Android.App.Application.Context.StartActivity(tapped);
+
+            Android.App.AlertDialog Alert(string button) => Android.App.Dialog.Showing.OfType<Android.App.AlertDialog>()
+                .FirstOrDefault(d => d.Buttons.Values.Any(b => b.Text == button));
+            Walk.Until(() => Alert("TitleAccept") != null, 15000);
+            Alert("TitleAccept").Press(Alert("TitleAccept").Buttons.First(b => b.Value.Text == "TitleAccept").Key);
+
+            Walk.Until(_pushed.Phone, "DirectRemoteFittingPage_Title");
+            Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProSignal.LimitedConnection, await hub.Session.Signal.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+            Walk.Until(() => Alert("Ok") != null, 15000);
+            Alert("Ok").Press(Alert("Ok").Buttons.First(b => b.Value.Text == "Ok").Key);
+
+            var answer = await hub.Session.FrameAnswer.Task.WaitAsync(TimeSpan.FromSeconds(15));
+            Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProErrorCode.None, answer.ErrorCode);
+            Assert.Equal(4, answer.AnswerData.Length);
+        }
     }
 }

@@ -21,7 +21,21 @@ namespace CloudProgrammerHub
         public async Task RegisterClientWithNotification(string identifier, string sender)
         {
             await Clients.Caller.SendAsync(CloudProHubReceiveMethods.AckRegister, sender);
+            // A connection without a patient app id is the app's trigger connection, waiting for a remote fitting request.
+            if (string.IsNullOrEmpty(sender))
+            {
+                var request = Context.GetHttpContext().Request;
+                _session.OnTriggerRegistered(Context.ConnectionId, identifier, $"{request.Scheme}://{request.Host}", string.IsNullOrEmpty(request.Query["access_token"]) ? request.Headers.Authorization.ToString().Replace("Bearer ", "") : request.Query["access_token"].ToString());
+                return;
+            }
+
             _session.OnRegistered(Context.ConnectionId, identifier, sender);
+        }
+
+        public Task SendSignal(string identifier, string sender, CloudProSignalDto signal)
+        {
+            _session.OnSignal(signal);
+            return Task.CompletedTask;
         }
 
         public Task AckMessage(string identifier, string sender, AckMessageDto ackMessage)

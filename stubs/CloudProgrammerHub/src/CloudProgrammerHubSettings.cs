@@ -18,7 +18,10 @@ namespace CloudProgrammerHub
 
         public string ZentanixName { get; set; } = "Fitting software";
 
-        public int ConfirmationTimeoutSec { get; set; } = 60;
+        /// <summary>
+        /// How long the patient may take to allow the session; the app counts its prompt in milliseconds.
+        /// </summary>
+        public int ConfirmationTimeoutMs { get; set; } = 60000;
 
         public int ConnectionRetries { get; set; } = 6;
 

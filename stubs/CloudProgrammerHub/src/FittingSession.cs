@@ -17,6 +17,9 @@ namespace CloudProgrammerHub
         private readonly Guid _sessionId = Guid.NewGuid();
         private string _connectionId;
         private string _fittingSoftwareId;
+        private string _triggerConnectionId;
+        private string _relayUrl;
+        private string _channelToken;
 
         public FittingSession(IHubContext<CloudProHub> hubContext, CloudProgrammerHubSettings settings, ILogger<FittingSession> logger)
         {
@@ -43,7 +46,46 @@ namespace CloudProgrammerHub
             {
                 SessionId = _sessionId,
                 ZentanixName = _settings.ZentanixName,
-                Timeout = _settings.ConfirmationTimeoutSec
+                Timeout = _settings.ConfirmationTimeoutMs
+            });
+        }
+
+        public TaskCompletionSource<CloudProSignal> Signal { get; } = NewSource<CloudProSignal>();
+
+        public void OnTriggerRegistered(string connectionId, string fittingSoftwareId, string relayUrl, string channelToken)
+        {
+            _logger.LogInformation("Trigger connection registered for {FittingSoftwareId}", fittingSoftwareId);
+            _triggerConnectionId = connectionId;
+            _fittingSoftwareId = fittingSoftwareId;
+            _relayUrl = relayUrl;
+            _channelToken = channelToken;
+        }
+
+        /// <summary>
+        /// The patient's answer to the remote fitting push: on a (limited) connection the fitting software asks for the
+        /// session on the trigger connection.
+        /// </summary>
+        public void OnSignal(CloudProSignalDto signal)
+        {
+            _logger.LogInformation("Signal: {Signal}", signal.SignalToExecute);
+            Signal.TrySetResult(signal.SignalToExecute);
+            if (signal.SignalToExecute != CloudProSignal.LimitedConnection || _triggerConnectionId == null)
+            {
+                return;
+            }
+
+            _ = Task.Run(async () =>
+            {
+                await Task.Delay(_settings.StepDelayMs);
+                _logger.LogInformation("Sending RemoteFittingRequest");
+                await _hubContext.Clients.Client(_triggerConnectionId).SendAsync("RemoteFittingRequest", _fittingSoftwareId, new
+                {
+                    RelayUrl = _relayUrl,
+                    HubName = _settings.HubPath,
+                    ChannelToken = _channelToken,
+                    TorronixId = _fittingSoftwareId,
+                    PatientId = Guid.NewGuid().ToString()
+                });
             });
         }
 

@@ -753,6 +753,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
+            containerBuilder.Register<Views.DirectRemoteFitting.DirectRemoteFittingPage>();
             // The debug list (038's page and view model) and the debug pages its items open by path.
             container.RegisterDelegate(typeof(FoundationUI.Core.Views.DebugView.DebugPage),
                 r => new FoundationUI.Core.Views.DebugView.DebugPage { BindingContext = r.Resolve(typeof(FoundationUI.Core.Views.DebugView.DebugViewModel)) });
@@ -1037,6 +1038,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
             viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
             viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
+            viewRepository.Register<Views.DirectRemoteFitting.DirectRemoteFittingPage>(DraladexViewPaths.DirectRemoteFittingPage);
             viewRepository.Register<FoundationUI.Core.Views.DebugView.DebugPage>(DraladexViewPaths.DebugPage);
             viewRepository.Register<Views.Utilities.EnvironmentSwitchDebugPage>(DraladexViewPaths.EnvironmentSwitchDebugPage);
             viewRepository.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>(DraladexViewPaths.FirmwareUpdateNotificationDebugPage);
@@ -1171,6 +1173,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningViewModel>();
             containerBuilder.Register<TelecareCodeSetupViewModel>();
             containerBuilder.Register<RemoteFittingViewModel>();
+            containerBuilder.Register<ViewModels.DirectRemoteFitting.DirectRemoteFittingViewModel>();
             containerBuilder.Register<BlePairingViewModel>();
             containerBuilder.Register<BLEPairingFailedViewModel>();
             containerBuilder.Register<BLENotPairedViewModel>();

@@ -291,6 +291,15 @@ public class RemoteFittingService : IRemoteFittingService
             var remoteFittingRequest = GetRemoteFittingRequest(payload);
             // Drops any existing trigger connection so that only one relay subscription is active.
             _rfRequestTriggerService.Disconnect();
+            // The answer to the request (SendDirectRemoteFittingResponse) goes to the fitter this push names.
+            _cloudProgrammerService.SetPushNotificationContent(new PushNotificationContent
+            {
+                SignalrEndpoint = remoteFittingRequest.RelayUrl,
+                SignalrHubName = remoteFittingRequest.HubName,
+                ChannelToken = remoteFittingRequest.ChannelToken,
+                ZentanixTorronixId = Guid.Parse(remoteFittingRequest.TorronixId),
+                PatientAppId = Guid.Parse(remoteFittingRequest.PatientId)
+            });
 
             await _rfRequestTriggerService.Connect(remoteFittingRequest.TorronixId,
                 remoteFittingRequest.RelayUrl,

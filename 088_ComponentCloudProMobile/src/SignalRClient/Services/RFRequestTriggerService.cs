@@ -1,6 +1,7 @@
 using System;
 using System.Threading.Tasks;
 using Component.AudioVideoCall.Services.ApplicationContext;
+using CloudProgrammer.Contracts;
 using SignalRClient.Contracts;
 
 namespace Component.CloudProMobile.SignalRClient.Services
@@ -14,11 +15,13 @@ namespace Component.CloudProMobile.SignalRClient.Services
         private const string RemoteFittingRequestMethod = "RemoteFittingRequest";
 
         private readonly ISignalRClient _signalRClient;
+        private readonly ICloudProgrammerOptionsProvider _cloudProgrammerOptionsProvider;
         private bool _connected;
 
-        public RFRequestTriggerService(ISignalRClient signalRClient)
+        public RFRequestTriggerService(ISignalRClient signalRClient, ICloudProgrammerOptionsProvider cloudProgrammerOptionsProvider)
         {
             _signalRClient = signalRClient;
+            _cloudProgrammerOptionsProvider = cloudProgrammerOptionsProvider;
         }
 
         public async Task Connect(string torronixId, string relayUrl, string channelToken, string hubName, Action<RemoteFittingRequest> onRequest)
@@ -29,7 +32,8 @@ namespace Component.CloudProMobile.SignalRClient.Services
                 HubName = hubName,
                 ConnectionToken = channelToken,
                 ZentanixTorronixId = torronixId,
-                AutoReconnectEnbaled = true
+                AutoReconnectEnbaled = true,
+                SignalRHubConnectionTimeout = _cloudProgrammerOptionsProvider.Options.SignalRHubConnectionTimeout
             };
 
             _connected = await _signalRClient.Start(settings, () =>
