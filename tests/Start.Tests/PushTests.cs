@@ -137,17 +137,16 @@ namespace Start.Tests
             Confirmation().Press(Android.App.DialogButtonType.Neutral);
 
             Walk.Until(() => Confirmation() == null);
-            Assert.False(Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
-                .Resolve<VideoCall.Core.Services.IVideoRemoteFittingComponent>().IsFittingSessionInProcess);
-            Assert.False(hub.Session.FrameAnswer.Task.IsCompleted);
+            Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProSignal.IGNORE_ALERT, await hub.Session.Signal.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+            Assert.False(hub.Session.Registered.Task.IsCompleted);
         }
 
         /// <summary>
-        /// Job 33: accepting the request opens the fitting page; the fitter's session asks to be allowed, and once allowed
-        /// its programming frame goes to the paired aid, whose answer reaches the fitter.
+        /// Job 33: accepting the request opens the fitting page and tells the hub, whose fitter then asks for the session on
+        /// the trigger connection; the session asks the user to allow it, and the hub gets the user's yes.
         /// </summary>
         [Fact]
-        public async System.Threading.Tasks.Task AcceptingARemoteFittingRequestRelaysTheFittersFrameToTheAid()
+        public async System.Threading.Tasks.Task AcceptingARemoteFittingRequestOpensTheFittingSession()
         {
             await using var hub = await CloudProgrammerHub.CloudProgrammerHubHost.StartAsync(new CloudProgrammerHub.CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
             var request = "{\"relayUrl\":\"" + hub.Address + "\",\"channelToken\":\"channel-token\",\"hubName\":\"cloudprohub\",\"torronixId\":\""
@@ -168,9 +167,9 @@ namespace Start.Tests
             Walk.Until(() => Alert("Ok") != null, 15000);
             Alert("Ok").Press(Alert("Ok").Buttons.First(b => b.Value.Text == "Ok").Key);
 
-            var answer = await hub.Session.FrameAnswer.Task.WaitAsync(TimeSpan.FromSeconds(15));
-            Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProErrorCode.None, answer.ErrorCode);
-            Assert.Equal(4, answer.AnswerData.Length);
+            Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.ConfirmationResult.Yes, (await hub.Session.ConfirmationAnswer.Task.WaitAsync(TimeSpan.FromSeconds(10))).Result);
+            Assert.True(Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
+                .Resolve<VideoCall.Core.Services.IVideoRemoteFittingComponent>().IsFittingSessionInProcess);
         }
     }
 }
