@@ -8,7 +8,8 @@ namespace Foundation.Core.BusinessLayer.Commands
         OperationWriteCharacteristic = 0,
         Read = 1,
         ReadAndWrite = 2,
-        WRITE = 3,
-        Write = 4
+        Write = 4,
+        // the FAPI commands' name of the write
+        WRITE = Write
     }
 }

@@ -72,7 +72,10 @@ namespace Plugin.BLE
                 return;
             }
 
-            byte[] payload = _fragments.Take(_fragments.Count - 4).ToArray(), tag = _fragments.Skip(payload.Length).ToArray();
+            // a request of a secured session ends in a 4-byte tag (zeros before authentication); one sent without FAPI security has
+            // none: the tag is there when the request without its last 4 bytes is whole
+            var tagged = _fragments.Count >= 8 && IsWhole(_fragments.Take(_fragments.Count - 4).ToArray());
+            byte[] payload = _fragments.Take(_fragments.Count - (tagged ? 4 : 0)).ToArray(), tag = _fragments.Skip(payload.Length).ToArray();
             _fragments.Clear();
             byte[] answer = payload[3] >> 3 == 12 ? Authenticate(payload) : Program(payload, tag);
             _response.SetValue(new byte[] { 2, Token, 0, 0 }.Concat(answer).ToArray());
@@ -103,12 +106,43 @@ namespace Plugin.BLE
         {
             // discovery (protocol version 0, service count 13, contracts 1) precedes authentication: unsigned
             var discovery = payload[3] >> 3 is 0 or 13 or 1;
-            if (!discovery && (_sessionKey == null || !HMACSHA256.HashData(_sessionKey, payload).Skip(28).SequenceEqual(tag)))
+            if (!discovery && tag.Length == 4 && (_sessionKey == null || !HMACSHA256.HashData(_sessionKey, payload).Skip(28).SequenceEqual(tag)))
             {
                 RejectedRequests++;
             }
 
             return Answer(payload);
+        }
+
+        /// <summary>Whether the payload is a sequence of whole function requests.</summary>
+        private static bool IsWhole(byte[] payload)
+        {
+            int i = 0;
+            while (i + 4 <= payload.Length)
+            {
+                uint function = BitConverter.ToUInt32(payload, i) >> 27;
+                if (function == 12)
+                {
+                    return true;
+                }
+
+                if (function is 7 or 8 or 9 or 10)
+                {
+                    if (i + 8 > payload.Length)
+                    {
+                        return false;
+                    }
+
+                    uint next = BitConverter.ToUInt32(payload, i + 4);
+                    i += 8 + (function == 8 ? (int)(next >> 16) * 4 : function == 10 ? (int)next * 4 : 0);
+                }
+                else
+                {
+                    i += 4;
+                }
+            }
+
+            return i == payload.Length;
         }
 
         /// <summary>The answer to a FAPI programming payload: one answer per function of it.</summary>
