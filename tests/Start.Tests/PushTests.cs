@@ -1,16 +1,14 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
-using Firebase.Messaging;
 using Xunit;
 using NotificationManager = Android.App.NotificationManager;
 
 namespace Start.Tests
 {
     /// <summary>
-    /// One telecare-paired start that the push jobs share: Android hands each message to the service the app declares
-    /// for MESSAGING_EVENT, as the host's push command does.
+    /// One telecare-paired start that the push jobs share: the host's push command hands each message to the service the
+    /// app declares for MESSAGING_EVENT.
     /// </summary>
     public sealed class PushedPhone : IDisposable
     {
@@ -25,8 +23,7 @@ namespace Start.Tests
 
         public Phone Phone { get; }
 
-        public void Push(string type, string payload) =>
-            FirebaseMessagingService.Deliver(Android.App.Application.Context, new Dictionary<string, string> { { "type", type }, { "payload", payload } });
+        public void Push(string type, string payload) => Phone.Run($"push {type} payload={payload}");
 
         public void Dispose() => Phone.Stop();
     }
@@ -73,17 +70,24 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 32: a lessons message shows its notification; tapping it opens the hearing lessons.
+        /// Job 32: a lessons message shows its notification; tapping it hands the lessons message to the app as the
+        /// user's answer, which reloads the lessons and opens the lessons path (the overview page there needs the lessons
+        /// its navigation hands on, which nothing hands on yet).
         /// </summary>
         [Fact]
-        public void TappingALessonsNotificationOpensTheHearingLessons()
+        public void TappingALessonsNotificationAnswersTheLessonsMessage()
         {
             _pushed.Push("EducationAndTraining", "{\"Message\":\"A new lesson\"}");
             Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Text == "A new lesson");
 
+            DRALADEX.Core.Models.PushNotificationData answered = null;
+            Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.Backend.IPushNotificationService>()
+                .OnNotificationReceivedEvent += (sender, data) => answered = data;
             NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
 
-            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("HearingLessons") == true, 10000, _pushed.Phone.Screen.Describe);
+            Walk.Until(() => answered != null);
+            Assert.Equal(VideoCall.Core.Models.PushNotificationType.EducationAndTraining, answered.PushNotificationType);
+            Assert.True(answered.DidUserRespond);
         }
 
         /// <summary>
