@@ -104,6 +104,13 @@ namespace DRALADEX.Droid.ApplicationLayer
             configurator.BroadcastLevel = RENBEVIA.Foundation.Audio.Abstractions.Models.BroadcastLevel.Normal;
         }        
                 
+        public override void RegisterEssentials(IBasicServiceCollection containerBuilder)
+        {
+            base.RegisterEssentials(containerBuilder);
+            // The MAUI device info of this phone (MAUI's own answers only on a MAUI platform build).
+            containerBuilder.RegisterInstance<Microsoft.Maui.Devices.IDeviceInfo>(new Uitilities.DroidDeviceInfo());
+        }
+
         public override void RegisterAppClasses(IBasicServiceCollection containerBuilder, Container container)
         {
             // The base registrations go in first, and the platform registrations below follow

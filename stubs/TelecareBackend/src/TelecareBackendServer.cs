@@ -1,7 +1,7 @@
 // Stand-in for the telecare backend and the hearing-care practice behind it (a vendor cloud service, not to be had): an HTTP
 // server on the address it is given (the app's backend base address setting, DRALADEX_BACKEND_URL, points at it). The practice
 // side issues web codes and writes chat messages; the app side links by a web code (tokens and a generated user), renews its
-// tokens, updates its installation, reads the practice information, the chat and the daily satisfaction questions, posts
+// tokens, updates its installation, reads the practice information, the fitted aids' data, the chat and the daily satisfaction questions, posts
 // ratings, and deletes its telecare data. Every call but linking, refreshing, reconnecting and looking the practice up by the
 // hashed serial numbers of the aids it fitted needs a valid bearer token.
 using System;
@@ -47,6 +47,21 @@ namespace TelecareBackend
 
         /// <summary>The hearing lessons the practice assigned.</summary>
         public JArray Lessons { get; set; } = new JArray();
+
+        /// <summary>The hearing products the practice fitted (LeftHearingProduct, RightHearingProduct: Manufacturer, Model,
+        /// BluetoothEnabled, ...).</summary>
+        public JObject HearingProductData { get; set; } = new JObject
+        {
+            ["LeftHearingProduct"] = new JObject { ["Model"] = "Fitted", ["BluetoothEnabled"] = true, ["ProgramSwitchEnabled"] = true },
+            ["RightHearingProduct"] = new JObject { ["Model"] = "Fitted", ["BluetoothEnabled"] = true, ["ProgramSwitchEnabled"] = true }
+        };
+
+        /// <summary>The fitted aids' programs and settings (HearingPrograms, DeviceSettings).</summary>
+        public JObject HearingDeviceData { get; set; } = new JObject
+        {
+            ["HearingPrograms"] = new JArray(),
+            ["DeviceSettings"] = new JObject { ["IsBluetoothCommunicationEnabled"] = true }
+        };
 
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
@@ -160,6 +175,10 @@ namespace TelecareBackend
                 case "PATCH /api/telecare/connection/update":
                     caller.Installation = json as JObject;
                     return (200, null);
+                case "GET /api/telecare/hearingproductdata":
+                    return (200, HearingProductData);
+                case "GET /api/telecare/hearingdevicedata":
+                    return (200, HearingDeviceData);
                 case "GET /api/telecare/zentanix":
                     return (200, PracticeInformation);
                 case "GET /api/telecare/chat":

@@ -85,6 +85,8 @@ public class PermissionService : IPermissionService
     {
         return new List<PermissionType>
         {
+            // The explanation page shows for the first type: the telecare connection's camera and microphone.
+            PermissionType.TeleCareMediaPermission,
             PermissionType.Camera,
             PermissionType.Microphone,
         };
