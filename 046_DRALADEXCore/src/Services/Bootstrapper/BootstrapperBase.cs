@@ -763,10 +763,17 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<ViewModels.RateTheApp.UserRatingRequestDebugViewModel>();
             containerBuilder.Register<Views.Utilities.ForegroundServiceControlPage>();
             containerBuilder.Register<ViewModels.Utilities.ForegroundServiceControlViewModel>();
+            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
+            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
             containerBuilder.Register<Views.NormeVan.WellbeingDataDebugView>();
             containerBuilder.Register<WellbeingDataDebugViewModel>();
             containerBuilder.Register<Views.MetaInformation.LoadedAssembliesPage>();
             containerBuilder.Register<ViewModels.MetaInformation.LoadedAssembliesViewModel>();
+            containerBuilder.RegisterSingleton<Services.MetaInformation.ILoadedAssembliesService, Services.MetaInformation.LoadedAssembliesService>();
+            containerBuilder.RegisterSingleton<Services.MetaInformation.ILoadedAssembliesMetaInformationManager, Services.MetaInformation.LoadedAssembliesMetaInformationManager>();
+            // The wellbeing data page reads the activity packages the wellbeing component keeps (its container's repository).
+            container.RegisterDelegate(typeof(Component.Contracts.IFitbitPackageRepository),
+                _ => DRALADEX.Core.Components.ComponentsStartup.ServiceProvider.GetService(typeof(Component.Contracts.IFitbitPackageRepository)));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -826,6 +833,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeature, Services.SendLogs.SendLogFeature>();
             containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeatureConfiguration, Services.SendLogs.SendLogFeatureConfiguration>();
             containerBuilder.RegisterSingleton<Services.SendLogs.IAttachmentCreator, Services.SendLogs.ZipFileAttachmentCreator>();
+            // The logs the send-log feature zips: the log table the app's logger writes (Foundation.Core's repository);
+            // nothing stores through this reader, so it has no encoder.
+            container.RegisterDelegate(typeof(WSA.Foundation.Logger.ILogRepository), r => new Services.DBManager.FoundationDB.LoggingDB.LogRepository(
+                (SQLite.SQLiteConnection)r.Resolve(typeof(SQLite.SQLiteConnection)), (Services.Utilities.ITaskService)r.Resolve(typeof(Services.Utilities.ITaskService)),
+                null, (Component.Contracts.IConfigurationService)r.Resolve(typeof(Component.Contracts.IConfigurationService))), Reuse.Singleton);
             containerBuilder.RegisterSingleton<Services.Utilities.IBrowserService, Services.Utilities.BrowserService>();
             containerBuilder.Register<PermissionViewModelUtility>();
             containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();

@@ -17,12 +17,18 @@ namespace Java.Util
 
         public static Locale Taiwan { get; } = new Locale("zh", "TW");
 
-        /// <summary>The default locale follows the process' current culture.</summary>
+        /// <summary>The default locale follows the process' current culture; a process without one (the invariant culture)
+        /// is a phone set to en-US.</summary>
         public static Locale Default
         {
             get
             {
                 var culture = CultureInfo.CurrentCulture;
+                if (culture.Name.Length == 0)
+                {
+                    return new Locale("en", "US");
+                }
+
                 var parts = culture.Name.Split('-');
                 return new Locale(parts.Length > 0 && parts[0].Length > 0 ? parts[0] : "en", parts.Length > 1 ? parts[parts.Length - 1] : string.Empty);
             }

@@ -101,6 +101,8 @@ namespace Android.Content
         public virtual void StartActivity(Intent intent) => ActivityStack.Start(intent, null, -1);
 
         public virtual ComponentName StartService(Intent intent) => ServiceHost.Start(intent);
+        public virtual ComponentName StartForegroundService(Intent intent) => ServiceHost.Start(intent);
+        public virtual bool StopService(Intent intent) => ServiceHost.Stop(intent.Component?.Type);
 
         public virtual Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
         {
