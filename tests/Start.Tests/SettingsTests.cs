@@ -21,8 +21,9 @@ namespace Start.Tests
         public void Dispose() => Phone.Stop();
 
         /// <summary>
-        /// Job 39: Settings lists its rows, Versions shows the paired aids' serial numbers, and a confirmed language choice
-        /// sets the app's language and culture (the texts are resource keys: no language resources were shipped).
+        /// Job 39: Settings lists its rows, Versions shows the paired aids' serial numbers, the imprint row opens the about
+        /// page, and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
+        /// language resources were shipped).
         /// </summary>
         [Fact]
         public void SettingsShowVersionsAndALanguageChoiceTakesEffect()
@@ -32,7 +33,9 @@ namespace Start.Tests
                 OpenFromDrawer("SettingsPage_Title", "- AppSettingsButton_Text");
                 Phone.Run("tap VersionButton_Text");
                 Walk.Until(Phone, "Left: PL75LF");
-
+                BackTo("== SettingsPage_Title ==");
+                Phone.Run("tap ImprintButton_Text");
+                Walk.Until(Phone, "== About ==");
                 BackTo("== SettingsPage_Title ==");
                 Phone.Run("tap AppSettingsButton_Text");
                 Walk.Until(Phone, "- Language_Title");
