@@ -127,6 +127,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterManySingleton<ActivityIndicatorDroid>(typeof(INativeActivityIndicator), typeof(Core.Views.CustomControls.INativeActivityIndicator));
             containerBuilder.RegisterSingleton<IDeviceVolumeManager, DeviceVolumeManager>();
             containerBuilder.RegisterSingleton<IDeviceStreamManager, DeviceAudioStreamManager>();
+            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<IPlatformNotificationService, PlatformNotificationService>();
             // This is registered by its concrete type only, so it is resolved as DraladexDroidUtility
             // itself.
@@ -139,7 +140,6 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
             containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
             containerBuilder.RegisterSingleton<Microsoft.Maui.Devices.IDeviceInfo, DRALADEX.Droid.Services.Utilities.AndroidDeviceInfo>();
-            containerBuilder.RegisterSingleton<DRALADEX.Core.Interfaces.Native.IForegroundServiceAgent, DRALADEX.Droid.ForegroundService.ForegroundServiceAgent>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
@@ -160,6 +160,17 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IAndroidBleAdapter, BluetoothLE.Droid.ApplicationLayer.Communication.AndroidBleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter, BluetoothLE.Core.BusinessLayer.Communication.BleAdapter>();
             containerBuilder.RegisterSingleton<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>();
+            // Push messages (NotificationMessagingService): the factory's processors show their notification and hand the
+            // message to the handler, which tells the shared push service; one VoIP notifier rings and is cancelled.
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.PushNotificationHandler>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFacade>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.PushNotificationProcessorFactory>();
+            containerBuilder.Register<DRALADEX.Droid.Services.PushNotification.NotificationFactory>();
+            containerBuilder.RegisterSingleton<DRALADEX.Droid.Services.PushNotification.VoipNotifier>();
+            // The call component tells a denied camera or microphone permission through the app's alert.
+            containerBuilder.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.IPermissionCallBack, DRALADEX.Core.Services.Managers.PermissionCallBack>();
+            containerBuilder.RegisterInstance<Func<Foundation.Core.BusinessLayer.Utilities.PushNotificationType, DRALADEX.Droid.Services.PushNotification.TextNotifier>>(
+                type => new DRALADEX.Droid.Services.PushNotification.TextNotifier(type));
         }
 
         /// <summary>
@@ -230,6 +241,19 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterVideoCallClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
+            // The incoming-call screen takes the VoIP call service and the IceLink call component of the video call's other
+            // generation (053).
+            new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
+                locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
+            // Direct remote fitting listens for the remote fitting requests the user opens, for the app's lifetime.
+            serviceCollection.RegisterSingleton<DRALADEX.Core.Services.RemoteFitting.DirectRemoteFittingService>();
+            locator.RegisterOnLocatorIsInitialized(DirectRemoteFittingLocatorInitialized);
+        }
+
+        private void DirectRemoteFittingLocatorInitialized(IBasicLocator locator)
+        {
+            locator.Resolve<DRALADEX.Core.Services.RemoteFitting.DirectRemoteFittingService>();
+            locator.UnregisterFromLocatorIsInitialized(DirectRemoteFittingLocatorInitialized);
         }
 
         public override void RegisterPermissionComponentClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
@@ -292,6 +316,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Session.IFapiSessionManager, BluetoothLE.Fapi.Core.Fapi.Session.FapiSessionManager>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Pairing.IFapiDiscoveryManager, BluetoothLE.Fapi.Core.Fapi.Pairing.FapiDiscoveryManager>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Request.IFapiRequestManager, BluetoothLE.Fapi.Core.Fapi.Request.FapiRequestManager>();
+            serviceCollection.RegisterSingleton<Foundation.Core.BusinessLayer.CommandProcessor.ICommandProcessor, Foundation.Core.BusinessLayer.CommandProcessor.BleCommandProcessor>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Fapi.Command.IFapiCommandFactory, BluetoothLE.Fapi.Core.Fapi.Command.FapiCommandFactory>();
             serviceCollection.Register<BluetoothLE.Fapi.Core.Migration.IFapiMigrationService, BluetoothLE.Fapi.Core.Migration.FapiMigrationService>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiAuthenticationService, BluetoothLE.Fapi.Core.Security.FapiAuthenticationService>();
@@ -317,6 +342,15 @@ namespace DRALADEX.Droid.ApplicationLayer
         {
             locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<FapiHiCommandExecution>());
             locator.Resolve<FapiHiCommandFactoryRegistration>().RegisterFapiCommands();
+            // 008's BLE command manager writes the FAPI requests of 041's request manager (through the command processor) to the paired
+            // aids; its active-program-info manager (an obsolete interface, "not used any more") stays out and is asked only after an
+            // advanced control command, which this manager is not given.
+            ((IBasicServiceCollection)locator).RegisterInstance<Foundation.Core.BusinessLayer.BleSupport.IBleCommandManager>(
+                new BluetoothLE.Core.BusinessLayer.Communication.BleCommandManager(
+                    new Lazy<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter>(locator.Resolve<BluetoothLE.Core.BusinessLayer.Communication.IBleAdapter>),
+                    new BluetoothLE.Core.BusinessLayer.Commands.CommandFactory(),
+                    locator.Resolve<BluetoothLE.Core.BusinessLayer.Communication.PairedHis>(),
+                    null));
             locator.UnregisterFromLocatorIsInitialized(FapiLocatorInitialized);
         }
 

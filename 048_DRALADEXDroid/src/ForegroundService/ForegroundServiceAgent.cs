@@ -1,23 +1,46 @@
+using System;
 using Android.Content;
 using DRALADEX.Core.Interfaces.Native;
+using WSA.Foundation.Logger;
 using AndroidApp = Android.App.Application;
 
 namespace DRALADEX.Droid.ForegroundService;
 
 /// <summary>
-/// Starts and stops the app's foreground service (the persistent notification that keeps the connection alive).
+/// Android's side of the foreground service control: starts <see cref="DraladexForegroundService"/>, which shows the
+/// persistent notification, and stops it through the stop action the service handles.
 /// </summary>
 public class ForegroundServiceAgent : IForegroundServiceAgent
 {
+    private const string StopServiceAction = "ACTION_STOP_SERVICE";
+
     public bool StartForegroundService()
     {
-        var context = AndroidApp.Context;
-        return context.StartForegroundService(new Intent(context, typeof(DraladexForegroundService))) != null;
+        try
+        {
+            var context = AndroidApp.Context;
+            context.StartForegroundService(new Intent(context, typeof(DraladexForegroundService)));
+            return true;
+        }
+        catch (Exception exception)
+        {
+            Log.Exception(exception);
+            return false;
+        }
     }
 
     public bool StopForegroundService()
     {
-        var context = AndroidApp.Context;
-        return context.StopService(new Intent(context, typeof(DraladexForegroundService)));
+        try
+        {
+            var context = AndroidApp.Context;
+            context.StartService(new Intent(context, typeof(DraladexForegroundService)).SetAction(StopServiceAction));
+            return true;
+        }
+        catch (Exception exception)
+        {
+            Log.Exception(exception);
+            return false;
+        }
     }
 }

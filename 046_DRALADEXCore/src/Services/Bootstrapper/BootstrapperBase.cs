@@ -658,7 +658,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Contracts.INavigationService, Component.Core.Forms.Services.NavigationService>();
             containerBuilder.RegisterSingleton<IHashService, HashService>();
             containerBuilder.RegisterSingleton<Component.Wellbeing.Abstractions.Interfaces.IWellbeingComponentStateHandler, Component.Wellbeing.Abstractions.WellbeingComponentStateHandler>();
-            containerBuilder.RegisterSingleton<IDraladexConsentManager, DraladexConsentManager>();
+            // Deletes the telecare data when its consent is withdrawn (the fuller of the two versions of the consent manager).
+            containerBuilder.RegisterSingleton<IDraladexConsentManager, TelecareConsentDeletionSafeGuardService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IConsentService, Component.Consent.ConsentService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.IFeatureTrackingService, Component.Consent.Services.FeatureTrackingService>();
             containerBuilder.RegisterSingleton<Component.Consent.Abstraction.Services.IConsentManagementService, Component.Consent.Services.ConsentManagementService>();
@@ -763,8 +764,6 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<ViewModels.RateTheApp.UserRatingRequestDebugViewModel>();
             containerBuilder.Register<Views.Utilities.ForegroundServiceControlPage>();
             containerBuilder.Register<ViewModels.Utilities.ForegroundServiceControlViewModel>();
-            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
-            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
             containerBuilder.Register<Views.NormeVan.WellbeingDataDebugView>();
             containerBuilder.Register<WellbeingDataDebugViewModel>();
             containerBuilder.Register<Views.MetaInformation.LoadedAssembliesPage>();
@@ -774,6 +773,16 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // The wellbeing data page reads the activity packages the wellbeing component keeps (its container's repository).
             container.RegisterDelegate(typeof(Component.Contracts.IFitbitPackageRepository),
                 _ => DRALADEX.Core.Components.ComponentsStartup.ServiceProvider.GetService(typeof(Component.Contracts.IFitbitPackageRepository)));
+            // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
+            // their view models from the factory.
+            containerBuilder.Register<TelecareConsentPage>();
+            containerBuilder.Register<AudiologistPage>();
+            containerBuilder.Register<HearingLessonsOverviewPage>();
+            containerBuilder.Register<TrainingPage>();
+            containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
+            containerBuilder.Register<DigitalAssistantPage>();
+            containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
+            container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -796,6 +805,17 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITelecareAPIHelper, Services.Telecare.TelecareAPIHelper>();
             containerBuilder.RegisterSingleton<Interfaces.Services.IHearingAidContextProvider, Services.HearingSystem.HearingAidContextProvider>();
             containerBuilder.RegisterSingleton<Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantComponentStateHandler, Services.DigitalAssistant.DigitalAssistantComponentStateHandler>();
+            containerBuilder.RegisterManySingleton<Adapters.DigitalAssistantNavigator>(typeof(Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantNavigator), typeof(Component.DigitalAssistant.Interfaces.IDigitalAssistantHelper));
+            // The features a given consent starts (064's activation adapter hands each on to its provider).
+            containerBuilder.Register<Services.ConsentActivationProvider.TelecareActivationProvider>();
+            containerBuilder.Register<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>();
+            containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IDefineTargetPageAfterCancelingTelecareConnection, Services.Telecare.Connection.TelecareConnectionFinalizer>();
+            container.RegisterDelegate<Component.Consent.Abstraction.Services.IFeatureActivationAdapter>(r => new Component.Consent.Services.FeatureActivationAdapter(
+                r.Resolve<Component.Consent.Abstraction.IConsentService>(), new Dictionary<string, Component.Consent.Abstraction.Services.IFeatureActivationProvider>
+                {
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.Telecare] = r.Resolve<Services.ConsentActivationProvider.TelecareActivationProvider>(),
+                    [Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.DigitalAssistant] = r.Resolve<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>()
+                }), Reuse.Singleton);
             containerBuilder.RegisterSingleton<Components.Simulation.ISimulationConfigurationManager, Components.Simulation.SimulationConfigurationManager>();
             containerBuilder.Register<IAppModeDatabaseUpdater, AppModeDatabaseUpdater>();
             containerBuilder.RegisterSingleton<IAppStartUpLog, AppStartUpLog>();
@@ -966,6 +986,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>();
+            // the foreground service control (over the platform's IForegroundServiceAgent) and the culture it compares against
+            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
+            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
         }
         public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
         {
@@ -1031,6 +1054,16 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<Views.Utilities.ForegroundServiceControlPage>(DraladexViewPaths.ForegroundServiceControlPage);
             viewRepository.Register<Views.NormeVan.WellbeingDataDebugView>(DraladexViewPaths.WellbeingDataDebugView);
             viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
+            viewRepository.Register<TelecareConsentPage>(Component.Telecare.Connection.NavigationPaths.TelecareSetupPage);
+            viewRepository.Register<AudiologistPage, Services.Navigation.ViewModelFactory<AudiologistViewModel>>("/telecare.chat/audiologistview");
+            viewRepository.Register<HearingLessonsOverviewPage, Services.Navigation.ViewModelFactory<HearingLessonsOverviewViewModel>>("/telecare.lessons/hearinglessons");
+            viewRepository.Register<TrainingPage, Services.Navigation.ViewModelFactory<TrainingViewModel>>("/telecare.dailysatisfaction/training");
+            viewRepository.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage, Services.Navigation.ViewModelFactory<BaseViewModelWrapper<DigitalAssistantConsentViewModel>>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
+            viewRepository.Register<DigitalAssistantPage, Services.Navigation.ViewModelFactory<DigitalAssistantViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
+            viewRepository.Register<DigitalAssistantGetContextInformationPage, Services.Navigation.ViewModelFactory<DigitalAssistantGetContextInformationViewModel>>(
+                Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_GET_CONTEXT_INFO_PAGE);
         }
 
         /// <summary>
