@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using AndroidHost;
@@ -22,6 +23,8 @@ namespace Start.Tests
         [Fact]
         public void TheQrCodeRouteAsksForTheCameraOnThePermissionPageAndCancelStaysOnTheSetupSelection()
         {
+            // a new phone: the camera is not allowed yet (the stand-in's permissions outlive a start)
+            Android.StandIn.GrantedPermissions.Remove("android.permission.CAMERA");
             var phone = Walk.FreshInstall();
             try
             {
@@ -42,6 +45,72 @@ namespace Start.Tests
             {
                 phone.Stop();
             }
+        }
+
+        /// <summary>
+        /// Job 9: once the camera is allowed, the scanner reads the pairing QR code (the left and right aids' device ids)
+        /// and the app goes on to the acoustic connection of those aids; a QR code that is no pairing code shows the failure
+        /// page.
+        /// </summary>
+        [Fact]
+        public void TheScannerPairsFromAPairingQrCodeAndShowsTheFailurePageForAnotherCode()
+        {
+            var phone = Walk.FreshInstall();
+            try
+            {
+                Walk.Until(phone, "[TA-QR code]");
+                phone.Run("tap [TA-QR code]");
+                Walk.Until(() => phone.Screen.Describe().Contains("[Proceed]") || phone.Screen.Describe().Contains("QRCodeScanningPage"));
+                if (phone.Screen.Describe().Contains("[Proceed]"))
+                {
+                    phone.Run("tap Proceed");
+                }
+
+                Walk.Until(phone, "QRCodeScanningPage");
+                phone.Run("camera " + QrCodePicture("https://example.org/not-a-pairing-code"));
+                Walk.Until(phone, "QRCodeScanFailurePage_FailureMessage");
+
+                phone.Run("tap QRCodeScanFailurePage_RetryButton");
+                Walk.Until(phone, "QRCodeScanningPage");
+                var left = Guid.NewGuid();
+                var right = Guid.NewGuid();
+                var pairingCode = QrCodePicture($"L={left};R={right}");
+                // the camera keeps seeing the code; the scanner takes a new code no sooner than two seconds after the last
+                Walk.Until(() => phone.Run("camera " + pairingCode).Contains("[AcousticConnectionInstruction_ConnectNow_Button]"), 15000,
+                    () => phone.Screen.Describe());
+                // the aids the code names are the ones the acoustic connection goes on with
+                var aids = BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.PairingManager.ISelectedHearingSystemProvider>().SystemBasic;
+                Assert.Equal(left, aids.Left.Guid);
+                Assert.Equal(right, aids.Right.Guid);
+
+                phone.Run("tap [AcousticConnectionInstruction_ConnectNow_Button]");
+                Walk.Until(phone, "[Yes]", 15000);
+                phone.Run("tap Yes");
+                Walk.Until(phone, "ConnectionSuccess_ButtonText", 15000);
+                Assert.Equal(PairingType.QRCodeAcoustic, BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>().PairingType);
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
+        /// A picture of the QR code with the text, as a PNG file the camera can look at.
+        /// </summary>
+        private static string QrCodePicture(string text)
+        {
+            var pixels = new ZXing.BarcodeWriterPixelData
+            {
+                Format = ZXing.BarcodeFormat.QR_CODE,
+                Options = new ZXing.Common.EncodingOptions { Width = 300, Height = 300, Margin = 2 }
+            }.Write(text);
+            var file = Path.Combine(Directory.CreateTempSubdirectory("qr").FullName, "code.png");
+            using var bitmap = new SkiaSharp.SKBitmap(new SkiaSharp.SKImageInfo(pixels.Width, pixels.Height, SkiaSharp.SKColorType.Bgra8888));
+            System.Runtime.InteropServices.Marshal.Copy(pixels.Pixels, 0, bitmap.GetPixels(), pixels.Pixels.Length);
+            using var png = File.Create(file);
+            bitmap.Encode(png, SkiaSharp.SKEncodedImageFormat.Png, 100);
+            return file;
         }
 
         /// <summary>

@@ -15,6 +15,8 @@ namespace DRALADEX.Core.Views
 
         public QRCodeScanningPage()
         {
+            // The view path navigation shows the page as built; the view model navigation sets its own view model over this one.
+            BindingContext = BasicLocator.CurrentBasic.Resolve<QRCodeScanningViewModel>();
             InitializeComponent();
             var uiThreadProvider = BasicLocator.CurrentBasic.Resolve<IUiThreadProvider>();
             _qRCodeScanner = new QRCodeScanHelper(uiThreadProvider);

@@ -23,7 +23,39 @@ namespace Xamarin.Forms.Platform.Android
             foreach (var shown in page is FlyoutPage flyout ? new[] { page, flyout.Detail } : new[] { page })
             {
                 if (appearing) shown?.SendAppearing(); else shown?.SendDisappearing();
+                if (appearing && shown is NavigationPage navigation)
+                {
+                    Follow(navigation);
+                }
             }
+        }
+
+        /// <summary>
+        /// A navigation page's renderer shows the page pushed onto it and hides the one it covers; a pop shows the page
+        /// beneath again.
+        /// </summary>
+        private static void Follow(NavigationPage navigation)
+        {
+            navigation.Pushed -= OnPushed;
+            navigation.Pushed += OnPushed;
+            navigation.Popped -= OnPopped;
+            navigation.Popped += OnPopped;
+        }
+
+        private static void OnPushed(object sender, NavigationEventArgs e)
+        {
+            var stack = ((NavigationPage)sender).Navigation.NavigationStack;
+            if (stack.Count > 1)
+            {
+                stack[stack.Count - 2].SendDisappearing();
+            }
+            e.Page.SendAppearing();
+        }
+
+        private static void OnPopped(object sender, NavigationEventArgs e)
+        {
+            e.Page.SendDisappearing();
+            ((NavigationPage)sender).CurrentPage?.SendAppearing();
         }
 
         protected override void OnStart()

@@ -1168,6 +1168,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<DataMigrationStatusViewModel>();
             containerBuilder.Register<QRCodeScanSuccessViewModel>();
             containerBuilder.Register<QRCodeScanFailureViewModel>();
+            // the view model of the MAUI failure page, which the page takes when the XF view model navigates there
+            containerBuilder.Register<DRALADEX.Core.ViewModels.PairingSetup.QRCode.QRCodeScanFailureViewModel>();
             containerBuilder.Register<QRCodeScanningViewModel>();
             containerBuilder.Register<TelecareCodeSetupViewModel>();
             containerBuilder.Register<RemoteFittingViewModel>();
