@@ -17,11 +17,12 @@ namespace Start.Tests
     public class SetupRouteTests
     {
         /// <summary>
-        /// Job 3: the QR code route explains the camera permission first; Cancel leaves the user on the setup selection,
-        /// Proceed asks Android, which grants it, and the scanner opens.
+        /// Job 3: the QR code route explains the camera permission first; Cancel leaves the user on the setup selection; a
+        /// refusal in Android's dialog tells that the camera is needed and opens the phone's settings; Proceed with Android
+        /// granting it opens the scanner.
         /// </summary>
         [Fact]
-        public void TheQrCodeRouteAsksForTheCameraOnThePermissionPageAndCancelStaysOnTheSetupSelection()
+        public void TheQrCodeRouteAsksForTheCameraOnThePermissionPageAndARefusalLeadsToTheSettings()
         {
             // a new phone: the camera is not allowed yet (the stand-in's permissions outlive a start)
             Android.StandIn.GrantedPermissions.Remove("android.permission.CAMERA");
@@ -33,6 +34,18 @@ namespace Start.Tests
                 Walk.Until(phone, "PermissionPage_QrCode_Camera_Permission_Text");
                 phone.Run("tap Cancel");
                 Walk.Until(phone, "[TA-QR code]");
+                Assert.DoesNotContain("android.permission.CAMERA", Android.StandIn.GrantedPermissions);
+
+                // Android's dialog refused: the app says it needs the camera and offers the phone's settings
+                phone.Run("permission deny");
+                phone.Run("tap [TA-QR code]");
+                Walk.Until(phone, "[Proceed]");
+                phone.Run("tap Proceed");
+                Walk.Until(phone, "SetupSelection_Camera_Message");
+                var settingsOpened = Android.StandIn.SystemIntents.Count;
+                phone.Run("tap TA-PopupButton1");
+                Walk.Until(() => Android.StandIn.SystemIntents.Count > settingsOpened, 5000, () => phone.Screen.Describe());
+                Assert.Contains("SETTINGS", Android.StandIn.SystemIntents.Last().Action);
                 Assert.DoesNotContain("android.permission.CAMERA", Android.StandIn.GrantedPermissions);
 
                 phone.Run("tap [TA-QR code]");
