@@ -43,7 +43,7 @@ namespace Fapi.Tests
 
             var viewer = FapiSettingViewer.Create(read, null).SelectService<TinnitusTherapy.SettingViewer_2_4>();
             Assert.Same(Step.Minus13_50dB, viewer.TinnitusMasterGain.GetValueInProgram(2));
-            Assert.Null(viewer.TinnitusMasterGain.GetErrorCodeInProgram(2));
+            Assert.Equal(0, viewer.TinnitusMasterGain.GetErrorCodeInProgram(2));
         }
 
         [Fact]

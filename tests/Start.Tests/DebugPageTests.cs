@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using AndroidHost;
 using Xunit;
 
@@ -10,7 +12,7 @@ namespace Start.Tests
     public class DebugPageTests
     {
         [Fact]
-        public void FapiFreestyle_ScanListsTheStandInAids_AndConnectsToOne()
+        public void FapiFreestyle_ScanListsTheStandInAids_ConnectsAndReadsWhatItWrote()
         {
             var phone = Walk.PairedHome();
             try
@@ -26,12 +28,33 @@ namespace Start.Tests
 
                 Walk.Until(phone, "FAPI Simulation Left");
                 Walk.Until(phone, "Connected");
+
+                // the aid keeps what is written to an input (the write shows the value it sent once the session is open) and
+                // reads it back next to an input never written
+                phone.Run("tap Open");
+                phone.Run("type TA-ServiceIdEntry 1");
+                phone.Run("type TA-InputIdEntry 2");
+                phone.Run("type TA-BitCountEntry 8");
+                phone.Run("type TA-ValueEntry 7");
+                Walk.Until(() =>
+                {
+                    phone.Run("tap TA-WriteButton");
+                    return Shows(phone, "7");
+                });
+                phone.Run("type TA-InputIdEntry 2:3");
+                phone.Run("type TA-BitCountEntry 8:8");
+                phone.Run("tap TA-ReadButton");
+                Walk.Until(() => Shows(phone, "7: 0"), 10000, () => phone.Screen.Describe());
+                Assert.DoesNotContain("FapiError", phone.Screen.Describe());
             }
             finally
             {
                 phone.Stop();
             }
         }
+
+        private static bool Shows(Phone phone, string line) =>
+            phone.Screen.Describe().Split(Environment.NewLine).Contains(line);
 
         private static void OpenDebugList(Phone phone)
         {

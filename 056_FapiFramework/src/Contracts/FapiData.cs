@@ -17,7 +17,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         public FapiValue Value { get; set; }
 
         /// <summary>
-        /// Error the device reported for this element; null when it reported none.
+        /// Error the device reported for this element once its answer is read (0: none); null before.
         /// </summary>
         public int? ErrorCode { get; set; }
 

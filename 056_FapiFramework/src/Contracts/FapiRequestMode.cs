@@ -30,11 +30,12 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts
         Read = Initialize,
         Alter = Initialize,
 
-        // acknowledgement frames of event and mode requests
-        ModeGetAck,
-        ModeSetAck,
-        EventGetAck,
-        EventSetAck,
+        // acknowledgements: the answers of the slot steps, which carry only an error code (the
+        // prototype page names them so; the freestyle page names them by step)
+        ModeGetAck = Opening,
+        ModeSetAck = Locking,
+        EventGetAck = Unlocking,
+        EventSetAck = Closing,
 
         // access to the static and additive entity kinds (Li, Fi, Err)
         LiAccess,

@@ -59,7 +59,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
         public void ParseAnswer(FapiRequestData data)
         {
             byte status = data.AnswerStream[WordLength - 1];
-            data.ErrorCode = status == 0 ? (int?)null : status;
+            data.ErrorCode = status;
 
             var function = (FapiFunction)(data.RequestStream[WordLength - 1] >> 3);
             if (status != 0 || (function != FapiFunction.GetInput && function != FapiFunction.GetOutput))
