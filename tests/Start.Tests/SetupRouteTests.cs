@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using AndroidHost;
@@ -16,12 +17,15 @@ namespace Start.Tests
     public class SetupRouteTests
     {
         /// <summary>
-        /// Job 3: the QR code route explains the camera permission first; Cancel leaves the user on the setup selection,
-        /// Proceed asks Android, which grants it, and the scanner opens.
+        /// Job 3: the QR code route explains the camera permission first; Cancel leaves the user on the setup selection; a
+        /// refusal in Android's dialog tells that the camera is needed and opens the phone's settings; Proceed with Android
+        /// granting it opens the scanner.
         /// </summary>
         [Fact]
-        public void TheQrCodeRouteAsksForTheCameraOnThePermissionPageAndCancelStaysOnTheSetupSelection()
+        public void TheQrCodeRouteAsksForTheCameraOnThePermissionPageAndARefusalLeadsToTheSettings()
         {
+            // a new phone: the camera is not allowed yet (the stand-in's permissions outlive a start)
+            Android.StandIn.GrantedPermissions.Remove("android.permission.CAMERA");
             var phone = Walk.FreshInstall();
             try
             {
@@ -30,6 +34,18 @@ namespace Start.Tests
                 Walk.Until(phone, "PermissionPage_QrCode_Camera_Permission_Text");
                 phone.Run("tap Cancel");
                 Walk.Until(phone, "[TA-QR code]");
+                Assert.DoesNotContain("android.permission.CAMERA", Android.StandIn.GrantedPermissions);
+
+                // Android's dialog refused: the app says it needs the camera and offers the phone's settings
+                phone.Run("permission deny");
+                phone.Run("tap [TA-QR code]");
+                Walk.Until(phone, "[Proceed]");
+                phone.Run("tap Proceed");
+                Walk.Until(phone, "SetupSelection_Camera_Message");
+                var settingsOpened = Android.StandIn.SystemIntents.Count;
+                phone.Run("tap TA-PopupButton1");
+                Walk.Until(() => Android.StandIn.SystemIntents.Count > settingsOpened, 5000, () => phone.Screen.Describe());
+                Assert.Contains("SETTINGS", Android.StandIn.SystemIntents.Last().Action);
                 Assert.DoesNotContain("android.permission.CAMERA", Android.StandIn.GrantedPermissions);
 
                 phone.Run("tap [TA-QR code]");
@@ -42,6 +58,72 @@ namespace Start.Tests
             {
                 phone.Stop();
             }
+        }
+
+        /// <summary>
+        /// Job 9: once the camera is allowed, the scanner reads the pairing QR code (the left and right aids' device ids)
+        /// and the app goes on to the acoustic connection of those aids; a QR code that is no pairing code shows the failure
+        /// page.
+        /// </summary>
+        [Fact]
+        public void TheScannerPairsFromAPairingQrCodeAndShowsTheFailurePageForAnotherCode()
+        {
+            var phone = Walk.FreshInstall();
+            try
+            {
+                Walk.Until(phone, "[TA-QR code]");
+                phone.Run("tap [TA-QR code]");
+                Walk.Until(() => phone.Screen.Describe().Contains("[Proceed]") || phone.Screen.Describe().Contains("QRCodeScanningPage"));
+                if (phone.Screen.Describe().Contains("[Proceed]"))
+                {
+                    phone.Run("tap Proceed");
+                }
+
+                Walk.Until(phone, "QRCodeScanningPage");
+                phone.Run("camera " + QrCodePicture("https://example.org/not-a-pairing-code"));
+                Walk.Until(phone, "QRCodeScanFailurePage_FailureMessage");
+
+                phone.Run("tap QRCodeScanFailurePage_RetryButton");
+                Walk.Until(phone, "QRCodeScanningPage");
+                var left = Guid.NewGuid();
+                var right = Guid.NewGuid();
+                var pairingCode = QrCodePicture($"L={left};R={right}");
+                // the camera keeps seeing the code; the scanner takes a new code no sooner than two seconds after the last
+                Walk.Until(() => phone.Run("camera " + pairingCode).Contains("[AcousticConnectionInstruction_ConnectNow_Button]"), 15000,
+                    () => phone.Screen.Describe());
+                // the aids the code names are the ones the acoustic connection goes on with
+                var aids = BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.PairingManager.ISelectedHearingSystemProvider>().SystemBasic;
+                Assert.Equal(left, aids.Left.Guid);
+                Assert.Equal(right, aids.Right.Guid);
+
+                phone.Run("tap [AcousticConnectionInstruction_ConnectNow_Button]");
+                Walk.Until(phone, "[Yes]", 15000);
+                phone.Run("tap Yes");
+                Walk.Until(phone, "ConnectionSuccess_ButtonText", 15000);
+                Assert.Equal(PairingType.QRCodeAcoustic, BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>().PairingType);
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
+        /// A picture of the QR code with the text, as a PNG file the camera can look at.
+        /// </summary>
+        private static string QrCodePicture(string text)
+        {
+            var pixels = new ZXing.BarcodeWriterPixelData
+            {
+                Format = ZXing.BarcodeFormat.QR_CODE,
+                Options = new ZXing.Common.EncodingOptions { Width = 300, Height = 300, Margin = 2 }
+            }.Write(text);
+            var file = Path.Combine(Directory.CreateTempSubdirectory("qr").FullName, "code.png");
+            using var bitmap = new SkiaSharp.SKBitmap(new SkiaSharp.SKImageInfo(pixels.Width, pixels.Height, SkiaSharp.SKColorType.Bgra8888));
+            System.Runtime.InteropServices.Marshal.Copy(pixels.Pixels, 0, bitmap.GetPixels(), pixels.Pixels.Length);
+            using var png = File.Create(file);
+            bitmap.Encode(png, SkiaSharp.SKEncodedImageFormat.Png, 100);
+            return file;
         }
 
         /// <summary>
