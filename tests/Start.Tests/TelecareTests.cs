@@ -58,6 +58,11 @@ namespace Start.Tests
             {
                 phone.Stop();
                 Environment.SetEnvironmentVariable("DRALADEX_BACKEND_URL", null);
+                // the Android stand-in keeps what was granted for the process; the next test's install has granted nothing
+                lock (Android.StandIn.GrantedPermissions)
+                {
+                    Android.StandIn.GrantedPermissions.Clear();
+                }
             }
         }
 

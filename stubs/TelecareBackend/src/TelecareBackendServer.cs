@@ -63,6 +63,9 @@ namespace TelecareBackend
             ["DeviceSettings"] = new JObject { ["IsBluetoothCommunicationEnabled"] = true }
         };
 
+        /// <summary>Which app versions the version check alerts or locks (none unless set).</summary>
+        public VersionCheck VersionCheck { get; } = new VersionCheck();
+
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
 
@@ -157,6 +160,8 @@ namespace TelecareBackend
                         var patient = _patients.FirstOrDefault(p => p.GeneratedUsername != null && p.GeneratedUsername == (string)json?["UserName"] && p.Password == (string)json?["Password"]);
                         return patient == null ? (401, null) : (200, IssueTokens(patient));
                     }
+                case "GET /api/app/versioncheck":
+                    return (200, VersionCheck.Answer(query["v"]));
                 case "GET /api/telecare/practiceinfo":
                     {
                         // the app sends SHA-512 hashes (uppercase hex) of the left and/or right serial number

@@ -667,6 +667,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Branding.Abstractions.IBrandingService, Component.Branding.Services.BrandingService>();
             containerBuilder.RegisterSingleton<Services.Managers.IVersionCheckManager, VersionCheckManager>();
             containerBuilder.RegisterSingleton<INotificationHelper, Services.Notifications.NotificationHelper>();
+            // The builder of the full-screen notices (NotificationHelper.DisplayAlert), a new one per notice.
+            containerBuilder.Register<RtNotificationViewModelGenericBuilder>();
             // The hearing-system pairing and connection services the launch and setup flows take
             // (pairing, preparing, storing and restoring the hearing system over WSA.Foundation).
             containerBuilder.RegisterManySingleton<DRALADEX.Core.RemoteControl.HearingSystemProvider.HearingSystemProvider>(
@@ -751,16 +753,6 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<QRCodeScanningPage>();
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
-            // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
-            // their view models from the factory.
-            containerBuilder.Register<TelecareConsentPage>();
-            containerBuilder.Register<AudiologistPage>();
-            containerBuilder.Register<HearingLessonsOverviewPage>();
-            containerBuilder.Register<TrainingPage>();
-            containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
-            containerBuilder.Register<DigitalAssistantPage>();
-            containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
-            container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             // The debug list (038's page and view model) and the debug pages its items open by path.
             container.RegisterDelegate(typeof(FoundationUI.Core.Views.DebugView.DebugPage),
                 r => new FoundationUI.Core.Views.DebugView.DebugPage { BindingContext = r.Resolve(typeof(FoundationUI.Core.Views.DebugView.DebugViewModel)) });
@@ -776,6 +768,16 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<WellbeingDataDebugViewModel>();
             containerBuilder.Register<Views.MetaInformation.LoadedAssembliesPage>();
             containerBuilder.Register<ViewModels.MetaInformation.LoadedAssembliesViewModel>();
+            // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
+            // their view models from the factory.
+            containerBuilder.Register<TelecareConsentPage>();
+            containerBuilder.Register<AudiologistPage>();
+            containerBuilder.Register<HearingLessonsOverviewPage>();
+            containerBuilder.Register<TrainingPage>();
+            containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
+            containerBuilder.Register<DigitalAssistantPage>();
+            containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
+            container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
             // The performance loggers the view models and the connection state take (066).
@@ -842,6 +844,11 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<NavigationServiceManager>();
             containerBuilder.Register<DescriptionContentViewModel>();
             containerBuilder.RegisterSingleton<LocalSalesMarketInfo>();
+            // Help's contact e-mail and its zipped logs; the browser of the help rows' links.
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeature, Services.SendLogs.SendLogFeature>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.ISendLogFeatureConfiguration, Services.SendLogs.SendLogFeatureConfiguration>();
+            containerBuilder.RegisterSingleton<Services.SendLogs.IAttachmentCreator, Services.SendLogs.ZipFileAttachmentCreator>();
+            containerBuilder.RegisterSingleton<Services.Utilities.IBrowserService, Services.Utilities.BrowserService>();
             containerBuilder.Register<PermissionViewModelUtility>();
             containerBuilder.Register<ViewModels.Permission.IPermissionViewModelUtility, ViewModels.Permission.PermissionViewModelUtility>();
             containerBuilder.RegisterSingleton<InMemoryDataStore>();
@@ -969,6 +976,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Utilities.IHiCommandService, Services.Utilities.HiCommandService>();
             containerBuilder.RegisterSingleton<Services.PairingManager.IPairingDataService, Services.PairingManager.PairingDataService>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.RemoteControl.BleHearingSystemCommandExecution>();
+            // the foreground service control (over the platform's IForegroundServiceAgent) and the culture it compares against
+            containerBuilder.RegisterSingleton<Component.Contracts.ICultureInfoService, DRALADEX.Core.Components.Contracts.Services.CultureInfoService>();
+            containerBuilder.RegisterSingleton<Services.ForegroundService.IForegroundServiceControl, Services.ForegroundService.ForegroundServiceControl>();
         }
         public virtual void RegisterEssentials(IBasicServiceCollection containerBuilder)
         {
@@ -1027,6 +1037,13 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<QRCodeScanningPage>(DraladexViewPaths.QRCodeScanningPage);
             viewRepository.Register<SetupSelectionPage>(DraladexViewPaths.SetupSelectionPage);
             viewRepository.Register<TelecareCodeSetupPage>(DraladexViewPaths.TelecareCodeSetupPage);
+            viewRepository.Register<FoundationUI.Core.Views.DebugView.DebugPage>(DraladexViewPaths.DebugPage);
+            viewRepository.Register<Views.Utilities.EnvironmentSwitchDebugPage>(DraladexViewPaths.EnvironmentSwitchDebugPage);
+            viewRepository.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>(DraladexViewPaths.FirmwareUpdateNotificationDebugPage);
+            viewRepository.Register<Views.RateTheApp.UserRatingRequestDebugPage>(DraladexViewPaths.UserRatingRequestDebugPage);
+            viewRepository.Register<Views.Utilities.ForegroundServiceControlPage>(DraladexViewPaths.ForegroundServiceControlPage);
+            viewRepository.Register<Views.NormeVan.WellbeingDataDebugView>(DraladexViewPaths.WellbeingDataDebugView);
+            viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
             viewRepository.Register<TelecareConsentPage>(Component.Telecare.Connection.NavigationPaths.TelecareSetupPage);
             viewRepository.Register<AudiologistPage, Services.Navigation.ViewModelFactory<AudiologistViewModel>>("/telecare.chat/audiologistview");
             viewRepository.Register<HearingLessonsOverviewPage, Services.Navigation.ViewModelFactory<HearingLessonsOverviewViewModel>>("/telecare.lessons/hearinglessons");
@@ -1037,13 +1054,6 @@ namespace DRALADEX.Core.Services.Bootstrapper
                 Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_CHAT_PAGE);
             viewRepository.Register<DigitalAssistantGetContextInformationPage, Services.Navigation.ViewModelFactory<DigitalAssistantGetContextInformationViewModel>>(
                 Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_GET_CONTEXT_INFO_PAGE);
-            viewRepository.Register<FoundationUI.Core.Views.DebugView.DebugPage>(DraladexViewPaths.DebugPage);
-            viewRepository.Register<Views.Utilities.EnvironmentSwitchDebugPage>(DraladexViewPaths.EnvironmentSwitchDebugPage);
-            viewRepository.Register<Views.FirmwareUpdateNotification.FirmwareUpdateNotificationDebugPage>(DraladexViewPaths.FirmwareUpdateNotificationDebugPage);
-            viewRepository.Register<Views.RateTheApp.UserRatingRequestDebugPage>(DraladexViewPaths.UserRatingRequestDebugPage);
-            viewRepository.Register<Views.Utilities.ForegroundServiceControlPage>(DraladexViewPaths.ForegroundServiceControlPage);
-            viewRepository.Register<Views.NormeVan.WellbeingDataDebugView>(DraladexViewPaths.WellbeingDataDebugView);
-            viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
         }
 
         /// <summary>
@@ -1103,6 +1113,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(SettingsViewModel), typeof(SettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(HearingAidSettingsPageViewModel), typeof(HearingAidSettingsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AppSettingsPageViewModel), typeof(AppSettingsPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(LanguageSelectionPageViewModel), typeof(LanguageSelectionPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ViewModels.Help.HelpViewModel), typeof(HelpPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(VersionsPageViewModel), typeof(VersionsPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(ImprintPageViewModel), typeof(ImprintPage)),
