@@ -48,6 +48,9 @@ namespace TelecareBackend
         /// <summary>The hearing lessons the practice assigned.</summary>
         public JArray Lessons { get; set; } = new JArray();
 
+        /// <summary>Which app versions the version check alerts or locks (none unless set).</summary>
+        public VersionCheck VersionCheck { get; } = new VersionCheck();
+
         /// <summary>The hearing products the practice fitted (LeftHearingProduct, RightHearingProduct: Manufacturer, Model,
         /// BluetoothEnabled, ...).</summary>
         public JObject HearingProductData { get; set; } = new JObject
@@ -62,9 +65,6 @@ namespace TelecareBackend
             ["HearingPrograms"] = new JArray(),
             ["DeviceSettings"] = new JObject { ["IsBluetoothCommunicationEnabled"] = true }
         };
-
-        /// <summary>Which app versions the version check alerts or locks (none unless set).</summary>
-        public VersionCheck VersionCheck { get; } = new VersionCheck();
 
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
