@@ -100,7 +100,7 @@ namespace AppCore.Tests
             await _container.Resolve<IEntryPointService>().Start(strategy);
 
             Assert.True(localPushEnabled);
-            Assert.Equal(new[] { PermissionType.Camera, PermissionType.Microphone, PermissionType.Phone }.OrderBy(x => x), asked.OrderBy(x => x));
+            Assert.Equal(new[] { PermissionType.TeleCareMediaPermission, PermissionType.Camera, PermissionType.Microphone, PermissionType.Phone }.OrderBy(x => x), asked.OrderBy(x => x));
             Assert.IsType<ActivityIndicatorPage>(shown[0]);
             Assert.Equal("dismissed", shown[^1]);
         }
