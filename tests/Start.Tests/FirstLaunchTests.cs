@@ -51,6 +51,9 @@ namespace Start.Tests
             var phone = Walk.FreshInstall();
             try
             {
+                // the app's configuration cache outlives a phone in this process: this install has not seen the onboarding
+                var assistant = BasicLocator.CurrentBasic.Resolve<Component.DigitalAssistant.Facade.IDigitalAssistantFacade>();
+                assistant.OnboardingFinished(false).Wait();
                 phone.Run("tap [TA-Bluetooth]");
                 Walk.Until(phone, "[Ok]");
                 phone.Run("tap Ok");
@@ -65,7 +68,6 @@ namespace Start.Tests
                 phone.Run("tap OnboardingFeaturePopup_Close_CommandText");
                 Walk.Until(phone, "Program_");
 
-                var assistant = BasicLocator.CurrentBasic.Resolve<Component.DigitalAssistant.Facade.IDigitalAssistantFacade>();
                 Walk.Until(() => !assistant.ShouldShowOnboarding().Result, 5000, () => "the onboarding is not marked done");
             }
             finally
