@@ -1,21 +1,52 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using AndroidHost;
+using TelecareBackend;
 using Xunit;
 using NotificationManager = Android.App.NotificationManager;
 
 namespace Start.Tests
 {
     /// <summary>
-    /// One telecare-paired start that the push jobs share: the host's push command hands each message to the service the
-    /// app declares for MESSAGING_EVENT.
+    /// One telecare-paired start that the push jobs share: the app is linked to the telecare backend stand-in with the
+    /// practice's web code (the app keeps the backend's tokens), and the host's push command hands each message to the
+    /// service the app declares for MESSAGING_EVENT. The video call backend stand-in answers on the telecare backend's
+    /// address (the app fetches the call configuration from its backend base address).
     /// </summary>
     public sealed class PushedPhone : IDisposable
     {
         public PushedPhone()
         {
-            Phone = Walk.PairedHome();
-            // Pushes act only for a telecare pairing, which the telecare link stores.
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            Telecare = new TelecareBackendServer($"http://127.0.0.1:{port}/");
+            Telecare.Start();
+            VideoCall = new VideoCallBackend.VideoCallBackendServer($"http://127.0.0.1:{port}/api/app/");
+            VideoCall.Start();
+            Environment.SetEnvironmentVariable("DRALADEX_BACKEND_URL", Telecare.BaseUrl);
+
+            var patient = Telecare.IssueWebCode();
+            var paired = Walk.PairedHome();
+            var data = Android.StandIn.DataDirectory;
+            paired.Stop();
+            Phone = Phone.Start(data);
+            Walk.Until(Phone, "[SetUpTelecareButtonText]", 20000);
+            Phone.Run("tap SetUpTelecareButtonText");
+            Walk.Until(Phone, "Consent_Accept");
+            Phone.Run("tap Consent_Accept");
+            Walk.Until(Phone, "<TA-TelecareCodeSetup-CodeLeft");
+            Phone.Run("type TA-TelecareCodeSetup-CodeLeft " + patient.WebCode.Substring(0, 3));
+            Phone.Run("type TA-TelecareCodeSetup-CodeRight " + patient.WebCode.Substring(3));
+            Phone.Run("tap Ok");
+            Walk.Until(Phone, "[Proceed]");
+            Phone.Run("tap Proceed");
+            Walk.Until(Phone, "Program_", 30000);
+
+            // Pushes act only for a telecare pairing; linking after a Bluetooth pairing keeps the Bluetooth pairing type.
             Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
                 .Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB.IFoundationConfigurationManager>()
                 .PairingType = Component.Contracts.Models.PairingType.Telecare;
@@ -23,9 +54,24 @@ namespace Start.Tests
 
         public Phone Phone { get; }
 
+        public TelecareBackendServer Telecare { get; }
+
+        public VideoCallBackend.VideoCallBackendServer VideoCall { get; }
+
         public void Push(string type, string payload) => Phone.Run($"push {type} payload={payload}");
 
-        public void Dispose() => Phone.Stop();
+        public void Dispose()
+        {
+            Phone.Stop();
+            VideoCall.Dispose();
+            Telecare.Dispose();
+            Environment.SetEnvironmentVariable("DRALADEX_BACKEND_URL", null);
+            // the Android stand-in keeps what was granted for the process; the next test's install has granted nothing
+            lock (Android.StandIn.GrantedPermissions)
+            {
+                Android.StandIn.GrantedPermissions.Clear();
+            }
+        }
     }
 
     public class PushTests : IClassFixture<PushedPhone>
@@ -113,6 +159,31 @@ namespace Start.Tests
             var screen = (DRALADEX.Droid.IncomingCallActivity)Android.App.ActivityStack.Current;
             screen.FindViewById<Android.Widget.ImageView>(DRALADEX.Droid.Resource.Id.imageView_decline).PerformClick();
             Walk.Until(() => Android.App.ActivityStack.Current is not DRALADEX.Droid.IncomingCallActivity);
+        }
+
+        /// <summary>
+        /// Job 34: accepting a VoIP call opens the call screen, which prepares the call with the app's telecare token and the
+        /// backend's call configuration and joins through IceLink; no IceLink licence ships, so the adapter's licence check
+        /// keeps the call off the signalling channel, the join fails, the call closes and the call screen goes away.
+        /// </summary>
+        [Fact]
+        public void AcceptingAVoipCallEndsAtTheIceLinkLicenceRefusal()
+        {
+            var call = _pushed.VideoCall.PlaceCall("Dr. Weber", false);
+            var locator = Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic;
+            var iceLinkClosed = false;
+            locator.Resolve<VideoCall.Core.Services.IIceLinkAdapter>().ConnectionStateChanged += (sender, state) =>
+                iceLinkClosed |= state == VideoCall.Core.Models.ConnectionState.Closed;
+            _pushed.Push("Voip", "{\"requestId\":\"" + call.RequestId + "\",\"sessionId\":\"" + call.SessionId + "\",\"origin\":2,\"callType\":2}");
+            Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Actions.Count == 2);
+
+            NotificationManager.Posted[TextNotificationId].Actions[0].Intent.Send();
+
+            Walk.Until(() => iceLinkClosed, 20000);
+            Walk.Until(() => !VideoCall.Droid.VideoCallActivity.IsRunning && Android.App.ActivityStack.Current is not VideoCall.Droid.VideoCallActivity);
+            Assert.False(locator.Resolve<VideoCall.Core.Services.IIceLinkLicenseManager>().IsLicenseValid);
+            Assert.NotEqual(VALMEBEX.IceLink.ConnectionState.Connected, call.Professional.Connection?.State);
+            Assert.Equal(0, call.Professional.AudioFramesReceived);
         }
 
         /// <summary>

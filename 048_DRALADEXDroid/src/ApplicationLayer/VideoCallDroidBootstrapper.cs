@@ -19,6 +19,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             serviceCollection.RegisterSingleton<IRingtoneService, VideoCall.Droid.Services.RingtoneService>();
             serviceCollection.RegisterSingleton<IVibrationService, VideoCall.Droid.Services.VibrationService>();
             serviceCollection.RegisterSingleton<IDialogService, VideoCall.Droid.Services.DialogService>();
+            serviceCollection.RegisterSingleton<IBatteryStatusService, VideoCall.Droid.Services.BatteryStatusService>();
             serviceCollection.Register<IPlatformPermissionService, VideoCall.Services.PlatformPermissionService>();
         }
     }

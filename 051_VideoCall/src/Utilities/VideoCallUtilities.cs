@@ -6,7 +6,14 @@ namespace VideoCall.Utilities
 	/// </summary>
 	public class VideoCallUtilities
 	{
-		public string BaseUrl = "https://elvirio-api.example";
+		/// <summary>
+		/// Setting (environment variable) that points BaseUrl at another video call backend, e.g. one on this machine;
+		/// unset, the example host is used.
+		/// </summary>
+		public const string BackendUrlSetting = "DRALADEX_VIDEOCALL_BACKEND_URL";
+		public string BaseUrl = string.IsNullOrWhiteSpace(System.Environment.GetEnvironmentVariable(BackendUrlSetting))
+			? "https://elvirio-api.example"
+			: System.Environment.GetEnvironmentVariable(BackendUrlSetting).TrimEnd('/');
 		public string VideoCallEndpoint = "/api/app/video-call-config";
 		public string AuthenticationToken = "";
 	}

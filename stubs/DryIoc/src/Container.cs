@@ -1,5 +1,5 @@
 // Stand-in for DryIoc's Container: registrations by service type, singleton/scoped/transient reuse,
-// instances, open generics, IEnumerable<T> of all registrations, Lazy<T> wrappers and constructor injection that picks
+// instances, open generics, IEnumerable<T> of all registrations, Lazy<T> and Func<T> wrappers and constructor injection that picks
 // the longest public constructor whose parameters it can satisfy.
 using System;
 using System.Collections.Generic;
@@ -127,6 +127,14 @@ namespace DryIoc
                     .Invoke(this, new object[] { scope });
             }
 
+            if (serviceType.IsGenericType && serviceType.GetGenericTypeDefinition() == typeof(Func<>))
+            {
+                // Func<T> resolves T at each call, through the same scope.
+                return GetType().GetMethod(nameof(CreateFunc), BindingFlags.NonPublic | BindingFlags.Instance)
+                    .MakeGenericMethod(serviceType.GetGenericArguments()[0])
+                    .Invoke(this, new object[] { scope });
+            }
+
             if (serviceType == typeof(IServiceProvider) || serviceType == typeof(IResolver) || serviceType == typeof(IResolverContext))
                 return (object)scope ?? this;
             if (serviceType == typeof(IContainer) || serviceType == typeof(Container) || serviceType == typeof(IRegistrator))
@@ -139,10 +147,12 @@ namespace DryIoc
 
         private Lazy<T> CreateLazy<T>(Scope scope) => new Lazy<T>(() => (T)Resolve(typeof(T), scope, IfUnresolved.Throw));
 
+        private Func<T> CreateFunc<T>(Scope scope) => () => (T)Resolve(typeof(T), scope, IfUnresolved.Throw);
+
         private bool CanResolve(Type serviceType)
             => GetFactories(serviceType).Count > 0
                || (serviceType.IsGenericType && serviceType.GetGenericTypeDefinition() == typeof(IEnumerable<>))
-               || (serviceType.IsGenericType && serviceType.GetGenericTypeDefinition() == typeof(Lazy<>)
+               || (serviceType.IsGenericType && (serviceType.GetGenericTypeDefinition() == typeof(Lazy<>) || serviceType.GetGenericTypeDefinition() == typeof(Func<>))
                    && CanResolve(serviceType.GetGenericArguments()[0]))
                || serviceType == typeof(IServiceProvider) || serviceType == typeof(IResolver)
                || serviceType == typeof(IResolverContext) || serviceType == typeof(IContainer)

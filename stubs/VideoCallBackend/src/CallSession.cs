@@ -54,7 +54,12 @@ namespace VideoCallBackend
                 ["domainKey"] = DomainKey,
                 ["domainName"] = DomainName,
                 ["callerName"] = CallerName,
-                ["iceServers"] = new object[0],
+                // the relay server a backend names for the call's media, with per-call credentials (the IceLink stand-in
+                // links peers in-process and does not use it)
+                ["iceServers"] = new object[]
+                {
+                    new Dictionary<string, string> { ["url"] = "turn:" + new Uri(WebSyncUrl).Host + ":3478", ["username"] = SessionId, ["password"] = DomainKey }
+                },
                 ["requestId"] = requestId ?? RequestId,
                 ["correlationContext"] = CorrelationContext
             };

@@ -375,7 +375,7 @@ namespace Android.Views
             var context = root?.Context ?? App.ActivityStack.Current ?? App.Application.Context;
             var name = ResourceIds.NameOf("Layout", resource) ?? throw new Resources.NotFoundException("Resource ID #0x" + resource.ToString("x"));
             var folder = Path.Combine(StandIn.ResourceDirectory ?? "res", "layout");
-            var file = new[] { ".xml", ".axml" }.Select(e => Path.Combine(folder, name + e)).FirstOrDefault(File.Exists)
+            var file = new[] { name, name.ToLowerInvariant() }.SelectMany(n => new[] { ".xml", ".axml" }.Select(e => Path.Combine(folder, n + e))).FirstOrDefault(File.Exists)
                 ?? throw new Resources.NotFoundException("Layout file not found: " + Path.Combine(folder, name + ".xml"));
             var view = Build(XDocument.Load(file).Root, context);
             if (root != null && attachToRoot)
