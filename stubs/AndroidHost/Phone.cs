@@ -137,6 +137,16 @@ namespace AndroidHost
         {
             ActivityStack.Current?.Finish();
             _application.OnTerminate();
+            // the app's windows go with it: popups it left open do not show over the next app started in this process
+            if (Mopups.Services.MopupService.Instance.PopupStack.Count > 0)
+            {
+                Mopups.Services.MopupService.Instance.PopAllAsync(false).Wait();
+            }
+
+            if (Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopupStack.Count > 0)
+            {
+                Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false).Wait();
+            }
         }
 
         private static string BackToAndroid()

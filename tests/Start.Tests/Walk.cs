@@ -68,7 +68,7 @@ namespace Start.Tests
                 {
                     // its aids offer the digital assistant: the new-feature onboarding shows over the home screen (once: the
                     // app's configuration cache outlives a phone in this process, so a later install may not show it)
-                    Until(phone, "Program_", 20000);
+                    Until(() => phone.Screen.Describe() is var page && (page.Contains("Program_") || page.Contains("OnboardingFeaturePopup_Next_CommandText")), 20000);
                     var waited = Stopwatch.StartNew();
                     while (!phone.Screen.Describe().Contains("OnboardingFeaturePopup_Next_CommandText") && waited.ElapsedMilliseconds < 3000)
                     {
