@@ -36,9 +36,7 @@ namespace Start.Tests
             Phone = Phone.Start(data);
             Walk.Until(Phone, "[SetUpTelecareButtonText]", 20000);
             Phone.Run("tap SetUpTelecareButtonText");
-            Walk.Until(Phone, "Consent_Accept");
-            Phone.Run("tap Consent_Accept");
-            Walk.Until(Phone, "<TA-TelecareCodeSetup-CodeLeft");
+            Walk.TelecareConsent(Phone);
             Phone.Run("type TA-TelecareCodeSetup-CodeLeft " + patient.WebCode.Substring(0, 3));
             Phone.Run("type TA-TelecareCodeSetup-CodeRight " + patient.WebCode.Substring(3));
             Phone.Run("tap Ok");

@@ -32,9 +32,7 @@ namespace Start.Tests
 
                 Walk.Until(phone, "[SetUpTelecareButtonText]", 20000);
                 phone.Run("tap SetUpTelecareButtonText");
-                Walk.Until(phone, "Consent_Accept");
-                phone.Run("tap Consent_Accept");
-                Walk.Until(phone, "<TA-TelecareCodeSetup-CodeLeft");
+                Walk.TelecareConsent(phone);
 
                 phone.Run("type TA-TelecareCodeSetup-CodeLeft " + (patient.WebCode == "000000" ? "111" : "000"));
                 phone.Run("type TA-TelecareCodeSetup-CodeRight 000");

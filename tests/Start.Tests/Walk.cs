@@ -96,6 +96,22 @@ namespace Start.Tests
         /// <summary>
         /// Waits until the page shows the text; fails with the page as it stands when it does not show in time.
         /// </summary>
+        /// <summary>
+        /// After "set up telecare": the telecare consent is asked once per process (a later install in this process finds it
+        /// accepted and goes straight on), so it is accepted when asked; then the web code page shows.
+        /// </summary>
+        public static void TelecareConsent(Phone phone)
+        {
+            Until(() => phone.Screen.Describe().Contains("Consent_Accept") || phone.Screen.Describe().Contains("<TA-TelecareCodeSetup-CodeLeft"), 10000,
+                () => $"not shown: Consent_Accept or the web code{Environment.NewLine}{phone.Screen.Describe()}");
+            if (phone.Screen.Describe().Contains("Consent_Accept"))
+            {
+                phone.Run("tap Consent_Accept");
+            }
+
+            Until(phone, "<TA-TelecareCodeSetup-CodeLeft");
+        }
+
         public static void Until(Phone phone, string text, int milliseconds = 10000) =>
             Until(() => phone.Screen.Describe().Contains(text), milliseconds, () => $"not shown: {text}{Environment.NewLine}{phone.Screen.Describe()}");
 
