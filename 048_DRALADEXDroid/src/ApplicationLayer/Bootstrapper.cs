@@ -146,7 +146,6 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
             containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
-            containerBuilder.RegisterSingleton<Microsoft.Maui.Devices.IDeviceInfo, DRALADEX.Droid.Services.Utilities.AndroidDeviceInfo>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();
             containerBuilder.Register<IGoogleLocationApiClientManager, GoogleLocationApiClientManager>();
