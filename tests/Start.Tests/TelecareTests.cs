@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using AndroidHost;
@@ -16,7 +17,8 @@ namespace Start.Tests
         /// <summary>
         /// After a Bluetooth pairing the next start offers the telecare setup; with its consent and the permission page, a
         /// wrong web code shows the app's error and the practice's code links the app (the backend knows the installation, the
-        /// app keeps its tokens) and opens the home screen (job 29).
+        /// app keeps its tokens) and opens the home screen (job 29); the linked system's drawer then offers the chat, whose
+        /// message reaches the practice (job 30).
         /// </summary>
         [Fact]
         public void TheSetupAfterPairingLinksTelecareWithThePracticesWebCode()
@@ -53,6 +55,16 @@ namespace Start.Tests
 
                 Assert.NotNull(patient.GeneratedUsername);
                 Assert.Equal(patient.AuthToken, BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.IConfigurationManager>().AuthToken);
+
+                // the linked Bluetooth system offers the chat in the drawer; a message sent there reaches the practice (job 30)
+                phone.Run("menu");
+                Walk.Until(phone, "- AudiologistPage_Title");
+                phone.Run("tap AudiologistPage_Title");
+                Walk.Until(phone, "<TA-ChatInput");
+                phone.Run("type TA-ChatInput Hello practice");
+                phone.Run("tap TA-ChatSend");
+                Walk.Until(() => patient.Chat.ToArray().Any(message => message.Message == "Hello practice" && message.MessageOrigin == "APP"),
+                    20000, () => phone.Screen.Describe());
             }
             finally
             {

@@ -62,7 +62,7 @@ namespace Component.Contracts.Models
         // One pairing under the names its callers use: a BLE pairing, a BLE and an acoustic pairing linked to
         // telecare, and a telecare link of any other hearing system.
         BLE = Bluetooth, BleAsha = Bluetooth, BleRemotePairing = Bluetooth,
-        BleTelecare = TeleCareBle, OtherAndTelecare = TeleCareBle,
+        BleTelecare = TeleCareBle, OtherAndTelecare = TeleCareBle, Ble = TeleCareBle,
         AcousticTelecare = TeleCareAcoustic, TelecareAcoustic = TeleCareAcoustic, HybridAcousticTelecare = TeleCareAcoustic,
         External = Telecare, TeleCareQRAcoustic = Telecare, TelecareAndTravelDetection = Telecare
     }

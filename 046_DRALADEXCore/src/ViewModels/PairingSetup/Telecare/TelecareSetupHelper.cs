@@ -105,11 +105,11 @@ public class TelecareSetupHelper : ITelecareSetupHelper
 
                 var pairingType = _pairingSetupService.GetCurrentPairingType;
 
-                // BLE types map to BLE; QrCode and QrCodeWithRemote map to QrCodeWithRemote;
+                // BLE types map to Ble (a BLE system linked to telecare); QrCode and QrCodeWithRemote map to QrCodeWithRemote;
                 // everything else maps to Telecare.
                 if (pairingType.IsBlePairingType())
                 {
-                    SetPairingType(PairingType.BLE);
+                    SetPairingType(PairingType.Ble);
                 }
                 else if (pairingType == PairingType.QrCode || pairingType == PairingType.QrCodeWithRemote)
                 {
