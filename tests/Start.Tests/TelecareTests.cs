@@ -18,7 +18,7 @@ namespace Start.Tests
         /// After a Bluetooth pairing the next start offers the telecare setup; with its consent and the permission page, a
         /// wrong web code shows the app's error and the practice's code links the app (the backend knows the installation, the
         /// app keeps its tokens) and opens the home screen (job 29); the linked system's drawer then offers the chat, whose
-        /// message reaches the practice (job 30).
+        /// message reaches the practice (job 31), and its daily satisfaction sends the day's rating (job 32).
         /// </summary>
         [Fact]
         public void TheSetupAfterPairingLinksTelecareWithThePracticesWebCode()
@@ -56,7 +56,7 @@ namespace Start.Tests
                 Assert.NotNull(patient.GeneratedUsername);
                 Assert.Equal(patient.AuthToken, BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.IConfigurationManager>().AuthToken);
 
-                // the linked Bluetooth system offers the chat in the drawer; a message sent there reaches the practice (job 30)
+                // the linked Bluetooth system offers the chat in the drawer; a message sent there reaches the practice (job 31)
                 phone.Run("menu");
                 Walk.Until(phone, "- AudiologistPage_Title");
                 phone.Run("tap AudiologistPage_Title");
@@ -64,6 +64,15 @@ namespace Start.Tests
                 phone.Run("type TA-ChatInput Hello practice");
                 phone.Run("tap TA-ChatSend");
                 Walk.Until(() => patient.Chat.ToArray().Any(message => message.Message == "Hello practice" && message.MessageOrigin == "APP"),
+                    20000, () => phone.Screen.Describe());
+
+                // and the daily satisfaction (training) in the drawer sends the day's rating to the practice (job 32)
+                phone.Run("menu");
+                Walk.Until(phone, "- TrainingPage_Title");
+                phone.Run("tap TrainingPage_Title");
+                Walk.Until(phone, "[Happy]");
+                phone.Run("tap Happy");
+                Walk.Until(() => patient.SatisfactionRatings.ToArray().Any(rating => (int?)rating["SatisfactionRating"] == 4),
                     20000, () => phone.Screen.Describe());
             }
             finally
