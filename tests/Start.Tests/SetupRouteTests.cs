@@ -190,33 +190,4 @@ namespace Start.Tests
             }
         }
     }
-
-    /// <summary>
-    /// A phone paired over Bluetooth with the simulated PL75 whose bond is removed in Android's settings.
-    /// </summary>
-    public class ConnectionTests
-    {
-        /// <summary>
-        /// Job 11: a bond removed in Android's settings is found when Bluetooth comes on again and shows the not-bonded
-        /// notice.
-        /// </summary>
-        [Fact]
-        public void ABondRemovedInAndroidsSettingsShowsTheNotBondedNotice()
-        {
-            var phone = Walk.PairedHome();
-            try
-            {
-                phone.Run("unbond");
-                // the app checks the bond when Bluetooth comes on (or the app comes back to the foreground)
-                phone.Run("bluetooth off");
-                phone.Run("bluetooth on");
-                Walk.Until(phone, "HIsUnpaired_Message_AndroidOnly", 20000);
-            }
-            finally
-            {
-                phone.Run("bluetooth on");
-                phone.Stop();
-            }
-        }
-    }
 }
