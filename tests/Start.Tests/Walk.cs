@@ -66,11 +66,21 @@ namespace Start.Tests
                 phone.Run("tap ConnectionSuccess_ButtonText");
                 if (system == DigitalAssistantSystem)
                 {
-                    // its aids offer the digital assistant: the new-feature onboarding shows over the home screen
-                    Until(phone, "OnboardingFeaturePopup_Next_CommandText", 20000);
-                    phone.Run("tap OnboardingFeaturePopup_Next_CommandText");
-                    Until(phone, "OnboardingFeaturePopup_Close_CommandText");
-                    phone.Run("tap OnboardingFeaturePopup_Close_CommandText");
+                    // its aids offer the digital assistant: the new-feature onboarding shows over the home screen (once: the
+                    // app's configuration cache outlives a phone in this process, so a later install may not show it)
+                    Until(phone, "Program_", 20000);
+                    var waited = Stopwatch.StartNew();
+                    while (!phone.Screen.Describe().Contains("OnboardingFeaturePopup_Next_CommandText") && waited.ElapsedMilliseconds < 3000)
+                    {
+                        Thread.Sleep(100);
+                    }
+
+                    if (phone.Screen.Describe().Contains("OnboardingFeaturePopup_Next_CommandText"))
+                    {
+                        phone.Run("tap OnboardingFeaturePopup_Next_CommandText");
+                        Until(phone, "OnboardingFeaturePopup_Close_CommandText");
+                        phone.Run("tap OnboardingFeaturePopup_Close_CommandText");
+                    }
                 }
 
                 Until(phone, "Program_", 20000);
