@@ -59,6 +59,9 @@ namespace AndroidHost
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", files);
             Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", files);
 
+            // a new phone: its radio is on (a switch-off by an earlier app in this process does not carry over)
+            Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Enable();
+            (CrossBluetoothLE.Current as Plugin.BLE.BleImplementation)?.SetState(BluetoothState.On);
             MauiPlatform.Init();
             var application = new RTApplication(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
             application.OnCreate();
