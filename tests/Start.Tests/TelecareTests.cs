@@ -18,7 +18,8 @@ namespace Start.Tests
         /// After a Bluetooth pairing the next start offers the telecare setup; with its consent and the permission page, a
         /// wrong web code shows the app's error and the practice's code links the app (the backend knows the installation, the
         /// app keeps its tokens) and opens the home screen (job 29); the linked system's drawer then offers the chat, whose
-        /// message reaches the practice (job 31), and its daily satisfaction sends the day's rating (job 32).
+        /// message reaches the practice (job 31), its daily satisfaction sends the day's rating and its lessons page fetches the
+        /// practice's lessons (job 32).
         /// </summary>
         [Fact]
         public void TheSetupAfterPairingLinksTelecareWithThePracticesWebCode()
@@ -72,6 +73,14 @@ namespace Start.Tests
                 phone.Run("tap Happy");
                 Walk.Until(() => patient.SatisfactionRatings.ToArray().Any(rating => (int?)rating["SatisfactionRating"] == 4),
                     20000, () => phone.Screen.Describe());
+
+                // and its hearing lessons, which the page fetches from the practice
+                phone.Run("tap TA-PopupButton1");
+                phone.Run("menu");
+                Walk.Until(phone, "- HearingLessons_Title");
+                phone.Run("tap HearingLessons_Title");
+                Walk.Until(phone, "== HearingLessons_Title ==");
+                Walk.Until(() => backend.Requests.ToArray().Contains("GET /api/telecare/lessons"), 10000, () => phone.Screen.Describe());
             }
             finally
             {

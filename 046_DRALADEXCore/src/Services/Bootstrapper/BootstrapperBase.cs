@@ -779,6 +779,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<TelecareConsentPage>();
             containerBuilder.Register<AudiologistPage>();
             containerBuilder.Register<HearingLessonsOverviewPage>();
+            containerBuilder.Register<HearingLessonsPage>();
             containerBuilder.Register<TrainingPage>();
             containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
             containerBuilder.Register<DigitalAssistantPage>();
@@ -1058,7 +1059,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             viewRepository.Register<Views.MetaInformation.LoadedAssembliesPage>(DraladexViewPaths.LoadedAssembliesPage);
             viewRepository.Register<TelecareConsentPage>(Component.Telecare.Connection.NavigationPaths.TelecareSetupPage);
             viewRepository.Register<AudiologistPage, Services.Navigation.ViewModelFactory<AudiologistViewModel>>("/telecare.chat/audiologistview");
-            viewRepository.Register<HearingLessonsOverviewPage, Services.Navigation.ViewModelFactory<HearingLessonsOverviewViewModel>>("/telecare.lessons/hearinglessons");
+            viewRepository.Register<HearingLessonsPage, Services.Navigation.ViewModelFactory<HearingLessonsViewModel>>("/telecare.lessons/hearinglessons");
             viewRepository.Register<TrainingPage, Services.Navigation.ViewModelFactory<TrainingViewModel>>("/telecare.dailysatisfaction/training");
             viewRepository.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage, Services.Navigation.ViewModelFactory<BaseViewModelWrapper<DigitalAssistantConsentViewModel>>>(
                 Component.DigitalAssistant.Abstractions.Interfaces.DigitalAssistantNavigationPaths.DA_WELCOME_PAGE);
