@@ -379,6 +379,9 @@ namespace AndroidHost
                     return $"[{button.Text}]";
                 case ImageButton imageButton:
                     return $"[{imageButton.AutomationId ?? imageButton.Source?.ToString() ?? "image button"}]";
+                case Image image when image.GestureRecognizers.OfType<TapGestureRecognizer>().Any():
+                    // an image a finger can tap (a check box drawn as a picture) goes by its automation id or its picture's file
+                    return $"[{image.AutomationId ?? (image.Source as FileImageSource)?.File ?? "image"}]";
                 case Entry entry:
                     return $"<{FieldName(entry)}: {(entry.IsPassword ? new string('*', entry.Text?.Length ?? 0) : entry.Text)}>";
                 case Editor editor:
@@ -485,6 +488,17 @@ namespace AndroidHost
             return item?.ToString();
         }
 
+        private static Element RowContent(DataTemplate template, object item)
+        {
+            var content = (template is DataTemplateSelector selector ? selector.SelectTemplate(item, null) : template)?.CreateContent() as BindableObject;
+            if (content != null)
+            {
+                content.BindingContext = item;
+            }
+
+            return content is ViewCell cell ? cell.View : content as View;
+        }
+
         private static string Flatten(Element element)
         {
             var lines = Controls(element).Select(c => c.Line).ToList();
@@ -507,7 +521,15 @@ namespace AndroidHost
                 return $"(no list item: {text})";
             }
 
-            list.SelectedItem = items[index];
+            // a row that is one button takes the finger on its button
+            var row = RowContent(list.ItemTemplate, items[index]);
+            if (row != null && Controls(row).ToList() is { Count: 1 } controls && controls[0].Element is Button { IsEnabled: true } button)
+            {
+                ((IButtonController)button).SendClicked();
+                return null;
+            }
+
+            // the tap selects the row (as a finger's does), once
             list.NotifyRowTapped(index, null);
             return null;
         }

@@ -87,27 +87,36 @@ namespace FoundationUI.Core.Views.MainDrawer
         {
             if (this.Detail is NavigationPage previousNavigationPage)
             {
-                previousNavigationPage.PushRequested -= PageOnNavigationRequested;
+                previousNavigationPage.PushRequested -= PageOnPushRequested;
                 previousNavigationPage.Pushed -= PageOnNavigated;
                 previousNavigationPage.PopRequested -= PageOnNavigationRequested;
                 previousNavigationPage.Popped -= PageOnNavigated;
             }
 
-            newNavigationPage.PushRequested += PageOnNavigationRequested;
+            newNavigationPage.PushRequested += PageOnPushRequested;
             newNavigationPage.Pushed += PageOnNavigated;
             newNavigationPage.PopRequested += PageOnNavigationRequested;
             newNavigationPage.Popped += PageOnNavigated;
         }
 
         /// <summary>
-        /// Runs before the push or pop, so the overlay and toolbar items leave the page that is
-        /// about to be covered or removed.
+        /// Runs before the pop, so the overlay and toolbar items leave the page that is about to be
+        /// removed.
         /// </summary>
         private void PageOnNavigationRequested(object sender, NavigationEventArgs e)
         {
             // get current page and remove toolbar items
             RemoveControlCenterView(sender as NavigationPage);
             (sender as NavigationPage)?.CurrentPage?.ToolbarItems.Clear();
+        }
+
+        /// <summary>
+        /// A push is requested with the new page already current: the overlay goes as before, and the new page keeps the
+        /// toolbar items it brings.
+        /// </summary>
+        private void PageOnPushRequested(object sender, NavigationEventArgs e)
+        {
+            RemoveControlCenterView(sender as NavigationPage);
         }
 
         /// <summary>

@@ -782,6 +782,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<HearingLessonsPage>();
             containerBuilder.Register<TrainingPage>();
             containerBuilder.Register<Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage>();
+            containerBuilder.Register<Views.DigitalAssistant.DigitalAssistantConsentPage>();
             containerBuilder.Register<DigitalAssistantPage>();
             containerBuilder.Register<DigitalAssistantGetContextInformationPage>();
             container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
@@ -1119,6 +1120,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
                     NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantViewModel), typeof(DigitalAssistantPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(EvvidorAssistantViewModel), typeof(EvvidorAssistantPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(BaseViewModelWrapper<DigitalAssistantConsentViewModel>), typeof(Component.DigitalAssistant.Forms.Views.DigitalAssistantConsentPage)),
+                    NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantConsentViewModel), typeof(Views.DigitalAssistant.DigitalAssistantConsentPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(DigitalAssistantVideoViewModel), typeof(DigitalAssistantVideoPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(BaseViewModelWrapper<VideoViewModel>), typeof(Component.DigitalAssistant.Forms.Views.VideoPage.VideoPage)),
                     NavigationMapping<Type, Type>.FromTypes(typeof(AudiologistInfoViewModel), typeof(AudiologistInfoPage)),

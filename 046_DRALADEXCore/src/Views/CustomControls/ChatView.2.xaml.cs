@@ -1,4 +1,6 @@
 using System.Collections;
+using Component.DigitalAssistant.Chat;
+using Component.DigitalAssistant.Chat.Enums;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -9,14 +11,51 @@ namespace DRALADEX.Core.Views.CustomControls
     {
         public Color PrimaryColor { get; set; }
 
-        public IEnumerable History { get; set; }
+        public IEnumerable History
+        {
+            get => (IEnumerable)GetValue(HistoryProperty);
+            set => SetValue(HistoryProperty, value);
+        }
 
         /// <summary>
         /// Red applies until a value is set.
         /// </summary>
         public static readonly BindableProperty PrimaryColorProperty = BindableProperty.Create(nameof(PrimaryColor), typeof(Color), typeof(ChatView), Color.FromHex("#FF0000"), BindingMode.OneWay);
 
-        public static readonly BindableProperty HistoryProperty = BindableProperty.Create(nameof(History), typeof(IEnumerable), typeof(ChatView), default(IEnumerable), BindingMode.OneWay);
+        /// <summary>
+        /// The bound chat elements are what the history list shows, each in the template of its kind.
+        /// </summary>
+        public static readonly BindableProperty HistoryProperty = BindableProperty.Create(nameof(History), typeof(IEnumerable), typeof(ChatView), default(IEnumerable), BindingMode.OneWay,
+            propertyChanged: (chat, oldHistory, newHistory) =>
+            {
+                ((ChatView)chat).ChatHistory.ItemTemplate = new ElementTemplateSelector((ChatView)chat);
+                ((ChatView)chat).ChatHistory.ItemsSource = (IEnumerable)newHistory;
+            });
+
+        /// <summary>
+        /// A suggestion shows as its button, the user's own lines in the user's bubble, every other element in the
+        /// assistant's bubble.
+        /// </summary>
+        private sealed class ElementTemplateSelector : DataTemplateSelector
+        {
+            private readonly DataTemplate _suggestion;
+            private readonly DataTemplate _user;
+            private readonly DataTemplate _assistant;
+
+            public ElementTemplateSelector(ChatView chat)
+            {
+                _suggestion = InCell(chat.SuggestionDataTemplate);
+                _user = InCell(chat._userDataTemplate);
+                _assistant = InCell(chat._assistantDataTemplate);
+            }
+
+            protected override DataTemplate OnSelectTemplate(object item, BindableObject container) =>
+                item is SuggestionChatElement ? _suggestion : item is ChatElement { Source: ChatElementSource.Local } ? _user : _assistant;
+
+            // the templates read their element from the templated view's parent (TemplateBinding Parent.BindingContext)
+            private static DataTemplate InCell(DataTemplate template) =>
+                new DataTemplate(() => new ViewCell { View = new TemplatedView { ControlTemplate = new ControlTemplate(() => template.CreateContent()) } });
+        }
 
         private static DataTemplate CreateImageMessageTemplate()
         {

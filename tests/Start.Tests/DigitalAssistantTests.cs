@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Component.HearingAidConnection.Abstractions;
+using DigitalAssistantBackend;
+using Foundation.Core.BusinessLayer.Locator;
+using Newtonsoft.Json;
+using WSA.Foundation.Bluetooth.DigitalAssistant;
+using WSA.Foundation.Shared.Abstractions.Models;
+using Xunit;
+
+namespace Start.Tests
+{
+    /// <summary>
+    /// The digital assistant through the program's own start, against the assistant backend stand-in on this machine
+    /// (DIGITAL_ASSISTANT_BACKEND_URL).
+    /// </summary>
+    public class DigitalAssistantTests
+    {
+        /// <summary>
+        /// On the simulated PL200 the assistant opens from the debug list (Help's entry asks for a platform above D10, which
+        /// the simulation does not report); its consent (the assistant's settings, Consent: the check box, Continue) is kept,
+        /// and a problem the user picks changes the sound of the simulated aids (job 28).
+        /// </summary>
+        [Fact]
+        public async Task TheAssistantTakesItsConsentAndChangesTheAidsSound()
+        {
+            var backend = DigitalAssistantBackendHost.Create(new[] { "--Backend:Port=0" });
+            await backend.StartAsync();
+            Environment.SetEnvironmentVariable("DIGITAL_ASSISTANT_BACKEND_URL", backend.Urls.First());
+            var phone = Walk.PairedHome(Walk.DigitalAssistantSystem);
+            try
+            {
+                phone.Run("tap Volume");
+                Walk.Until(phone, "TA-MainVolumeLabel");
+                for (var tap = 0; tap < 6; tap++)
+                {
+                    phone.Run("tap TA-MainVolumeLabel");
+                }
+
+                Walk.Until(phone, "- Digital Assistant");
+                phone.Run("tap Digital Assistant");
+                Walk.Until(phone, "[Voices sound too sharp]");
+
+                phone.Run("tap DigitalAssistant_Settings");
+                Walk.Until(phone, "- DigitalAssistant_Consent");
+                phone.Run("tap DigitalAssistant_Consent");
+                Walk.Until(phone, "[Checkbox_unselected.png]");
+                phone.Run("tap Checkbox_unselected.png");
+                phone.Run("tap TA-ContinueCancelButton");
+                Walk.Until(phone, "[Voices sound too sharp]");
+                Assert.True(BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.IConfigurationManager>().DigitalAssistantUsePersonalDataAccepted);
+
+                var before = Sound();
+                phone.Run("tap Voices sound too sharp");
+                Walk.Until(phone, "[UndoSettings]");
+                Walk.Until(() => Sound() != before, 10000, () => before);
+            }
+            finally
+            {
+                phone.Stop();
+                Environment.SetEnvironmentVariable("DIGITAL_ASSISTANT_BACKEND_URL", null);
+                await backend.DisposeAsync();
+            }
+        }
+
+        /// <summary>
+        /// The sound-class gain offsets the left simulated aid holds.
+        /// </summary>
+        private static string Sound()
+        {
+            var aids = BasicLocator.CurrentBasic.Resolve<IBleHearingSystemProvider>().BleHearingSystem;
+            var context = aids.DigitalAssistant().GetContextInformationAsync(Side.Left, 0).Result;
+            return JsonConvert.SerializeObject(new object[] { context.CbfsGainOffsetsRelax, context.CbfsGainOffsetsMusic, context.CbfsGainOffsetsCar, context.CbfsGainOffsetsChallenging });
+        }
+    }
+}
