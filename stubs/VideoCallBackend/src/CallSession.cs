@@ -33,7 +33,7 @@ namespace VideoCallBackend
         {
             return new Dictionary<string, string>
             {
-                ["type"] = "VideoCall",
+                ["type"] = "Voip",
                 ["requestId"] = RequestId,
                 ["sessionId"] = SessionId,
                 ["origin"] = "Portal",

@@ -4,6 +4,7 @@ using System;
 using System.Linq;
 using System.Threading;
 using Microsoft.Extensions.Configuration;
+using Newtonsoft.Json;
 
 namespace VideoCallBackend
 {
@@ -47,9 +48,11 @@ namespace VideoCallBackend
                     var skip = words.Length > 1 && (words[1] == "audio" || words[1] == "video") ? 2 : 1;
                     var callerName = words.Length > skip ? string.Join(" ", words.Skip(skip)) : "Professional";
                     var call = server.PlaceCall(callerName, !audio);
-                    // the VoIP push that announces the call, as the host's push command delivers it
-                    Console.WriteLine("push " + call.ToPushData()["type"] + " "
-                        + string.Join(" ", call.ToPushData().Where(d => d.Key != "type").Select(d => d.Key + "=" + d.Value)));
+                    // the VoIP push that announces the call, in the app's push format (its type, the call's fields as the JSON
+                    // payload): the line to give the host
+                    var push = call.ToPushData();
+                    Console.WriteLine("push " + push["type"] + " payload="
+                        + JsonConvert.SerializeObject(push.Where(d => d.Key != "type").ToDictionary(d => d.Key, d => d.Value)));
                 }
                 else
                 {
