@@ -42,16 +42,22 @@ namespace DRALADEX.Droid
             BasicLocator.CurrentBasic.Resolve<IUIInitializationHelper>().Initialize(this, bundle);
             LoadApplication(new App());
             IsAppStarted = true;
+            HandlePushResponse(Intent);
         }
 
         /// <summary>
         /// A tapped notification opens this activity again: the app's chat or lessons notification (PushNotification
         /// action) or one Android showed for a push message (its data as extras); its type and payload go to the push
-        /// handler as the user's response.
+        /// handler as the user's response. One Android showed while the app was closed starts it with that intent.
         /// </summary>
         protected override void OnNewIntent(Intent intent)
         {
             base.OnNewIntent(intent);
+            HandlePushResponse(intent);
+        }
+
+        private static void HandlePushResponse(Intent intent)
+        {
             if (intent?.Action == DRALADEX.Droid.Models.IntentActions.PushNotificationIntentAction
                 || intent?.GetStringExtra(DRALADEX.Droid.Models.BundleKeys.PushNotificationType) != null)
             {

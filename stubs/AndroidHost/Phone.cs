@@ -85,7 +85,7 @@ namespace AndroidHost
             switch (parts[0])
             {
                 case "tap" when parts.Length > 1:
-                    result = Screen.Tap(command.Substring(4).Trim());
+                    result = PressDialogButton(command.Substring(4).Trim()) ? null : Screen.Tap(command.Substring(4).Trim());
                     break;
                 case "type" when parts.Length > 2:
                     result = Screen.Type(parts[1], parts[2]);
@@ -124,17 +124,21 @@ namespace AndroidHost
                 case "push" when parts.Length > 1:
                     result = Push(command.Substring(5).Trim());
                     break;
+                case "notification":
+                    result = parts.Length > 1 ? TapNotification(command.Substring(13).Trim()) : Notifications();
+                    break;
                 default:
                     return Usage;
             }
 
             Settle();
-            return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe();
+            return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe() + Dialogs();
         }
 
         /// <summary>The commands a user can give.</summary>
         public const string Usage = "commands: tap <text> | type <field> <text> | back | show | menu | wait <text> | bluetooth off|on | unbond"
-            + " | permission deny | activity <type> | camera <image file> | push <type> [key=value ...] | quit";
+            + " | permission deny | activity <type> | camera <image file> | push <type> [key=value ...]"
+            + " | notification [text] | quit";
 
         public void Stop()
         {
@@ -259,6 +263,36 @@ namespace AndroidHost
 
             Firebase.Messaging.FirebaseMessagingService.Deliver(_application, data);
             return null;
+        }
+
+        /// <summary>The Android dialogs on screen over the page: title, message and buttons.</summary>
+        private static string Dialogs() => string.Concat(Dialog.Showing.OfType<AlertDialog>().Select(d =>
+            $"{Environment.NewLine}(dialog) {d.Title}: {d.Message} " + string.Join(" ", d.Buttons.Values.Select(b => $"[{b.Text}]"))));
+
+        /// <summary>The user presses the button of that text on the newest Android dialog that has one.</summary>
+        private static bool PressDialogButton(string text)
+        {
+            var dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault(d => d.Buttons.Values.Any(b => b.Text == text));
+            dialog?.Press(dialog.Buttons.First(b => b.Value.Text == text).Key);
+            return dialog != null;
+        }
+
+        /// <summary>The notification shade: the notifications shown, each with its actions.</summary>
+        private static string Notifications() => "notifications:" + string.Concat(NotificationManager.Posted.Values.Select(n =>
+            $"{Environment.NewLine}  {n.Title}: {n.Text} " + string.Join(" ", n.Actions.Select(a => $"[{a.Title}]"))));
+
+        /// <summary>
+        /// The user taps a notification's action of that text, or else the notification whose title or text holds it (which
+        /// opens what it was posted with).
+        /// </summary>
+        private static string TapNotification(string text)
+        {
+            var shown = NotificationManager.Posted.Values.ToList();
+            var action = shown.SelectMany(n => n.Actions).FirstOrDefault(a => a.Title == text);
+            var tapped = action.Intent ?? shown.Where(n => $"{n.Title} {n.Text}".Contains(text, StringComparison.OrdinalIgnoreCase))
+                .Select(n => n.ContentIntent ?? n.FullScreenIntent).FirstOrDefault();
+            tapped?.Send();
+            return tapped == null ? $"(no notification: {text})" : null;
         }
 
         /// <summary>

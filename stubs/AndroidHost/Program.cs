@@ -6,7 +6,7 @@ namespace AndroidHost
     /// <summary>
     /// Reads commands from standard input and prints the current page after each: `tap &lt;text&gt;`, `type &lt;field&gt; &lt;text&gt;`,
     /// `back`, `show`, `menu`, `wait &lt;text&gt;`, `bluetooth off|on`, `unbond`, `permission deny`, `activity &lt;type&gt;`,
-    /// `camera &lt;image file&gt;`, `push &lt;type&gt; [key=value ...]` and `quit` (see <see cref="Phone.Usage"/>).
+    /// `camera &lt;image file&gt;`, `push &lt;type&gt; [key=value ...]`, `notification [text]` and `quit` (see <see cref="Phone.Usage"/>).
     /// </summary>
     public static class Program
     {

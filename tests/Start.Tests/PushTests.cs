@@ -43,11 +43,6 @@ namespace Start.Tests
             Walk.Until(Phone, "[Proceed]");
             Phone.Run("tap Proceed");
             Walk.Until(Phone, "Program_", 30000);
-
-            // Pushes act only for a telecare pairing; linking after a Bluetooth pairing keeps the Bluetooth pairing type.
-            Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic
-                .Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB.IFoundationConfigurationManager>()
-                .PairingType = Component.Contracts.Models.PairingType.Telecare;
         }
 
         public Phone Phone { get; }
@@ -57,6 +52,17 @@ namespace Start.Tests
         public VideoCallBackend.VideoCallBackendServer VideoCall { get; }
 
         public void Push(string type, string payload) => Phone.Run($"push {type} payload={payload}");
+
+        /// <summary>The app is closed; Android shows the message with a notification part in the tray, and the user taps it.</summary>
+        public void OpenFromTray(string type, string payload)
+        {
+            while (!Phone.Run("back").StartsWith("(the app was closed)"))
+            {
+            }
+
+            Phone.Run($"push {type} title=Request payload={payload}");
+            Phone.Run("notification Request");
+        }
 
         public void Dispose()
         {
@@ -108,7 +114,7 @@ namespace Start.Tests
             _pushed.Push("Chat", "{\"Message\":\"Please call us\"}");
             Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Text == "Please call us");
 
-            NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
+            _pushed.Phone.Run("notification Please call us");
 
             Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 10000, _pushed.Phone.Screen.Describe);
         }
@@ -127,7 +133,7 @@ namespace Start.Tests
             DRALADEX.Core.Models.PushNotificationData answered = null;
             Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.Backend.IPushNotificationService>()
                 .OnNotificationReceivedEvent += (sender, data) => answered = data;
-            NotificationManager.Posted[TextNotificationId].ContentIntent.Send();
+            _pushed.Phone.Run("notification A new lesson");
 
             Walk.Until(() => answered != null);
             Assert.Equal(VideoCall.Core.Models.PushNotificationType.EducationAndTraining, answered.PushNotificationType);
@@ -147,7 +153,7 @@ namespace Start.Tests
             var ringing = NotificationManager.Posted[TextNotificationId];
             Assert.Equal(new[] { "TitleAccept", "TitleDecline" }, ringing.Actions.Select(a => a.Title));
 
-            ringing.Actions[1].Intent.Send();
+            _pushed.Phone.Run("notification TitleDecline");
             Assert.False(NotificationManager.Posted.ContainsKey(TextNotificationId));
 
             _pushed.Push("Voip", call);
@@ -175,7 +181,7 @@ namespace Start.Tests
             _pushed.Push("Voip", "{\"requestId\":\"" + call.RequestId + "\",\"sessionId\":\"" + call.SessionId + "\",\"origin\":2,\"callType\":2}");
             Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Actions.Count == 2);
 
-            NotificationManager.Posted[TextNotificationId].Actions[0].Intent.Send();
+            _pushed.Phone.Run("notification TitleAccept");
 
             Walk.Until(() => iceLinkClosed, 20000);
             Walk.Until(() => !VideoCall.Droid.VideoCallActivity.IsRunning && Android.App.ActivityStack.Current is not VideoCall.Droid.VideoCallActivity);
@@ -194,16 +200,12 @@ namespace Start.Tests
             await using var hub = await CloudProgrammerHub.CloudProgrammerHubHost.StartAsync(new CloudProgrammerHub.CloudProgrammerHubSettings { Port = 0 });
             var request = "{\"relayUrl\":\"" + hub.Address + "\",\"channelToken\":\"channel-token\",\"hubName\":\"cloudprohub\",\"torronixId\":\""
                 + Guid.NewGuid() + "\",\"patientId\":\"" + Guid.NewGuid() + "\"}";
-            var tapped = new Android.Content.Intent(Android.App.Application.Context, typeof(DRALADEX.Droid.MainActivity));
-            tapped.AddFlags(Android.Content.ActivityFlags.SingleTop);
-            tapped.PutExtra("type", "RemoteFitting");
-            tapped.PutExtra("payload", request);
-            Android.App.Application.Context.StartActivity(tapped);
+            _pushed.OpenFromTray("RemoteFitting", request);
 
             Android.App.AlertDialog Confirmation() => Android.App.Dialog.Showing.OfType<Android.App.AlertDialog>()
                 .FirstOrDefault(d => d.Buttons.Values.Any(b => b.Text == "TitleDecline"));
             Walk.Until(() => Confirmation() != null, 15000);
-            Confirmation().Press(Android.App.DialogButtonType.Neutral);
+            _pushed.Phone.Run("tap TitleDecline");
 
             Walk.Until(() => Confirmation() == null);
             Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProSignal.IGNORE_ALERT, await hub.Session.Signal.Task.WaitAsync(TimeSpan.FromSeconds(10)));
@@ -220,21 +222,17 @@ namespace Start.Tests
             await using var hub = await CloudProgrammerHub.CloudProgrammerHubHost.StartAsync(new CloudProgrammerHub.CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
             var request = "{\"relayUrl\":\"" + hub.Address + "\",\"channelToken\":\"channel-token\",\"hubName\":\"cloudprohub\",\"torronixId\":\""
                 + Guid.NewGuid() + "\",\"patientId\":\"" + Guid.NewGuid() + "\"}";
-            var tapped = new Android.Content.Intent(Android.App.Application.Context, typeof(DRALADEX.Droid.MainActivity));
-            tapped.AddFlags(Android.Content.ActivityFlags.SingleTop);
-            tapped.PutExtra("type", "RemoteFitting");
-            tapped.PutExtra("payload", request);
-            Android.App.Application.Context.StartActivity(tapped);
+            _pushed.OpenFromTray("RemoteFitting", request);
 
             Android.App.AlertDialog Alert(string button) => Android.App.Dialog.Showing.OfType<Android.App.AlertDialog>()
                 .FirstOrDefault(d => d.Buttons.Values.Any(b => b.Text == button));
             Walk.Until(() => Alert("TitleAccept") != null, 15000);
-            Alert("TitleAccept").Press(Alert("TitleAccept").Buttons.First(b => b.Value.Text == "TitleAccept").Key);
+            _pushed.Phone.Run("tap TitleAccept");
 
             Walk.Until(_pushed.Phone, "DirectRemoteFittingPage_Title");
             Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.CloudProSignal.LimitedConnection, await hub.Session.Signal.Task.WaitAsync(TimeSpan.FromSeconds(10)));
             Walk.Until(() => Alert("Ok") != null, 15000);
-            Alert("Ok").Press(Alert("Ok").Buttons.First(b => b.Value.Text == "Ok").Key);
+            _pushed.Phone.Run("tap Ok");
 
             Assert.Equal(DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts.ConfirmationResult.Yes, (await hub.Session.ConfirmationAnswer.Task.WaitAsync(TimeSpan.FromSeconds(10))).Result);
             Assert.True(Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic

@@ -7,6 +7,7 @@ using Android.App;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Services.Tracking;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.Extensions;
 using PairingType = Component.Contracts.Models.PairingType;
 using DRALADEX.Droid.Services.PushNotification;
 
@@ -53,7 +54,7 @@ namespace DRALADEX.Droid.Services
         {
             var pairingType = PairingType;
 
-            return pairingType == PairingType.Telecare || pairingType == PairingType.TelecareAndTravelDetection;
+            return pairingType.IsTelecarePairing();
         }
 
         // Resolved on each read, so a pairing change takes effect on the next message.

@@ -82,21 +82,28 @@ namespace Firebase.Messaging
 
         public override IBinder OnBind(Intent intent) => null;
 
-        /// <summary>A push message arrives: the app's services that filter MESSAGING_EVENT get it.</summary>
+        /// <summary>
+        /// A push message arrives: the app's services that filter MESSAGING_EVENT get it; one with a notification part (a
+        /// "title") that finds no activity of the app in front goes to the system tray instead, and tapping it starts the
+        /// app's launcher activity with the message's data as extras.
+        /// </summary>
         public static void Deliver(Context context, IDictionary<string, string> data)
         {
-            var services = AppDomain.CurrentDomain.GetAssemblies()
-                .SelectMany(a =>
+            if (data.TryGetValue("title", out var title) && ActivityStack.Current == null)
+            {
+                var launcher = new Intent(context, LauncherActivity()).AddFlags(ActivityFlags.NewTask);
+                foreach (var pair in data)
                 {
-                    try
-                    {
-                        return a.GetTypes();
-                    }
-                    catch (System.Reflection.ReflectionTypeLoadException e)
-                    {
-                        return e.Types.Where(t => t != null).ToArray();
-                    }
-                })
+                    launcher.PutExtra(pair.Key, pair.Value);
+                }
+
+                var tray = new Notification.Builder(context).SetContentTitle(title).SetContentText(data.TryGetValue("body", out var body) ? body : null)
+                    .SetAutoCancel(true).SetContentIntent(PendingIntent.GetActivity(context, 0, launcher, PendingIntentFlags.OneShot)).Build();
+                NotificationManager.FromContext(context).Notify(Math.Abs(title.GetHashCode()), tray);
+                return;
+            }
+
+            var services = AppTypes()
                 .Where(t => typeof(FirebaseMessagingService).IsAssignableFrom(t) && !t.IsAbstract)
                 .Where(t => t.GetCustomAttributes(typeof(IntentFilterAttribute), false).Cast<IntentFilterAttribute>().Any(f => f.Actions.Contains(MessagingEvent)));
             foreach (var service in services)
@@ -109,5 +116,21 @@ namespace Firebase.Messaging
                 context.StartService(intent);
             }
         }
+
+        /// <summary>The activity the app's manifest marks as its launcher.</summary>
+        private static Type LauncherActivity() => AppTypes().First(t => t.GetCustomAttributes(typeof(ActivityAttribute), false).Cast<ActivityAttribute>().Any(a => a.MainLauncher));
+
+        private static IEnumerable<Type> AppTypes() => AppDomain.CurrentDomain.GetAssemblies()
+            .SelectMany(a =>
+            {
+                try
+                {
+                    return a.GetTypes();
+                }
+                catch (System.Reflection.ReflectionTypeLoadException e)
+                {
+                    return e.Types.Where(t => t != null).ToArray();
+                }
+            });
     }
 }
