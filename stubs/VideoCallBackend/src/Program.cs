@@ -1,5 +1,6 @@
 // Stand-in for the video call backend and the professional who calls: starts the server on 127.0.0.1 and places or ends
-// calls as the professional does. Port from appsettings.json (Backend:Port) or the command line (--Backend:Port=5092).
+// calls as the professional does. Port from appsettings.json (Backend:Port) or the command line (--Backend:Port=5092);
+// --Backend:Telecare=true serves the telecare backend on the same port.
 using System;
 using System.Linq;
 using System.Threading;
@@ -18,9 +19,18 @@ namespace VideoCallBackend
                 .AddCommandLine(args)
                 .Build();
             var port = configuration.GetValue("Backend:Port", 5092);
-            using var server = new VideoCallBackendServer($"http://127.0.0.1:{port}/");
+            // With --Backend:Telecare=true the telecare backend serves on the same address, as the app asks it for the call
+            // configuration (DRALADEX_BACKEND_URL points the app at both).
+            using var telecare = configuration.GetValue("Backend:Telecare", false) ? new TelecareBackend.TelecareBackendServer($"http://127.0.0.1:{port}/") : null;
+            using var server = new VideoCallBackendServer($"http://127.0.0.1:{port}/" + (telecare == null ? string.Empty : "api/app/"));
+            telecare?.Start();
             server.Start();
-            Console.WriteLine($"Video call backend on {server.BaseUrl} (GET {server.BaseUrl}api/app/video-call-config)");
+            if (telecare != null)
+            {
+                Console.WriteLine($"Telecare backend on {telecare.BaseUrl}, web code of the practice's patient: {telecare.IssueWebCode().WebCode}");
+            }
+
+            Console.WriteLine($"Video call backend on {server.BaseUrl} (GET {server.BaseUrl}video-call-config)");
             Console.WriteLine("commands: call [audio|video] <caller name> | hangup | quit");
 
             string line;
