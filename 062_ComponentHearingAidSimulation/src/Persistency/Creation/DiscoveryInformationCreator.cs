@@ -9,9 +9,10 @@ namespace Component.HearingAidSimulation.Persistency.Creation;
 public class DiscoveryInformationCreator : EntityCreator<DiscoveryInformationEntity>
 {
     /// <summary>
-    /// No simulation names its platform: the lowest one whose program names the app can map, for any brand.
+    /// No simulation names its platform: the lowest one whose program names the app can map and that carries the
+    /// digital assistant the default simulation offers (the app offers it above D10).
     /// </summary>
-    private const Platform PlainestPlatform = Platform.Platform10;
+    private const Platform PlainestPlatform = Platform.Platform11FlexSoundProD;
 
     /// <summary>
     /// No simulation names its firmware: the plainest version.
