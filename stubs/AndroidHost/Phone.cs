@@ -44,7 +44,7 @@ namespace AndroidHost
         {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
             return new[] { "FAPI Simulation Left", "FAPI Simulation Right" }
-                .Select(name => new SimulatedFapiHearingAid(adapter.AddSimulatedHearingAid(name)))
+                .Select((name, side) => new SimulatedFapiHearingAid(adapter.AddSimulatedHearingAid(name)).Identify(side == 1, "FAPI-SIM-" + side, "FAPI-SIM-" + (1 - side)))
                 .ToArray();
         });
 
@@ -150,6 +150,9 @@ namespace AndroidHost
             {
                 Rg.Plugins.Popup.Services.PopupNavigation.Instance.PopAllAsync(false).Wait();
             }
+
+            // its Bluetooth links go with it: an aid it connected is not connected for the next app started in this process
+            (CrossBluetoothLE.Current.Adapter as SimulatedAdapter)?.DropAllConnections();
         }
 
         private static string BackToAndroid()

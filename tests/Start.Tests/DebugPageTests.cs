@@ -56,7 +56,7 @@ namespace Start.Tests
         private static bool Shows(Phone phone, string line) =>
             phone.Screen.Describe().Split(Environment.NewLine).Contains(line);
 
-        private static void OpenDebugList(Phone phone)
+        internal static void OpenDebugList(Phone phone)
         {
             phone.Run("tap Volume");
             Walk.Until(phone, "TA-MainVolumeLabel");

@@ -184,7 +184,8 @@ namespace Plugin.BLE
             return Snapshot().Where(d => d.IsBonded).Cast<IDevice>().ToList();
         }
 
-        internal void DropAllConnections()
+        /// <summary>Every link goes down without a device event, as when the radio goes off or the app holding them ends.</summary>
+        public void DropAllConnections()
         {
             foreach (var device in Snapshot())
             {

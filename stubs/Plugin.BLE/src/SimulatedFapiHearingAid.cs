@@ -46,6 +46,26 @@ namespace Plugin.BLE
 
         public Device Device { get; }
 
+        /// <summary>
+        /// The aid tells who it is, as a real one does: its advertisement carries the maker's manufacturer data (95 02); it
+        /// answers its name, maker and firmware revision, and on its HI service its ear, its HI id and its partner's HI id.
+        /// </summary>
+        public SimulatedFapiHearingAid Identify(bool right, string hiId, string partnerHiId)
+        {
+            Device.AdvertisementRecords.Add(new Abstractions.AdvertisementRecord(Abstractions.AdvertisementRecordType.ManufacturerSpecificData, new byte[] { 0x95, 0x02 }));
+            Device.AddCharacteristic(Guid.Parse("00001800-0000-1000-8000-00805f9b34fb"), Guid.Parse("00002a00-0000-1000-8000-00805f9b34fb"), Text(Device.Name));
+            var deviceInformation = Guid.Parse("0000180a-0000-1000-8000-00805f9b34fb");
+            Device.AddCharacteristic(deviceInformation, Guid.Parse("00002a29-0000-1000-8000-00805f9b34fb"), Text("Simulation"));
+            Device.AddCharacteristic(deviceInformation, Guid.Parse("00002a26-0000-1000-8000-00805f9b34fb"), Text("1.0.0"));
+            var hiService = Guid.Parse("C8F7D5AD-21B2-45B8-87F8-BD49A13EFF49");
+            Device.AddCharacteristic(hiService, Guid.Parse("D28617FE-0AD5-40C5-A04A-BC89051FF755"), new[] { (byte)(right ? 1 : 0) });
+            Device.AddCharacteristic(hiService, Guid.Parse("5F35C43D-E0F4-4DA9-87E6-9719982CD25E"), Text(hiId));
+            Device.AddCharacteristic(hiService, Guid.Parse("353ECC73-4D2C-421B-AC1C-8DCB35CD4477"), Text(partnerHiId));
+            return this;
+        }
+
+        private static byte[] Text(string text) => System.Text.Encoding.ASCII.GetBytes(text);
+
         /// <summary>True once the client's signed key was accepted and a session key agreed.</summary>
         public bool Authenticated => _sessionKey != null;
 
