@@ -84,7 +84,7 @@ namespace Fapi.Tests
         }
 
         /// <summary>The services 006's hearing system resolves, as BleWrapperBase and FapiProtocolBase register them.</summary>
-        private static DryIocLocatorAdapter RegisterServices()
+        internal static DryIocLocatorAdapter RegisterServices()
         {
             var locator = new DryIocLocatorAdapter(new Container());
             BasicLocator.Initialize(locator);

@@ -10,6 +10,10 @@ using FapiCommunicationFactory = FapiProtocol.Core.Internals.FapiCommunicationFa
 using FapiErrorCodeParser = FapiProtocol.Core.Internals.FapiErrorCodeParser;
 using FapiProtocol.Core.Internals.Accessory;
 using FapiProtocol.Core.Internals.Logging;
+using BleWrapper.Core.Internals;
+using BleWrapper.Core.Internals.LowLevel;
+using Plugin.BLE;
+using BleFapiCommunicationFactory = BleWrapper.Core.Internals.Manager.FapiServiceManager.FapiCommunicationFactory;
 using Xunit;
 using Step = FapiAccessLayer.ProductFapiConfiguration.TinnitusTherapy.TinnitusMasterGainStep_2_4;
 
@@ -18,15 +22,24 @@ namespace Fapi.Tests
     [Collection("FapiRepository")]
     public class FapiRequestTests
     {
-        private readonly FapiDeviceStandIn _device = new FapiDeviceStandIn();
+        private readonly SimulatedFapiHearingAid _aid;
         private readonly IFapiCommunication _communication;
 
+        /// <summary>
+        /// The protocol's communication with a simulated aid over BLE, as 006's FAPI communication factory builds it: its
+        /// messenger writes the aid's request characteristic and takes the answers from its response characteristic.
+        /// </summary>
         public FapiRequestTests()
         {
+            var device = ((SimulatedAdapter)CrossBluetoothLE.Current.Adapter).AddSimulatedHearingAid("request");
+            _aid = new SimulatedFapiHearingAid(device);
+            FapiOverBleStackTests.RegisterServices();
+            var bleDevice = new BleDevice(device) { Side = Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left };
+            Assert.True(bleDevice.ConnectAsync(CancellationToken.None).Result);
             var args = new FapiAccessoryArgsFactory(new ClientKeys(), new EcdsaCalculation(), new DiffieHellmanCalculation(),
                 new ClientKeys(), new HmacCalculation());
-            _communication = new FapiCommunicationFactory(args, new FapiProtocolTrackHelper(new FapiErrorCodeParser()))
-                .Create(_device, new byte[] { 1, 2, 3, 4 });
+            _communication = new BleFapiCommunicationFactory(new FapiCommunicationFactory(args, new FapiProtocolTrackHelper(new FapiErrorCodeParser())))
+                .Create(bleDevice, new BleHearingAid(bleDevice).Subscriptions);
             Assert.True(_communication.OpenConnectionAsync(CancellationToken.None).Result);
         }
 
@@ -49,7 +62,7 @@ namespace Fapi.Tests
         [Fact]
         public void DeviceErrorReachesTheSettingViewer()
         {
-            _device.EntityError = 5;
+            _aid.EntityError = 5;
             var read = FapiCommunication.Create(new FapiRequestBuilder())
                 .SelectService<TinnitusTherapy.Communication_2_4>().GetTinnitusMasterGain(1).SerializeFapiCommunicationRequest();
             Assert.True(_communication.SendRequestAsync(read, CancellationToken.None).Result);
