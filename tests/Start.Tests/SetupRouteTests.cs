@@ -190,4 +190,38 @@ namespace Start.Tests
             }
         }
     }
+
+    /// <summary>
+    /// A phone paired over Bluetooth with the simulated PL75 whose bond is removed in Android's settings.
+    /// </summary>
+    public class UnpairTests
+    {
+        /// <summary>
+        /// Job 11: a bond removed in Android's settings is found when Bluetooth comes on again; the not-bonded notice's
+        /// confirmation resets the pairing and the app starts the setup over.
+        /// </summary>
+        [Fact]
+        public void ABondRemovedInAndroidsSettingsResetsThePairingAndStartsTheSetupOver()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                var configuration = BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>();
+                Assert.Equal(PairingType.Bluetooth, configuration.PairingType);
+                phone.Run("unbond");
+                // the app checks the bond when Bluetooth comes on (or the app comes back to the foreground)
+                phone.Run("bluetooth off");
+                phone.Run("bluetooth on");
+                Walk.Until(phone, "HIsUnpaired_Message_AndroidOnly", 20000);
+                phone.Run("tap TA-PopupButton2");
+                Walk.Until(phone, "<TA-BrandNameEntry", 20000);
+                Assert.Equal(PairingType.None, configuration.PairingType);
+                Assert.Empty(BasicLocator.CurrentBasic.Resolve<IProgramRepository>().GetPrograms());
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+    }
 }

@@ -6,7 +6,7 @@ using DRALADEX.Core.Chat.Interfaces;
 
 namespace DRALADEX.Core.Chat
 {
-    public class ChatHistory : IChatHistory
+    public class ChatHistory : IChatHistory, Component.Telecare.Chat.IChatSessionService
     {
         private readonly ChatSessionHandler _chatSessionHandler;
 
@@ -82,5 +82,10 @@ namespace DRALADEX.Core.Chat
             ChatElementsInHistory.Clear();
             OpenChatSessions.Remove(ActiveChatSession);
         }
+
+        /// <summary>
+        /// Drops the active session, so the next chat starts a new one.
+        /// </summary>
+        public void ResetSession() => ClearActiveSession();
     }
 }

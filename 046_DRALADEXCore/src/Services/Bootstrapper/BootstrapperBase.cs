@@ -682,6 +682,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Contracts.IPairingTypeService, DRALADEX.Core.Helpers.PairingTypeService>();
             containerBuilder.RegisterSingleton<IDraladexPairingService, DraladexPairingService>();
             containerBuilder.RegisterSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
+            containerBuilder.RegisterManySingleton<AppSetupStateHandler>(typeof(IAppSetupStateHandler), typeof(IResetAppStateHandler));
             containerBuilder.RegisterSingleton<IPairingFacade, PairingFacade>();
             containerBuilder.RegisterSingleton<IBluetoothFacade, BluetoothFacade>();
             containerBuilder.RegisterSingleton<IConfigurationFacade, ConfigurationFacade>();
@@ -774,6 +775,9 @@ namespace DRALADEX.Core.Services.Bootstrapper
             // The wellbeing data page reads the activity packages the wellbeing component keeps (its container's repository).
             container.RegisterDelegate(typeof(Component.Contracts.IFitbitPackageRepository),
                 _ => DRALADEX.Core.Components.ComponentsStartup.ServiceProvider.GetService(typeof(Component.Contracts.IFitbitPackageRepository)));
+            // The unpairing takes the onboarding pages the wellbeing onboarding component keeps (its container's service).
+            container.RegisterDelegate(typeof(Component.Wellbeing.Onboarding.Services.IOnboardingService),
+                _ => DRALADEX.Core.Components.ComponentsStartup.ServiceProvider.GetService(typeof(Component.Wellbeing.Onboarding.Services.IOnboardingService)));
             // The telecare, chat, lessons, daily satisfaction and assistant pages opened by path; the Xamarin.Forms ones take
             // their view models from the factory.
             containerBuilder.Register<TelecareConsentPage>();
@@ -807,6 +811,8 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Services.Telecare.Interfaces.ITelecareAPIHelper, Services.Telecare.TelecareAPIHelper>();
             containerBuilder.RegisterSingleton<Interfaces.Services.IHearingAidContextProvider, Services.HearingSystem.HearingAidContextProvider>();
             containerBuilder.RegisterSingleton<Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantComponentStateHandler, Services.DigitalAssistant.DigitalAssistantComponentStateHandler>();
+            containerBuilder.RegisterSingleton<Analytics.DataCollection.IInternalDataCollection, InternalDataCollection.InternalDataCollectionService>();
+            containerBuilder.RegisterSingleton<Interfaces.Services.IDatabaseStorageService, DatabaseStorageService>();
             containerBuilder.RegisterManySingleton<Adapters.DigitalAssistantNavigator>(typeof(Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantNavigator), typeof(Component.DigitalAssistant.Interfaces.IDigitalAssistantHelper));
             // The features a given consent starts (064's activation adapter hands each on to its provider).
             containerBuilder.Register<Services.ConsentActivationProvider.TelecareActivationProvider>();
@@ -912,7 +918,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<IBrandInformationProvider, BrandInformationProvider>();
             containerBuilder.RegisterSingleton<ITextService, TextService>();
             containerBuilder.RegisterSingleton<IHiBrandFacade, HiBrandFacade>();
-            containerBuilder.RegisterSingleton<IChatHistory, ChatHistory>();
+            containerBuilder.RegisterManySingleton<ChatHistory>(typeof(IChatHistory), typeof(Component.Telecare.Chat.IChatSessionService));
             containerBuilder.RegisterSingleton<IChatRepository, ChatRepository>();
             containerBuilder.RegisterSingleton<IChatLocalDataManager, ChatLocalDataManger>();
             containerBuilder.RegisterSingleton<IChatRemoteDataManager, ChatRemoteDataManger>(); 
