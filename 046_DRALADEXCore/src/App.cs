@@ -59,6 +59,8 @@ namespace DRALADEX.Core
 
         protected override void OnStart()
         {
+            // Bluetooth switched back on (e.g. after flight mode) initializes the paired hearing system again, reconnecting it.
+            BasicLocator.CurrentBasic.Resolve<DRALADEX.Sidebar.FlightMode.IBluetoothModeReconnectService>().Init();
             BasicLocator.CurrentBasic.Resolve<IAppLaunchManager>().InitiateLaunchSequence().FireAndForgetSafeAsync();
         }
     }

@@ -682,6 +682,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Component.Contracts.IPairingTypeService, DRALADEX.Core.Helpers.PairingTypeService>();
             containerBuilder.RegisterSingleton<IDraladexPairingService, DraladexPairingService>();
             containerBuilder.RegisterSingleton<IDraladexUnpairingService, DraladexUnpairingService>();
+            containerBuilder.RegisterSingleton<DRALADEX.Sidebar.FlightMode.IBluetoothModeReconnectService, BluetoothModeReconnectService>();
             containerBuilder.RegisterManySingleton<AppSetupStateHandler>(typeof(IAppSetupStateHandler), typeof(IResetAppStateHandler));
             containerBuilder.RegisterSingleton<IPairingFacade, PairingFacade>();
             containerBuilder.RegisterSingleton<IBluetoothFacade, BluetoothFacade>();
