@@ -176,8 +176,11 @@ namespace Start.Tests
                 Assert.Equal(configuration.AcousticAddressLeft, aids.SystemBasic.Left.ArcAddress);
                 phone.Run("tap Volume");
                 Walk.Until(phone, "TA-MainVolumeSliderLeft");
+                // both aids were paired: each slider shows its aid's level, which the app keeps for the next start
+                Assert.Contains("<TA-MainVolumeSliderLeft: 8 of", phone.Screen.Describe());
                 phone.Run("type TA-MainVolumeSliderLeft 5");
                 Walk.Until(() => Tones() == 2, 15000, () => "no volume tone was played");
+                Assert.Equal(5, BasicLocator.CurrentBasic.Resolve<IProgramRepository>().GetPrograms().Single(program => program.ProgramID == 0).VcValueLeft);
 
                 phone.Run("tap Program_Universal");
                 Walk.Until(phone, "- Program_Tinnitus");

@@ -248,9 +248,12 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Acoustic
                 return;
             }
 
-            // Any setup other than manual pairs both ears; manual keeps whatever side was chosen
-            // earlier.
-            if (_appStatus.currentSetupType != Component.Contracts.Models.PairingType.Manual)
+            // The app now controls the aids acoustically (the home screen keeps the slider levels in this mode).
+            _foundationConfigurationManager.AppMode = AppMode.ArcMode;
+
+            // Any setup other than telecare acoustic pairs both ears (acoustic pairing asks for both
+            // sides); telecare acoustic keeps the side its hearing product data gave.
+            if (_appStatus.currentSetupType != Component.Contracts.Models.PairingType.TeleCareAcoustic)
             {
                 _foundationConfigurationManager.PairedHiSide = EarSide.Both;
             }
