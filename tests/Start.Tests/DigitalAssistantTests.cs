@@ -18,9 +18,8 @@ namespace Start.Tests
     public class DigitalAssistantTests
     {
         /// <summary>
-        /// On the simulated PL200 the assistant opens from the debug list (Help's entry asks for a platform above D10, which
-        /// the simulation does not report); its consent (the assistant's settings, Consent: the check box, Continue) is kept,
-        /// and a problem the user picks changes the sound of the simulated aids (job 28).
+        /// On the simulated PL200 the assistant opens from Help; its consent (the check box, Continue) is kept, and a problem
+        /// the user picks changes the sound of the simulated aids (jobs 27, 28).
         /// </summary>
         [Fact]
         public async Task TheAssistantTakesItsConsentAndChangesTheAidsSound()
@@ -31,23 +30,13 @@ namespace Start.Tests
             var phone = Walk.PairedHome(Walk.DigitalAssistantSystem);
             try
             {
-                phone.Run("tap Volume");
-                Walk.Until(phone, "TA-MainVolumeLabel");
-                for (var tap = 0; tap < 6; tap++)
-                {
-                    phone.Run("tap TA-MainVolumeLabel");
-                }
-
-                Walk.Until(phone, "- Digital Assistant");
-                phone.Run("tap Digital Assistant");
-                Walk.Until(phone, "[Voices sound too sharp]");
-
-                phone.Run("tap DigitalAssistant_Settings");
-                Walk.Until(phone, "- DigitalAssistant_Consent");
-                phone.Run("tap DigitalAssistant_Consent");
+                phone.Run("menu");
+                phone.Run("tap HelpButtonText");
+                Walk.Until(phone, "- DigitalAssistant_Title");
+                phone.Run("tap DigitalAssistant_Title");
                 Walk.Until(phone, "[Checkbox_unselected.png]");
                 phone.Run("tap Checkbox_unselected.png");
-                phone.Run("tap TA-ContinueCancelButton");
+                phone.Run("tap DigitalAssistantConsentPage_Continue");
                 Walk.Until(phone, "[Voices sound too sharp]");
                 Assert.True(BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.IConfigurationManager>().DigitalAssistantUsePersonalDataAccepted);
 
