@@ -23,14 +23,15 @@ public class SimulatedHearingSystem : IFakeHearingSystem
     private readonly Dictionary<Type, object> _extensions;
     private readonly SimulatedDeviceState _deviceState;
 
-    public SimulatedHearingSystem(IDatabaseFacade database, HearingSystemEntity entity, IReadOnlyList<DiscoveryInformationEntity> discoveryInformation)
+    /// <param name="radio">The phone's Bluetooth adapter, whose switching the aids' connection follows.</param>
+    public SimulatedHearingSystem(IDatabaseFacade database, HearingSystemEntity entity, IReadOnlyList<DiscoveryInformationEntity> discoveryInformation, IAdapter radio = null)
     {
         _database = database;
         Entity = entity;
         Sides = discoveryInformation.Select(x => x.Side).OrderBy(x => x).ToList();
 
         var discovery = new SimulatedDiscoveryInformation(database, entity.Id, discoveryInformation);
-        _deviceState = new SimulatedDeviceState(entity, this);
+        _deviceState = new SimulatedDeviceState(entity, this, radio);
         _extensions = new Dictionary<Type, object>
         {
             [typeof(IDiscoveryInformationExtension)] = discovery,

@@ -195,6 +195,40 @@ namespace Start.Tests
     }
 
     /// <summary>
+    /// A phone paired over Bluetooth with the simulated PL75 whose Bluetooth the user switches off and on again.
+    /// </summary>
+    public class ReconnectTests
+    {
+        /// <summary>
+        /// Job 10: with Bluetooth switched off the app tells so and its control center shows the aids disconnected;
+        /// switched on again, it shows them connected again.
+        /// </summary>
+        [Fact]
+        public void BluetoothSwitchedOffShowsTheAidsDisconnectedAndSwitchedOnConnectsThemAgain()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                phone.Run("tap TA-ExpandToolbarItem");
+                Walk.Until(phone, "Bluetooth_Connected");
+                phone.Run("bluetooth off");
+                // the app tells that Bluetooth was switched off; behind its notice the aids show disconnected
+                Walk.Until(phone, "BluetoothAdapter_Bluetooth_Switched_Off");
+                phone.Run("tap TA-PopupButton2");
+                Walk.Until(phone, "StatusWindow_BluetoothDisconnected");
+                Assert.DoesNotContain("Bluetooth_Connected", phone.Screen.Describe());
+                phone.Run("bluetooth on");
+                Walk.Until(() => phone.Screen.Describe() is var page && page.Contains("Bluetooth_Connected")
+                    && !page.Contains("StatusWindow_BluetoothDisconnected"), 20000, () => "the aids stay disconnected");
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+    }
+
+    /// <summary>
     /// A phone paired over Bluetooth with the simulated PL75 whose bond is removed in Android's settings.
     /// </summary>
     public class UnpairTests
