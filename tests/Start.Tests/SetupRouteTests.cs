@@ -214,8 +214,12 @@ namespace Start.Tests
                 phone.Run("bluetooth off");
                 // the app tells that Bluetooth was switched off; behind its notice the aids show disconnected
                 Walk.Until(phone, "BluetoothAdapter_Bluetooth_Switched_Off");
-                phone.Run("tap TA-PopupButton2");
-                Walk.Until(phone, "StatusWindow_BluetoothDisconnected");
+                // (apps stopped earlier in this process still hear the radio and tell it too)
+                Walk.Until(() =>
+                {
+                    phone.Run("tap TA-PopupButton2");
+                    return phone.Screen.Describe().Contains("StatusWindow_BluetoothDisconnected");
+                });
                 Assert.DoesNotContain("Bluetooth_Connected", phone.Screen.Describe());
                 phone.Run("bluetooth on");
                 Walk.Until(() => phone.Screen.Describe() is var page && page.Contains("Bluetooth_Connected")
