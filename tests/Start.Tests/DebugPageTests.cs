@@ -53,6 +53,29 @@ namespace Start.Tests
             }
         }
 
+        /// <summary>
+        /// Job 10: the foreground service (started from its debug page, its only caller) shows its ongoing notification.
+        /// </summary>
+        [Fact]
+        public void ForegroundServiceControl_StartShowsTheServicesNotification()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                OpenDebugList(phone);
+                phone.Run("tap Foreground Service Control");
+                Walk.Until(phone, "[Start Foreground Service]");
+                phone.Run("tap Start Foreground Service");
+                Walk.Until(() => phone.Run("notification").Contains("ForegroundService_StatusText"));
+                phone.Run("tap Stop Foreground Service");
+                Walk.Until(() => !phone.Run("notification").Contains("ForegroundService_StatusText"));
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
         private static bool Shows(Phone phone, string line) =>
             phone.Screen.Describe().Split(Environment.NewLine).Contains(line);
 

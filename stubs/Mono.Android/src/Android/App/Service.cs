@@ -56,15 +56,22 @@ namespace Android.App
         {
         }
 
+        private int _foregroundNotificationId;
+
         public void StartForeground(int id, Notification notification)
         {
             ForegroundNotification = notification;
+            _foregroundNotificationId = id;
             ((NotificationManager)GetSystemService(NotificationService)).Notify(id, notification);
         }
 
         public void StopForeground(bool removeNotification)
         {
             ForegroundNotification = null;
+            if (removeNotification)
+            {
+                ((NotificationManager)GetSystemService(NotificationService)).Cancel(_foregroundNotificationId);
+            }
         }
 
         public void StopSelf() => ServiceHost.Stop(GetType());
