@@ -10,9 +10,10 @@ using WSA.Foundation.Shared.Abstractions.Models;
 namespace Component.HearingAidSimulation;
 
 /// <summary>
-/// Firmware version of a simulated hearing aid, as its discovery row stores it; null when none is stored.
+/// Firmware version of a simulated hearing aid, as its discovery row stores it; null when none is stored. A simulated aid
+/// carries no rule set, so its firmware version is the version the app reads.
 /// </summary>
-public class SimulatedFirmwareVersion : IVersionExtension
+public class SimulatedFirmwareVersion : IRuleSetVersionExtension
 {
     private readonly IDatabaseFacade _database;
     private readonly int _hearingSystemId;
@@ -28,4 +29,6 @@ public class SimulatedFirmwareVersion : IVersionExtension
         var rows = await _database.WhereAsync<DiscoveryInformationEntity>(x => x.HearingSystemId == _hearingSystemId && x.Side == side);
         return Version.TryParse(rows.Select(x => x.FirmwareVersion).FirstOrDefault(), out var version) ? version : null;
     }
+
+    public bool HasRuleSet(Side side) => false;
 }

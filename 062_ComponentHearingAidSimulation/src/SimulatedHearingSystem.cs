@@ -48,6 +48,7 @@ public class SimulatedHearingSystem : IFakeHearingSystem
             [typeof(ITinnitusExtension)] = new SimulatedTinnitus(database, entity.Id),
             [typeof(IPlatformExtension)] = new SimulatedPlatform(database, entity.Id),
             [typeof(IVersionExtension)] = new SimulatedFirmwareVersion(database, entity.Id),
+            [typeof(IRuleSetVersionExtension)] = new SimulatedFirmwareVersion(database, entity.Id),
             [typeof(IIntelliZoomExtension)] = new SimulatedIntelliZoom(database, entity.Id),
             [typeof(INeleExtension)] = new SimulatedNele(database, entity.Id),
             [typeof(IMotionExtension)] = new SimulatedMotion(database, entity.Id)

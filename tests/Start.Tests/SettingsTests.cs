@@ -21,8 +21,8 @@ namespace Start.Tests
         public void Dispose() => Phone.Stop();
 
         /// <summary>
-        /// Job 39: Settings lists its rows, Versions shows the paired aids' serial numbers, the imprint row opens the about
-        /// page, and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
+        /// Job 39: Settings lists its rows, Versions shows the paired aids' model, firmware and serial numbers, the imprint row
+        /// opens the about page and its terms, and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
         /// language resources were shipped).
         /// </summary>
         [Fact]
@@ -33,9 +33,14 @@ namespace Start.Tests
                 OpenFromDrawer("SettingsPage_Title", "- AppSettingsButton_Text");
                 Phone.Run("tap VersionButton_Text");
                 Walk.Until(Phone, "Left: PL75LF");
+                Assert.Contains("- Version_HA_Model Left: PL75 Simulation", Phone.Screen.Describe());
+                Assert.Contains("- HIVersionInfoButton_Text Left: 1.0", Phone.Screen.Describe());
                 BackTo("== SettingsPage_Title ==");
                 Phone.Run("tap ImprintButton_Text");
                 Walk.Until(Phone, "== About ==");
+                Phone.Run("tap TermsAndConditionsButton_Text");
+                Walk.Until(Phone, "Right of use");
+                BackTo("== About ==");
                 BackTo("== SettingsPage_Title ==");
                 Phone.Run("tap AppSettingsButton_Text");
                 Walk.Until(Phone, "- Language_Title");
@@ -66,13 +71,20 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 40: Help lists the rows the brand enables, and its contact row asks to open the e-mail app.
+        /// Job 40: Help lists the rows the brand enables, FAQ, user guide and how-to videos hand their brand record's
+        /// addresses to the browser, and its contact row asks to open the e-mail app.
         /// </summary>
         [Fact]
         public void HelpListsItsRowsAndContactAsksToOpenTheMailApp()
         {
             OpenFromDrawer("HelpButtonText", "- Help_Contact_Us");
             Assert.Contains("- UserGuide_text", Phone.Screen.Describe());
+            foreach (var (row, address) in new[] { ("FAQ_text", "https://example.com/faq"), ("UserGuide_text", "https://example.com/user-guide"),
+                         ("HowToVideos_text", "https://example.com/how-to-videos") })
+            {
+                Phone.Run("tap " + row);
+                Walk.Until(() => SentIntent(Android.Content.Intent.ActionView)?.Data?.ToString() == address, 5000, () => $"{row}: no {address} for the browser");
+            }
 
             Phone.Run("tap Help_Contact_Us");
             Walk.Until(Phone, "[ContactUs_Consent_Popup_NavigateToEmailApp]");

@@ -37,8 +37,6 @@ namespace Component.Contracts.Models
         Primary,
         Secondary,
         SingleParticipant,
-        RightAndLeftHearingInstrument,
-        RightAndLeftHearingLocationTypeChanged,
         RetailHearingAid,
         GenericClientImporterNonMedical,
         HearingProductDataRaw,
@@ -60,9 +58,10 @@ namespace Component.Contracts.Models
         Cloud,
 
         // One pairing under the names its callers use: a BLE pairing, a BLE and an acoustic pairing linked to
-        // telecare, and a telecare link of any other hearing system.
-        BLE = Bluetooth, BleAsha = Bluetooth, BleRemotePairing = Bluetooth,
-        BleTelecare = TeleCareBle, OtherAndTelecare = TeleCareBle, Ble = TeleCareBle,
+        // telecare, and a telecare link of any other hearing system (the versions page names the two BLE pairings after
+        // their right and left aids).
+        BLE = Bluetooth, BleAsha = Bluetooth, BleRemotePairing = Bluetooth, RightAndLeftHearingInstrument = Bluetooth,
+        BleTelecare = TeleCareBle, OtherAndTelecare = TeleCareBle, Ble = TeleCareBle, RightAndLeftHearingLocationTypeChanged = TeleCareBle,
         AcousticTelecare = TeleCareAcoustic, TelecareAcoustic = TeleCareAcoustic, HybridAcousticTelecare = TeleCareAcoustic,
         External = Telecare, TeleCareQRAcoustic = Telecare, TelecareAndTravelDetection = Telecare
     }

@@ -12,6 +12,7 @@ using DRALADEX.Core.Settings.Contracts;
 using DRALADEX.Sidebar.Models;
 using DRALADEX.Sidebar.Models.Builders;
 using DRALADEX.Sidebar.Models.Utilities;
+using IBrandingService = Component.Branding.Abstractions.IBrandingService;
 
 namespace DRALADEX.Core.Help.SettingsItem;
 
@@ -27,13 +28,17 @@ public class UserGuideItem : BaseSettingsItem, ISettingsItem
 
     private readonly IBrowserService _browserService;
 
+    private readonly IBrandingService _brandingService;
+
     public UserGuideItem(ILocalizationService localizationService,
         IColors colors,
-        IBrowserService browserService)
+        IBrowserService browserService,
+        IBrandingService brandingService)
     {
         _localizationService = localizationService;
         _colors = colors;
         _browserService = browserService;
+        _brandingService = brandingService;
     }
 
     public SettingsListModel CreateSettingsListModel()
@@ -56,6 +61,7 @@ public class UserGuideItem : BaseSettingsItem, ISettingsItem
         // Tracking comes before navigation so the click is logged even when the tab fails to open.
         TrackingEventData(DataTrackingEventType.UserGuide, DataTrackingName.UserGuideClicked, string.Empty);
         // A custom tab keeps the user inside the app, unlike the FAQ and video rows.
-        await _browserService.NavigateToBrowserCustomTab(MetaDataConstantKeys.UserGuideUrl);
+        var (_, url) = await _brandingService.GetMetaDataIfExists<string>(MetaDataConstantKeys.UserGuideUrl);
+        await _browserService.NavigateToBrowserCustomTab(url);
     }
 }

@@ -235,8 +235,8 @@ public class HearingSystemStorageService : IHearingSystemStorageService
     }
 
     /// <summary>
-    /// Name and brand come from the master side. Serial numbers are written both to the
-    /// device-information manager and to configuration. A failure part-way leaves earlier fields
+    /// Name and brand come from the master side; each side's name is its model number. Serial numbers are written both
+    /// to the device-information manager and to configuration. A failure part-way leaves earlier fields
     /// written and later ones unchanged.
     /// </summary>
     private async Task SaveDeviceInformation(IHearingSystem bleHearingSystem)
@@ -254,6 +254,7 @@ public class HearingSystemStorageService : IHearingSystemStorageService
                 var serialNumberLeft =
                     bleHearingSystem.DiscoveryInformation().GetSerialNumber(Side.Left);
                 _deviceInformationManager.SerialNumberLeft = serialNumberLeft;
+                _deviceInformationManager.ModelNumberLeft = bleHearingSystem.DiscoveryInformation().GetName(Side.Left);
                 await _configurationService.SetConfiguration(ConfigurationKeys.SerialNumberLeft, serialNumberLeft);
             }
 
@@ -262,6 +263,7 @@ public class HearingSystemStorageService : IHearingSystemStorageService
                 var serialNumberRight =
                     bleHearingSystem.DiscoveryInformation().GetSerialNumber(Side.Right);
                 _deviceInformationManager.SerialNumberRight = serialNumberRight;
+                _deviceInformationManager.ModelNumberRight = bleHearingSystem.DiscoveryInformation().GetName(Side.Right);
                 await _configurationService.SetConfiguration(ConfigurationKeys.SerialNumberRight, serialNumberRight);
             }
         }
