@@ -238,8 +238,8 @@ namespace AppCore.Tests
             Fake<Component.RemoteControl.Services.IBannerAlertService>(("ShowBannerAlert", a => { banners.Add(a); return null; }));
             Fake<Foundation.Core.BusinessLayer.Manager.IConnectivityManager>(("get_CurrentConnectionState", _ => Foundation.Core.BusinessLayer.Manager.ConnectivityState.Online));
             Fake<Microsoft.Maui.Devices.IDeviceInfo>(("get_Platform", _ => Microsoft.Maui.Devices.DevicePlatform.Android), ("get_Version", _ => new Version(14, 0)));
-            // the aids' CROS state, platform and firmware as the simulated system would give them (it has no CROS, platform or
-            // rule-set extension yet)
+            // the aids' CROS state, platform and firmware as the simulated system would give them (it has no CROS or platform
+            // extension yet)
             Fake<DRALADEX.Core.Services.HearingSystem.IHearingSystemSettingsService>(("IsCrosBiCrosHI", _ => Task.FromResult(false)));
             Fake<ILocalSystemService>(("GetLocalSystem", _ => Task.FromResult(new LocalSystem
             {
