@@ -478,11 +478,12 @@ namespace AndroidHost
                     cell.BindingContext = item;
                     return string.Join(" ", new[] { cell.Text, cell.Detail }.Where(t => !string.IsNullOrEmpty(t)));
                 case ViewCell viewCell:
+                    // a row shows its template, never its item's type name: one that shows no text reads blank
                     viewCell.BindingContext = item;
-                    return Flatten(viewCell.View) ?? item?.ToString();
+                    return Flatten(viewCell.View) ?? "";
                 case View view:
                     view.BindingContext = item;
-                    return Flatten(view) ?? item?.ToString();
+                    return Flatten(view) ?? "";
             }
 
             return item?.ToString();

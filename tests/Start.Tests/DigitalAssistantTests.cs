@@ -18,11 +18,12 @@ namespace Start.Tests
     public class DigitalAssistantTests
     {
         /// <summary>
-        /// On the simulated PL200 the assistant opens from Help; its consent (the check box, Continue) is kept, and a problem
-        /// the user picks changes the sound of the simulated aids (jobs 27, 28).
+        /// On the simulated PL200 the assistant opens from Help; its consent (the check box, Continue) is kept, a problem
+        /// the user picks changes the sound of the simulated aids, and the chat settings' revert, once confirmed, restores it
+        /// (jobs 27, 28).
         /// </summary>
         [Fact]
-        public async Task TheAssistantTakesItsConsentAndChangesTheAidsSound()
+        public async Task TheAssistantTakesItsConsentChangesTheAidsSoundAndRevertsIt()
         {
             var backend = DigitalAssistantBackendHost.Create(new[] { "--Backend:Port=0" });
             await backend.StartAsync();
@@ -44,6 +45,16 @@ namespace Start.Tests
                 phone.Run("tap Voices sound too sharp");
                 Walk.Until(phone, "[UndoSettings]");
                 Walk.Until(() => Sound() != before, 10000, () => before);
+                // each bot turn shows its text, and no row shows a chat element's type name
+                Assert.Contains("- Thanks, let me find better settings.", phone.Screen.Describe());
+                Assert.DoesNotContain("ChatElement", phone.Screen.Describe());
+
+                // the chat settings' revert asks first, then puts the aids' original sound back (job 27)
+                phone.Run("tap DigitalAssistant_Settings");
+                phone.Run("tap DigitalAssistant_RevertChanges");
+                Walk.Until(phone, "DigitalAssistant_TitleConfirmReset");
+                phone.Run("tap DigitalAssistant_Ok");
+                Walk.Until(() => Sound() == before, 10000, Sound);
             }
             finally
             {

@@ -8,8 +8,8 @@ using DRALADEX.Core.ViewModels;
 namespace DRALADEX.Core.Notifications;
 
 /// <summary>
-/// A list of text actions: picking one reports its index to the callback and closes the alert;
-/// cancel only closes it.
+/// A list of text actions: picking one closes the alert, then reports its index to the callback (so a dialog the
+/// callback opens is not the one closed); cancel only closes it.
 /// </summary>
 public class ActionAlertViewModel : BaseViewModel
 {
@@ -56,8 +56,8 @@ public class ActionAlertViewModel : BaseViewModel
                 return;
             }
 
-            _callback(Input);
             _close?.Invoke();
+            _callback(Input);
         }
     }
 }
