@@ -331,6 +331,18 @@ namespace AndroidHost
                 case ListView list:
                     foreach (var item in Items(list.ItemsSource))
                     {
+                        if (list.IsGroupingEnabled)
+                        {
+                            // a grouped list shows each group's header, then the group's rows
+                            yield return (list, GroupHeader(list, item));
+                            foreach (var row in Items(item as IEnumerable))
+                            {
+                                yield return (list, $"- {ItemText(list.ItemTemplate, row)}");
+                            }
+
+                            continue;
+                        }
+
                         yield return (list, $"- {ItemText(list.ItemTemplate, item)}");
                     }
 
@@ -511,9 +523,41 @@ namespace AndroidHost
             return Items(items.ItemsSource).FirstOrDefault(i => ItemText(items.ItemTemplate, i) == text);
         }
 
+        private static string GroupHeader(ListView list, object group)
+        {
+            if (list.GroupHeaderTemplate != null)
+            {
+                return ItemText(list.GroupHeaderTemplate, group);
+            }
+
+            var header = new Label { BindingContext = group };
+            if (list.GroupDisplayBinding is Binding display)
+            {
+                header.SetBinding(Label.TextProperty, new Binding(display.Path));
+            }
+
+            return header.Text ?? string.Empty;
+        }
+
         private static string TapListItem(ListView list, string line)
         {
             var text = line.TrimStart('-', ' ');
+            if (list.IsGroupingEnabled)
+            {
+                var groups = Items(list.ItemsSource).ToList();
+                for (var group = 0; group < groups.Count; group++)
+                {
+                    var inGroup = Items(groups[group] as IEnumerable).ToList().FindIndex(i => ItemText(list.ItemTemplate, i) == text);
+                    if (inGroup >= 0)
+                    {
+                        list.NotifyRowTapped(group, inGroup, null);
+                        return null;
+                    }
+                }
+
+                return $"(no list item: {text})";
+            }
+
             var items = Items(list.ItemsSource).ToList();
             var index = items.FindIndex(i => ItemText(list.ItemTemplate, i) == text);
             if (index < 0)

@@ -1,3 +1,4 @@
+using DRALADEX.Core.ViewModels;
 using Xamarin.Forms;
 
 namespace DRALADEX.Core.Views
@@ -10,6 +11,12 @@ namespace DRALADEX.Core.Views
 		public DailySatisfactionQuestionnaire()
 		{
 			InitializeComponent();
+		}
+
+		protected override void OnAppearing()
+		{
+			base.OnAppearing();
+			((DailySatisfactionQuestionnaireViewModel)BindingContext).InitiateWebServiceCall();
 		}
 	}
 }

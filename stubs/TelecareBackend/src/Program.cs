@@ -1,10 +1,9 @@
 // Stand-in for the telecare backend and its practice: starts the server on 127.0.0.1 with one practice that has issued a web code.
-// Port from appsettings.json (Backend:Port) or the command line (--Backend:Port=5090); the practice's information from
-// Practice, the app-version answer from VersionCheck.
+// Port from appsettings.json (Backend:Port) or the command line (--Backend:Port=5090); the practice (information, lessons, daily
+// satisfaction questions, app-version answer) seeded from the same configuration; its console writes the patient chat messages.
 using System;
 using System.Threading;
 using Microsoft.Extensions.Configuration;
-using Newtonsoft.Json.Linq;
 
 namespace TelecareBackend
 {
@@ -19,21 +18,26 @@ namespace TelecareBackend
                 .Build();
             var port = configuration.GetValue("Backend:Port", 5090);
             using var server = new TelecareBackendServer($"http://127.0.0.1:{port}/");
-            var practice = new JObject();
-            foreach (var entry in configuration.GetSection("Practice").GetChildren())
-            {
-                practice[entry.Key] = entry.Value;
-            }
-
-            server.PracticeInformation = practice;
-            configuration.GetSection("VersionCheck").Bind(server.VersionCheck);
+            server.Seed(configuration);
             server.Start();
 
             var patient = server.IssueWebCode();
             Console.WriteLine($"Telecare backend on {server.BaseUrl} (point the app at it: DRALADEX_BACKEND_URL={server.BaseUrl.TrimEnd('/')})");
             Console.WriteLine($"Web code of the practice's patient: {patient.WebCode}");
-            Console.WriteLine("Ctrl+C stops it.");
+            Console.WriteLine("commands: send <text> (the practice writes to the patient) | quit");
 
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                if (line.Trim() == "quit")
+                {
+                    return;
+                }
+
+                Console.WriteLine(Command(patient, line.Trim()));
+            }
+
+            // no console (started in the background): serve until stopped
             var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (_, e) =>
             {
@@ -41,6 +45,18 @@ namespace TelecareBackend
                 stop.Set();
             };
             stop.Wait();
+        }
+
+        /// <summary>One command of the practice's console: "send &lt;text&gt;" writes the patient a chat message.</summary>
+        public static string Command(Patient patient, string line)
+        {
+            if (!line.StartsWith("send ", StringComparison.Ordinal))
+            {
+                return "commands: send <text> | quit";
+            }
+
+            patient.Send(line.Substring(5).Trim());
+            return "(sent to the patient)";
         }
     }
 }

@@ -12,6 +12,7 @@ using System.Net;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
+using Microsoft.Extensions.Configuration;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -31,6 +32,8 @@ namespace TelecareBackend
         {
             BaseUrl = baseUrl.EndsWith("/") ? baseUrl : baseUrl + "/";
             _listener.Prefixes.Add(BaseUrl);
+            // the version check answers here also when the video call backend listens under api/app/ on the same address
+            _listener.Prefixes.Add(BaseUrl + "api/app/versioncheck/");
         }
 
         public string BaseUrl { get; }
@@ -68,6 +71,27 @@ namespace TelecareBackend
 
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
+
+        /// <summary>The practice as its configuration (appsettings.json) sets it: its information (Practice), the hearing lessons
+        /// (Lessons), the daily satisfaction questionnaire (DailySatisfaction) and the version check (VersionCheck).</summary>
+        public void Seed(IConfiguration configuration)
+        {
+            PracticeInformation = ToJson(configuration.GetSection("Practice")) as JObject ?? PracticeInformation;
+            Lessons = ToJson(configuration.GetSection("Lessons")) as JArray ?? Lessons;
+            SatisfactionQuestions = ToJson(configuration.GetSection("DailySatisfaction")) as JObject ?? SatisfactionQuestions;
+            configuration.GetSection("VersionCheck").Bind(VersionCheck);
+        }
+
+        /// <summary>A configuration section as JSON: numbered children make an array, named ones an object; values stay text.</summary>
+        private static JToken ToJson(IConfigurationSection section)
+        {
+            var children = section.GetChildren().ToList();
+            if (children.Count == 0)
+                return section.Value;
+            return children.All(child => int.TryParse(child.Key, out _))
+                ? new JArray(children.Select(ToJson))
+                : new JObject(children.Select(child => new JProperty(child.Key, ToJson(child))));
+        }
 
         public void Start()
         {

@@ -27,7 +27,7 @@ namespace DRALADEX.Core.ViewModels.HearingLesson
     {
         private readonly IHearingLessonDataRepository _hearingLessonDataRepository;
         private readonly IHearingLessonDetailLocalDataManager _hearingLessonDetailLocalDataManager;
-        private readonly IAudiologistLocalDataManager _audiologistLocalDataManager;
+        private readonly IAudiologistRepository _audiologistRepository;
         private readonly NavigationServiceManager _navigationServiceManager;
         private IDictionary<GroupType, ObservableCollection<HearingLessonDetail>> _groupedHearingLessonsDetails =
             new Dictionary<GroupType, ObservableCollection<HearingLessonDetail>>();
@@ -40,14 +40,14 @@ namespace DRALADEX.Core.ViewModels.HearingLesson
 
         public HearingLessonsViewModel(IHearingLessonDataRepository hearingLessonDataRepository,
             IHearingLessonDetailLocalDataManager hearingLessonDetailLocalDataManager,
-            IAudiologistLocalDataManager audiologistLocalDataManager,
+            IAudiologistRepository audiologistRepository,
             NavigationServiceManager navigationServiceManager,
             ILocalizationService localizationService,
             ICommandFactoryService commandFactoryService)
         {
             _hearingLessonDataRepository = hearingLessonDataRepository;
             _hearingLessonDetailLocalDataManager = hearingLessonDetailLocalDataManager;
-            _audiologistLocalDataManager = audiologistLocalDataManager;
+            _audiologistRepository = audiologistRepository;
             _navigationServiceManager = navigationServiceManager;
             Title = localizationService.GetLocalizedString(LocalizationKeys.HearingLessonsTitle);
 
@@ -143,7 +143,7 @@ namespace DRALADEX.Core.ViewModels.HearingLesson
         {
             try
             {
-                IsTelecareLessonActive = _audiologistLocalDataManager.Get()?.IsTelecareLessonActivated ?? false;
+                IsTelecareLessonActive = (await _audiologistRepository.GetAsync())?.zentanixInformation?.IsTelecareLessonActivated ?? false;
                 var lessons = (await _hearingLessonDataRepository.GetAllLesson())?.HearingLessons ?? new List<HearingLessonDetail>();
 
                 _groupedHearingLessonsDetails = lessons
