@@ -24,7 +24,7 @@ namespace TelecareBackend
             var patient = server.IssueWebCode();
             Console.WriteLine($"Telecare backend on {server.BaseUrl} (point the app at it: DRALADEX_BACKEND_URL={server.BaseUrl.TrimEnd('/')})");
             Console.WriteLine($"Web code of the practice's patient: {patient.WebCode}");
-            Console.WriteLine("commands: send <text> (the practice writes to the patient) | quit");
+            Console.WriteLine("commands: send <text> (the practice writes to its patient) | quit");
 
             string line;
             while ((line = Console.ReadLine()) != null)
@@ -34,7 +34,7 @@ namespace TelecareBackend
                     return;
                 }
 
-                Console.WriteLine(Command(patient, line.Trim()));
+                Console.WriteLine(Command(server, line.Trim()));
             }
 
             // no console (started in the background): serve until stopped
@@ -47,16 +47,20 @@ namespace TelecareBackend
             stop.Wait();
         }
 
-        /// <summary>One command of the practice's console: "send &lt;text&gt;" writes the patient a chat message.</summary>
-        public static string Command(Patient patient, string line)
+        /// <summary>One command of the practice's console: "send &lt;text&gt;" writes its patients a chat message.</summary>
+        public static string Command(TelecareBackendServer server, string line)
         {
             if (!line.StartsWith("send ", StringComparison.Ordinal))
             {
                 return "commands: send <text> | quit";
             }
 
-            patient.Send(line.Substring(5).Trim());
-            return "(sent to the patient)";
+            foreach (var patient in server.Patients)
+            {
+                patient.Send(line.Substring(5).Trim());
+            }
+
+            return "(sent)";
         }
     }
 }

@@ -69,6 +69,12 @@ namespace TelecareBackend
             ["DeviceSettings"] = new JObject { ["IsBluetoothCommunicationEnabled"] = true }
         };
 
+        /// <summary>The patients the practice issued web codes to.</summary>
+        public Patient[] Patients
+        {
+            get { lock (_lock) { return _patients.ToArray(); } }
+        }
+
         /// <summary>Every request as "METHOD path", in order.</summary>
         public List<string> Requests { get; } = new List<string>();
 
