@@ -1,3 +1,4 @@
+using System.Threading.Tasks;
 using DryIoc;
 using DRALADEX.Core.Services.Managers;
 using Foundation.Core.BusinessLayer.Locator;
@@ -35,6 +36,13 @@ namespace DRALADEX.Core
 
         public static App Instance { get; private set; }
 
+        private readonly TaskCompletionSource<bool> _launched = new TaskCompletionSource<bool>();
+
+        /// <summary>
+        /// Ends once this start's launch sequence has shown its first screen (setup or home).
+        /// </summary>
+        public Task Launched => _launched.Task;
+
         /// <summary>
         /// The DryIoc container the bootstrapper filled.
         /// </summary>
@@ -61,7 +69,9 @@ namespace DRALADEX.Core
         {
             // Bluetooth switched back on (e.g. after flight mode) initializes the paired hearing system again, reconnecting it.
             BasicLocator.CurrentBasic.Resolve<DRALADEX.Sidebar.FlightMode.IBluetoothModeReconnectService>().Init();
-            BasicLocator.CurrentBasic.Resolve<IAppLaunchManager>().InitiateLaunchSequence().FireAndForgetSafeAsync();
+            var launch = BasicLocator.CurrentBasic.Resolve<IAppLaunchManager>().InitiateLaunchSequence();
+            launch.FireAndForgetSafeAsync();
+            launch.ContinueWith(_ => _launched.TrySetResult(true));
         }
     }
 }

@@ -40,9 +40,11 @@ namespace DRALADEX.Droid
             AppData.ActivityContext = this;
 
             BasicLocator.CurrentBasic.Resolve<IUIInitializationHelper>().Initialize(this, bundle);
-            LoadApplication(new App());
+            var app = new App();
+            LoadApplication(app);
             IsAppStarted = true;
-            HandlePushResponse(Intent);
+            // a notification that started the app opens its page after the launch's own first screen
+            app.Launched.ContinueWith(_ => HandlePushResponse(Intent));
         }
 
         /// <summary>

@@ -1,10 +1,12 @@
-// Stands in for the MAUI platform on Android, which the app's MAUI pages run on: the main-thread dispatcher and the
-// named font sizes.
+// Stands in for the MAUI platform on Android, which the app's MAUI pages run on: the main-thread dispatcher, the
+// named font sizes and the launcher.
 using System;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
+using Microsoft.Maui.ApplicationModel;
 using Microsoft.Maui.Dispatching;
 
 namespace AndroidHost
@@ -18,6 +20,27 @@ namespace AndroidHost
         {
             DispatcherProvider.SetCurrent(new MainThreadDispatcherProvider());
             DependencyService.RegisterSingleton<IFontNamedSizeService>(new NamedFontSizes());
+            typeof(Launcher).GetMethod("SetDefault", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { new AndroidLauncher() });
+        }
+
+        /// <summary>
+        /// MAUI's launcher on Android: the URI goes to the app that views it (an ACTION_VIEW intent).
+        /// </summary>
+        private sealed class AndroidLauncher : ILauncher
+        {
+            public Task<bool> OpenAsync(Uri uri)
+            {
+                var intent = new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(uri.OriginalString));
+                intent.AddFlags(Android.Content.ActivityFlags.NewTask);
+                Android.App.Application.Context.StartActivity(intent);
+                return Task.FromResult(true);
+            }
+
+            public Task<bool> CanOpenAsync(Uri uri) => throw new NotSupportedException();
+
+            public Task<bool> OpenAsync(OpenFileRequest request) => throw new NotSupportedException();
+
+            public Task<bool> TryOpenAsync(Uri uri) => throw new NotSupportedException();
         }
 
         private sealed class MainThreadDispatcherProvider : IDispatcherProvider

@@ -25,6 +25,9 @@ namespace Start.Tests
             listener.Stop();
             Telecare = new TelecareBackendServer($"http://127.0.0.1:{port}/");
             Telecare.Start();
+            // the practice's information the chat's Info shows
+            Telecare.PracticeInformation.Merge(new Newtonsoft.Json.Linq.JObject { ["ZentanixName"] = "Hearing Care Practice", ["PhoneNumber"] = "+49 30 1234567",
+                ["Email"] = "practice@example.org", ["PracticeAddress"] = "Main Street 1, 10115 Berlin" });
             VideoCall = new VideoCallBackend.VideoCallBackendServer($"http://127.0.0.1:{port}/api/app/");
             VideoCall.Start();
             Environment.SetEnvironmentVariable("DRALADEX_BACKEND_URL", Telecare.BaseUrl);
@@ -117,6 +120,51 @@ namespace Start.Tests
             _pushed.Phone.Run("notification Please call us");
 
             Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 10000, _pushed.Phone.Screen.Describe);
+        }
+
+        /// <summary>
+        /// Issue 40: a chat message Android showed in the tray while the app was closed starts the app on the chat, after the
+        /// launch's own first screen (home).
+        /// </summary>
+        [Fact]
+        public void TappingATrayChatNotificationStartsTheAppOnTheChat()
+        {
+            _pushed.OpenFromTray("Chat", "{\"Message\":\"Please call us\"}");
+
+            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 15000, _pushed.Phone.Screen.Describe);
+            System.Threading.Thread.Sleep(1000);
+            Assert.StartsWith("AudiologistPage", Screen.CurrentPage.GetType().Name);
+        }
+
+        /// <summary>
+        /// Issue 40: the chat's Info opens the practice's information (name, phone, mail, address); tapping the phone number
+        /// hands the dialer its intent, tapping the mail address the mail app's.
+        /// </summary>
+        [Fact]
+        public void TheChatsInfoShowsThePracticeAndHandsOnItsIntents()
+        {
+            _pushed.Phone.Run("menu");
+            _pushed.Phone.Run("tap AudiologistPage_Title");
+            Walk.Until(_pushed.Phone, "[Info]");
+            _pushed.Phone.Run("tap Info");
+            Walk.Until(_pushed.Phone, "Main Street 1, 10115 Berlin");
+            Assert.Contains("Hearing Care Practice", _pushed.Phone.Screen.Describe());
+            Assert.DoesNotContain("HttpErrorMessages", _pushed.Phone.Screen.Describe());
+
+            _pushed.Phone.Run("tap +49 30 1234567");
+            _pushed.Phone.Run("tap practice@example.org");
+
+            Walk.Until(() => SystemIntent("tel:+49 30 1234567") != null && SystemIntent("mailto:practice@example.org") != null, 5000,
+                () => string.Join(", ", Android.StandIn.SystemIntents));
+            Assert.Equal(Android.Content.Intent.ActionDial, SystemIntent("tel:+49 30 1234567").Action);
+        }
+
+        private static Android.Content.Intent SystemIntent(string data)
+        {
+            lock (Android.StandIn.SystemIntents)
+            {
+                return Android.StandIn.SystemIntents.LastOrDefault(intent => intent.Data?.ToString() == data);
+            }
         }
 
         /// <summary>

@@ -145,6 +145,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             containerBuilder.RegisterSingleton<IStoragePermissionService, StoragePermissionService>();
             containerBuilder.RegisterSingleton<IRateTheAppManager, RateTheAppManager>();
             containerBuilder.RegisterSingleton<DRALADEX.Core.Services.Utilities.IEmailService, DRALADEX.Droid.Services.Utilities.EmailService>();
+            containerBuilder.RegisterSingleton<IPhoneCallService, PhoneCallService>();
             containerBuilder.RegisterSingleton<Microsoft.Maui.ApplicationModel.IBrowser, DRALADEX.Droid.Services.Utilities.AndroidBrowser>();
             containerBuilder.RegisterSingleton<ISnackBarMessage, SnackBarMessageDroid>();
             containerBuilder.RegisterSingleton<Component.RemoteControl.Services.IBannerAlertService, DRALADEX.Droid.Services.BannerAlertService>();

@@ -9,7 +9,7 @@ namespace Foundation.Core.BusinessLayer.HttpManager
     {
         None = 0,
         Unset = 0,
-        Unknown = 1,
+        Unknown = 0,
         Error = 2,
         Failed = 3,
         RequestError = 4,
