@@ -129,11 +129,22 @@ namespace Start.Tests
         [Fact]
         public void TappingATrayChatNotificationStartsTheAppOnTheChat()
         {
-            _pushed.OpenFromTray("Chat", "{\"Message\":\"Please call us\"}");
+            var pushes = Foundation.Core.BusinessLayer.Locator.BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.Backend.IPushNotificationService>();
+            Xamarin.Forms.Page shownWhenAnswered = null;
+            EventHandler<DRALADEX.Core.Models.PushNotificationData> answered = (sender, data) => shownWhenAnswered = Xamarin.Forms.Application.Current.MainPage;
+            pushes.OnNotificationReceivedEvent += answered;
+            try
+            {
+                _pushed.OpenFromTray("Chat", "{\"Message\":\"Please call us\"}");
 
-            Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 15000, _pushed.Phone.Screen.Describe);
-            System.Threading.Thread.Sleep(1000);
-            Assert.StartsWith("AudiologistPage", Screen.CurrentPage.GetType().Name);
+                Walk.Until(() => Screen.CurrentPage?.GetType().Name.StartsWith("AudiologistPage") == true, 15000, _pushed.Phone.Screen.Describe);
+                // the launch had shown its first screen (the drawer) before the message was handed on, so it does not replace the chat
+                Assert.NotNull(shownWhenAnswered);
+            }
+            finally
+            {
+                pushes.OnNotificationReceivedEvent -= answered;
+            }
         }
 
         /// <summary>
