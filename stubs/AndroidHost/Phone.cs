@@ -81,6 +81,7 @@ namespace AndroidHost
         public string Run(string command)
         {
             var parts = command.Split(' ', 3, StringSplitOptions.RemoveEmptyEntries);
+            var snackbars = Google.Android.Material.Snackbar.Snackbar.Shown.Count;
             string result;
             switch (parts[0])
             {
@@ -132,7 +133,9 @@ namespace AndroidHost
             }
 
             Settle();
-            return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe() + Dialogs();
+            // a snackbar the command brought shows under the page for its moment
+            var shown = string.Concat(Google.Android.Material.Snackbar.Snackbar.Shown.Skip(snackbars).Select(b => $"{Environment.NewLine}(snackbar) {b.Text}"));
+            return (result == null ? string.Empty : result + Environment.NewLine) + Screen.Describe() + Dialogs() + shown;
         }
 
         /// <summary>The commands a user can give.</summary>

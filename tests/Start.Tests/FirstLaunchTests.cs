@@ -1,3 +1,4 @@
+using System.Linq;
 using Foundation.Core.BusinessLayer.Locator;
 using Xunit;
 
@@ -34,6 +35,35 @@ namespace Start.Tests
 
                 phone.Run("tap BrandWelcomePage_ButtonText");
                 Walk.Until(phone, "[TA-Bluetooth]");
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
+        /// A wrong brand name given again shows the app's error toaster, each time; the right name then goes on to the welcome.
+        /// </summary>
+        [Fact]
+        public void AWrongBrandGivenAgainShowsTheErrorToasterAndTheRightNameGoesOn()
+        {
+            var phone = Walk.Installed();
+            try
+            {
+                int Toasters() => Google.Android.Material.Snackbar.Snackbar.Shown.Count(shown => shown.Text == "Wrong_Brand_Toast_Message");
+                var before = Toasters();
+                Walk.Until(phone, "<TA-BrandNameEntry");
+                phone.Run("type TA-BrandNameEntry DRAL");
+                phone.Run("tap Continue");
+                phone.Run("tap Continue");
+                Walk.Until(() => Toasters() == before + 1, 5000, () => phone.Screen.Describe());
+                phone.Run("tap Continue");
+                Walk.Until(() => Toasters() == before + 2, 5000, () => phone.Screen.Describe());
+
+                phone.Run("type TA-BrandNameEntry DRALADEX");
+                phone.Run("tap Continue");
+                Walk.Until(phone, "[BrandWelcomePage_ButtonText]");
             }
             finally
             {

@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using AndroidHost;
 using Component.Contracts.Models;
+using DORVINIX.ZENLANIA.FittingApps.FitAppBase;
+using DORVINIX.ZENLANIA.FittingApps.FitAppBaseContracts;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using Foundation.Core.BusinessLayer.Locator;
@@ -17,7 +19,7 @@ namespace Start.Tests
     public class SetupRouteTests
     {
         /// <summary>
-        /// Job 3: the QR code route explains the camera permission first; Cancel leaves the user on the setup selection; a
+        /// Job 3: the QR code route explains the camera permission first; back or Cancel leaves the user on the setup selection; a
         /// refusal in Android's dialog tells that the camera is needed and opens the phone's settings; Proceed with Android
         /// granting it opens the scanner.
         /// </summary>
@@ -29,6 +31,11 @@ namespace Start.Tests
             var phone = Walk.FreshInstall();
             try
             {
+                Walk.Until(phone, "[TA-QR code]");
+                phone.Run("tap [TA-QR code]");
+                Walk.Until(phone, "PermissionPage_QrCode_Camera_Permission_Text");
+                // the back key leaves the page as Cancel does: the QR button opens it again
+                phone.Run("back");
                 Walk.Until(phone, "[TA-QR code]");
                 phone.Run("tap [TA-QR code]");
                 Walk.Until(phone, "PermissionPage_QrCode_Camera_Permission_Text");
@@ -61,9 +68,9 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 9: once the camera is allowed, the scanner reads the pairing QR code (the left and right aids' device ids)
-        /// and the app goes on to the acoustic connection of those aids; a QR code that is no pairing code shows the failure
-        /// page.
+        /// Job 9: once the camera is allowed, the scanner reads the pairing QR code (the fitting's configuration) and the app
+        /// goes on to the acoustic connection, which stores the code's programs for the home screen, also after a restart; a
+        /// QR code that is no pairing code shows the failure page.
         /// </summary>
         [Fact]
         public void TheScannerPairsFromAPairingQrCodeAndShowsTheFailurePageForAnotherCode()
@@ -85,22 +92,40 @@ namespace Start.Tests
 
                 phone.Run("tap QRCodeScanFailurePage_RetryButton");
                 Walk.Until(phone, "QRCodeScanningPage");
-                var left = Guid.NewGuid();
-                var right = Guid.NewGuid();
-                var pairingCode = QrCodePicture($"L={left};R={right}");
+                // the fitting's configuration of two aids, two programs each, the second with the tinnitus masker
+                var aids = new[] { 0, 1 }.Select(side => new AppSmartRelayConfigDto
+                {
+                    Platform = 2, HiSide = side, BrandCode = 1, Binaural = true, UseArc = true, FirmwareMajorVersion = 3, NumberActivePrograms = 2,
+                    ProgramSlotConfig = new[]
+                    {
+                        new ProgramSlotConfigDto { ProgramSelectableByUser = true, VolumeControlAvailable = true },
+                        new ProgramSlotConfigDto { ProgramSelectableByUser = true, VolumeControlAvailable = true, TinitusMasker = true, CodingHpNames = 4 }
+                    }
+                }).ToList();
+                var pairingCode = QrCodePicture(new QrCodeConfigManager().TransformConfigDataToQrString(aids));
                 // the camera keeps seeing the code; the scanner takes a new code no sooner than two seconds after the last
                 Walk.Until(() => phone.Run("camera " + pairingCode).Contains("[AcousticConnectionInstruction_ConnectNow_Button]"), 15000,
                     () => phone.Screen.Describe());
-                // the aids the code names are the ones the acoustic connection goes on with
-                var aids = BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.PairingManager.ISelectedHearingSystemProvider>().SystemBasic;
-                Assert.Equal(left, aids.Left.Guid);
-                Assert.Equal(right, aids.Right.Guid);
 
                 phone.Run("tap [AcousticConnectionInstruction_ConnectNow_Button]");
                 Walk.Until(phone, "[Yes]", 15000);
                 phone.Run("tap Yes");
                 Walk.Until(phone, "ConnectionSuccess_ButtonText", 15000);
                 Assert.Equal(PairingType.QRCodeAcoustic, BasicLocator.CurrentBasic.Resolve<IFoundationConfigurationManager>().PairingType);
+                // the code's programs are the setup's
+                var programs = BasicLocator.CurrentBasic.Resolve<IProgramRepository>().GetPrograms();
+                Assert.Equal(2, programs.Count);
+                Assert.True(programs.Single(program => program.ProgramID == 1).TinitusMaskerVcAvailable);
+
+                // the home screen shows them, again after a restart (past the telecare consent it offers)
+                phone.Run("tap ConnectionSuccess_ButtonText");
+                Walk.Until(phone, "Program_", 20000);
+                var data = Android.StandIn.DataDirectory;
+                phone.Stop();
+                phone = Phone.Start(data);
+                Walk.Until(phone, "[CancelTelecareButtonText]", 20000);
+                phone.Run("tap CancelTelecareButtonText");
+                Walk.Until(phone, "Program_", 20000);
             }
             finally
             {

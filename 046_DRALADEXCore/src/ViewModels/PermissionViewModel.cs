@@ -139,6 +139,16 @@ namespace DRALADEX.Core.ViewModels
             }
         }
 
+        /// <summary>
+        /// The page shown by its view path is left by the back key without NavigateFrom (only the view model navigation
+        /// calls it): the back key answers the same, and the request's caller closes the page as after Cancel.
+        /// </summary>
+        public override bool? OnBackButtonPressed()
+        {
+            PerformExitActionIfNotPerformed();
+            return true;
+        }
+
         public override void NavigateFrom(BaseNavigationArgs arg)
         {
             base.NavigateFrom(arg);

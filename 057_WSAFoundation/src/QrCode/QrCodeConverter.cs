@@ -1,17 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
+using Foundation.Core.Models;
+using DORVINIX.ZENLANIA.FittingApps.FitAppBase;
 using WSA.Foundation.QrCode.Contracts;
 using Side = WSA.Foundation.Shared.Abstractions.Models.Side;
 
 namespace WSA.Foundation.QrCode
 {
     /// <summary>
-    /// Reads a hearing-system QR code: entries <c>side=device id</c> (side L, R, Left or Right), separated by ';', '&amp;' or line breaks.
-    /// It serves the QR code reading under both of its names (QrCode.Core and WSA.Foundation.QrCode).
+    /// Reads a hearing-system QR code under both of its names: WSA.Foundation.QrCode's reads entries <c>side=device id</c>
+    /// (side L, R, Left or Right), separated by ';', '&amp;' or line breaks; QrCode.Core's reads the fitting's configuration.
     /// </summary>
     public class QrCodeConverter : IQrCodeConverter, global::QrCode.Core.Contracts.IQrCodeConverter
     {
@@ -30,21 +33,45 @@ namespace WSA.Foundation.QrCode
         }
 
         /// <summary>
-        /// The hearing aids keep the device ids the code names; what else they are is read from them when they connect.
+        /// The fitting's configuration code (032's QR layout, one or two hearing aids): each aid keeps its side, pairing
+        /// address, brand, firmware and its active programs; the code names no device id. Another text throws.
         /// </summary>
         public IBasicHearingSystem<IBasicHearingAid> ToBasicHearingSystem(string qrCodeText)
         {
-            var devices = ReadDevices(qrCodeText);
-            if (devices.Count == 0)
+            var system = new BasicHearingSystem();
+            foreach (var aid in new QrCodeConfigManager().TransformStringToAppConfig(qrCodeText))
             {
-                return null;
+                var configuration = new Configuration
+                {
+                    FirmwareVersion = new Version(aid.FirmwareMajorVersion, aid.FirmwareMinorVersion),
+                    Checksum = aid.Checksum,
+                    Brand = (Brand)aid.BrandCode,
+                    ArcEnabled = aid.UseArc,
+                    BinauralFitted = aid.Binaural,
+                    VolumeControlDecoupled = aid.VolumeControlDecoupled,
+                    TinnitusVolumeControlDecoupled = aid.TinnitusVolumeControlDecoupled,
+                    Programs = aid.ProgramSlotConfig.Take(aid.NumberActivePrograms).Select((slot, id) => new Program
+                    {
+                        Id = (ProgramId)id,
+                        ProgramNameLabel = ProgramNameLabels.ToLabel(Platform.Unknown, (byte)slot.CodingHpNames, (Brand)aid.BrandCode),
+                        IsSelectable = slot.ProgramSelectableByUser,
+                        IsVolumeControlAvailable = slot.VolumeControlAvailable,
+                        IsSoundControlAvailable = slot.SoundControlAvailable,
+                        IsTinnitusVolumeControlAvailable = slot.TinitusMasker,
+                        SoundControlShape = (byte)slot.ScShapeParameter
+                    }).ToList()
+                };
+                if (aid.HiSide == 1)
+                {
+                    system.Right = new BasicHearingAid(configuration, global::Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Right, (byte)aid.StaticArcAddress, Guid.Empty);
+                }
+                else
+                {
+                    system.Left = new BasicHearingAid(configuration, global::Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, (byte)aid.StaticArcAddress, Guid.Empty);
+                }
             }
 
-            return new BasicHearingSystem
-            {
-                Left = devices.TryGetValue(Side.Left, out var left) ? new BasicHearingAid(new Configuration(), global::Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, 0, left) : null,
-                Right = devices.TryGetValue(Side.Right, out var right) ? new BasicHearingAid(new Configuration(), global::Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Right, 0, right) : null
-            };
+            return system;
         }
 
         private static IDictionary<Side, Guid> ReadDevices(string qrCodeText)

@@ -5,7 +5,7 @@ namespace QrCode.Core.Contracts
     public interface IQrCodeConverter
     {
         /// <summary>
-        /// The hearing system the scanned text names; null when it names no hearing aid.
+        /// The hearing system the scanned configuration describes; a text that is no configuration throws.
         /// </summary>
         IBasicHearingSystem<IBasicHearingAid> ToBasicHearingSystem(string qrCodeText);
     }

@@ -14,6 +14,8 @@ namespace Android.App
     {
         private View _contentView;
 
+        private View _contentFrame;
+
         public Activity()
         {
         }
@@ -91,7 +93,9 @@ namespace Android.App
 
         public virtual void SetContentView(View view) => _contentView = view;
 
-        public virtual T FindViewById<T>(int id) where T : View => _contentView?.FindViewById<T>(id);
+        /// <summary>The window's content frame (android.R.id.content), which every activity has; else the content view's views.</summary>
+        public virtual T FindViewById<T>(int id) where T : View =>
+            id == Android.Resource.Id.Content ? (T)(View)(_contentFrame ??= new Widget.FrameLayout(this) { Id = id }) : _contentView?.FindViewById<T>(id);
 
         public View FindViewById(int id) => FindViewById<View>(id);
 
