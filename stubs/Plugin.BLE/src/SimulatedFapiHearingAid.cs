@@ -42,6 +42,9 @@ namespace Plugin.BLE
                 }
             };
             request.StartUpdatesAsync().Wait();
+            // its firmware 1.0.0.0 (the revision Identify names) and GATT configuration 1, on VersionInfo's status outputs
+            SetValue(2, 7, 1);
+            SetValue(2, 9, 1);
         }
 
         public Device Device { get; }
@@ -178,8 +181,14 @@ namespace Plugin.BLE
                 switch (function)
                 {
                     case 0: answer.AddRange(BitConverter.GetBytes(1u)); i += 4; break;  // protocol version
-                    case 13: answer.AddRange(new byte[] { 1, 0, 0, 0 }); i += 4; break; // one service
-                    case 1: answer.AddRange(new byte[] { 33, 2, 4, 0 }); i += 4; break;  // TinnitusTherapy 2.4
+                    case 13: answer.AddRange(new byte[] { (byte)Services.Length, 0, 0, 0 }); i += 4; break; // service count
+                    case 1: // the services of the indices from (service field) to (entity field >> 3); past the last an error
+                        for (uint s = service; s <= entity >> 3; s++)
+                        {
+                            answer.AddRange(s < Services.Length ? Services[s] : new byte[] { 0, 0, 0, 1 });
+                        }
+                        i += 4;
+                        break;
                     case 12: // authenticate (unsigned): the aid's exchange value
                         answer.AddRange(new byte[4]);
                         ECPoint q = _key.ExportParameters(false).Q;
@@ -215,6 +224,10 @@ namespace Plugin.BLE
 
             return answer.ToArray();
         }
+
+        /// <summary>The services the aid offers (id, major, minor, no error): TinnitusTherapy 2.4, VersionInfo 2.3 (ids 5-9: firmware
+        /// branch, build, major, minor and GATT configuration version, as the app's ParStore export numbers them).</summary>
+        private static readonly byte[][] Services = { new byte[] { 33, 2, 4, 0 }, new byte[] { 2, 2, 3, 0 } };
 
         /// <summary>Error the aid reports for every entity access; 0 for none.</summary>
         public byte EntityError { get; set; }

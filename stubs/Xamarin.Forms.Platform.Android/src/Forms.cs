@@ -1,5 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's Forms.Init: installs Xamarin.Forms platform services so pages run without a screen
-// (timers, main-thread dispatch inline, named sizes/colours, system resources, property storage, URIs handed to the system).
+// (timers, main-thread dispatch inline, named sizes/colours, system resources, property storage, URIs handed to the system,
+// alerts shown as Android dialogs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -38,6 +39,17 @@ namespace Xamarin.Forms
             Ticker.SetDefault(new HeadlessTicker());
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
+            // a page's DisplayAlert shows as an Android alert dialog; the button pressed is its answer
+            MessagingCenter.Subscribe<Page, AlertArguments>(Context, Page.AlertSignalName, (page, alert) =>
+            {
+                var dialog = new global::Android.App.AlertDialog.Builder(Context).SetTitle(alert.Title).SetMessage(alert.Message)
+                    .SetNegativeButton(alert.Cancel, (sender, e) => alert.SetResult(false));
+                if (alert.Accept != null)
+                {
+                    dialog.SetPositiveButton(alert.Accept, (sender, e) => alert.SetResult(true));
+                }
+                dialog.Show();
+            });
             IsInitialized = true;
         }
     }

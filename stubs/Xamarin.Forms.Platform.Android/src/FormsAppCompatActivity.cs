@@ -22,6 +22,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             foreach (var shown in page is FlyoutPage flyout ? new[] { page, flyout.Detail } : new[] { page })
             {
+                if (appearing && shown != null) shown.IsPlatformEnabled = true; // rendered: its alerts show
                 if (appearing) shown?.SendAppearing(); else shown?.SendDisappearing();
                 if (appearing && shown is NavigationPage navigation)
                 {
@@ -49,6 +50,7 @@ namespace Xamarin.Forms.Platform.Android
             {
                 stack[stack.Count - 2].SendDisappearing();
             }
+            e.Page.IsPlatformEnabled = true;
             e.Page.SendAppearing();
         }
 

@@ -4,6 +4,8 @@ using System.Collections.Generic;
 using System.Linq;
 using BluetoothLE.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
+using Foundation.Core.BusinessLayer.ServiceLocator;
+using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using ICommand = Foundation.Core.BusinessLayer.Commands.ICommand;
@@ -105,10 +107,10 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command
                 throw new Exception($"FAPI Service with ID {fapiServiceId} not found in the Hearing Instrument");
             }
 
-            // The version string is used only in the error message below.
+            // The ParStore describes the service in the instrument's own major.minor version.
             var versionString = $"{service.MajorVersion}.{service.MinorVersion}";
 
-            FapiServiceDto fapiService = null;
+            FapiServiceDto fapiService = Locator.Current.Resolve<IParStoreAccess>().GetFapiService(fapiServiceId, versionString);
             if (fapiService == null)
             {
                 throw new Exception($"ParStore does not contain FAPI Service with ID {service.ServiceId} " +
@@ -160,7 +162,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command
 
         protected virtual FapiEntityDto ResolveFapiClientStatusOutput(FapiServiceDto service, string name)
         {
-            FapiEntityDto entityById = null;
+            FapiEntityDto entityById = Locator.Current.Resolve<IParStoreAccess>().GetFapiClientStatusOutput(service, name);
             if (entityById == null)
             {
                 throw new Exception($"ParStore does not contain ClientStatusOutput for {name}");
