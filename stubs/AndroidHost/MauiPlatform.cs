@@ -1,11 +1,14 @@
-// Stands in for the MAUI platform on Android, which the app's MAUI pages run on: the main-thread dispatcher and the
-// named font sizes.
+// Stands in for the MAUI platform on Android, which the app's MAUI pages run on: the main-thread dispatcher, the
+// named font sizes and the app's folders.
 using System;
+using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Maui.Controls;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
+using Microsoft.Maui.Storage;
 
 namespace AndroidHost
 {
@@ -18,6 +21,24 @@ namespace AndroidHost
         {
             DispatcherProvider.SetCurrent(new MainThreadDispatcherProvider());
             DependencyService.RegisterSingleton<IFontNamedSizeService>(new NamedFontSizes());
+            // MAUI's Android build sets the Android folders itself (its SetCurrent is internal)
+            typeof(FileSystem).GetMethod("SetCurrent", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new AppFolders() });
+        }
+
+        /// <summary>
+        /// Android's app folders: files and cache in the app's data folder, the package's files in its assets.
+        /// </summary>
+        private sealed class AppFolders : IFileSystem
+        {
+            public string CacheDirectory => Directory.CreateDirectory(Path.Combine(Android.StandIn.DataDirectory, "cache")).FullName;
+
+            public string AppDataDirectory => Directory.CreateDirectory(Path.Combine(Android.StandIn.DataDirectory, "files")).FullName;
+
+            public Task<Stream> OpenAppPackageFileAsync(string filename) =>
+                Task.FromResult<Stream>(File.OpenRead(Path.Combine(Android.StandIn.AssetDirectory, filename)));
+
+            public Task<bool> AppPackageFileExistsAsync(string filename) =>
+                Task.FromResult(File.Exists(Path.Combine(Android.StandIn.AssetDirectory, filename)));
         }
 
         private sealed class MainThreadDispatcherProvider : IDispatcherProvider

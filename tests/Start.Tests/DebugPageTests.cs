@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using AndroidHost;
 using Xunit;
@@ -18,16 +20,7 @@ namespace Start.Tests
             try
             {
                 OpenDebugList(phone);
-                phone.Run("tap FAPI Freestyle");
-                Walk.Until(phone, "TA-ScanModeSwitch");
-                phone.Run("tap TA-ScanModeSwitch");
-                Walk.Until(phone, "- FAPI Simulation Right");
-                phone.Run("tap FAPI Simulation Left");
-                Walk.Until(phone, "[Freestyle]");
-                phone.Run("tap Freestyle");
-
-                Walk.Until(phone, "FAPI Simulation Left");
-                Walk.Until(phone, "Connected");
+                OpenFreestyleOnTheLeftAid(phone);
 
                 // the aid keeps what is written to an input (the write shows the value it sent once the session is open) and
                 // reads it back next to an input never written
@@ -46,6 +39,60 @@ namespace Start.Tests
                 phone.Run("tap TA-ReadButton");
                 Walk.Until(() => Shows(phone, "7: 0"), 10000, () => phone.Screen.Describe());
                 Assert.DoesNotContain("FapiError", phone.Screen.Describe());
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Job 64: Version reads the aid's protocol, firmware and GATT configuration versions in a session of its own.
+        /// </summary>
+        [Fact]
+        public void FapiFreestyle_VersionShowsTheStandInAidsVersions()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                OpenDebugList(phone);
+                OpenFreestyleOnTheLeftAid(phone);
+                phone.Run("tap Open");
+                phone.Run("tap Version");
+                Walk.Until(() => phone.Run("show").Contains("(dialog) Version Info: FAPI protocol version: 1"), 10000, () => phone.Run("show"));
+                Assert.Contains($"Firmware: 1.0.0.0{Environment.NewLine}GattConfigVersion: 1 [OK]", phone.Run("show"));
+                phone.Run("tap OK");
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Job 43: Help's contact row zips the logs into the app's cache folder and hands the mail app the zip, as the
+        /// Android stand-in's system-intents.log in the data folder shows.
+        /// </summary>
+        [Fact]
+        public void ContactUs_ZipsTheLogsInTheDataFolderAndHandsThemToTheMailApp()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                phone.Run("menu");
+                Walk.Until(phone, "- HelpButtonText");
+                phone.Run("tap HelpButtonText");
+                Walk.Until(phone, "- Help_Contact_Us");
+                phone.Run("tap Help_Contact_Us");
+                Walk.Until(phone, "[ContactUs_Consent_Popup_NavigateToEmailApp]");
+                phone.Run("tap ContactUs_Consent_Popup_NavigateToEmailApp");
+
+                var sent = Path.Combine(Android.StandIn.DataDirectory, "system-intents.log");
+                Walk.Until(() => File.Exists(sent) && File.ReadAllText(sent).Contains("act=android.intent.action.SEND"), 10000, () => "no send intent");
+                var zip = Directory.GetFiles(Path.Combine(Android.StandIn.DataDirectory, "cache"), "Logs-*.zip").Single();
+                Assert.Contains($"android.intent.extra.STREAM={new Uri(zip).AbsoluteUri}", File.ReadAllText(sent));
+                using var archive = ZipFile.OpenRead(zip);
+                Assert.Contains(archive.Entries, entry => entry.Name == "Logs.log");
             }
             finally
             {
@@ -78,6 +125,23 @@ namespace Start.Tests
 
         private static bool Shows(Phone phone, string line) =>
             phone.Screen.Describe().Split(Environment.NewLine).Contains(line);
+
+        /// <summary>
+        /// From the debug list: the FAPI Freestyle page scans (advertised names) and opens its test data page on the left aid.
+        /// </summary>
+        private static void OpenFreestyleOnTheLeftAid(Phone phone)
+        {
+            phone.Run("tap FAPI Freestyle");
+            Walk.Until(phone, "TA-ScanModeSwitch");
+            phone.Run("tap TA-ScanModeSwitch");
+            Walk.Until(phone, "- FAPI Simulation Right");
+            phone.Run("tap FAPI Simulation Left");
+            Walk.Until(phone, "[Freestyle]");
+            phone.Run("tap Freestyle");
+
+            Walk.Until(phone, "FAPI Simulation Left");
+            Walk.Until(phone, "Connected");
+        }
 
         internal static void OpenDebugList(Phone phone)
         {

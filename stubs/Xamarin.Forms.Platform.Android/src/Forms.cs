@@ -40,7 +40,7 @@ namespace Xamarin.Forms
             DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
             DependencyService.Register<IDeserializer, PropertiesDeserializer>();
             // a page's DisplayAlert shows as an Android alert dialog; the button pressed is its answer
-            MessagingCenter.Subscribe<Page, AlertArguments>(Context, Page.AlertSignalName, (page, alert) =>
+            MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Forms), Page.AlertSignalName, (page, alert) =>
             {
                 var dialog = new global::Android.App.AlertDialog.Builder(Context).SetTitle(alert.Title).SetMessage(alert.Message)
                     .SetNegativeButton(alert.Cancel, (sender, e) => alert.SetResult(false));

@@ -283,12 +283,18 @@ namespace Android.App
             top?.PerformStop();
         }
 
-        /// <summary>Intents for other apps: the Bluetooth enable dialog is answered "allow"; others are recorded and come back canceled.</summary>
+        /// <summary>
+        /// Intents for other apps: the Bluetooth enable dialog is answered "allow"; others are recorded (also as a line of
+        /// system-intents.log in the data folder, with their extras) and come back canceled.
+        /// </summary>
         private static void HandleBySystem(Intent intent, Activity caller, int requestCode)
         {
             lock (StandIn.SystemIntents)
             {
                 StandIn.SystemIntents.Add(intent);
+                System.IO.File.AppendAllText(System.IO.Path.Combine(System.IO.Directory.CreateDirectory(StandIn.DataDirectory).FullName, "system-intents.log"),
+                    $"{intent} typ={intent.Type}" + string.Concat(intent.Extras.Select(e => $" {e.Key}={(e.Value is string[] values ? string.Join(",", values) : e.Value)}"
+                        .ReplaceLineEndings("\\n"))) + System.Environment.NewLine);
             }
             if (caller == null || requestCode < 0)
             {
