@@ -43,7 +43,8 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// A wrong brand name given again shows the app's error toaster, each time; the right name then goes on to the welcome.
+        /// A wrong brand name shows the not-found message; given again, the app's error toaster, each time; the right name
+        /// then goes on to the welcome.
         /// </summary>
         [Fact]
         public void AWrongBrandGivenAgainShowsTheErrorToasterAndTheRightNameGoesOn()
@@ -56,6 +57,7 @@ namespace Start.Tests
                 Walk.Until(phone, "<TA-BrandNameEntry");
                 phone.Run("type TA-BrandNameEntry DRAL");
                 phone.Run("tap Continue");
+                Walk.Until(phone, "ManualBrandSelection_BrandNotFoundMessage");
                 phone.Run("tap Continue");
                 Walk.Until(() => Toasters() == before + 1, 5000, () => phone.Screen.Describe());
                 phone.Run("tap Continue");
