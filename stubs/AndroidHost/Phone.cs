@@ -271,15 +271,23 @@ namespace AndroidHost
             return null;
         }
 
-        /// <summary>The Android dialogs on screen over the page: title, message and buttons.</summary>
+        /// <summary>The Android dialogs on screen over the page: title, message and buttons, then each list item on a line.</summary>
         private static string Dialogs() => string.Concat(Dialog.Showing.OfType<AlertDialog>().Select(d =>
-            $"{Environment.NewLine}(dialog) {d.Title}: {d.Message} " + string.Join(" ", d.Buttons.Values.Select(b => $"[{b.Text}]"))));
+            $"{Environment.NewLine}(dialog) {d.Title}: {d.Message} " + string.Join(" ", d.Buttons.Values.Select(b => $"[{b.Text}]"))
+            + string.Concat(d.Items.Select(item => $"{Environment.NewLine}(dialog) - {item}"))));
 
-        /// <summary>The user presses the button of that text on the newest Android dialog that has one.</summary>
+        /// <summary>The user picks the list item, or else presses the button, of that text on the newest Android dialog that has one.</summary>
         private static bool PressDialogButton(string text)
         {
-            var dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault(d => d.Buttons.Values.Any(b => b.Text == text));
-            dialog?.Press(dialog.Buttons.First(b => b.Value.Text == text).Key);
+            var dialog = Dialog.Showing.OfType<AlertDialog>().LastOrDefault(d => d.Items.Contains(text) || d.Buttons.Values.Any(b => b.Text == text));
+            if (dialog?.Items.Contains(text) == true)
+            {
+                dialog.Pick(dialog.Items.ToList().IndexOf(text));
+            }
+            else
+            {
+                dialog?.Press(dialog.Buttons.First(b => b.Value.Text == text).Key);
+            }
             return dialog != null;
         }
 

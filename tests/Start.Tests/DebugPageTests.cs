@@ -70,6 +70,31 @@ namespace Start.Tests
         }
 
         /// <summary>
+        /// Job 64: Pick shows the services as an Android list dialog; picking one fills the service id, Cancel leaves it.
+        /// </summary>
+        [Fact]
+        public void FapiFreestyle_PickFillsTheServiceId()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                OpenDebugList(phone);
+                OpenFreestyleOnTheLeftAid(phone);
+                phone.Run("tap Open");
+                Assert.Contains($"(dialog) Pick a service:  [Cancel]{Environment.NewLine}(dialog) - EWindScreen (2.0){Environment.NewLine}(dialog) - VersionInfo (2.3)", phone.Run("tap Pick"));
+                Assert.Contains("<TA-ServiceIdEntry: 2>", phone.Run("tap VersionInfo (2.3)"));
+                phone.Run("tap Pick");
+                var cancelled = phone.Run("tap Cancel");
+                Assert.Contains("<TA-ServiceIdEntry: 2>", cancelled);
+                Assert.DoesNotContain("(dialog)", cancelled);
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
+        /// <summary>
         /// Job 43: Help's contact row zips the logs into the app's cache folder and hands the mail app the zip, as the
         /// Android stand-in's system-intents.log in the data folder shows.
         /// </summary>

@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.Forms.Platform.Android's Forms.Init: installs Xamarin.Forms platform services so pages run without a screen
 // (timers, main-thread dispatch inline, named sizes/colours, system resources, property storage, URIs handed to the system,
-// alerts shown as Android dialogs).
+// alerts and action sheets shown as Android dialogs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -47,6 +47,23 @@ namespace Xamarin.Forms
                 if (alert.Accept != null)
                 {
                     dialog.SetPositiveButton(alert.Accept, (sender, e) => alert.SetResult(true));
+                }
+                dialog.Show();
+            });
+            // a page's DisplayActionSheet shows as an Android list dialog of its buttons, with its cancel and destruction buttons;
+            // the item or button pressed is its answer
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Forms), Page.ActionSheetSignalName, (page, sheet) =>
+            {
+                var items = sheet.Buttons.ToArray();
+                var dialog = new global::Android.App.AlertDialog.Builder(Context).SetTitle(sheet.Title)
+                    .SetItems(items, (sender, e) => sheet.SetResult(items[e.Which]));
+                if (sheet.Cancel != null)
+                {
+                    dialog.SetPositiveButton(sheet.Cancel, (sender, e) => sheet.SetResult(sheet.Cancel));
+                }
+                if (sheet.Destruction != null)
+                {
+                    dialog.SetNegativeButton(sheet.Destruction, (sender, e) => sheet.SetResult(sheet.Destruction));
                 }
                 dialog.Show();
             });

@@ -1,5 +1,5 @@
-// Stand-in for Mono.Android's Android.App.Dialog/AlertDialog: dialogs keep title, message, content and buttons; the ones showing
-// are listed so the host can print them and press their buttons.
+// Stand-in for Mono.Android's Android.App.Dialog/AlertDialog: dialogs keep title, message, content, list items and buttons; the
+// ones showing are listed so the host can print them, pick their items and press their buttons.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -93,6 +93,8 @@ namespace Android.App
     {
         private readonly Dictionary<DialogButtonType, (string Text, EventHandler<DialogClickEventArgs> Handler)> _buttons = new Dictionary<DialogButtonType, (string, EventHandler<DialogClickEventArgs>)>();
 
+        private EventHandler<DialogClickEventArgs> _itemHandler;
+
         protected AlertDialog(Context context) : base(context)
         {
         }
@@ -102,6 +104,9 @@ namespace Android.App
         public string Message { get; private set; }
 
         public IReadOnlyDictionary<DialogButtonType, (string Text, EventHandler<DialogClickEventArgs> Handler)> Buttons => _buttons;
+
+        /// <summary>The dialog's list items (SetItems), in order.</summary>
+        public IReadOnlyList<string> Items { get; private set; } = Array.Empty<string>();
 
         public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => _buttons[(DialogButtonType)whichButton] = (text, handler);
 
@@ -113,6 +118,13 @@ namespace Android.App
                 return;
             }
             button.Handler?.Invoke(this, new DialogClickEventArgs((int)which));
+            Dismiss();
+        }
+
+        /// <summary>The user picks a list item: the list's handler runs with its position and the dialog closes.</summary>
+        public void Pick(int which)
+        {
+            _itemHandler?.Invoke(this, new DialogClickEventArgs(which));
             Dismiss();
         }
 
@@ -134,6 +146,13 @@ namespace Android.App
             public Builder SetMessage(string message)
             {
                 _dialog.Message = message;
+                return this;
+            }
+
+            public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler)
+            {
+                _dialog.Items = items;
+                _dialog._itemHandler = handler;
                 return this;
             }
 
