@@ -10,7 +10,7 @@ using Xamarin.Forms;
 namespace AndroidHost
 {
     /// <summary>
-    /// Reads the current page's visible controls (title, labels, entries, switches, sliders, buttons, list items) and
+    /// Reads the current page's visible controls (title, labels, entries, switches, sliders, buttons, list items, a web view's HTML) and
     /// taps or types into them as a user would.
     /// </summary>
     public class Screen
@@ -408,6 +408,9 @@ namespace AndroidHost
                     return $"<{slider.AutomationId ?? "slider"}: {slider.Value:0.##} of {slider.Minimum:0.##}..{slider.Maximum:0.##}>";
                 case Picker picker:
                     return $"<{picker.Title ?? picker.AutomationId ?? "picker"}: {picker.SelectedItem}>";
+                case WebView web when web.Source is HtmlWebViewSource html && !string.IsNullOrWhiteSpace(html.Html):
+                    // a web view of an HTML document shows its source as it stands (its body's style with it)
+                    return html.Html.Trim();
             }
 
             return null;

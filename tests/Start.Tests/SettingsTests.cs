@@ -22,7 +22,7 @@ namespace Start.Tests
 
         /// <summary>
         /// Job 39: Settings lists its rows, Versions shows the paired aids' model, firmware and serial numbers, the imprint row
-        /// opens the about page and its terms, and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
+        /// opens the about page, its terms and its privacy policy (in the brand's colours), and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
         /// language resources were shipped).
         /// </summary>
         [Fact]
@@ -40,6 +40,9 @@ namespace Start.Tests
                 Walk.Until(Phone, "== About ==");
                 Phone.Run("tap TermsAndConditionsButton_Text");
                 Walk.Until(Phone, "Right of use");
+                BackTo("== About ==");
+                Phone.Run("tap PrivacyPolicyButton_Text");
+                Walk.Until(Phone, "<body style='background-color:#FFFFFF;color: #353535'>\n<h1>Privacy policy</h1>");
                 BackTo("== About ==");
                 BackTo("== SettingsPage_Title ==");
                 Phone.Run("tap AppSettingsButton_Text");
