@@ -56,13 +56,14 @@ namespace Start.Tests
 
         public void Push(string type, string payload) => Phone.Run($"push {type} payload={payload}");
 
-        /// <summary>The app is closed; Android shows the message with a notification part in the tray, and the user taps it.</summary>
+        /// <summary>The app is closed; Android shows the message with a notification part in the tray, after another one, and the user taps it.</summary>
         public void OpenFromTray(string type, string payload)
         {
             while (!Phone.Run("back").StartsWith("(the app was closed)"))
             {
             }
 
+            Phone.Run("push Appointment title=Reminder payload=x");
             Phone.Run($"push {type} title=Request payload={payload}");
             Phone.Run("notification Request");
         }

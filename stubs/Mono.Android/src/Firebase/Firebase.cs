@@ -82,6 +82,9 @@ namespace Firebase.Messaging
 
         public override IBinder OnBind(Intent intent) => null;
 
+        /// <summary>Each tray notification's intent gets its own request code, so its pending intent is its own.</summary>
+        private static int _trayRequestCode;
+
         /// <summary>
         /// A push message arrives: the app's services that filter MESSAGING_EVENT get it; one with a notification part (a
         /// "title") that finds no activity of the app in front goes to the system tray instead, and tapping it starts the
@@ -98,7 +101,7 @@ namespace Firebase.Messaging
                 }
 
                 var tray = new Notification.Builder(context).SetContentTitle(title).SetContentText(data.TryGetValue("body", out var body) ? body : null)
-                    .SetAutoCancel(true).SetContentIntent(PendingIntent.GetActivity(context, 0, launcher, PendingIntentFlags.OneShot)).Build();
+                    .SetAutoCancel(true).SetContentIntent(PendingIntent.GetActivity(context, System.Threading.Interlocked.Increment(ref _trayRequestCode), launcher, PendingIntentFlags.OneShot)).Build();
                 NotificationManager.FromContext(context).Notify(Math.Abs(title.GetHashCode()), tray);
                 return;
             }
