@@ -30,6 +30,8 @@ namespace VALMEBEX.IceLink
         where TFormat : MediaFormat
     {
         private readonly List<IMediaOutput<TFrame>> _inputs = new List<IMediaOutput<TFrame>>();
+        // a frame in progress (on a source's thread) and Destroy do not overlap: a codec is not freed while it works
+        private readonly object _processLock = new object();
         private bool _destroyed;
 
         protected MediaPipe(TFormat inputFormat, TFormat outputFormat)
@@ -72,12 +74,15 @@ namespace VALMEBEX.IceLink
 
         public virtual void ProcessFrame(TFrame frame)
         {
-            if (_destroyed)
+            lock (_processLock)
             {
-                return;
+                if (_destroyed)
+                {
+                    return;
+                }
+                var buffer = frame.GetBuffer(InputFormat) ?? frame.Buffer;
+                DoProcessFrame(frame, buffer);
             }
-            var buffer = frame.GetBuffer(InputFormat) ?? frame.Buffer;
-            DoProcessFrame(frame, buffer);
         }
 
         protected abstract void DoProcessFrame(TFrame frame, TBuffer inputBuffer);
@@ -118,13 +123,16 @@ namespace VALMEBEX.IceLink
 
         public void Destroy()
         {
-            if (_destroyed)
+            lock (_processLock)
             {
-                return;
+                if (_destroyed)
+                {
+                    return;
+                }
+                _destroyed = true;
+                RemoveInputs();
+                DoDestroy();
             }
-            _destroyed = true;
-            RemoveInputs();
-            DoDestroy();
         }
 
         protected virtual void DoDestroy()
