@@ -93,7 +93,10 @@ namespace Acoustic.Core.Internal
 
             // The tones go out on the broadcast address, because the aids have no address of their
             // own until this command is received.
-            await SendBroadcastTonesAsync(pairingCommandOrders, cancellationToken);
+            if (!await SendBroadcastTonesAsync(pairingCommandOrders, cancellationToken))
+            {
+                throw new UnknownTonePlayingFailureException();
+            }
 
             var leftAid = new ArcHearingAid(hearingSystem.HearingAids.First(), arcAddress, this, _brandParser);
             if (hearingSystem.IsMonaural())
