@@ -36,6 +36,7 @@ namespace Acoustic.Core.Internal.Manager.ProgramManager
                     return await WriteProgramAsync(programId, Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteProgramAsync(programId, Side.Right, cancellationToken);
+                case ReceiverSide.Both:
                 case ReceiverSide.Undefined:
                     return await WriteProgramAsync(programId, cancellationToken);
                 default:

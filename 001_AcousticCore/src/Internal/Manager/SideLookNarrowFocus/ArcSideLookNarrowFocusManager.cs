@@ -48,6 +48,7 @@ namespace Acoustic.Core.Internal.Manager.SideLookNarrowFocus
                     return await WriteSlnfInfoAsync(slnfInfo, Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteSlnfInfoAsync(slnfInfo, Side.Right, cancellationToken);
+                case ReceiverSide.Both:
                 case ReceiverSide.Undefined:
                     // Undefined writes the same setting to every connected aid.
                     return await WriteSlnfInfoAsync(slnfInfo, cancellationToken);

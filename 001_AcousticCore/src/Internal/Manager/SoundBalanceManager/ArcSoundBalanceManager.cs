@@ -37,6 +37,7 @@ namespace Acoustic.Core.Internal.Manager.SoundBalanceManager
                     return await WriteSoundBalanceAsync(soundBalance, Side.Left, cancellationToken);
                 case ReceiverSide.Right:
                     return await WriteSoundBalanceAsync(soundBalance, Side.Right, cancellationToken);
+                case ReceiverSide.Both:
                 case ReceiverSide.Undefined:
                     // Undefined means both sides, not neither.
                     return await WriteSoundBalanceAsync(soundBalance, cancellationToken);
