@@ -136,10 +136,11 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             {
                 case EnumAudioStreamMode.Normal:
                     this._audioManager.Mode = Mode.Normal;
+                    this._audioManager.SpeakerphoneOn = false;
                     break;
                 case EnumAudioStreamMode.Speakerphone:
                     this._audioManager.Mode = Mode.InCommunication;
-                    // Speakerphone is turned on here but never turned off by the Normal case.
+                    // Speakerphone is turned on here and turned off again by the Normal case.
                     this._audioManager.SpeakerphoneOn = true;
                     break;
                 default:
