@@ -177,13 +177,16 @@ namespace Acoustic.Ui.ToneGeneration
         }
 
         /// <summary>
-        /// After ResetToDefault the three buffered fields still hold their old values, so notifying
-        /// SampleRate, Overlap and IsXorIngCrcEnabled shows those old values, not the defaults. The
+        /// After ResetToDefault the three buffered fields are reloaded from the parameters, so
+        /// SampleRate, Overlap and IsXorIngCrcEnabled show the defaults. The
         /// Selected* properties read through to the parameters and do show the defaults.
         /// </summary>
         void ResetToDefault()
         {
             _toneGenerationParameters.ResetToDefault();
+            _sampleRate = _toneGenerationParameters.SampleRate;
+            _overlap = _toneGenerationParameters.Overlap;
+            _isXorIngCrcEnabled = _toneGenerationParameters.IsXorIngCrcEnabled;
 
             NotifyPropertyChange(nameof(SampleRate));
             NotifyPropertyChange(nameof(Overlap));
