@@ -121,10 +121,11 @@ namespace ActivityDetection.Droid
             var result = await _clientConnectionTaskCompletionSource.Task;
             await registration.DisposeAsync();
 
-            // On a failed or cancelled connection no updates are requested, and the client may
-            // remain in whatever state Connect left it.
+            // On a failed or cancelled connection no updates are requested, and the pending
+            // connect is undone so a later start connects and requests updates afresh.
             if (result == false)
             {
+                _googleApiClient.Disconnect();
                 return false;
             }
 
