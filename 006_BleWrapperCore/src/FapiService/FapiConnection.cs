@@ -377,7 +377,7 @@ namespace BleWrapper.Core.FapiService
 			}
 			Log.Message($"FAPI Payload of length {data.Length} received: {BitConverter.ToString(data)} [{_hearingAid.DeviceInformation.Address}]");
 			// At most one fragment is sent, so the data must fit in MaxFrameLength.
-			if (data.Length > MaxFapiPayloadLength)
+			if (data.Length > Math.Min(MaxFapiPayloadLength, _hearingAid.BlePackageSize - HeaderLength))
 			{
 				byte[] fragment = GetProgrammingRequestFragment(ref data, _token);
 				await SendFapiRequestFragment(fragment);
@@ -400,7 +400,8 @@ namespace BleWrapper.Core.FapiService
 			{
 				return AuthenticationResult.Successful;
 			}
-			// The response handler completes this. The wait below has no timeout of its own.
+			// The response handler completes this, or a failed final request below does. The wait
+			// below has no timeout of its own.
 			_authResponse = new TaskCompletionSource<FapiAuthenticationResponse>();
 			_fapiAuthenticationIsOngoing = true;
 			byte[] certificate = _fapiServiceArgs.CertificateProvider.GetCertificate();
@@ -423,7 +424,10 @@ namespace BleWrapper.Core.FapiService
 			byte[] authenticationFragment = GetProgrammingRequestFragment(ref authenticationPayloadArray, _token);
 			await SendFapiRequestFragment(authenticationFragment);
 			byte[] authenticationRequest = GetProgrammingRequest(authenticationPayloadArray, _token);
-			await SendFapiRequest(authenticationRequest);
+			if (!await SendFapiRequest(authenticationRequest))
+			{
+				_authResponse.TrySetResult(new FapiAuthenticationResponse { AuthenticationResultCode = AuthenticationResult.UnknownErrorOccured });
+			}
 			FapiAuthenticationResponse receivedAuthenticationResponse = await _authResponse.Task;
 			if (receivedAuthenticationResponse.AuthenticationResultCode == AuthenticationResult.Successful)
 			{
@@ -542,9 +546,9 @@ namespace BleWrapper.Core.FapiService
 		{
 			get
 			{
-				// Two frames minus the MAC. For example, a package size of 100 gives 100 * 2 - 4 =
-				// 196.
-				return Math.Min(MaxFapiPayloadLength, _hearingAid.BlePackageSize) * 2 - (_shouldUseFapiSecurity ? FapiConnection.HmacLength : 0);
+				// Two frames minus the MAC. For example, a package size of 100 gives (100 - 4) * 2 - 4 =
+				// 188.
+				return Math.Min(MaxFapiPayloadLength, _hearingAid.BlePackageSize - HeaderLength) * 2 - (_shouldUseFapiSecurity ? FapiConnection.HmacLength : 0);
 			}
 		}
 
