@@ -109,7 +109,12 @@ namespace BleWrapper.Core.Internals.Discovery
         /// <returns><see langword="true"/> if the device advertises Taltalin as manufacturer data, otherwise <see langword="false"/> .</returns>
         public bool ManufacturerIsTaltalin(IBleDevice device)
         {
-            // Unlike the other getters, this has no null check on AdvertisementRecords.
+            // Like the other getters, a null AdvertisementRecords gives the default result.
+            if (device.AdvertisementRecords is null)
+            {
+                return false;
+            }
+
             foreach (var record in device.AdvertisementRecords)
             {
                 if (record.Type == AdvertisementRecordType.ManufacturerSpecificData)
