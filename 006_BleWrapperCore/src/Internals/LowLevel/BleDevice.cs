@@ -385,6 +385,7 @@ namespace BleWrapper.Core.Internals.LowLevel
             _bluetoothLe.StateChanged -= OnAdapterStateChange;
             _lifecycleManager.AppStateChanged -= OnAppStateChanged;
             Selected = false;
+            CancelManualConnection();
 
             await _gapService.DisconnectAsync(this, cancellationToken);
             CleanUp();
