@@ -106,7 +106,7 @@ namespace BleWrapper.Core.Internals.Manager.ActiveProgramInfoManager
                 SetActiveProgramInfo(Side.Left, null);
                 // Must be captured before SetIsSubscribed clears the flag. Captured afterwards, it
                 // would always be false and the side would never resubscribe.
-                _wasSubscribedLeft = IsSubscribed(Side.Left);
+                _wasSubscribedLeft = _wasSubscribedLeft || IsSubscribed(Side.Left);
                 SetIsSubscribed(Side.Left, false);
             }
             if (e == ConnectionState.ReadyForUse && _wasSubscribedLeft)
@@ -121,7 +121,7 @@ namespace BleWrapper.Core.Internals.Manager.ActiveProgramInfoManager
             if (e == ConnectionState.Disconnected)
             {
                 SetActiveProgramInfo(Side.Right, null);
-                _wasSubscribedRight = IsSubscribed((Side.Right));
+                _wasSubscribedRight = _wasSubscribedRight || IsSubscribed((Side.Right));
                 SetIsSubscribed(Side.Right, false);
             }
             if (e == ConnectionState.ReadyForUse && _wasSubscribedRight)
