@@ -183,9 +183,10 @@ namespace BleWrapper.Core.Internals.Manager.ProgrammingServiceManager
                 }
 
                 // Cancellation completes the wait with false instead of throwing. The registration
-                // is not disposed, so a later cancellation tries to set a result on whatever
-                // source the field holds, or on null once the finally block has cleared it.
-                cancellationToken.Register(() => _reconnectionTaskCompletionSource.TrySetResult(false));
+                // is not disposed, so a later cancellation only touches this call's own source,
+                // which is already completed by then.
+                var reconnectionSource = _reconnectionTaskCompletionSource;
+                cancellationToken.Register(() => reconnectionSource.TrySetResult(false));
 
                 Log.Message("Programming Connection: Waiting for reconnection.", _hearingAid.ToString());
                 var isReady = await _reconnectionTaskCompletionSource.Task;
@@ -701,8 +702,8 @@ namespace BleWrapper.Core.Internals.Manager.ProgrammingServiceManager
                     await SendControlRequest(ControlCommands.StopHighPerformanceModeRequest, token);
                 }
 
-                // Stop programming is sent only when the state is None.
-                if (State == ProgrammingState.None)
+                // Stop programming is sent unless the state is None.
+                if (State != ProgrammingState.None)
                 {
                     await SendControlRequest(ControlCommands.StopProgrammingModeRequest, token);
                 }
