@@ -423,7 +423,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             CancellationToken cancellationToken)
         {
             var command = new MicMuteHiCommandBuilder()
-                .WithMicMuteValue(muteState == MicrophoneState.Unmuted)
+                .WithMicMuteValue(muteState == MicrophoneState.Muted)
                 .ForHearingAid(hearingSystem.GetHearingAidInternal(side))
                 .Build();
 
