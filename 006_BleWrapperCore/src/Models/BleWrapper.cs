@@ -49,6 +49,8 @@ namespace BleWrapper.Core.Models
         /// zero after scanning has stopped.
         /// </summary>
         private volatile int _numCheckDeviceTasksRunning;
+        private readonly object _checkCountLock = new object();
+        private int _searchGeneration;
 
         public RuntimePlatform Platform { get; }
         public HearingSystem SelectedHearingSystem { get; private set; }
@@ -307,9 +309,14 @@ namespace BleWrapper.Core.Models
         {
             IsAsleep = true;
             CancelGetAvailableHearingAids();
+            List<HearingAid> availableHearingAids;
+            lock (_availableHearingAids)
+            {
+                availableHearingAids = _availableHearingAids.ToList();
+            }
             // Each disconnect gets its own timeout and they run one after another. The worst case
             // is the number of hearing aids times DisconnectionTimeout.
-            foreach (var availableHearingAid in _availableHearingAids)
+            foreach (var availableHearingAid in availableHearingAids)
             {
                 using (var cts = new CancellationTokenSource(_options.DisconnectionTimeout))
                 {
@@ -350,9 +357,16 @@ namespace BleWrapper.Core.Models
             _onAvailableHearingAidFound = onHearingAidDiscovered;
             // Counters and lists are reset before scanning starts, so discovery events from this
             // search see a clean state.
-            _numCheckDeviceTasksRunning = 0;
+            lock (_checkCountLock)
+            {
+                _searchGeneration++;
+                _numCheckDeviceTasksRunning = 0;
+            }
             _getAvailableHearingAidsCancellationTokenSource = new CancellationTokenSource();
-            _availableHearingAids.Clear();
+            lock (_availableHearingAids)
+            {
+                _availableHearingAids.Clear();
+            }
             _discoveredDeviceIds.Clear();
             _isScanning = true;
 
@@ -403,7 +417,12 @@ namespace BleWrapper.Core.Models
                 SelectedHearingSystem = hearingSystem;
 
                 // Disconnect from all the available hearing aids
-                foreach (var availableHearingAid in _availableHearingAids)
+                List<HearingAid> availableHearingAids;
+                lock (_availableHearingAids)
+                {
+                    availableHearingAids = _availableHearingAids.ToList();
+                }
+                foreach (var availableHearingAid in availableHearingAids)
                 {
                     // Only hearing aids outside the selected system are disconnected. Selected
                     // ones keep their link for bonding.
@@ -621,7 +640,10 @@ namespace BleWrapper.Core.Models
                 await hearingAid.NegotiateMtuSize(255, token);
                 Log.Message(
                             "Identified available hearing aid: " + hearingAid.DeviceInformation.Name + " [" + hearingAid.DeviceInformation.Address + "].");
-                _availableHearingAids.Add(hearingAid);
+                lock (_availableHearingAids)
+                {
+                    _availableHearingAids.Add(hearingAid);
+                }
                 // This is called on the background task that ran the check, not on the caller's
                 // thread.
                 _onAvailableHearingAidFound(hearingAid);
@@ -777,11 +799,14 @@ namespace BleWrapper.Core.Models
         /// </summary>
         private HearingAid GetAvailableHearingAid(Guid id)
         {
-            foreach (var hearingAid in _availableHearingAids)
+            lock (_availableHearingAids)
             {
-                if (hearingAid.DeviceInformation.Id.Equals(id))
+                foreach (var hearingAid in _availableHearingAids)
                 {
-                    return hearingAid;
+                    if (hearingAid.DeviceInformation.Id.Equals(id))
+                    {
+                        return hearingAid;
+                    }
                 }
             }
             throw new UnknownDeviceException();
@@ -956,11 +981,16 @@ namespace BleWrapper.Core.Models
 
         private async Task CheckDevice(IDevice device, CancellationToken token)
         {
+            var generation = -1;
             try
             {
                 // Incremented inside the task itself, so a task that has not started yet is not
                 // counted.
-                _numCheckDeviceTasksRunning++;
+                lock (_checkCountLock)
+                {
+                    generation = _searchGeneration;
+                    _numCheckDeviceTasksRunning++;
+                }
                 await CheckIfItIsAHearingAid(device, token);
             }
             catch (Exception ex)
@@ -969,9 +999,17 @@ namespace BleWrapper.Core.Models
             }
             finally
             {
-                _numCheckDeviceTasksRunning--;
+                bool isLastCheck;
+                lock (_checkCountLock)
+                {
+                    if (generation == _searchGeneration)
+                    {
+                        _numCheckDeviceTasksRunning--;
+                    }
+                    isLastCheck = _numCheckDeviceTasksRunning == 0;
+                }
                 // When the scan has ended and this was the last check, the search is finished.
-                if (!_isScanning && _numCheckDeviceTasksRunning == 0)
+                if (!_isScanning && isLastCheck)
                 {
                     IsBusy = false;
                     Log.Message("Ble Wrapper is not busy anymore.");
