@@ -374,16 +374,15 @@ namespace BleWrapper.Core.Models
         /// <summary>
         /// The handlers are copied out and Subscriptions is cleared so that Subscribe sees each
         /// characteristic as new and registers ValueUpdated and starts updates again on the fresh
-        /// connection. Any failure returns false, and the handlers not yet re-added are lost from
-        /// Subscriptions.
+        /// connection. Any failure returns false, and the handlers not yet re-added are put back
+        /// into Subscriptions for the next attempt.
         /// </summary>
         private async Task<bool> RestoreSubscriptions(CancellationToken cancellationToken)
         {
+            var previousSubscriptions = new Dictionary<Characteristics, List<EventHandler<CharacteristicChangeEventArgs>>>(Subscriptions);
             try
             {
                 cancellationToken.ThrowIfCancellationRequested();
-
-                var previousSubscriptions = new Dictionary<Characteristics, List<EventHandler<CharacteristicChangeEventArgs>>>(Subscriptions);
 
                 Subscriptions.Clear();
                 Log.Message($"Restoring Subscriptions for {DeviceInformation.Name} [{DeviceInformation.Address}] - Subscriptions to restore: {previousSubscriptions.Count}");
@@ -397,8 +396,18 @@ namespace BleWrapper.Core.Models
                 }
                 return true;
             }
-            catch (Exception)
+            catch (Exception e)
             {
+                Log.Exception(e);
+                foreach (var keyValuePair in previousSubscriptions)
+                {
+                    if (!Subscriptions.TryGetValue(keyValuePair.Key, out var currentHandlers))
+                    {
+                        Subscriptions[keyValuePair.Key] = keyValuePair.Value;
+                        continue;
+                    }
+                    currentHandlers.AddRange(keyValuePair.Value.Where(handler => !currentHandlers.Contains(handler)).ToList());
+                }
                 return false;
             }
         }
@@ -652,6 +661,17 @@ namespace BleWrapper.Core.Models
                     {
                         Subscriptions.Remove(characteristic);
                         throw new OperationCanceledException();
+                    }
+
+                    try
+                    {
+                        await result;
+                    }
+                    catch (Exception)
+                    {
+                        Subscriptions.Remove(characteristic);
+                        iCharacteristic.ValueUpdated -= NotificationReceived;
+                        throw;
                     }
 
                     _subscribedCharacteristics.Add(iCharacteristic);
