@@ -272,18 +272,24 @@ namespace BleWrapper.Core.Models
         {
             var leftTask = Left?.Read(characteristic);
             var rightTask = Right?.Read(characteristic);
-            // There is no try/catch here. If a side's read faults, action is never called and the
-            // exception stays inside the unobserved task.
+            // If a side's read faults, that side counts as Fail and action is still called.
             var readTask = Task.Run(async () =>
             {
                 // ensure all tasks finished
-                await Task.WhenAll(new[] { leftTask, rightTask }.Where(i => i != null));
+                try
+                {
+                    await Task.WhenAll(new[] { leftTask, rightTask }.Where(i => i != null));
+                }
+                catch (Exception ex)
+                {
+                    Foundation.Core.BusinessLayer.Logger.Log.Message($"Read failed: {ex.Message}");
+                }
 
                 var leftCode = MyResultCode.NotPresent;
                 byte[] leftResult = null;
                 if (leftTask != null)
                 {
-                    leftResult = leftTask.Result;
+                    leftResult = leftTask.Status == TaskStatus.RanToCompletion ? leftTask.Result : null;
                     // A null payload counts as Fail, so an empty read cannot be told apart from a
                     // failed one.
                     leftCode = leftResult != null ? MyResultCode.Success : MyResultCode.Fail;
@@ -293,7 +299,7 @@ namespace BleWrapper.Core.Models
                 byte[] rightResult = null;
                 if (rightTask != null)
                 {
-                    rightResult = rightTask.Result;
+                    rightResult = rightTask.Status == TaskStatus.RanToCompletion ? rightTask.Result : null;
                     rightCode = rightResult != null ? MyResultCode.Success : MyResultCode.Fail;
                 }
                 action.Invoke(new MyResult(leftCode, rightCode, leftResult, rightResult));
