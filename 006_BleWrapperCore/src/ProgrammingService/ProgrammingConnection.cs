@@ -360,6 +360,7 @@ namespace BleWrapper.Core.ProgrammingService
                         // Stopping an already stopped high-performance mode counts as success.
                         if (requestedCommand.GetCommandId() == ControlCommands.CommandId.StopHighPerformanceMode)
                         {
+                            _state = ProgrammingState.InProgrammingMode;
                             return ControlResponse.Success;
                         }
                         return ControlResponse.HighPerformanceModeNotActive;
