@@ -30,6 +30,11 @@ namespace Droid.Tests
             Assert.True(await bonding.BondNative(AidAt("00:11:22:33:44:55"), 5000));
             Assert.Equal(Bond.Bonded, BluetoothAdapter.DefaultAdapter.GetRemoteDevice("00:11:22:33:44:55").BondState);
             Assert.False(await bonding.BondNative(AidAt("00:11:22:33:44:66"), 200));
+
+            // A refused bond (Bonding, then None) ends the bonding at once, not at the timeout.
+            var refused = bonding.BondNative(AidAt("00:11:22:33:44:88"), 60000);
+            Assert.Same(refused, await Task.WhenAny(refused, Task.Delay(5000)));
+            Assert.False(await refused);
         }
     }
 }

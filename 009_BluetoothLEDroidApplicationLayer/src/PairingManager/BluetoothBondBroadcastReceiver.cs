@@ -27,6 +27,11 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
                 // already completed.
                 _taskCompletionSource.TrySetResult(true);
             }
+            else if ((int) Bond.None == bondState)
+            {
+                // A refused or failed bond ends the wait at once.
+                _taskCompletionSource.TrySetResult(false);
+            }
         }
     }
 }

@@ -5,8 +5,8 @@ using Android.Content;
 namespace BleWrapper.Droid.Services
 {
     /// <summary>
-    /// Completes the given task once a bond-state broadcast reports the bonded state; other states
-    /// are ignored.
+    /// Completes the given task once a bond-state broadcast reports the bonded state, or with false
+    /// when it reports no bond; other states are ignored.
     /// </summary>
     class BluetoothBondBroadcastReceiver : BroadcastReceiver
     {
@@ -26,7 +26,11 @@ namespace BleWrapper.Droid.Services
                 // TrySetResult tolerates repeated bonded broadcasts after the task is already
                 // completed.
                 _taskCompletionSource.TrySetResult(true);
-            }            
+            }
+            else if ((int)Bond.None == state)
+            {
+                _taskCompletionSource.TrySetResult(false);
+            }
         }
     }
 }
