@@ -68,12 +68,13 @@ namespace BleWrapper.Droid.Services
                 for (int i = 0; i < Options.BondingAttempts; i++)
                 {
                     Log.Trace($"Bonding. ({i})", device.ToString());
+                    using var attemptCts = CancellationTokenSource.CreateLinkedTokenSource(cancellationToken);
                     try
                     {
                         // Races the native bonding against the shared timeout source. A false
                         // result only moves on to the next attempt.
                         var bthPossibtyNotBonded =
-                            await _taskHelper.WhenAny(BondNative(device, cancellationToken),
+                            await _taskHelper.WhenAny(BondNative(device, attemptCts.Token),
                                 timeoutCompletionSource);
                         if (!bthPossibtyNotBonded) continue;
                     }
@@ -87,6 +88,10 @@ namespace BleWrapper.Droid.Services
                     {
                         Log.Warning($"{i + 1}. attempt to bond failed: {exc.Message}", device.ToString());
                         continue;
+                    }
+                    finally
+                    {
+                        attemptCts.Cancel();
                     }
 
                     Log.Trace("Bonded.", device.ToString());
@@ -139,6 +144,7 @@ namespace BleWrapper.Droid.Services
 
         private async Task<bool> BondNative(IBleDevice device, CancellationToken cancellationToken)
         {
+            BluetoothBondBroadcastReceiver receiver = null;
             try
             {
                 var nativeDevice = (BluetoothDevice)device.Device.NativeDevice;
@@ -148,10 +154,11 @@ namespace BleWrapper.Droid.Services
                 }
 
                 var tsBondingCompletionSource = new TaskCompletionSource<bool>();
-                _bondStateChangedBroadcastReceiver = new BluetoothBondBroadcastReceiver(tsBondingCompletionSource);
+                receiver = new BluetoothBondBroadcastReceiver(tsBondingCompletionSource);
+                _bondStateChangedBroadcastReceiver = receiver;
                 // The receiver is registered before CreateBond so that a fast bond state broadcast
                 // is not missed.
-                Application.Context.RegisterReceiver(_bondStateChangedBroadcastReceiver, new IntentFilter(BluetoothDevice.ActionBondStateChanged));
+                Application.Context.RegisterReceiver(receiver, new IntentFilter(BluetoothDevice.ActionBondStateChanged));
                 var result = await CreateBondNative(nativeDevice, cancellationToken, tsBondingCompletionSource);
                 // The broadcast result alone is not enough; the native bond state must also read
                 // Bonded.
@@ -170,7 +177,7 @@ namespace BleWrapper.Droid.Services
                 {
                     // Unregistering always runs, and its exceptions are swallowed, for example
                     // when registration itself failed.
-                    Application.Context.UnregisterReceiver(_bondStateChangedBroadcastReceiver);
+                    Application.Context.UnregisterReceiver(receiver);
                 }
                 catch
                 {
