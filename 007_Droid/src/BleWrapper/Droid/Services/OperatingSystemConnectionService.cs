@@ -65,6 +65,7 @@ namespace BleWrapper.Droid.Services
         /// </summary>
         public async Task ConnectManuallyAsync(IBleDevice bleDevice, CancellationToken cancellationToken)
         {
+            var setConnectingManually = false;
             try
             {
                 if (bleDevice.Selected == false)
@@ -100,7 +101,7 @@ namespace BleWrapper.Droid.Services
                 }
 
                 // The flag prevents two concurrent retry loops for the same device; it is reset in
-                // the finally block whatever the outcome.
+                // the finally block by the call that set it, whatever the outcome.
                 if (bleDevice.IsConnectingManually)
                 {
                     Log.Message("Do not connect manually - Already connecting manually.", bleDevice.ToString());
@@ -108,6 +109,7 @@ namespace BleWrapper.Droid.Services
                 }
 
                 bleDevice.IsConnectingManually = true;
+                setConnectingManually = true;
 
                 cancellationToken.Register(() => { Log.Message("Manual Connection task was cancelled.", bleDevice.ToString()); });
 
@@ -132,7 +134,10 @@ namespace BleWrapper.Droid.Services
             }
             finally
             {
-                bleDevice.IsConnectingManually = false;
+                if (setConnectingManually)
+                {
+                    bleDevice.IsConnectingManually = false;
+                }
             }
         }
 
