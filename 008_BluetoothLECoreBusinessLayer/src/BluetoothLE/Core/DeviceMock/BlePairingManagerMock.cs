@@ -149,9 +149,6 @@ namespace BluetoothLE.Core.DeviceMock
 
 		public async Task<EnumBlePairingStatus> Pair(IList<IDevice> hiList = null)
 		{
-			_mockDataManager.LoadMockData();
-			MockDevices();
-
 			// This must run before pairing starts, because PairMethod and Unpair use
 			// _bleConnectionManager and _aadManager, which are filled in here.
 			ResolveContainerObjects();
@@ -163,6 +160,9 @@ namespace BluetoothLE.Core.DeviceMock
 				if (!_isPairingInProgress)
 				{
 					_isPairingInProgress = true;
+
+					_mockDataManager.LoadMockData();
+					MockDevices();
 
 					//1
 					foreach (var device in _hiList)
@@ -176,11 +176,13 @@ namespace BluetoothLE.Core.DeviceMock
 						catch (TaskCanceledException taskCanceledException)
 						{
 							Log.Exception(taskCanceledException);
+							_isPairingInProgress = false;
 							return EnumBlePairingStatus.HiConnectFailed;
 						}
 						catch (Exception exception)
 						{
 							Log.Exception(exception);
+							_isPairingInProgress = false;
 							return EnumBlePairingStatus.HiConnectFailed;
 						}
 					}
@@ -244,8 +246,9 @@ namespace BluetoothLE.Core.DeviceMock
 			try
 			{
 				var task = PairMethod();
+				var result = task.Result;
 				_isPairingInProgress = false;
-				return task.Result;
+				return result;
 			}
 			catch (Exception exception)
 			{
