@@ -29,9 +29,9 @@ namespace BluetoothLE.Core.DeviceMock.Characteristic
         {
             var value = e.Characteristic.Value;
 
-            // Returns only when both bytes differ from the expected values, so a request matching
-            // either byte goes on.
-            if (value[1] != 0x08 &&
+            // Returns when either byte differs from the expected values, so only a request matching
+            // both bytes goes on.
+            if (value[1] != 0x08 ||
                 value[0] != 0x27)
             {
                 return;
@@ -39,23 +39,25 @@ namespace BluetoothLE.Core.DeviceMock.Characteristic
 
             byte frameNumberReq = value[4];
 
-            // Allows a frame number equal to _maxNumberOfFrames, which is one past the last frame.
-            if (frameNumberReq > _maxNumberOfFrames)
+            // Rejects a frame number equal to _maxNumberOfFrames, which is one past the last frame.
+            if (frameNumberReq >= _maxNumberOfFrames)
             {
                 return;
             }
 
             var startIndex = frameNumberReq > 0 ? frameNumberReq * MaxFrameLength : 0;
-            // The final frame carries the remainder. For 40 bytes, frame 2 has 40 % 19 = 2 bytes;
-            // if the length is an exact multiple of 19, the final frame gets 0 bytes.
-            var length = (frameNumberReq + 1) * MaxFrameLength >= Value.Length ? Value.Length % MaxFrameLength : MaxFrameLength;
+            // The final frame carries the remainder. For 40 bytes, frame 2 has 40 - 38 = 2 bytes;
+            // if the length is an exact multiple of 19, the last full frame gets 19 bytes.
+            var length = Math.Min(MaxFrameLength, Value.Length - startIndex);
             var cfr = new byte[length + 1];
             cfr[0] = frameNumberReq;
             Array.ConstrainedCopy(Value, startIndex, cfr, 1, length);
 
             string.Format("Received ConfigframeRequest Command for frame {0}; Sending {1}", frameNumberReq, BitConverter.ToString(cfr));
             // Each frame goes out as a fresh mock carrying only that frame's bytes.
-            RaiseValueUpdated(new MockConfigFileCharacteristic(Id, Name, cfr, Service, this));
+            var frame = new MockConfigFileCharacteristic(Id, Name, cfr, Service, this);
+            ValueUpdated -= frame.SendConfigFileFrame;
+            RaiseValueUpdated(frame);
         }
     }
 }
