@@ -90,15 +90,15 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
             }
             // A single completion source is shared by reads and removes, so only one request may
             // be pending at a time.
-            _taskCompletionSource = new TaskCompletionSource<bool>();
+            var taskCompletionSource = _taskCompletionSource = new TaskCompletionSource<bool>();
             _cancellationTokenSource = new CancellationTokenSource(ReadTimeout);
             _cancellationTokenSource.Token.Register(() =>
             {
-                if (_taskCompletionSource.Task.IsCompleted)
+                if (taskCompletionSource.Task.IsCompleted)
                     return;
 
                 Log.Error("Did not read bonding table in time.", LogChannels.BleWrapper);
-                _taskCompletionSource.TrySetException(new Exception("Did not read bonding table in time."));
+                taskCompletionSource.TrySetException(new Exception("Did not read bonding table in time."));
             });
 
             byte[] requestHiBondedDeviceInfo =
@@ -110,12 +110,17 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
             await HearingAid.Write(Characteristics.BondingServiceBondedDeviceInfoAccess, requestHiBondedDeviceInfo);
 
             // Finishes when the device sends the one-byte 0x00 end marker, or throws on timeout.
-            // On timeout the unsubscribe below is skipped.
-            await _taskCompletionSource.Task;
-
-            if (_onBondingTableChange == null)
+            // The unsubscribe below runs in either case.
+            try
             {
-                await HearingAid.Unsubscribe(Characteristics.BondingServiceBondedDeviceInfo, OnNotificationReceive);
+                await _taskCompletionSource.Task;
+            }
+            finally
+            {
+                if (_onBondingTableChange == null)
+                {
+                    await HearingAid.Unsubscribe(Characteristics.BondingServiceBondedDeviceInfo, OnNotificationReceive);
+                }
             }
 
             // This is the same list the notification handler filled, not a copy.
@@ -146,15 +151,15 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
                 await HearingAid.Subscribe(Characteristics.BondingServiceBondedDeviceInfo,
                      OnNotificationReceive);
             }
-            _taskCompletionSource = new TaskCompletionSource<bool>();
+            var taskCompletionSource = _taskCompletionSource = new TaskCompletionSource<bool>();
             _cancellationTokenSource = new CancellationTokenSource(ReadTimeout);
             _cancellationTokenSource.Token.Register(() =>
             {
-                if (_taskCompletionSource.Task.IsCompleted)
+                if (taskCompletionSource.Task.IsCompleted)
                     return;
 
                 Log.Error("Did not clear bonding table in time.", LogChannels.BleWrapper);
-                _taskCompletionSource.TrySetException(new Exception("Did not clear bonding table in time."));
+                taskCompletionSource.TrySetException(new Exception("Did not clear bonding table in time."));
             });
 
             byte[] requestRemoveBondedDeviceInfo =
@@ -165,11 +170,16 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
 
             await HearingAid.Write(Characteristics.BondingServiceBondedDeviceInfoAccess, requestRemoveBondedDeviceInfo);
             // Waits for the one-byte 0x00 reply. It throws after 10 seconds without an answer.
-            await _taskCompletionSource.Task;
-
-            if (_onBondingTableChange == null)
+            try
             {
-                await HearingAid.Unsubscribe(Characteristics.BondingServiceBondedDeviceInfo,OnNotificationReceive);
+                await _taskCompletionSource.Task;
+            }
+            finally
+            {
+                if (_onBondingTableChange == null)
+                {
+                    await HearingAid.Unsubscribe(Characteristics.BondingServiceBondedDeviceInfo,OnNotificationReceive);
+                }
             }
 
         }
