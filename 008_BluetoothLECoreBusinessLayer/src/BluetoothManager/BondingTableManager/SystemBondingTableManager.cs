@@ -99,19 +99,19 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
 
             // Overwrites the shared completion source, so a second call started before this one
             // finishes takes over the pending result.
-            _taskCompletionSource = new TaskCompletionSource<bool>();
+            var taskCompletionSource = _taskCompletionSource = new TaskCompletionSource<bool>();
             // After 10000 ms the registration below faults the pending task unless the
             // end-of-table marker has already completed it.
             _cancellationTokenSource = new CancellationTokenSource(ReadTimeout);
             _cancellationTokenSource.Token.Register(() =>
             {
-                if (_taskCompletionSource.Task.IsCompleted)
+                if (taskCompletionSource.Task.IsCompleted)
                 {
                     return;
                 }
                 var exception = $"Did not read bonding table in time for {hearingAid.DeviceInformation.Name} [{hearingAid.DeviceInformation.Address}].";
                 Log.Error(exception); 
-                _taskCompletionSource.TrySetException(new Exception(exception));
+                taskCompletionSource.TrySetException(new Exception(exception));
             });
 
             // Opcode 1 reads the table starting at the handle; the reply entries arrive as
@@ -132,17 +132,17 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
 
             // Same shared completion and timeout scheme as the read, so reads and removals must
             // not overlap.
-            _taskCompletionSource = new TaskCompletionSource<bool>();
+            var taskCompletionSource = _taskCompletionSource = new TaskCompletionSource<bool>();
             _cancellationTokenSource = new CancellationTokenSource(ReadTimeout);
             _cancellationTokenSource.Token.Register(() =>
             {
-                if (_taskCompletionSource.Task.IsCompleted)
+                if (taskCompletionSource.Task.IsCompleted)
                 {
                     return;
                 }
                 var exception = $"Did not clear bonding table in time for {hearingAid.DeviceInformation.Name} [{hearingAid.DeviceInformation.Address}].";
                 Log.Error(exception);
-                _taskCompletionSource.TrySetException(new Exception(exception));
+                taskCompletionSource.TrySetException(new Exception(exception));
             });
 
             // Opcode 2 removes the entry with this handle; handle 0 clears the whole table.
