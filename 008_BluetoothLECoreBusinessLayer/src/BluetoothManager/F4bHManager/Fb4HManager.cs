@@ -84,13 +84,13 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.F4bHManager
                 return;
 
             var frameNumber = data[0];
-            if (data.Length != 17 && frameNumber
-                == 4 || data.Length != 20)
+            if (frameNumber == 4 ? data.Length != 18
+                : data.Length != 20)
                 return;
 
-            // Frame n is stored at offset n * 20, so frame 4 lands at offset 80 of the 93-byte
-            // buffer.
-            Array.Copy(data, 1, _fb4HData, frameNumber * 20, data.Length);
+            // Frame n is stored at offset n * 19, so frame 4's 17 bytes land at offset 76 and fill
+            // the 93-byte buffer.
+            Array.Copy(data, 1, _fb4HData, frameNumber * 19, data.Length - 1);
             _receivedFramesCounter++;
             if (frameNumber == 4)
             {
