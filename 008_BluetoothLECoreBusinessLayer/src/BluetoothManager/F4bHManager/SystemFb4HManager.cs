@@ -170,11 +170,12 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.F4bHManager
                 return;
 
             var frameNumber = data[0];
-            if (data.Length != 17 && frameNumber == 4 || data.Length != 20)
+            if (frameNumber == 4 ? data.Length != 18 : data.Length != 20)
                 return;
 
-            // Frame n goes to offset n * 20, for example frame 3 to offset 60.
-            Array.Copy(data, 1, _fb4HData, frameNumber*20, data.Length);
+            // The payload of frame n goes to offset n * 19, for example frame 3 to offset 57; frame
+            // 4 carries the last 17 bytes of the 93.
+            Array.Copy(data, 1, _fb4HData, frameNumber*19, data.Length - 1);
             _receivedFramesCounter++;
             if (frameNumber == 4)
             {
