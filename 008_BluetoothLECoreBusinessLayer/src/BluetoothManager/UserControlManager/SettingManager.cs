@@ -89,9 +89,8 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 		{
 		    await ReadActiveProgramInfoIfNecessary();
 
-			// Both parts must exceed their limits, so 7.1 and 8.0 take the older path while 7.3
-			// takes the newer one.
-			if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6 && HearingAid.DeviceInformation.FirmwareVersion.Minor > 2)
+			// Any major version above 6 takes the newer path, so 7.1, 7.3 and 8.0 all use it.
+			if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6)
             {
                 // Newer scale: position 0 gives 15 and position 15 gives 0; mute is not checked on
                 // this path.
@@ -120,7 +119,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         /// </summary>
         public int GetMaximumVolumeLevel()
         {
-            if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6 && HearingAid.DeviceInformation.FirmwareVersion.Minor > 2)
+            if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6)
                 return 15;
             else
                 return 16;
@@ -128,7 +127,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 
 		public int GetMiddleVolumeLevel()
 		{
-            if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6 && HearingAid.DeviceInformation.FirmwareVersion.Minor > 2)
+            if (HearingAid.DeviceInformation.FirmwareVersion.Major > 6)
                 return 7;
             else
                 return 8;
@@ -137,6 +136,10 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 		public async Task<bool> IsListeningSituationActive(GenericProgram listeningSituation)
 		{
 			var currentProgram = await GetCurrentProgram();
+			if (currentProgram == null)
+			{
+				return false;
+			}
 			// A listening situation only counts as active in the Comfort program; any other
 			// program returns false before the zoom is read.
 			if (currentProgram.ProgramNameLabel != _programNameToPnlTranslator.TranslateNameToPnl(
