@@ -37,7 +37,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         }
 		
 		/// <summary>
-		/// Returns TinnitusVc, whereas change tracking in this class compares SoundBalance.
+		/// Returns TinnitusVc, the same field that change tracking in this class compares.
 		/// </summary>
 		public async Task<int> ReadTinnitusVolumeAsync(HearingAid hearingAid)
 		{
@@ -82,9 +82,9 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
                 {
                     await HearingSystem.Left.Read(Characteristics.HiServiceActiveProgramInfoGatt);
                 }
-                // The cache is seeded from SoundBalance, so events report that field as the
+                // The cache is seeded from TinnitusVc, so events report that field as the
                 // tinnitus position.
-                _leftTinnitusVolume = HearingSystem.Left.ActiveProgramInformation.UserControl.SoundBalance;
+                _leftTinnitusVolume = HearingSystem.Left.ActiveProgramInformation.UserControl.TinnitusVc;
                 await HearingSystem.Left.Subscribe(Characteristics.HiServiceActiveProgramInfoGatt, OnLeftActiveProgramInfoChanged);
             }
 
@@ -94,7 +94,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
                 {
                     await HearingSystem.Right.Read(Characteristics.HiServiceActiveProgramInfoGatt);
                 }
-                _rightTinnitusVolume = HearingSystem.Right.ActiveProgramInformation.UserControl.SoundBalance;
+                _rightTinnitusVolume = HearingSystem.Right.ActiveProgramInformation.UserControl.TinnitusVc;
                 await HearingSystem.Right.Subscribe(Characteristics.HiServiceActiveProgramInfoGatt, OnRightActiveProgramInfoChanged);
             }
         }
@@ -114,14 +114,14 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         }
         
         /// <summary>
-        /// Raises an event only when SoundBalance differs from the cached left value; errors are
+        /// Raises an event only when TinnitusVc differs from the cached left value; errors are
         /// logged, not rethrown.
         /// </summary>
         private void OnLeftActiveProgramInfoChanged(object sender, CharacteristicChangeEventArgs args)
         {
             try
             {
-                var tinnitusVolume = args.HearingAid.ActiveProgramInformation.UserControl.SoundBalance;
+                var tinnitusVolume = args.HearingAid.ActiveProgramInformation.UserControl.TinnitusVc;
                 if (_leftTinnitusVolume != tinnitusVolume)
                 {
                     Log.Message($"Tinnitus volume changed from {_leftTinnitusVolume} to {tinnitusVolume} " +
@@ -140,7 +140,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         {
             try
             {
-                var tinnitusVolume = args.HearingAid.ActiveProgramInformation.UserControl.SoundBalance;
+                var tinnitusVolume = args.HearingAid.ActiveProgramInformation.UserControl.TinnitusVc;
                 if (_rightTinnitusVolume != tinnitusVolume)
                 {
                     Log.Message($"Tinnitus volume changed from {_rightTinnitusVolume} to {tinnitusVolume} " +
