@@ -298,6 +298,7 @@ namespace BluetoothLE.Core.BusinessLayer.Communication {
         /// a side has not arrived yet, SendCoupledNotification sends nothing.
         /// </summary>
         private void ActiveProgramInfoTimerExpired() {
+            _receivedSide = EnumEarSide.None;
             if (_configurationManager.IsBinuaralPairing) {
                 if (_configFile.VcDecoupled && _configFile.TinnitusDecoupled) {
                     _bleNotificationManager.NotifyUi(TaltalinHiService.ActiveProgramInfo,
