@@ -205,11 +205,11 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
             }
             catch (DeviceConnectionException exception)
             {
-                throw new BluetoothLeException("DeviceConnectionException occured in Connect()", exception);
+                Log.Exception(new BluetoothLeException("DeviceConnectionException occured in Connect()", exception));
             }
             catch (Exception exception)
             {
-                throw new Exception("An unknown exception occured in Connect()", exception);
+                Log.Exception(new Exception("An unknown exception occured in Connect()", exception));
             }
         }
 
@@ -498,8 +498,8 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
         }
 
         /// <summary>
-        /// Each call adds new ScanTimeoutElapsed and DeviceDiscovered handlers to the shared static
-        /// adapter and never removes them. Handlers from earlier calls keep running on later scans.
+        /// Each call adds ScanTimeoutElapsed and DeviceDiscovered handlers to the shared static
+        /// adapter and removes them when the scan ends.
         /// </summary>
         private async Task<IList<IDevice>> GetDevicesAndroid(Guid[] guids)
         {
@@ -508,8 +508,8 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
                 IList<IDevice> devices = new List<IDevice>();
                 // HiScanDuration is in milliseconds, so every scan stops after 5 seconds.
                 _adapter.ScanTimeout = HiScanDuration;
-                _adapter.ScanTimeoutElapsed += (sender, e) => { _adapter.StopScanningForDevicesAsync(); };
-                _adapter.DeviceDiscovered += (sender, e) =>
+                EventHandler scanTimeoutHandler = (sender, e) => { _adapter.StopScanningForDevicesAsync(); };
+                EventHandler<DeviceEventArgs> discoveredHandler = (sender, e) =>
                 {
                     if (IsValidHi(e.Device))
                     {
@@ -517,8 +517,18 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
                     }
                     Log.Message("BleAdapter Discovered: " + e.Device.Name);
                 };
-                // The returned list holds only devices that passed IsValidHi during this scan.
-                await _adapter.StartScanningForDevicesAsync();
+                _adapter.ScanTimeoutElapsed += scanTimeoutHandler;
+                _adapter.DeviceDiscovered += discoveredHandler;
+                try
+                {
+                    // The returned list holds only devices that passed IsValidHi during this scan.
+                    await _adapter.StartScanningForDevicesAsync();
+                }
+                finally
+                {
+                    _adapter.ScanTimeoutElapsed -= scanTimeoutHandler;
+                    _adapter.DeviceDiscovered -= discoveredHandler;
+                }
                 return devices;
             }
             catch (NotSupportedException exception)
@@ -600,7 +610,11 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
                 byteArrayAdvData[1] = temp;
 
                 // Only the first two bytes of the record are compared. Data shorter than two bytes
-                // throws IndexOutOfRangeException, which none of the catch clauses below wrap.
+                // does not match.
+                if (advertismentData.Length < byteArrayAdvData.Length)
+                {
+                    return false;
+                }
                 for (var i = 0; i < byteArrayAdvData.Length; i++)
                 {
                     if (advertismentData[i] != byteArrayAdvData[i])
@@ -635,6 +649,12 @@ namespace BluetoothLE.Core.BusinessLayer.Communication
             // Other radio states, such as turning on or unauthorised, are not reported.
             if (args.NewState == Plugin.BLE.Abstractions.Contracts.BluetoothState.On)
             {
+                _adapter.DeviceConnected -= DeviceConnect;
+                _adapter.DeviceDisconnected -= DeviceDisconnect;
+                _adapter.DeviceConnectionLost -= DeviceConnectionLoss;
+                _adapter.DeviceConnected += DeviceConnect;
+                _adapter.DeviceDisconnected += DeviceDisconnect;
+                _adapter.DeviceConnectionLost += DeviceConnectionLoss;
                 // Radio changes are not tied to a device, so the device argument is null.
                 _connectionChangeCallback?.Invoke(null, EnumBleConnectionState.BluetoothTurnedOn);
             }
