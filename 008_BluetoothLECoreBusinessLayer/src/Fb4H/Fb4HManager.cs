@@ -171,8 +171,11 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                 var currentDayFb4HCalcRecord = _fb4HDataManager.GetFb4HCalculationDetails(currentDate);
                 var currentDayFb4HSummaryRecord = _fb4HDataManager.GetFb4HSummary(currentDate);
                 // Minutes since local midnight, for example 13:45 gives 825. Today's usage time
-                // and today's share of an overnight gap can never be larger than this.
-                var totalMins = TotalMinsOver();
+                // and today's share of an overnight gap can never be larger than this. If the
+                // read finished after midnight, the whole day of currentDate has passed.
+                var totalMins = DateTime.Now.ToString(DateFormat) == currentDate
+                    ? TotalMinsOver()
+                    : TotalMinsInADay;
 
                 // No record for today means this is the first read of the day.
                 if (null == currentDayFb4HCalcRecord)
@@ -462,7 +465,10 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                 }
             }
 
-            var currentMeanIndex = GetMeanIndex();
+            // A read booked to a day that has already ended belongs to that day's last slot.
+            var currentMeanIndex = DateTime.Now.ToString(DateFormat) == currentDayFb4HSummaryRecord.Date
+                ? GetMeanIndex()
+                : "Mean48";
             var previousDayMeanIndex = _sharedPreference.GetString(MeanIndexKey);
             // When no slot is stored, or the slot has changed since the last read, the slot lists
             // are replaced by this read's values.
