@@ -161,7 +161,7 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                     break;
 
                 case EnumLanguage.TaiwanChinese:
-                    returnValue = "ko-KR";
+                    returnValue = "zh-TW";
                     break;
 
                 case EnumLanguage.Hungarian:
@@ -192,8 +192,12 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
             }
 
             // Takes the first record as the earliest, so the data manager must return summaries in
-            // ascending date order; an empty list throws here.
+            // ascending date order; with no records, no date is valid.
             IList<Fb4HSummary> fb4HSummary = _fb4HDataManager.GetAllFb4HSummary();
+            if (fb4HSummary == null || fb4HSummary.Count == 0)
+            {
+                return false;
+            }
 
             DateTime earliestDate = GetDateObject(fb4HSummary[0].Date);
 
@@ -348,6 +352,13 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                 // The current week is always present in the result, empty if no summary fell into
                 // it, so today can always be shown.
                 string currentWeekNumber = GetWeekNumber(DateTime.Now);
+                string mergedWeekNumber = (DateTime.Now.Year - 1) + "-53";
+                if (currentWeekNumber.EndsWith("01") && voiceActivityWeekMap.ContainsKey(mergedWeekNumber)
+                        && voiceActivityWeekMap[mergedWeekNumber].ToDate == GetOvdDateString(LastDayOfWeek(DateTime.Now)))
+                {
+                    currentWeekNumber = mergedWeekNumber;
+                }
+
                 if (!voiceActivityWeekMap.ContainsKey(currentWeekNumber))
                 {
                     VoiceActivityWeek currentWeek = CreateNewVoiceActivityWeek(DateTime.Now);
