@@ -467,7 +467,7 @@ namespace BluetoothLE.Core.BusinessLayer.PairingManager
                         return EnumBlePairingStatus.CrcAuthenticationFailed;
                     }
 
-                    if (rightHi != null && rightConfig != null && crcRight != rightConfig.CrcLeft)
+                    if (rightHi != null && rightConfig != null && crcRight != rightConfig.CrcRight)
                     {
                         return EnumBlePairingStatus.CrcAuthenticationFailed;
                     }
