@@ -94,10 +94,10 @@ namespace BluetoothLE.Core.BusinessLayer.Utilities
 		public bool IsHigherFirwareVersion(string firmwareVersion, int supportedLowerMinorVersion)
 		{
 			var startPosFirmware = firmwareVersion.IndexOf(".", StringComparison.Ordinal);
-			// Substring length equals the dot's index, so for "6.2" this reads "6"; a string
-			// without a dot makes the start index -2 and throws.
-			var majorVersion = Convert.ToInt32(firmwareVersion.Substring(startPosFirmware - 1, startPosFirmware));
-			var minorVersion = Convert.ToInt32(firmwareVersion.Substring(startPosFirmware + 1, startPosFirmware));
+			// Major is the text before the first dot, so for "6.2" this reads "6"; minor runs up to
+			// any next dot. A string without a dot makes the length -1 and throws.
+			var majorVersion = Convert.ToInt32(firmwareVersion.Substring(0, startPosFirmware));
+			var minorVersion = Convert.ToInt32(firmwareVersion.Substring(startPosFirmware + 1).Split('.')[0]);
 
             if ((majorVersion == 6 && minorVersion >= supportedLowerMinorVersion) || (majorVersion == 7 && minorVersion >= 0))
 			{
