@@ -403,8 +403,9 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
                 //checking if the current program is AHP
                 var program = GetCurrentProgramFromActiveProgramInfo();
 
-                if (_programNameToPnlTranslator.TranslateNameToPnl(ProgramName.AdaptiveHearingPrograms,
-                        _deviceInformationManager.FirmwareRevision) == program.ProgramNameLabel)
+                if ((program != null) &&
+                    (_programNameToPnlTranslator.TranslateNameToPnl(ProgramName.AdaptiveHearingPrograms,
+                        _deviceInformationManager.FirmwareRevision) == program.ProgramNameLabel))
                 {
                     Log.Message("AadManager diff is > 30 seconds, so firing AAD command",
                         LogChannels.Communication);
