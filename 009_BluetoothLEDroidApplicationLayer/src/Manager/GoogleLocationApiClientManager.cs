@@ -75,6 +75,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
                 LocationStatusResultEventHandler?.Invoke(this,
                     new CustomEventArguments(LocationStatus.Unknown, null));
                 _handler.Dispose();
+                _handler = null;
             }, LocationStatusResultTimeout);
 
             // Connecting is asynchronous; the settings check starts from OnConnected.
@@ -109,8 +110,10 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
         {
             var locationSettingsResult =
                 await LocationServices.SettingsApi.CheckLocationSettingsAsync(_apiClient, _locationSettingsRequest);
-            // Disposes the timeout handler.
+            // Cancels and disposes the timeout handler.
+            _handler?.RemoveCallbacksAndMessages(null);
             _handler?.Dispose();
+            _handler = null;
             switch (locationSettingsResult.Status.StatusCode)
             {
                 case LocationSettingsStatusCodes.Success:
