@@ -75,6 +75,8 @@ namespace BluetoothLE.Ui.BleWrapper
       {
         ViewModel.CmdFindHearingAids.ChangeCanExecute();
         ViewModel.CmdFindKnownHearingAids.ChangeCanExecute();
+        ViewModel.CmdGetNumPairedDevices.ChangeCanExecute();
+        ViewModel.CmdGetNumPairedHearingAids.ChangeCanExecute();
       });
     }
 
