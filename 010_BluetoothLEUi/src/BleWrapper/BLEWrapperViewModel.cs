@@ -191,8 +191,11 @@ namespace BluetoothLE.Ui.BleWrapper
         /// </summary>
         private void OnAvailableDeviceFound(HearingAid hearingAid)
         {
-            _randomList.Add(hearingAid);
-            HearingAids = new List<HearingAid>(_randomList);
+            Device.BeginInvokeOnMainThread(() =>
+            {
+                _randomList.Add(hearingAid);
+                HearingAids = new List<HearingAid>(_randomList);
+            });
         }
 
         public async Task SendToSleep()
