@@ -331,7 +331,7 @@ namespace CloudProgrammer
                                 _logger.Log(new LogMessage("ReestablishConnection called"));
                                 await ConnectBleHearingAids();
                             }
-                            catch (CloudProException)
+                            catch (Exception ex) when (ex is CloudProException || ex is BleHearingAidException)
                             {
                                 // A failed reconnect is still acknowledged, with an error code, so
                                 // the sender always gets an answer to this signal.
@@ -421,6 +421,10 @@ namespace CloudProgrammer
                     // The failure is reported in the answer and not rethrown. The connected flags
                     // below are still filled in from whatever state was reached.
                     answerDto.ErrorCode = ex.ErrorCode;
+                }
+                catch (BleHearingAidException)
+                {
+                    answerDto.ErrorCode = CloudProErrorCode.HearingAidConnectionError;
                 }
 
                 // A side counts as connected only if it exists, is connected and has its

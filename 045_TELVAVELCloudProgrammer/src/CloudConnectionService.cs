@@ -330,7 +330,7 @@ namespace TELVAVEL.CloudProgrammer
                         _logger.Log(new LogMessage("ReestablishConnection called", LogMessageType.Debug));
                         await InitializeBleHearingAids();
                     }
-                    catch (CloudProException)
+                    catch (Exception ex) when (ex is CloudProException || ex is BleHearingAidException)
                     {
                         returnDto.ErrorCode = CloudProErrorCode.SignalReestablishBleFailed;
                         returnDto.ErrorText = "Could not reestablish ble connection";
@@ -394,6 +394,10 @@ namespace TELVAVEL.CloudProgrammer
             catch (CloudProException ex)
             {
                 answerDto.ErrorCode = ex.ErrorCode;
+            }
+            catch (BleHearingAidException)
+            {
+                answerDto.ErrorCode = CloudProErrorCode.HearingAidConnectionError;
             }
 
             // Read after the attempt, so the answer reports each side's real state even when
