@@ -58,7 +58,7 @@ namespace Component.DeviceInteraction.Models
 
             // The token cancels after 10000 ms. That cancellation completes the task as cancelled
             // rather than false.
-            using (var cancellationTokenSource = new System.Threading.CancellationTokenSource(10000))
+            var cancellationTokenSource = new System.Threading.CancellationTokenSource(10000);
             {
                 var hiCommandArgs = new HiCommandArgsBuilder()
                 .AddHiCommand(ovdTrainingSuccessfulReadCommand)
@@ -96,6 +96,8 @@ namespace Component.DeviceInteraction.Models
                 });
 
                 _hiCommandQueue.EnqueueHiCommand(hiCommandArgs);
+
+                acquireFeatureStateTaskSource.Task.ContinueWith(_ => cancellationTokenSource.Dispose());
             }
 
             return acquireFeatureStateTaskSource.Task;
