@@ -1,6 +1,8 @@
+using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Component.DigitalAssistant;
+using Component.DigitalAssistant.Configuration;
 using WSA.Foundation.Shared.Abstractions.Models;
 using Xunit;
 using static Foundation.Core.BusinessLayer.DataStructures.ClassBasedFrequencyShaping.ClassBasedFrequencyBands;
@@ -54,6 +56,30 @@ namespace DigitalAssistant.Tests
             await assistant.Tap("Speech in noisy places");
 
             Assert.Contains("\"UserIsConsentingToShareData\":true", assistant.SentRequests.Last());
+        }
+
+        /// <summary>
+        /// The solution request fails while offline, after the settings were read; the retry reads
+        /// them again for the same fitting and still gets its solution written.
+        /// </summary>
+        [Fact]
+        public async Task RetryAfterNoInternetWritesTheSolution()
+        {
+            var assistant = await Assistant.StartAsync();
+            await assistant.Facade.NavigatedTo();
+            var backendUrl = Environment.GetEnvironmentVariable(DigitalAssistantFacadeConfiguration.BackendUrlSetting);
+            Environment.SetEnvironmentVariable(DigitalAssistantFacadeConfiguration.BackendUrlSetting, "http://127.0.0.1:9");
+            try
+            {
+                await assistant.Tap("Voices sound too sharp");
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(DigitalAssistantFacadeConfiguration.BackendUrlSetting, backendUrl);
+            }
+
+            await assistant.Tap("Retry");
+            Assert.Equal(-2, assistant.Gain("Relax", Band07));
         }
     }
 }

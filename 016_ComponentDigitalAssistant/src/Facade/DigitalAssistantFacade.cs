@@ -359,13 +359,13 @@ namespace Component.DigitalAssistant.Facade
             {
                 originalFittingSettings[digitalAssistantGuid] = legacyOriginalFittingSetting;
             }
-            else if (IsDigitalAssistantUsedForTheFirstTime(contextInformation))
+            else if (IsDigitalAssistantUsedForTheFirstTime(contextInformation) && !originalFittingSettings.ContainsKey(digitalAssistantGuid))
             {
                 _logAdapter.Message("DA-RevertSettings: Store Configuration. Flag is false");
                 var currentFittingSetting =
                     OriginalFittingSetting.CreateFromActorSettings(contextInformation.HiSettingsContext.ActorSettings, digitalAssistantGuid);
-                // Add throws if this fitting already has an entry; the exception propagates to the
-                // caller of ReadoutComplete.
+                // Only reached when this fitting has no entry yet, so the first stored setting is
+                // kept on later readouts.
                 originalFittingSettings.Add(digitalAssistantGuid, currentFittingSetting);
             }
             // The dictionary is written back even when nothing was added, which creates an empty
