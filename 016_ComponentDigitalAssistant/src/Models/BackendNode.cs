@@ -20,8 +20,9 @@ namespace Component.DigitalAssistant.Models
         // Digital12
         public const string MinimalFapiRulesetVersionD12 = "0.0.0.2";
         /// <summary>
-        /// Revision value that marks a D12 ruleset version. Any parsed version whose fourth part
-        /// equals it switches the minimum check to the D12 threshold.
+        /// Revision value of the D12 minimal ruleset version. Any parsed version that holds its
+        /// value in a defined fourth part alone (major part 0) switches the minimum check to the
+        /// D12 threshold.
         /// </summary>
         private const int FapiRulesetVersionRevisionD12 = 2;
         private readonly NodeFactory _nodeFactory;
@@ -383,8 +384,8 @@ namespace Component.DigitalAssistant.Models
         /// </returns>
         private static Version GetPlatformDependentMinimalRulesetVersion(bool leftValueExists, bool rightValueExists, Version leftFapiVersion, Version rightFapiVersion)
         {
-            return (leftValueExists && leftFapiVersion.Revision == FapiRulesetVersionRevisionD12) ||
-                   (rightValueExists && rightFapiVersion.Revision == FapiRulesetVersionRevisionD12)
+            return (leftValueExists && leftFapiVersion.Revision != -1 && leftFapiVersion.Major == 0) ||
+                   (rightValueExists && rightFapiVersion.Revision != -1 && rightFapiVersion.Major == 0)
                 ? new Version(MinimalFapiRulesetVersionD12)
                 : new Version(MinimalFapiRulesetVersionD11);
         }
