@@ -112,7 +112,14 @@ namespace Component.DigitalAssistant.Services
 
 				// A new request is built because an HttpRequestMessage cannot be sent twice.
 				var request = GetRequestMessage(Etag, rightHiTypeUri, leftHiTypeUri, language, handlingGraphEndpoint);
-				responseMessage = await _httpClient.SendAsync(request);
+				try
+				{
+					responseMessage = await _httpClient.SendAsync(request);
+				}
+				catch (Exception)
+				{
+					return null;
+				}
 			}
 			catch (Exception)
 			{
