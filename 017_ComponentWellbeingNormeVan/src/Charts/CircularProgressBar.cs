@@ -65,7 +65,7 @@ namespace Component.Wellbeing.NormeVan.Charts
                 // With a non-negative start angle the arc starts 15 degrees later and sweeps 330
                 // degrees, leaving a 30-degree gap.
                 var startAngle = StartAngle < 0 ? StartAngle : StartAngle + 15;
-                var sweepAngle = StartAngle < 0 ? StartAngle : 330;
+                var sweepAngle = StartAngle < 0 ? 360 : 330;
                 path.AddArc(SKRect.Create(cx - radius, cy - radius, 2 * radius, 2 * radius), startAngle, sweepAngle);
                 canvas.DrawPath(path, paint);
             }
