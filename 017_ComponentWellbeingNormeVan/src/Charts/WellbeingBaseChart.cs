@@ -146,7 +146,8 @@ namespace Component.Wellbeing.NormeVan.Charts
         {
             int entryCount = Entries.Count();
 
-            // When no entry follows index, a placeholder is inserted at index before highlighting.
+            // When no entry follows index, placeholders are inserted up to index before
+            // highlighting.
             if (entryCount - 1 <= index)
             {
                 InsertDummyGraphEntryIfMissing(entryCount, index);
@@ -158,14 +159,14 @@ namespace Component.Wellbeing.NormeVan.Charts
         }
 
         /// <summary>
-        /// The loop start reduces to index, so one entry is added, valued 0, labelled with that
-        /// part of the day and given the first entry's text color. index must be 0 to 2 to fit
-        /// _labelForToday.
+        /// Each part of the day from the last entry's slot up to index is inserted before the last
+        /// entry, valued 0, labelled with that part of the day and given the first entry's text
+        /// color. index must be 0 to 2 to fit _labelForToday.
         /// </summary>
         private void InsertDummyGraphEntryIfMissing(int entryCount, int index)
         {
             var dummyEntry = Entries.ToList()[0];
-            for (var i = entryCount - (entryCount - index); i <= index; i++)
+            for (var i = entryCount - 1; i <= index; i++)
             {
                 Entry entry = new Entry(0)
                 {
@@ -184,7 +185,7 @@ namespace Component.Wellbeing.NormeVan.Charts
                 return;
             }
 
-            for (var i = 0; i < Entries.Count() - 1; i++)
+            for (var i = 0; i < Entries.Count(); i++)
             {
                 var entry = Entries.ElementAt(i);
                 var value = entry.Value;
