@@ -53,7 +53,7 @@ namespace Component.Wellbeing.NormeVan.Charts
             DrawBars(canvas, points, itemSize, origin, true);
 
             // Draw the Fast Movement
-            for (var i = 0; i < FastMovementEntries.Count() - 1; i++)
+            for (var i = 0; i < FastMovementEntries.Count(); i++)
             {
                 var entry = FastMovementEntries.ElementAt(i);
                 var value = entry.Value;
