@@ -15,11 +15,12 @@ namespace Component.Wellbeing.NormeVan.Helper
         public static string ToShortDateWithoutYear(this DateTime dateTime)
         {
             DateTimeFormatInfo dtInfo = CultureInfo.CurrentCulture.DateTimeFormat;
-            // The culture is treated as month-first only when its short date pattern starts with
-            // "m" or "M", ignoring leading whitespace.
-            bool isMonthFirst = dtInfo.ShortDatePattern
-                .TrimStart()
-                .StartsWith("m", StringComparison.InvariantCultureIgnoreCase);
+            // The culture is treated as month-first when "m" or "M" appears before "d" or "D"
+            // in its short date pattern.
+            string shortDatePattern = dtInfo.ShortDatePattern;
+            int monthIndex = shortDatePattern.IndexOf("m", StringComparison.InvariantCultureIgnoreCase);
+            int dayIndex = shortDatePattern.IndexOf("d", StringComparison.InvariantCultureIgnoreCase);
+            bool isMonthFirst = monthIndex >= 0 && (dayIndex < 0 || monthIndex < dayIndex);
 
             string localizedDate;
             if (isMonthFirst)
