@@ -122,7 +122,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity
                 TextColor = isHighlightedEntry ? SKColors.Black : BrandColors.SecondaryTextColor.ToSKColor().WithAlpha(180),
                 ValueLabel = string.Join(" ", new List<string>
                 {
-                    activityRecord.Duration.ToString(@"h\:mm"),
+                    $"{(int)activityRecord.Duration.TotalHours}:{activityRecord.Duration.Minutes:00}",
                     "h"
                 }),
                 Label = GenerateXAxisLabelForHistoryEntry(activityRecord, CurrentHistorySelection),
