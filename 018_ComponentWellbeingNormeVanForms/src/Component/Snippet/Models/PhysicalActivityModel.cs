@@ -9,7 +9,7 @@ namespace Component.Snippet.Models
         /// Has only a getter, so the list can be filled in by the constructor or by deserialization
         /// but never swapped afterwards.
         /// </summary>
-        public List<DailyActivity> Days { get; }
+        public List<DailyActivity> Days { get; } = new List<DailyActivity>();
     }
 
     public class DailyActivity
