@@ -12,7 +12,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Views.SocialActivity
 			InitializeComponent ();
 		}
 
-        private static readonly BindableProperty LabelProperty =
+        public static readonly BindableProperty LabelProperty =
             BindableProperty.Create(nameof(Label), typeof(string), typeof(LevelLabelView), null, BindingMode.OneWay, null, LabelChanged);
 
         public string Label { 
