@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -7,6 +8,7 @@ using Component.Contracts;
 using Component.Contracts.Models;
 using Component.DeviceInteraction.Services;
 using Component.Wellbeing.Contracts.Models;
+using Component.Wellbeing.Contracts.Services;
 using Component.Wellbeing.Data.ViewModels;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
@@ -77,6 +79,23 @@ namespace Components.Tests
             var stored = new StreamReader(zip.GetEntry("FitbitPackages.csv").Open()).ReadToEnd();
             Assert.Contains(",01:00:00,", actual.Split('\n').Single(l => l.EndsWith("Today,Wearing")));
             Assert.Equal(61, stored.Split('\n').Length);
+        }
+
+        /// <summary>
+        /// The wellbeing screen subscribes and refreshes at once (MainTabPageViewModel), before any
+        /// data has been computed: the refresh publishes computed data.
+        /// </summary>
+        [Fact]
+        public async Task RefreshRightAfterSubscribingPublishesComputedData()
+        {
+            var service = new ComponentsHost().Get<IWellbeingDataService>();
+            var published = new ConcurrentQueue<WellbeingData>();
+            service.NewDataReceived += (o, e) => published.Enqueue(e.WellbeingData);
+
+            await service.RefreshData();
+
+            Assert.NotEmpty(published);
+            Assert.All(published, Assert.NotNull);
         }
     }
 }

@@ -36,9 +36,9 @@ namespace Component.Wellbeing.Data.Services
 
         public async Task RefreshData()
         {
-            // Recomputes only when the stored Today period started on an earlier day. Otherwise
-            // the stored data is republished without computing.
-            if (_wellbeingData != null && GetDayOfActualActivity() != DateTime.Today)
+            // Recomputes when nothing is stored or the stored Today period started on an earlier
+            // day. Otherwise the stored data is republished without computing.
+            if (_wellbeingData == null || GetDayOfActualActivity() != DateTime.Today)
             {
                 _wellbeingData = await GenerateWellbeingData();
             }
