@@ -32,6 +32,7 @@ namespace Component.Wellbeing.Data.ViewModels
         private int _numberOfPackages;
         private long _readoutTime;
         private List<FitbitPackage> _fitbitPackageCollection;
+        private readonly object _collectionLock = new object();
         /// <summary>
         /// Default number of days for CreateFakeDataCommand. Each day adds 1,080 packages, so 365
         /// days add 394,200.
@@ -125,8 +126,12 @@ namespace Component.Wellbeing.Data.ViewModels
         {
             Task.Run(async () =>
             {
-                _fitbitPackageCollection = await GetFitbitPackages();
-                DisplayFitbitPackages();
+                var packages = await GetFitbitPackages();
+                lock (_collectionLock)
+                {
+                    _fitbitPackageCollection = packages;
+                    DisplayFitbitPackages();
+                }
             });
         }
 
@@ -136,7 +141,11 @@ namespace Component.Wellbeing.Data.ViewModels
         /// </summary>
         private void OnViewMoreCommand()
         {
-            DisplayFitbitPackages();
+            lock (_collectionLock)
+            {
+                if (_fitbitPackageCollection != null)
+                    DisplayFitbitPackages();
+            }
         }
 
         private async Task OnExportDbToCsvCommandAsync()
@@ -156,7 +165,8 @@ namespace Component.Wellbeing.Data.ViewModels
                 File.WriteAllText(historicActivitiesFile, csvExport.CreateCsvData(await activityCalculator.HistoricActivities()));
                 File.WriteAllText(fitbitPackagesFile, csvExport.CreateCsvData(await GetFitbitPackages()));
 
-                // Update mode opens the archive if it already exists and creates it otherwise.
+                // The earlier archive is removed, so Update mode creates a fresh one.
+                File.Delete(Path.Combine(StoragePath, WellbeingDataArchiveFileName));
                 using (var zip = ZipFile.Open(Path.Combine(StoragePath, WellbeingDataArchiveFileName), ZipArchiveMode.Update))
                 {
                     zip.CreateEntryFromFile(actualActivitiesFile, ActualActivitiesFileName);
