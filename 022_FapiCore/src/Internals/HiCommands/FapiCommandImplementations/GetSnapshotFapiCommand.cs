@@ -130,8 +130,8 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             if (_contractVersion.Equals(new Version(2, 1)))
             {
                 var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_2_1>();
-                // Hp is filled from the data logging HP changes value, not from a snapshot value.
-                snapShotDto.Hp = (uint) settingViewer.DataLoggingHpChanges.Value;
+                // Hp is filled from the snapshot HP value.
+                snapShotDto.Hp = (uint) settingViewer.SnapshotHp.Value;
                 snapShotDto.MiLinkStatus = (uint) settingViewer.SnapshotMiLinkStatus.Value;
                 snapShotDto.NarrowFocusEffect = (uint) settingViewer.SnapshotNarrowFocusEffect.Value;
                 snapShotDto.MobilityClass = (uint) settingViewer.SnapshotMobilityClass.Value;
@@ -153,7 +153,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             if (_contractVersion.Equals(new Version(5, 0)))
             {
                 var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_5_0>();
-                snapShotDto.Hp = (uint) settingViewer.DataLoggingHpChanges.Value;
+                snapShotDto.Hp = (uint) settingViewer.SnapshotHp.Value;
                 snapShotDto.MiLinkStatus = (uint) settingViewer.SnapshotMiLinkStatus.Value;
                 snapShotDto.NarrowFocusEffect = (uint) settingViewer.SnapshotNarrowFocusEffect.Value;
                 snapShotDto.MobilityClass = (uint) settingViewer.SnapshotMobilityClass.Value;
@@ -171,7 +171,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             if (_contractVersion.Equals(new Version(5, 2)))
             {
                 var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_5_2>();
-                snapShotDto.Hp = (uint) settingViewer.DataLoggingHpChanges.Value;
+                snapShotDto.Hp = (uint) settingViewer.SnapshotHp.Value;
                 snapShotDto.MiLinkStatus = (uint) settingViewer.SnapshotMiLinkStatus.Value;
                 snapShotDto.NarrowFocusEffect = (uint) settingViewer.SnapshotNarrowFocusEffect.Value;
                 snapShotDto.MobilityClass = (uint) settingViewer.SnapshotMobilityClass.Value;
@@ -189,7 +189,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             if (_contractVersion.Equals(new Version(9, 0)))
             {
                 var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_9_0>();
-                snapShotDto.Hp = (uint) settingViewer.DataLoggingHpChanges.Value;
+                snapShotDto.Hp = (uint) settingViewer.SnapshotHp.Value;
                 snapShotDto.MiLinkStatus = (uint) settingViewer.SnapshotMiLinkStatus.Value;
                 snapShotDto.NarrowFocusEffect = (uint) settingViewer.SnapshotNarrowFocusEffect.Value;
                 snapShotDto.MobilityClass = (uint) settingViewer.SnapshotMobilityClass.Value;
@@ -204,7 +204,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                 return snapShotDto;
             }
             var settingViewer_9_2 = GetFapiSettingsViewer().SelectService<SettingViewer_9_2>();
-            snapShotDto.Hp = (uint) settingViewer_9_2.DataLoggingHpChanges.Value;
+            snapShotDto.Hp = (uint) settingViewer_9_2.SnapshotHp.Value;
             snapShotDto.MiLinkStatus = (uint) settingViewer_9_2.SnapshotMiLinkStatus.Value;
             snapShotDto.NarrowFocusEffect = (uint) settingViewer_9_2.SnapshotNarrowFocusEffect.Value;
             snapShotDto.MobilityClass = (uint) settingViewer_9_2.SnapshotMobilityClass.Value;
