@@ -58,8 +58,8 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                         fapiCommunication
                             .SetIndicatorVolumeControlPowerOnPosition((OnOffLowercaseStep)_enableState);
                         break;
-                    // BatteryInterval is written through the low battery setter but read back
-                    // through IndicatorBatteryInterval in Deserialize.
+                    // BatteryInterval is written through the low battery setter and read back
+                    // through IndicatorLowBattery in Deserialize.
                     case EnumSystemSoundsState.BatteryInterval:
                         fapiCommunication.SetIndicatorLowBattery((OnOffLowercaseStep)_enableState);
                         break;
@@ -190,7 +190,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                     case EnumSystemSoundsState.VolumeControlPowerOnPosition:
                         return fapiSettingsViewer.IndicatorVolumeControlPowerOnPosition.ErrorCode ?? 0;
                     case EnumSystemSoundsState.BatteryInterval:
-                        return fapiSettingsViewer.IndicatorBatteryInterval.ErrorCode ?? 0;
+                        return fapiSettingsViewer.IndicatorLowBattery.ErrorCode ?? 0;
                     default:
                         throw new FapiException(string.Format("Unknown indicator: {0}", _indicator));
                 }
@@ -213,7 +213,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                     case EnumSystemSoundsState.VolumeControlPowerOnPosition:
                         return fapiSettingsViewer.IndicatorVolumeControlPowerOnPosition.ErrorCode ?? 0;
                     case EnumSystemSoundsState.BatteryInterval:
-                        return fapiSettingsViewer.IndicatorBatteryInterval.ErrorCode ?? 0;
+                        return fapiSettingsViewer.IndicatorLowBattery.ErrorCode ?? 0;
                     default:
                         throw new FapiException(string.Format("Unknown indicator: {0}", _indicator));
                 }
@@ -237,7 +237,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                     case EnumSystemSoundsState.VolumeControlPowerOnPosition:
                         return fapiSettingsViewer.IndicatorVolumeControlPowerOnPosition.ErrorCode ?? 0;
                     case EnumSystemSoundsState.BatteryInterval:
-                        return fapiSettingsViewer.IndicatorBatteryInterval.ErrorCode ?? 0;
+                        return fapiSettingsViewer.IndicatorLowBattery.ErrorCode ?? 0;
                     default:
                         throw new FapiException(string.Format("Unknown indicator: {0}", _indicator));
                 }
@@ -260,7 +260,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
                     case EnumSystemSoundsState.VolumeControlPowerOnPosition:
                         return fapiSettingsViewer.IndicatorVolumeControlPowerOnPosition.ErrorCode ?? 0;
                     case EnumSystemSoundsState.BatteryInterval:
-                        return fapiSettingsViewer.IndicatorBatteryInterval.ErrorCode ?? 0;
+                        return fapiSettingsViewer.IndicatorLowBattery.ErrorCode ?? 0;
                     default:
                         throw new FapiException(string.Format("Unknown indicator: {0}", _indicator));
                 }
