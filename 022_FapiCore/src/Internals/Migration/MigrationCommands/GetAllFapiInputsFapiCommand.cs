@@ -78,7 +78,7 @@ namespace Fapi.Core.Internals.Migration.MigrationCommands
             var fapiBuilder = new FapiExchangeBuilder();
 
             // The independent data set is added first because it takes the lock; the last program
-            // data set releases it.
+            // data set releases it, or the independent data set itself when no program is read.
             fapiBuilder = AddProgramIndependentData(fapiBuilder, programIndependentDtos);
             fapiBuilder = AddProgramDependentValues(programSlotRange, fapiBuilder, programDependentDtos);
 
@@ -138,7 +138,7 @@ namespace Fapi.Core.Internals.Migration.MigrationCommands
 
         /// <summary>
         /// Reads all program-independent inputs in one data set that also takes the lock, which
-        /// must be released by a later data set.
+        /// is released by a later data set, or by this one when no program is read.
         /// </summary>
         private FapiExchangeBuilder AddProgramIndependentData(FapiExchangeBuilder fapiExchangeBuilder, Dictionary<FapiServiceDto, List<FapiEntityDto>> programIndependentFapiEntities)
         {
@@ -171,6 +171,10 @@ namespace Fapi.Core.Internals.Migration.MigrationCommands
 
 
             builderProgramIndependent = builderProgramIndependent.WithSlotBuilder(fapiSlotBuilder);
+            if (_amountOfProgramsToBeRead == 0)
+            {
+                builderProgramIndependent = builderProgramIndependent.WithUnlock();
+            }
             fapiExchangeBuilder = builderProgramIndependent.WithClosing(Workmode.Read);
 
             return fapiExchangeBuilder;
