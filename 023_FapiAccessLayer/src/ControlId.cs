@@ -77,7 +77,7 @@ namespace FapiAccessLayer
         {
             var other = obj as ControlID<T>;
             if (other == null) return -1; // This type id always comes before any other type
-            return other._value.CompareTo(_value);
+            return _value.CompareTo(other._value);
         }
 
         /// <summary>
