@@ -294,41 +294,43 @@ namespace FapiAccessLayer
 
 
         /// <summary>
-        /// vectorId is ignored, and the lookup matches by service, id and type only, so a parameter
-        /// with several element entries makes Single throw.
+        /// The lookup matches by service, id, type and element index, so only the vector-element
+        /// entry whose Index equals vectorId is taken.
         /// </summary>
         public int? GetErrorCodeForVectorElement(int? program, int vectorId)
         {
             if (program == null)
             {
-                return GetProgramIndependentErrorCodeForVectorElement();
+                return GetProgramIndependentErrorCodeForVectorElement(vectorId);
             }
-            return ProgramDependentErrorCodeForVectorElement((ProgramSlot)program);
+            return ProgramDependentErrorCodeForVectorElement((ProgramSlot)program, vectorId);
         }
 
-        private int? ProgramDependentErrorCodeForVectorElement(ProgramSlot program)
+        private int? ProgramDependentErrorCodeForVectorElement(ProgramSlot program, int vectorId)
         {
             if (_fapiRequest.Data.TryGetValue(program, out var dataSet))
             {
-                return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(dataSet);
+                return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(dataSet, vectorId);
             }
             throw new InvalidOperationException($"Request does not contain data for ProgramSlot {program}");
         }
 
-        private int? GetProgramIndependentErrorCodeForVectorElement()
+        private int? GetProgramIndependentErrorCodeForVectorElement(int vectorId)
         {
             if (!_fapiRequest.Data.TryGetValue(ProgramSlot.ProgramIndependent, out var dataSet))
             {
                 dataSet = _fapiRequest.Data.First().Value;
             }
-            return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(dataSet);
+            return ExtractErrorCodeValuesForVectorElementFromFapiDataSet(dataSet, vectorId);
         }
 
-        private int? ExtractErrorCodeValuesForVectorElementFromFapiDataSet(FapiDataSet fapiDataSet)
+        private int? ExtractErrorCodeValuesForVectorElementFromFapiDataSet(FapiDataSet fapiDataSet, int vectorId)
         {
             var data = fapiDataSet
                 .Data.OfType<FapiRequestData>()
-                .Single(x => x.Identity.Service == _parameterId.ServiceId
+                .Single(x => x.Identity is VectorElementFapiId vectorIdentity
+                             && vectorIdentity.Index == vectorId
+                             && x.Identity.Service == _parameterId.ServiceId
                              && x.Identity.Identifier == _parameterId.ParameterId
                              && x.Identity.Mode.IsParameterType(_parameterId.ParameterType));
             return data.ErrorCode;
