@@ -480,9 +480,9 @@ namespace FapiAccessLayer.ProductFapiService
 			/// <param name="gainBandsAuxTcoil">Gain value received from HIT as an unsigned interger.  Convert to a fix&lt;8,1&gt;</param>
 			public virtual Communication_4_0 SetGainBandsAuxTcoil(IEnumerable<double> gainBandsAuxTcoil)
 			{
-				// Values are written as fix<8,0>, an 8-bit signed field with no fractional bits,
-				// which covers -128 to 127.
-				RequestBuilder.WriteVector(213, 9U, 8, FapiParameterType.ProductInput, new NumberParameter("fix<8,0>"), gainBandsAuxTcoil);
+				// Values are written as fix<8,1>, an 8-bit signed field with one fractional bit,
+				// which covers -64 to 63.5.
+				RequestBuilder.WriteVector(213, 9U, 8, FapiParameterType.ProductInput, new NumberParameter("fix<8,1>"), gainBandsAuxTcoil);
 				return this;
 			}
 
@@ -493,9 +493,9 @@ namespace FapiAccessLayer.ProductFapiService
 			/// <param name="gainBandsAuxTcoil">Gain value received from HIT as an unsigned interger.  Convert to a fix&lt;8,1&gt;</param>
 			public virtual Communication_4_0 SetGainBandsAuxTcoil(uint vectorID, double gainBandsAuxTcoil)
 			{
-				// Writes one of the 16 band gains, so vectorID must be 0 to 15. The same fix<8,0>
+				// Writes one of the 16 band gains, so vectorID must be 0 to 15. The same fix<8,1>
 				// format as the whole-vector setter is used so that both paths encode identically.
-				RequestBuilder.WriteVectorElement(213, 9U, 8, vectorID, 16U, FapiParameterType.ProductInput, new NumberParameter("fix<8,0>"), gainBandsAuxTcoil);
+				RequestBuilder.WriteVectorElement(213, 9U, 8, vectorID, 16U, FapiParameterType.ProductInput, new NumberParameter("fix<8,1>"), gainBandsAuxTcoil);
 				return this;
 			}
 
