@@ -3,10 +3,10 @@ namespace FapiAccessLayer
     public sealed class TrueFalseLowercaseStep : BoolStep
     {
         /// <summary>
-        /// The names are capitalised just like TrueFalseStep; the types differ only in identity.
+        /// The names are lowercase, unlike the capitalised names of TrueFalseStep.
         /// </summary>
-        public static readonly TrueFalseLowercaseStep False = new TrueFalseLowercaseStep(0, "False");
-        public static readonly TrueFalseLowercaseStep True = new TrueFalseLowercaseStep(1, "True");
+        public static readonly TrueFalseLowercaseStep False = new TrueFalseLowercaseStep(0, "false");
+        public static readonly TrueFalseLowercaseStep True = new TrueFalseLowercaseStep(1, "true");
 
         private TrueFalseLowercaseStep(int id, string name) : base(id, name)
         {
