@@ -42,7 +42,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// All steps.
         /// </summary>
-        public static Steps<EnabledDisabledLowercaseStep> Steps { get; } = new Steps<EnabledDisabledLowercaseStep>(Disabled, Enabled);
+        public static Steps<EnabledDisabledLowercaseStep> Steps { get; } = new Steps<EnabledDisabledLowercaseStep>(null, Disabled, Enabled);
 
         /// <summary>
         /// Performs an explicit conversion from <see cref="System.Int32"/> to <see cref="FapiAccessLayer.EnabledDisabledLowercaseStep"/>.
@@ -126,7 +126,7 @@ namespace FapiAccessLayer
         /// <summary>
         /// All steps.
         /// </summary>
-        public static Steps<EnabledDisabledStep> Steps { get; } = new Steps<EnabledDisabledStep>(Disabled, Enabled);
+        public static Steps<EnabledDisabledStep> Steps { get; } = new Steps<EnabledDisabledStep>(null, Disabled, Enabled);
 
         /// <summary>
         /// Performs an explicit conversion from <see cref="System.Int32"/> to <see cref="FapiAccessLayer.EnabledDisabledStep"/>.

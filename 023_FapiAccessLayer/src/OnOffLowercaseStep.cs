@@ -26,7 +26,7 @@ namespace FapiAccessLayer
             Off = new OnOffLowercaseStep(0, "off");
             On = new OnOffLowercaseStep(1, "on");
 
-            Steps = new Steps<OnOffLowercaseStep>(Off, On);
+            Steps = new Steps<OnOffLowercaseStep>(null, Off, On);
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace FapiAccessLayer
             Off = new OnOffStep(0, "Off");
             On = new OnOffStep(1, "On");
 
-            Steps = new Steps<OnOffStep>(Off, On);
+            Steps = new Steps<OnOffStep>(null, Off, On);
         }
 
         public static explicit operator OnOffStep(int id)

@@ -22,7 +22,7 @@ namespace FapiAccessLayer
         /// There is no unknown step, so an ID other than 0 or 1 yields null from the int cast.
         /// </summary>
         public static Steps<TrueFalseLowercaseStep> Steps { get; } =
-            new Steps<TrueFalseLowercaseStep>(False, True);
+            new Steps<TrueFalseLowercaseStep>(null, False, True);
 
         public static explicit operator TrueFalseLowercaseStep (int id) => Steps.GetStepByID(id);
 

@@ -18,7 +18,7 @@ namespace FapiAccessLayer
         /// unknownStep is null here, so the int cast returns null for IDs other than 0 and 1.
         /// </summary>
         public static Steps<TrueFalseStep> Steps { get; } =
-            new Steps<TrueFalseStep>(False, True);
+            new Steps<TrueFalseStep>(null, False, True);
 
         public static explicit operator TrueFalseStep (int id) => Steps.GetStepByID(id);
 

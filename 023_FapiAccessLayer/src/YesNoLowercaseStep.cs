@@ -28,7 +28,7 @@ namespace FapiAccessLayer
             Yes = new YesNoLowercaseStep(1, "yes");
             // Steps is built after No and Yes are assigned; creating it earlier would register
             // null entries.
-            Steps = new Steps<YesNoLowercaseStep>(No, Yes);
+            Steps = new Steps<YesNoLowercaseStep>(null, No, Yes);
         }
 
         /// <summary>

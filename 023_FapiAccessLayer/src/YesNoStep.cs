@@ -26,7 +26,7 @@ namespace FapiAccessLayer
             No = new YesNoStep(0, "No");
             Yes = new YesNoStep(1, "Yes");
             // Must follow the assignments above, otherwise Steps would hold null entries.
-            Steps = new Steps<YesNoStep>(No, Yes);
+            Steps = new Steps<YesNoStep>(null, No, Yes);
         }
 
         /// <summary>
