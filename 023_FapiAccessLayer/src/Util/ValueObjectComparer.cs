@@ -83,7 +83,14 @@ namespace FapiAccessLayer.Util
             // Equals is order-sensitive.
             foreach (object val in obj.ToList())
             {
-                hash ^= val.GetHashCode();
+                if (val is IEnumerable)
+                {
+                    hash ^= this.GetHashCode(GetObjectsFromEnumerable((IEnumerable)val));
+                }
+                else if (val != null)
+                {
+                    hash ^= val.GetHashCode();
+                }
             }
 
             // Return.
