@@ -432,7 +432,16 @@ namespace FapiProtocol.Core.Internals
                 return true;
             }
             _sessionStartTcs = new TaskCompletionSource<bool>(cancellationToken);
-            var result = await SendFapiRequestAsync(GetInitializeSessionRequest(), cancellationToken) != null;
+            bool result;
+            await WaitFapiSemaphore(cancellationToken);
+            try
+            {
+                result = await SendFapiRequestAsync(GetInitializeSessionRequest(), cancellationToken) != null;
+            }
+            finally
+            {
+                ReleaseFapiSemaphore();
+            }
             var resultMessage = result ? "Session Open request was successful." : "Session Open request failed.";
             Log.Message(resultMessage ?? "", _fapiMessenger.ToString());
             return result && await _sessionStartTcs.Task;
@@ -594,7 +603,16 @@ namespace FapiProtocol.Core.Internals
                 Log.Message("Do not have to close session as it is not initiated.", _fapiMessenger.ToString());
                 return true;
             }
-            var result = await SendFapiRequestAsync(GetCloseSessionRequest(_sessionToken), cancellationToken) != null;
+            bool result;
+            await WaitFapiSemaphore(cancellationToken);
+            try
+            {
+                result = await SendFapiRequestAsync(GetCloseSessionRequest(_sessionToken), cancellationToken) != null;
+            }
+            finally
+            {
+                ReleaseFapiSemaphore();
+            }
             var resultMessage = result ? "Session Close request was successful." : "Session Close request failed.";
             Log.Message(resultMessage ?? "", _fapiMessenger.ToString());
             return result;
@@ -701,16 +719,17 @@ namespace FapiProtocol.Core.Internals
         private async Task<byte[]> SendFapiRequestAsync(byte[] data, CancellationToken cancellationToken)
         {
             cancellationToken.ThrowIfCancellationRequested();
+            var responseTcs = new TaskCompletionSource<byte[]>();
             using (CancellationTokenSource cancelToken = new CancellationTokenSource(SendTimeoutInMs))
             {
                 var registration = cancelToken.Token.Register(() =>
                 {
                     Log.Error("Didn't receive FAPI response in time.", _fapiMessenger.ToString());
                     _fapiProtocolTrackHelper.TrackFapiError(_fapiMessenger, "Request timeout");
-                    _responseTcs.TrySetResult(null);
+                    responseTcs.TrySetResult(null);
                 });
 
-                _responseTcs = new TaskCompletionSource<byte[]>();
+                _responseTcs = responseTcs;
                 if (!await _fapiMessenger.SendRequestAsync(data, cancelToken.Token))
                 {
                     Log.Message("Sending FAPI request failed.", _fapiMessenger.ToString());
@@ -720,11 +739,11 @@ namespace FapiProtocol.Core.Internals
 
                 // We have to check if the task is maybe already completed.
                 // Then we wouldn't need to wait at all, because might have been run by timeout already.
-                await _responseTcs.Task;
+                await responseTcs.Task;
                 registration.Dispose();
             }
 
-            return _responseTcs.Task.Result;
+            return responseTcs.Task.Result;
         }
 
         /// <summary>
