@@ -21,11 +21,11 @@ namespace BleWrapper.Ui
 
 		private void FindHearingAids()
 		{
-			// Runs the scan off the calling thread so the command returns at once; the awaited
+			// Queues the scan on the main thread so the command returns at once; the returned
 			// task is not observed, so errors inside it stay in that task.
-			Task.Run(async () =>
+			Device.BeginInvokeOnMainThread(() =>
 			{
-				await ViewModel.FindHearingSystems();
+				Task scan = ViewModel.FindHearingSystems();
 			});			
 		}
 

@@ -111,6 +111,12 @@ namespace BleWrapper.Ui
         /// </summary>
         private void OnDiscoveryResultChanged(IDiscoveryResult discoveryResult)
         {
+            // Discovery reports on its own threads; the bound list is changed on the main thread.
+            Device.BeginInvokeOnMainThread(() => ApplyDiscoveryResult(discoveryResult));
+        }
+
+        private void ApplyDiscoveryResult(IDiscoveryResult discoveryResult)
+        {
             Log.Message($"Discovery Result changed: {discoveryResult}");
             var itemInList = IsHearingSystemAlreadyInList(discoveryResult);
             if (itemInList)
