@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
 using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals.Contracts;
@@ -37,6 +38,7 @@ namespace BleWrapper.Ui
         private bool _stressTestOngoing;
         private bool _continueStressTestOnFailure;
         private bool _eventsInitialized;
+        private readonly List<Action> _stressTestHandlerDetachers = new List<Action>();
         private IBleDiscovery _bleDiscovery;
         private HearingAidDetailsViewModel ViewModel => BindingContext as HearingAidDetailsViewModel;
 
@@ -364,11 +366,9 @@ namespace BleWrapper.Ui
 
                 await Task.WhenAll(tasks);
 
-                // When a side is missing, taskLeft?.Result.Data is null and BitConverter.ToString
-                // throws ArgumentNullException. That exception lands in the catch and replaces the
-                // output with its message.
-                ViewModel.TextField = "Left: " + BitConverter.ToString(taskLeft?.Result.Data)
-                                      + "; Right: " + BitConverter.ToString(taskRight?.Result.Data);
+                // When a side is missing, its data is shown as empty.
+                ViewModel.TextField = "Left: " + BitConverter.ToString(taskLeft?.Result.Data ?? new byte[0])
+                                      + "; Right: " + BitConverter.ToString(taskRight?.Result.Data ?? new byte[0]);
             }
             catch (Exception exception)
             {
@@ -572,40 +572,47 @@ namespace BleWrapper.Ui
         }
 
         /// <summary>
-        /// Unlike the other handlers this one has no try/catch, so an exception escapes the async
-        /// void method.
+        /// Starts the FAPI service on each present side and shows the result per side.
         /// </summary>
         public async void Handle_StartFapi(object sender, EventArgs eventArgs)
         {
-            ViewModel.TextField = string.Empty;
-
-            var tasks = new List<Task<bool>>();
-
-            Task<bool> taskLeft = null;
-            if (this.ViewModel.Hs.HasLeft())
+            try
             {
-                var hearingSystemInternal = this.ViewModel.Hs as IBleHearingSystemInternal;
-                if (hearingSystemInternal != null)
-                {
-                    taskLeft = hearingSystemInternal.FapiServiceManager.StartFapiServiceAsync(Side.Left);
-                    tasks.Add(taskLeft);
-                }
-            }
+                ViewModel.TextField = string.Empty;
 
-            Task<bool> taskRight = null;
-            if (this.ViewModel.Hs.HasRight())
+                var tasks = new List<Task<bool>>();
+
+                Task<bool> taskLeft = null;
+                if (this.ViewModel.Hs.HasLeft())
+                {
+                    var hearingSystemInternal = this.ViewModel.Hs as IBleHearingSystemInternal;
+                    if (hearingSystemInternal != null)
+                    {
+                        taskLeft = hearingSystemInternal.FapiServiceManager.StartFapiServiceAsync(Side.Left);
+                        tasks.Add(taskLeft);
+                    }
+                }
+
+                Task<bool> taskRight = null;
+                if (this.ViewModel.Hs.HasRight())
+                {
+                    var hearingSystemInternal = this.ViewModel.Hs as IBleHearingSystemInternal;
+                    if (hearingSystemInternal != null)
+                    {
+                        taskRight = hearingSystemInternal.FapiServiceManager.StartFapiServiceAsync(Side.Right);
+                        tasks.Add(taskRight);
+                    }
+                }
+
+                await Task.WhenAll(tasks);
+
+                ViewModel.TextField = $"Left: {taskLeft?.Result}; Right: {taskRight?.Result}";
+            }
+            catch (Exception exception)
             {
-                var hearingSystemInternal = this.ViewModel.Hs as IBleHearingSystemInternal;
-                if (hearingSystemInternal != null)
-                {
-                    taskRight = hearingSystemInternal.FapiServiceManager.StartFapiServiceAsync(Side.Right);
-                    tasks.Add(taskRight);
-                }
+                ViewModel.TextField = exception.Message;
+                Log.Message(exception.Message + "; " + exception.StackTrace);
             }
-
-            await Task.WhenAll(tasks);
-
-            ViewModel.TextField = $"Left: {taskLeft?.Result}; Right: {taskRight?.Result}";
         }
 
         public async void Handle_StopFapi(object sender, EventArgs eventArgs)
@@ -828,12 +835,14 @@ namespace BleWrapper.Ui
 
         /// <summary>
         /// Runs a disconnect/reconnect loop per hearing aid. Each aid gets its own handler, which
-        /// is detached only when a state change arrives after the test stops. A reconnect is
+        /// is detached when a state change arrives after the test stops, or when the next test
+        /// starts. A reconnect is
         /// expected to follow every disconnect, so the loop is driven entirely by
         /// ConnectionStateChanged events.
         /// </summary>
         private async void Handle_Stress_Test_Start(object btn, EventArgs e)
         {
+            DetachStressTestHandlers();
             _stressTestOngoing = true;
             ViewModel.TextField = "Start Connection Stress Test!";
 
@@ -856,7 +865,7 @@ namespace BleWrapper.Ui
                 onConnectionStateChanged = (sender, state) =>
                 {
                     // Stopping only takes effect on the next state change. An aid that raises no
-                    // more events keeps its handler attached.
+                    // more events keeps its handler attached until the next test starts.
                     if (!_stressTestOngoing)
                     {
                         hearingAid.ConnectionStateChanged -= onConnectionStateChanged;
@@ -871,7 +880,7 @@ namespace BleWrapper.Ui
                     // previous state is deliberately not updated on this path.
                     if (previousConnectionState == ConnectionState.Disconnecting && state == ConnectionState.Connected)
                     {
-                        Log.Error($"!!!===  FAILURE;  Success: {successCounter} Error: {++errorCounter} ===!!!", hearingAid.ToString());
+                        Log.Error($"!!!===  FAILURE;  Success: {successCounter} Error: {Interlocked.Increment(ref errorCounter)} ===!!!", hearingAid.ToString());
 
                         ViewModel.TextField = $"Done! Success: {successCounter} Error: {errorCounter}";
                         _stressTestOngoing = _continueStressTestOnFailure;
@@ -881,56 +890,75 @@ namespace BleWrapper.Ui
                     previousConnectionState = state;
 
                     // Once the aid is BondedAndReady, the write/read check and the next disconnect
-                    // run on a thread-pool task. That task touches the counters and
-                    // ViewModel.TextField off the UI thread.
+                    // run on a thread-pool task. That task updates the shared counters atomically
+                    // and posts ViewModel.TextField changes to the UI thread.
                     if (state == ConnectionState.BondedAndReady)
                     {
-                        Log.Warning($"!!!=== SUCCESS;  Success: {++successCounter} Error: {errorCounter} ===!!!", hearingAid.ToString());
+                        Log.Warning($"!!!=== SUCCESS;  Success: {Interlocked.Increment(ref successCounter)} Error: {errorCounter} ===!!!", hearingAid.ToString());
                         Task.Run(async () =>
                         {
-                            var hearingAidInternal = (IBleHearingAidInternal)hearingAid;
-
-                            // Waits one second after BondedAndReady before touching the
-                            // characteristic.
-                            await Task.Delay(1000);
-
-                            // Each round writes the current success count, so consecutive rounds
-                            // write different values. For example, after the third success it
-                            // writes 4 bytes, 03-00-00-00 on a little-endian device, and a stale
-                            // read shows up as a mismatch.
-                            var valueToSetAndCheck = BitConverter.GetBytes(successCounter);
-
-                            await hearingAidInternal.WriteAsync(AppData.Characteristic, valueToSetAndCheck);
-
-                            var eventArgs = await hearingAidInternal.ReadAsync(AppData.Characteristic);
-
-                            // A read-back that differs from the written value counts as an error
-                            // and ends this aid's loop. No disconnect is issued, so no further
-                            // state change restarts it.
-                            if (!eventArgs.Data.SequenceEqual(valueToSetAndCheck))
+                            try
                             {
-                                errorCounter++;
-                                Log.Error($"!!!===  READ/WRITE FAILED; Expected: {BitConverter.ToString(valueToSetAndCheck)} but was: {BitConverter.ToString(eventArgs.Data)}  ===!!!", hearingAid.ToString());
+                                var hearingAidInternal = (IBleHearingAidInternal)hearingAid;
+
+                                // Waits one second after BondedAndReady before touching the
+                                // characteristic.
+                                await Task.Delay(1000);
+
+                                // Each round writes the current success count, so consecutive rounds
+                                // write different values. For example, after the third success it
+                                // writes 4 bytes, 03-00-00-00 on a little-endian device, and a stale
+                                // read shows up as a mismatch.
+                                var valueToSetAndCheck = BitConverter.GetBytes(successCounter);
+
+                                await hearingAidInternal.WriteAsync(AppData.Characteristic, valueToSetAndCheck);
+
+                                var eventArgs = await hearingAidInternal.ReadAsync(AppData.Characteristic);
+
+                                // A read-back that differs from the written value counts as an error
+                                // and ends this aid's loop. No disconnect is issued, so no further
+                                // state change restarts it.
+                                if (!eventArgs.Data.SequenceEqual(valueToSetAndCheck))
+                                {
+                                    var errors = Interlocked.Increment(ref errorCounter);
+                                    Log.Error($"!!!===  READ/WRITE FAILED; Expected: {BitConverter.ToString(valueToSetAndCheck)} but was: {BitConverter.ToString(eventArgs.Data)}  ===!!!", hearingAid.ToString());
+                                    _stressTestOngoing = _continueStressTestOnFailure;
+
+                                    Device.BeginInvokeOnMainThread(() => ViewModel.TextField = $"Done! Success: {successCounter} Error: {errors}");
+                                    return;
+                                }
+
+                                // This disconnect triggers the next round through the state handler.
+                                var closeResult = await bleDevice.DisconnectAsync();
+                                Log.Message($"CloseConnectionAsync: {closeResult}", hearingAid.ToString());
+                            }
+                            catch (Exception exception)
+                            {
+                                var errors = Interlocked.Increment(ref errorCounter);
+                                Log.Exception(exception);
                                 _stressTestOngoing = _continueStressTestOnFailure;
 
-                                ViewModel.TextField = $"Done! Success: {successCounter} Error: {errorCounter}";
-                                return;
+                                Device.BeginInvokeOnMainThread(() => ViewModel.TextField = $"Done! Success: {successCounter} Error: {errors} ({exception.Message})");
                             }
-
-                            // This disconnect triggers the next round through the state handler.
-                            var closeResult = await bleDevice.DisconnectAsync();
-                            Log.Message($"CloseConnectionAsync: {closeResult}", hearingAid.ToString());
                         });
                     }
                     // The failure count is shown only when continue-on-failure is on.
                     ViewModel.TextField = $"Successful attempts: {successCounter}" + (_continueStressTestOnFailure ? $" Failed attempts: {errorCounter}" : "");
                 };
                 hearingAid.ConnectionStateChanged += onConnectionStateChanged;
+                _stressTestHandlerDetachers.Add(() => hearingAid.ConnectionStateChanged -= onConnectionStateChanged);
 
                 // The first disconnect starts the loop for this aid. The handler is attached
                 // before it so the resulting state changes are not missed.
                 await bleDevice.DisconnectAsync();
             }
+        }
+
+        private void DetachStressTestHandlers()
+        {
+            foreach (var detach in _stressTestHandlerDetachers)
+                detach();
+            _stressTestHandlerDetachers.Clear();
         }
 
         private void Handle_Stress_Test_Stop(object sender, EventArgs e)
