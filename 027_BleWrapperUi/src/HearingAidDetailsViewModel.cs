@@ -113,7 +113,14 @@ namespace BleWrapper.Ui
             // while selection is still pending.
             Hs = hs;
             // The token cancels after 30000 ms, so selection waits at most 30 seconds.
-            await discovery.SelectAsync(Hs, new CancellationTokenSource(30000).Token);
+            try
+            {
+                await discovery.SelectAsync(Hs, new CancellationTokenSource(30000).Token);
+            }
+            catch (System.Exception)
+            {
+                // Selection did not complete; the details already shown stay on screen.
+            }
         }
 
         public void NavigateFrom(BaseNavigationArgs arg)
