@@ -51,9 +51,9 @@ namespace Component.ADB2CAuthorization
                 var httpClient = CreateHttpClient(accessToken);
                 var httpContent = new StringContent(pairingId);
                 httpContent.Headers.ContentType = new MediaTypeHeaderValue(@"application/Json");
-                // The response status is not checked here, so an error status from the server does
-                // not throw.
-                await httpClient.PostAsync(Constants.PairingIdUrl, httpContent);
+                // An error status from the server throws, so the failure reaches the caller.
+                var response = await httpClient.PostAsync(Constants.PairingIdUrl, httpContent);
+                response.EnsureSuccessStatusCode();
 
                 _logger.LogInformation("Pairing Id " + pairingId + " is set in the web");
             }
