@@ -100,12 +100,9 @@ namespace VALMEBEX.IceLink.Opus
 				// 0.55 gives (int)5.5 = 5, so reading Quality back returns 0.5.
 				double passValue = value < 0 ? 0 : value > 1 ? 1 : value;
 				config.Complexity = (int)(passValue * 10);
-				// The copy from CodecConfig is committed only through SetCodecConfig. Before the
-				// encoder exists, a change made here is dropped.
-				if (_Encoder != null)
-				{
-					SetCodecConfig(config);
-				}
+				// The copy from CodecConfig is committed only through SetCodecConfig, which also
+				// stores it before the encoder exists.
+				SetCodecConfig(config);
 			}
 		}
 
@@ -154,7 +151,10 @@ namespace VALMEBEX.IceLink.Opus
 				// This only records the value. The native encoder picks it up on the next Encode
 				// through MaxOutputBitrate.
 				_UserSetBitrate = value;
-				_EncoderBitrate = _UserSetBitrate;
+				if (_Encoder == null)
+				{
+					_EncoderBitrate = _UserSetBitrate;
+				}
 			}
 		}
 
@@ -178,11 +178,8 @@ namespace VALMEBEX.IceLink.Opus
 			{
 				var config = CodecConfig;
 				config.PacketLossPercent = value;
-				// Like Quality, the change is kept only if the native encoder already exists.
-				if (_Encoder != null)
-				{
-					SetCodecConfig(config);
-				}
+				// Like Quality, the change is committed through SetCodecConfig.
+				SetCodecConfig(config);
 			}
 		}
 
@@ -344,9 +341,10 @@ namespace VALMEBEX.IceLink.Opus
 
 				// configure
 				EncoderConfig config = CodecConfig;
-				config.ForwardErrorCorrection = enableFec;
+				config.ForwardErrorCorrection = enableFec && !DisableFec && (_SmoothedFractionLoss * 100) >= PercentLossToTriggerFEC;
 				// The config is reapplied on every rebuild, so FEC may be reset to what the remote
-				// supports, even if it was switched on earlier.
+				// supports, the local flag and the loss threshold allow, even if it was switched on
+				// earlier.
 				SetCodecConfig(config);
 				_Encoder.Bitrate = _EncoderBitrate;
 			}

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using VALMEBEX.IceLink;
 using Xunit;
 
@@ -74,6 +75,27 @@ namespace VideoCall.Tests
             Assert.InRange(crossings, 16, 19);
             encoder.Destroy();
             decoder.Destroy();
+        }
+
+        [Fact]
+        public void BitrateSetDuringACallReachesTheRunningEncoder()
+        {
+            var encoder = new VALMEBEX.IceLink.Opus.Encoder(new AudioConfig(ClockRate, Channels));
+            var packetSizes = new List<int>();
+            encoder.OnRaiseFrame += frame => packetSizes.Add(frame.GetBuffer(encoder.OutputFormat).DataBuffer.Length);
+
+            for (int i = 0; i < 20; i++)
+            {
+                if (i == 10)
+                {
+                    encoder.Bitrate = 8;
+                }
+                encoder.ProcessFrame(SineFrame(i, encoder.InputFormat));
+            }
+
+            // 8 kbit/s over 20 ms is 20 bytes a packet; the default 32 kbit/s gives about 80.
+            Assert.InRange(packetSizes.GetRange(15, 5).Average(), 1, 50);
+            encoder.Destroy();
         }
     }
 }
