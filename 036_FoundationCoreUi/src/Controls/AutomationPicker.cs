@@ -8,11 +8,12 @@ namespace Foundation.Core.Ui.Controls
             BindableProperty.Create<AutomationPicker, string>(s => s.AutomationId, default(string), BindingMode.OneWay, null, OnAutomationIdChanged);
 
         /// <summary>
-        /// Copies the bindable id onto the base picker's AutomationId on every change.
+        /// Copies the bindable id onto the base picker's AutomationId the first time, as the base id may only be set once.
         /// </summary>
         private static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as Picker).AutomationId = newValue as string;
+            if ((bindable as Picker).AutomationId == null)
+                (bindable as Picker).AutomationId = newValue as string;
         }
 
         public string AutomationId

@@ -8,11 +8,13 @@ namespace Foundation.Core.Ui.Controls
             BindableProperty.Create<AutomationSlider, string>(s => s.AutomationId, default(string), BindingMode.OneWay, null, OnAutomationIdChanged);
 
         /// <summary>
-        /// Copies the bindable id onto the base slider's AutomationId on every change.
+        /// Copies the bindable id onto the base slider's AutomationId while it is unset, as the base id may only be set once.
         /// </summary>
         private static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as Element).AutomationId = newValue as string;
+            var element = bindable as Element;
+            if (element.AutomationId == null)
+                element.AutomationId = newValue as string;
         }
 
         public string AutomationId

@@ -14,7 +14,8 @@ namespace Foundation.Core.Ui.Controls
         /// </summary>
         private static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as TextCell).AutomationId = newValue as string;
+            if ((bindable as TextCell).AutomationId == null)
+                (bindable as TextCell).AutomationId = newValue as string;
         }
 
         public string AutomationId

@@ -16,7 +16,8 @@ namespace Foundation.Core.Ui.Controls
 
         private static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as Switch).AutomationId = newValue as string;
+            if ((bindable as Switch).AutomationId == null)
+                (bindable as Switch).AutomationId = newValue as string;
         }
 
         public string AutomationId
