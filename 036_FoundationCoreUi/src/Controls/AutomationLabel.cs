@@ -8,11 +8,12 @@ namespace Foundation.Core.Ui.Controls
             BindableProperty.Create<AutomationLabel, string>(s => s.AutomationId, default(string), BindingMode.OneWay, null, OnAutomationIdChanged);
 
         /// <summary>
-        /// Copies the bindable id onto the base label's AutomationId on every change.
+        /// Copies the bindable id onto the base label's AutomationId the first time, as the base id may only be set once.
         /// </summary>
         private static void OnAutomationIdChanged(BindableObject bindable, object oldValue, object newValue)
         {
-            (bindable as Label).AutomationId = newValue as string;
+            if ((bindable as Label).AutomationId == null)
+                (bindable as Label).AutomationId = newValue as string;
         }
 
         public string AutomationId
