@@ -59,9 +59,8 @@ namespace Foundation.Core.Ui.Controls
 
         public CommandableEntry()
         {
-            // Fires on every property change, not only Text, so the command can run many times per
-            // keystroke or layout change.
-            PropertyChanged += TriggerTextChangedCommand;
+            // Fires only when the Text changes.
+            TextChanged += TriggerTextChangedCommand;
             Completed += TriggerCompletedCommand;
             // Losing focus also counts as completion, so the command can run twice when Completed
             // is followed by unfocus.
