@@ -150,8 +150,8 @@ namespace Foundation.Core.Ui.Navigation
         #region Implementation of IPlatformNavigationProvider
 
         /// <summary>
-        /// Returns the first page in NavigationStack, which is the root, not the newest pushed
-        /// page.
+        /// Returns the last page in NavigationStack, which is the newest pushed page, not the
+        /// root.
         /// </summary>
         public Maybe<Page> CurrentPageOnNavigationStack()
         {
@@ -160,7 +160,7 @@ namespace Foundation.Core.Ui.Navigation
             {
                 return Maybe<Page>.CreateNonValid();
             }
-            var maybeNavigationPage = new MaybeBuilder<Page>().WithWrappedObject(navigationStack.First()).WithIsValid(true).Build();
+            var maybeNavigationPage = new MaybeBuilder<Page>().WithWrappedObject(navigationStack.Last()).WithIsValid(true).Build();
             return maybeNavigationPage;
         }
 
