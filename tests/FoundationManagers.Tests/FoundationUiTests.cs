@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using DryIoc;
 using Foundation.Core;
 using Foundation.Core.BusinessLayer.Locator;
@@ -27,6 +28,17 @@ namespace FoundationManagers.Tests
         public class ScreenViewModel : PropertyChangedHandlerBase, INotificationSupport
         {
             public NotificationViewModel NotificationViewModel { get; set; }
+        }
+
+        public class LeavableScreenViewModel : ScreenViewModel, INavigateable
+        {
+            public bool WasLeft { get; private set; }
+
+            public void NavigatedTo(BaseNavigationArgs arg)
+            {
+            }
+
+            public void NavigateFrom(BaseNavigationArgs arg) => WasLeft = true;
         }
 
         private static (ILocator locator, FormsNavigationWrapper platformNavigation) StartUi()
@@ -59,6 +71,39 @@ namespace FoundationManagers.Tests
             var shown = platformNavigation.GetCurrentNavigationPage().CurrentPage;
             Assert.IsType<MetaInformationPage>(shown);
             Assert.IsType<MetaInformationViewModel>(shown.BindingContext);
+        }
+
+        [Fact]
+        public async Task BackFromAScreenThatReplacedTheFirst_ReturnsToTheFirst()
+        {
+            var (locator, platformNavigation) = StartUi();
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(ScreenViewModel), typeof(ContentPage)));
+            var navigationService = locator.Resolve<INavigationService<PropertyChangedHandlerBase>>();
+            var first = new ScreenViewModel();
+            navigationService.SetInitialViewModel(first);
+
+            navigationService.Navigate(new ScreenViewModel(), new BaseNavigationArgs { RemovePreviousPageFromNavigationStack = true });
+            await navigationService.BackAsync();
+
+            Assert.Single(platformNavigation.GetCurrentNavigationPage().Navigation.NavigationStack);
+            Assert.Same(first, navigationService.GetCurrentViewModelMaybe().Object);
+        }
+
+        [Fact]
+        public async Task Back_TellsTheScreenLeft()
+        {
+            var (locator, _) = StartUi();
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(LeavableScreenViewModel), typeof(ContentPage)));
+            var navigationService = locator.Resolve<INavigationService<PropertyChangedHandlerBase>>();
+            var first = new LeavableScreenViewModel();
+            var second = new LeavableScreenViewModel();
+            navigationService.Navigate(first);
+            navigationService.Navigate(second);
+
+            await navigationService.BackAsync();
+
+            Assert.True(second.WasLeft);
+            Assert.False(first.WasLeft);
         }
 
         [Fact]

@@ -308,7 +308,8 @@ namespace Foundation.Core.Ui.Navigation
 
         /// <summary>
         /// Removes the second-newest entry from the history and the page just below the top on the
-        /// platform. The platform side needs more than 2 pages, so the root page is never removed.
+        /// platform. The platform side needs more than 2 pages, so the root page is never removed,
+        /// and the history entry goes only together with that page.
         /// </summary>
         public virtual void HandleRemovePreviousPageFromNavigationStackIfNecessary(BaseNavigationArgs navigateArg)
         {
@@ -316,14 +317,14 @@ namespace Foundation.Core.Ui.Navigation
             {
                 return;
             }
-            // Remove previous itemNavigatedTo
-            NavigationStack.Remove(this.NavigationStack.ElementAt(NavigationStack.Count - 2));
             
             // handle removal on page level
             var platformNavigationProvider = Foundation.Core.BusinessLayer.ServiceLocator.Locator.Current.Resolve<IPlatformNavigationProvider>();
             INavigation pageNavigation = platformNavigationProvider.GetCurrentNavigationPage().Navigation;
             if (pageNavigation.NavigationStack.Count > 2)
             {
+                // Remove previous itemNavigatedTo
+                NavigationStack.Remove(this.NavigationStack.ElementAt(NavigationStack.Count - 2));
                 var pageToDestroy = pageNavigation.NavigationStack[pageNavigation.NavigationStack.Count - 2];
                 pageNavigation.RemovePage(pageToDestroy);
             }
@@ -439,8 +440,8 @@ namespace Foundation.Core.Ui.Navigation
             {
                 return;
             }
-            // First() is the oldest history item, not the one being left.
-            var itemNavigatedFrom = NavigationStack.First().ViewModel as INavigateable;
+            // Last() is the newest history item, the one being left.
+            var itemNavigatedFrom = NavigationStack.Last().ViewModel as INavigateable;
             if (itemNavigatedFrom == null)
             {
                 return;
