@@ -38,6 +38,11 @@ namespace Foundation.Droid.ApplicationLayer.Manager
         /// </summary>
         private global::Android.Net.ConnectivityManager.NetworkCallback _networkCallBack;
 
+        /// <summary>
+        /// Field recording whether the shared callback is currently registered with the system.
+        /// </summary>
+        private bool _isCallbackRegistered;
+
         #endregion
 
         #region Public Types
@@ -139,9 +144,12 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             // A default request matches any network the system reports.
             var enquirer = new NetworkRequest.Builder();
             var request = enquirer.Build();
-            // Every subscriber registers the same callback again, so several subscribers mean
-            // repeated system registrations.
-            _connectivityManager?.RegisterNetworkCallback(request, _networkCallBack);
+            // The shared callback is registered with the system only once while it stays registered.
+            if (!_isCallbackRegistered && _connectivityManager != null)
+            {
+                _connectivityManager.RegisterNetworkCallback(request, _networkCallBack);
+                _isCallbackRegistered = true;
+            }
             if (callback != null)
             {
                 _callBackList.Add(callback);
@@ -160,6 +168,7 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             // Unregisters the shared callback for all subscribers, not only this one, and throws
             // if the system service was null.
             _connectivityManager.UnregisterNetworkCallback(_networkCallBack);
+            _isCallbackRegistered = false;
             if (callback != null)
             {
                 _callBackList.Remove(callback);
