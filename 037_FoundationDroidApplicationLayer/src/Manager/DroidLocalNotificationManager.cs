@@ -72,7 +72,11 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             try
             {
                 // _notificationManager is only set when a notification is created; before that
-                // this throws, and the error comes back as the message.
+                // it is fetched from the application context here.
+                if (_notificationManager == null)
+                {
+                    _notificationManager = (NotificationManager)AppData.ApplicationContext.GetSystemService(Context.NotificationService);
+                }
                 _notificationManager.CancelAll();
                 responseMessage = "Notification cleared!";
             }
