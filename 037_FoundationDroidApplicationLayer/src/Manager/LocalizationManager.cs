@@ -49,7 +49,8 @@ namespace Foundation.Droid.ApplicationLayer.Manager
                 // If the language is not in this variant's table, the key is null, and building
                 // the locale throws into the catch below.
                 var locale = _supportedLanguages.FirstOrDefault(x => x.Value.Equals(language)).Key;
-                ((Context)AppData.ApplicationContext).Resources.Configuration.Locale = new Java.Util.Locale(locale);
+                ((Context)AppData.ApplicationContext).Resources.Configuration.Locale =
+                    locale == "zh_tw" || locale == "zh_TW" ? Java.Util.Locale.Taiwan : new Java.Util.Locale(locale);
                 _configurationManager.Language = language;
                 // The flag is set only on success, so after a failure the language is set but
                 // IsLanguageInitialized stays as it was.
