@@ -181,7 +181,7 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             {
                 if (!dir.Exists())
                 {
-                    dir.Mkdirs();
+                    retVal = dir.Mkdirs();
                 }
 
                 var file = new Java.IO.File(dir, SharedFileName);
