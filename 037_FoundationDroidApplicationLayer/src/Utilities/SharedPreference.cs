@@ -196,17 +196,16 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
 
             Log.Message("Shared Preferences Checking if preference contains key.", LogChannels.PlatformSpecific);
 
-            // A missing key is left absent; otherwise the value becomes an empty string, not a
-            // removed entry.
+            // A missing key is left absent; otherwise the entry is removed, so every getter
+            // returns its default.
             if (_preferences.Contains(key))
             {
                 Log.Message("Shared Preferences Preference contains key.", LogChannels.PlatformSpecific);
                 var editor = _preferences.Edit();
 
                 Log.Message("Shared Preferences Clearing key.", LogChannels.PlatformSpecific);
-                // The value is always overwritten with a string, so clearing a key that held an
-                // int or bool makes GetInteger or GetBoolean on it fail.
-                editor.PutString(key, string.Empty);
+                // Removing the entry keeps every typed getter safe, whatever type the key held.
+                editor.Remove(key);
 
                 Log.Message("Shared Preferences Saving Preference.", LogChannels.PlatformSpecific);
                 editor.Apply();
