@@ -26,8 +26,9 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
             // Interval is in milliseconds; System.Timers.Timer rejects zero or negative values.
             _timerInstance.Interval = interval;
             _timerInstance.Enabled = true;
-            // Calling StartTimer again replaces the stored delegate, and a previous one still
-            // attached stays subscribed, so both callbacks would fire.
+            // Calling StartTimer again replaces the stored delegate, so a previous one still
+            // attached is detached first and only the new callback fires.
+            _timerInstance.Elapsed -= EventHandler;
             EventHandler = (sender, e) => TimerElapsedMethod(sender, e, callback);
             _timerInstance.Elapsed += EventHandler;
             _timerInstance.Start();
