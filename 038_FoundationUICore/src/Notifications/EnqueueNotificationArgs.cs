@@ -53,7 +53,7 @@ namespace FoundationUI.Core.Notifications
             {
                 try
                 {
-                    currentNotificationShownHandler(callbackArgs);
+                    currentNotificationShownHandler?.Invoke(callbackArgs);
                     onNotificationShown(callbackArgs);
                 }
                 catch (Exception e)
