@@ -30,6 +30,10 @@ namespace FoundationManagers.Tests
             public NotificationViewModel NotificationViewModel { get; set; }
         }
 
+        public class PlainScreenViewModel : PropertyChangedHandlerBase
+        {
+        }
+
         public class LeavableScreenViewModel : ScreenViewModel, INavigateable
         {
             public bool WasLeft { get; private set; }
@@ -121,6 +125,29 @@ namespace FoundationManagers.Tests
             shown.PopupFooterViewModel.PopupFooterButtonViewModel1.Command.Execute(null);
             SpinWait.SpinUntil(() => screen.NotificationViewModel == null, TimeSpan.FromSeconds(5));
             Assert.Null(screen.NotificationViewModel);
+        }
+
+        [Fact]
+        public void NotificationQueuedOnAScreenWithoutNotifications_ShowsOnTheNextScreenAndIsDismissed()
+        {
+            var (locator, _) = StartUi();
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(PlainScreenViewModel), typeof(ContentPage)));
+            locator.Resolve<INavigationMappingsService>().RegisterMapping(NavigationMapping<Type, Type>.FromTypes(typeof(ScreenViewModel), typeof(ContentPage)));
+            var navigationService = locator.Resolve<INavigationService<PropertyChangedHandlerBase>>();
+            var notificationService = (XamarinNotificationService) locator.Resolve<INotificationService>();
+            navigationService.Navigate(new PlainScreenViewModel());
+            locator.CreateInstance<NotificationDebugViewViewModel>().TriggerTopNotificationCommand.Execute(null);
+            SpinWait.SpinUntil(() => notificationService.CountOfNotificationsToBeShown == 1, TimeSpan.FromSeconds(5));
+
+            var screen = new ScreenViewModel();
+            navigationService.Navigate(screen);
+            SpinWait.SpinUntil(() => screen.NotificationViewModel != null, TimeSpan.FromSeconds(5));
+            var shown = Assert.IsType<TopNotificationViewModel>(screen.NotificationViewModel);
+
+            shown.PopupFooterViewModel.PopupFooterButtonViewModel1.Command.Execute(null);
+            SpinWait.SpinUntil(() => screen.NotificationViewModel == null, TimeSpan.FromSeconds(5));
+            Assert.Null(screen.NotificationViewModel);
+            Assert.Equal(0, notificationService.CountOfNotificationsToBeShown);
         }
 
         [Fact]

@@ -83,6 +83,13 @@ namespace FoundationUI.Core.Notifications
                 return;
             }
 
+            // Nothing shown yet: the loop logic shows the head with its close callback.
+            if (!_notificationIsCurrentlyShown)
+            {
+                ProcessNotificationStack();
+                return;
+            }
+
             // Re-applies the queue head to the new screen. With an empty queue nothing is
             // assigned, because SetNotificationInViewModel returns early.
             var enqueuedArgs = GetCurrentNotificationArgs();
@@ -167,7 +174,7 @@ namespace FoundationUI.Core.Notifications
                 // CountOfNotificationsToBeShown does not count them.
                 if (notificationArgs.AppearanceMode.Equals(NotificationAppearanceMode.Immediately))
                 {
-                    notificationArgs.OnNotificationClosed(OnCurrentNotificationClosed);
+                    notificationArgs.OnNotificationClosed(OnImmediateNotificationClosed);
                     HandleNotificationHasToAppearImmediately(notificationArgs);
                     return;
                 }
@@ -292,6 +299,26 @@ namespace FoundationUI.Core.Notifications
         private void OnCurrentNotificationClosed(NotificationShownCallbackArgs callbackArgs)
         {
             DismissCurrentNotification();
+        }
+
+        private void OnImmediateNotificationClosed(NotificationShownCallbackArgs callbackArgs)
+        {
+            try
+            {
+                lock (_lockObject)
+                {
+                    INotificationSupport viewModel;
+                    if (TryGetCurrentViewModelWithNotificationSupport(out viewModel))
+                    {
+                        SetNotificationViewModel(viewModel, null);
+                    }
+                    _notificationIsCurrentlyShown = false;
+                }
+            }
+            catch (Exception e)
+            {
+                Log.Exception(e);
+            }
         }
 
         public void DismissCurrentNotificationAsync()
