@@ -18,14 +18,14 @@ namespace FoundationUI.Core.ViewModel.Builder
       private string _increaseExplanationText;
       private string _decreaseExplanationText;
       private int _minValue;
-      private int _maxValue;
+      private int _maxValue = 100;
       private Action<double> _onVolumeValueChanged;
       /// <summary>
-      /// Unless WithStepSize, WithMinValue and WithMaxValue are called, these stay 0 and override
+      /// Unless WithStepSize, WithMinValue and WithMaxValue are called, these keep
       /// the view model defaults of 10, 0 and 100. A step size of 0 makes the slider's
       /// normalization yield NaN.
       /// </summary>
-      private int _stepSize;
+      private int _stepSize = 10;
       private bool _isVisible;
       private string _handleColor;
       private string _minimumBarColor;
