@@ -168,8 +168,8 @@ namespace FoundationUI.Core.Views.MainDrawer
                         // When the overlay follows sub-pages, it is also hidden on removal so it
                         // does not reappear visible on the next page.
                         MainDrawerPageViewModel mainDrawerViewModel = this.BindingContext as MainDrawerPageViewModel;
-                        // ToolbarViewModel is not null-checked here, unlike the other methods.
-                        if (mainDrawerViewModel != null &&
+                        // ToolbarViewModel is null-checked here, like in the other methods.
+                        if (mainDrawerViewModel?.ToolbarViewModel != null &&
                             mainDrawerViewModel.ToolbarViewModel.OverlayViewOnSubPagesEnabled)
                         {
                             mainDrawerViewModel.ToolbarViewModel.OverlayVisibility = false;
