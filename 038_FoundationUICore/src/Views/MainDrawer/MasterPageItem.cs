@@ -116,13 +116,25 @@ namespace FoundationUI.Core.Views.MainDrawer
         public string BadgeText
         {
             get => _BadgeText;
-            set => this.SetValue(ref _BadgeText, value);
+            set
+            {
+                if (this.SetValue(ref _BadgeText, value))
+                {
+                    this.BadgeVisible = value != null && value.Length > 0;
+                }
+            }
         }
+
+        private bool _badgeVisible;
 
         /// <summary>
         /// Null or empty text hides the badge.
         /// </summary>
-        public bool BadgeVisible => this.BadgeText != null && this.BadgeText.Length > 0;
+        public bool BadgeVisible
+        {
+            get => this.BadgeText != null && this.BadgeText.Length > 0;
+            private set => this.SetValue(ref _badgeVisible, value);
+        }
 
         public Color BadgeBackgroundColor
         {
