@@ -21,7 +21,6 @@ namespace BluetoothLE.Fapi.Core.Comm
         public IEnumerable<byte[]> GenerateFapiMessage()
         {
             var arrays = new List<byte[]>();
-            var isSegmented = Payload.Length > _fapiFragmentMaxSize;
             var basicReqCode = Mode == FapiRequestCodes.FAPI_PROG_REQ;
             var header = new byte[4];
             // Byte 0 holds the request code and byte 1 the session token; bytes 2 and 3 stay zero.
@@ -35,10 +34,10 @@ namespace BluetoothLE.Fapi.Core.Comm
                 var isFinalFragment = (i == payloads.Length);
                 var payload = isFinalFragment ? new byte[0] : payloads[i];
 
-                // Only the closing fragment of a segmented FAPI_PROG_REQ keeps that code; every
-                // other fragment is sent as FAPI_PROG_REQ_FRAG.
-                var reqCode = isFinalFragment && basicReqCode && isSegmented
-                    ? FapiRequestCodes.FAPI_PROG_REQ
+                // Only the closing fragment of a FAPI_PROG_REQ keeps that code and its other
+                // fragments are sent as FAPI_PROG_REQ_FRAG; otherwise every fragment carries Mode.
+                var reqCode = isFinalFragment || !basicReqCode
+                    ? Mode
                     : FapiRequestCodes.FAPI_PROG_REQ_FRAG;
                 header[0] = (byte) reqCode;
                 // ToArray copies the header here, so reusing one header buffer across fragments is
