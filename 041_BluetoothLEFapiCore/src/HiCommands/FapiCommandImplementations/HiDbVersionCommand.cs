@@ -16,14 +16,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         protected override DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiRequest InitFapiRequest()
         {
             FapiService = ResolveFapiService(VersionInfoService.ServiceId);
-            // The entity is resolved as a client input, but the slot below is built with
-            // WithGetOutput using that entity's id and bit width.
+            // The entity is resolved as a client input and the slot below requests it with
+            // WithGetClientInput, using that entity's id and bit width.
             FapiEntity = ResolveFapiClientInput(FapiService, VersionInfoService.Version_2_3.ClientInputs.HiDbVersion);
             FapiProgramSlot = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.ProgramSlot.ProgSlotDm;
             FapiWorkmode = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.Workmode.WmStatus;
 
             var fapiDataSlot = new DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.FapiSlotBuilder().WithService(FapiService.ServiceId)
-                .WithGetOutput(FapiEntity.Id)
+                .WithGetClientInput(FapiEntity.Id)
                 .WithScalar((uint)FapiEntity.NumberOfBits)
                 .Done();
 

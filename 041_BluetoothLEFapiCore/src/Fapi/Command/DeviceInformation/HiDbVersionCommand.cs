@@ -12,8 +12,8 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         protected override FapiRequest InitFapiRequest()
         {
             FapiService = ResolveFapiService(2);
-            // Resolved as a client input yet requested with WithGetOutput, while
-            // FittingTypeCommand uses WithGetClientInput for its client input.
+            // Resolved as a client input and requested with WithGetClientInput, as
+            // FittingTypeCommand does for its client input.
             FapiEntity = ResolveFapiClientInput(FapiService, "HiDbVersion");
 
             // Address
@@ -21,7 +21,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
             FapiWorkmode = Workmode.FAPI_CH6_GET;
 
             var fapiSlot = new FapiSlotBuilder().WithService(FapiService.ServiceId)
-                                                .WithGetOutput(FapiEntity.Id)
+                                                .WithGetClientInput(FapiEntity.Id)
                                                 .WithScalar((uint)FapiEntity.NumberOfBits)
                                                 .Done();
 
