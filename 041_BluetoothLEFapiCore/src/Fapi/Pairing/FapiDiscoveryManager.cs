@@ -58,9 +58,15 @@ namespace BluetoothLE.Fapi.Core.Fapi.Pairing
 
         public async Task<FapiCommandExecutionResult<IEnumerable<FapiServiceDto>>> GetAllFapiServiceDescriptions(IDevice device, FapiSession fapiSession)
         {
-            // The result object is cast to int, so the count's error code is never examined and is
-            // not carried into the returned result.
-            var count = await GetFapiServiceCount(device, fapiSession);
+            // A failed count request is reported with its error code and an empty list; a null
+            // code means the reply carried none.
+            var countCommand = new FapiServiceCountCommand();
+            await _fapiRequestManager.SendFapiRequest(device, countCommand, fapiSession);
+            int count = countCommand.Deserialize();
+            if ((countCommand.ErrorCode ?? FapiErrorCodes.FapiNoError) != FapiErrorCodes.FapiNoError)
+            {
+                return new FapiCommandExecutionResult<IEnumerable<FapiServiceDto>>(countCommand.ErrorCode, new List<FapiServiceDto>());
+            }
             // Asks for indices 0 through count inclusive; the last chunk is clamped to the count
             // itself, so the upper bound is treated as inclusive.
             return await GetFapiServiceDescriptions(device, fapiSession, 0, (int)count);
@@ -89,9 +95,13 @@ namespace BluetoothLE.Fapi.Core.Fapi.Pairing
                 Log.Message($"GetFapiServiceDescriptions - ufrom={ufrom}; uto={uto};");
                 var discoveryServiceCommand = new FapiServiceDescriptionsCommand(ufrom, uto);
                 await _fapiRequestManager.SendFapiRequest(device, discoveryServiceCommand, fapiSession);
-                // Error codes from the chunk commands are not inspected; the overall result always
-                // reports FapiNoError.
                 var services = discoveryServiceCommand.Deserialize();
+                // A failed chunk ends the fetch and its error code is returned with the services
+                // collected so far.
+                if ((discoveryServiceCommand.ErrorCode ?? FapiErrorCodes.FapiNoError) != FapiErrorCodes.FapiNoError)
+                {
+                    return new FapiCommandExecutionResult<IEnumerable<FapiServiceDto>>(discoveryServiceCommand.ErrorCode, fapiServices);
+                }
                 foreach (var service in services)
                 {
                     var fapiServiceDto = service.ToFapiServiceDto();
