@@ -81,7 +81,18 @@ namespace BluetoothLE.Fapi.Core.Fapi.Session
                 sessionTcs.TrySetException(e);
             }
 
-            return await sessionTcs.Task;
+            try
+            {
+                return await sessionTcs.Task;
+            }
+            catch
+            {
+                if (_ongoingFapiSessions.ContainsKey(device) && _ongoingFapiSessions[device] == session)
+                {
+                    _ongoingFapiSessions.Remove(device);
+                }
+                throw;
+            }
         }
 
         public async Task CloseFapiSession(IDevice device)
