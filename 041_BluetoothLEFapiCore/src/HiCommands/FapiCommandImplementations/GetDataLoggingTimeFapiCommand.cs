@@ -39,11 +39,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 .WithService(FapiService.ServiceId);
 
             var fapiElementCount = FapiEntity.NumberOfVectorElements;
-            // indexTo is clamped to the element count, not count minus one. With 10 elements and
-            // indexTo 20, the request covers up to index 10.
-            if (_indexTo > fapiElementCount)
+            // indexTo is clamped to the last element, count minus one. With 10 elements and
+            // indexTo 20, the request covers up to index 9.
+            if (fapiElementCount > 0 && _indexTo >= fapiElementCount)
             {
-                _indexTo = (uint) fapiElementCount;
+                _indexTo = (uint) (fapiElementCount - 1);
             }
 
             // An indexFrom above indexTo gives an empty request and leaves Time untouched.
