@@ -40,11 +40,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             
             var numberOfFapiVectorElements = this.FapiEntity.NumberOfVectorElements;
 
-            // The upper index is clamped to the entity's element count; the clamped value is kept
+            // The upper index is clamped to the entity's last element index; the clamped value is kept
             // for Deserialize, so both use the same range.
-            if (this._indexTo > numberOfFapiVectorElements)
+            if (numberOfFapiVectorElements > 0 && this._indexTo >= numberOfFapiVectorElements)
             {
-                this._indexTo = (uint)numberOfFapiVectorElements;
+                this._indexTo = (uint)numberOfFapiVectorElements - 1;
             }
 
             // One scalar get is added per index, so a range of 2 to 5 sends four requests.
