@@ -55,11 +55,11 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
             var vectorElements = FapiEntity.NumberOfVectorElements;
 
-            // The upper index is capped at the element count. For example, with 48 elements a
-            // request for 0 to 60 becomes 0 to 48, which is still inclusive of 48.
-            if (_indexTo > vectorElements)
+            // The upper index is capped at the last element. For example, with 48 elements a
+            // request for 0 to 60 becomes 0 to 47, which is still inclusive of 47.
+            if (vectorElements > 0 && _indexTo >= vectorElements)
             {
-                _indexTo = (uint)vectorElements;
+                _indexTo = (uint)vectorElements - 1;
             }
 
             // Each index adds one scalar get to the same slot, so a range of 0 to 3 sends four
