@@ -283,8 +283,8 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                     FapiRequestMode entityMode = fapiRequestData.Identity.Mode;
                     
                     //inform error constraints that there have been errors here!
-                    ErrorCode = (ErrorCode ?? FapiErrorCodes.OK) |
-                                (fapiRequestData.ErrorCode.HasValue ? (FapiErrorCodes?)(FapiErrorCodes) fapiRequestData.ErrorCode.Value : null);
+                    ErrorCode = fapiRequestData.ErrorCode.HasValue ? (ErrorCode ?? FapiErrorCodes.OK) |
+                                (FapiErrorCodes) fapiRequestData.ErrorCode.Value : ErrorCode;
 
                     // Each slot has at most one mapping per service, so the service id alone
                     // identifies it.
