@@ -27,8 +27,10 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
             var service = new FapiSlotBuilder()
                 .WithService(FapiService.ServiceId)
-                .WithGetOutput(FapiEntity.Id)
-                .WithScalar(FapiEntity.NumberOfBits)
+                .WithGetOutput(_entityHigh.Id)
+                .WithScalar(_entityHigh.NumberOfBits)
+                .WithGetOutput(_entityLow.Id)
+                .WithScalar(_entityLow.NumberOfBits)
                 .Done();
             var exchange = InitFapiExchange(service);
             return FapiSerializer.Serialize(exchange);
