@@ -32,9 +32,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var response = DeserializeBase();
             var fapiData = FilterFapiData(response);
 
-            // Unlike that command, any nonzero value here gives true, so a raw 1 returns true
-            // rather than false.
-            return (int) GetFapiScalarValue(fapiData) > 0;
+            // As in that command, the flag is inverted, so a raw 1 returns false
+            // rather than true.
+            return (int) GetFapiScalarValue(fapiData) == 0;
         }
     }
 }

@@ -3,8 +3,8 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
 {
     /// <summary>
-    /// The entity is named SlkNotAvailable, yet a positive value is returned as true. The result
-    /// follows the raw value, not the entity name.
+    /// The entity is named SlkNotAvailable, so the raw value is inverted: a positive value is
+    /// returned as false.
     /// </summary>
     public class GetSideLookNarrowFocusAvailabilityCommand : FapiBleCommandBase<bool>
     {
@@ -39,8 +39,8 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
 
             var slnfAvailable = this.GetFapiScalarValue(data);
 
-            // Any positive raw value gives true.
-            return (int)slnfAvailable > 0;
+            // Any positive raw value gives false.
+            return (int)slnfAvailable == 0;
         }
     }
 }
