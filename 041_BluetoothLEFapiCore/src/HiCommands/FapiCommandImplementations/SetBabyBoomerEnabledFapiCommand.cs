@@ -26,7 +26,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             FapiEntity = ResolveFapiClientInput(FapiService, BabyBoomerService.Version_1_0.ClientInputs.BabyBoomerEnable);
             // The slot is always SlotG, as in the allowed command.
             FapiProgramSlot = ProgramSlot.SlotG;
-            FapiWorkmode = Workmode.DefProgRead;
+            FapiWorkmode = Workmode.DefProgWrite;
 
             var fapiSlots = new FapiSlotBuilder()
                .WithService(FapiService.ServiceId)
