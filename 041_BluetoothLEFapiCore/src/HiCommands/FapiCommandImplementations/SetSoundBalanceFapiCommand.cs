@@ -45,7 +45,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var commandParameters = new List<FapiCommandDataDescription>()
             {
                 new FapiCommandDataDescription(_volumeToBeSet, FapiEntity.NumberOfBits),
-                new FapiCommandDataDescription((uint)_soundIndicator == (uint)SoundIndicator.Off ? (uint)0 : (uint)1 , _doNotBeepCommandInput.NumberOfBits),
+                new FapiCommandDataDescription((uint)_soundIndicator == (uint)SoundIndicator.Off ? (uint)1 : (uint)0 , _doNotBeepCommandInput.NumberOfBits),
             };
             var builder = new FapiSlotBuilder().
                 WithService(FapiService.ServiceId).
