@@ -85,6 +85,27 @@ namespace Fapi.Tests
             Assert.Equal(3, processed.CommandResultValue);
         }
 
+        [Fact]
+        public async Task ACommandTheAidRefusesAfterOneItRanIsReportedAsFailed()
+        {
+            _aid.EntityError = 1; // the aid refuses every read; the volume command carries no error
+            var processed = new List<HiCommandProcessedArgs<object>>();
+            var done = new TaskCompletionSource<bool>();
+            _queue.EnqueueHiCommand(new HiCommandArgs<object>
+            {
+                HiCommand = new List<IHiCommand> { new VolumeHiCommand(EnumEarSide.Left, 4, SoundIndicator.Beep), new GetProgramHiCommand(EnumEarSide.Left) },
+                HiCommandProcessedCallback = args =>
+                {
+                    processed.Add(args);
+                    if (processed.Count == 2) done.TrySetResult(true);
+                }
+            });
+            await done.Task.WaitAsync(TimeSpan.FromSeconds(30));
+
+            Assert.True(processed[0].CompletionSuccessful);
+            Assert.False(processed[1].CompletionSuccessful);
+        }
+
         private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
         {
             var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();

@@ -221,7 +221,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands
         #region ExecuteHiCommand_LegacyPluginBle
         private async Task ExecuteHiCommand_LegacyPluginBle(HiCommandArgs<object> hiCommandArgs)
         {
-            var commandExecutionSuccessful = false;
+            var commandExecutionSuccessful = true;
 
             foreach (var hiCommand in hiCommandArgs.HiCommand)
             {
@@ -398,9 +398,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                             try
                             {
                                 commandResultValue = fapiCommand.Deserialize();
-                                // OR here means one success anywhere leaves the flag true for
-                                // later commands and ears, unlike the AND in the wrapper path.
-                                commandExecutionSuccessful = commandExecutionSuccessful || (byte)(fapiCommand.ErrorCode ?? 0) == 0;
+                                // AND keeps an earlier failure sticky across later commands and
+                                // ears, as in the wrapper path.
+                                commandExecutionSuccessful = commandExecutionSuccessful && (byte)(fapiCommand.ErrorCode ?? 0) == 0;
                                 Log.Message($"FapiError code for execution: {fapiCommand.ErrorCode}; " +
                                             $"CommandExecution successful: {commandExecutionSuccessful};");
                             }
