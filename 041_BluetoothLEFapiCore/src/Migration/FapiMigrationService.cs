@@ -88,7 +88,8 @@ namespace BluetoothLE.Fapi.Core.Migration
                                                           .WithForcedChannel(HiCommandChannels.CommChannelHa)
                                                           .WithCommandProcessedCallback(serviceCount =>
                                                           {
-                                                              var count = (int)serviceCount.CommandResultValue;
+                                                              // A result that is not a count completes the task with 0.
+                                                              var count = serviceCount.CommandResultValue as int? ?? 0;
                                                               taskCompletionSource.TrySetResult(count);
                                                           })
                                                           .Build();
@@ -113,11 +114,11 @@ namespace BluetoothLE.Fapi.Core.Migration
                                                           .WithForcedChannel(HiCommandChannels.CommChannelHa)
                                                           .WithCommandProcessedCallback(fapiServices =>
                                                           {
-                                                              // A result of any other type leaves the task
-                                                              // incomplete, so the await below does not finish for
-                                                              // that command.
+                                                              // A result of any other type completes the task
+                                                              // with an empty list.
                                                               if (!(fapiServices.CommandResultValue is IList<FapiServiceDto> fapiServiceType))
                                                               {
+                                                                  taskCompletionSource.TrySetResult(Array.Empty<FapiServiceDto>());
                                                                   return;
                                                               }
 
