@@ -86,7 +86,7 @@ namespace BluetoothLE.Fapi.Core.Migration.MigrationCommands
       var fapiExchangeBuilder = new FapiExchangeBuilder();
 
       // Shared inputs are read once under Slot1Fr, and the lock taken here is released on the last
-      // program data set.
+      // program data set, or on this data set when no program is read.
       FapiDataSetBuilder dataSetPatchingDownload = fapiExchangeBuilder
         .WithSlot(ProgramSlot.Slot1Fr)
         .WithLock();
@@ -125,11 +125,17 @@ namespace BluetoothLE.Fapi.Core.Migration.MigrationCommands
         fapiDataSlotForPatchingDownload = serviceDistributionDownload.Done();
       }
 
-      fapiExchangeBuilder = dataSetPatchingDownload.WithSlotBuilder(fapiDataSlotForPatchingDownload)
+      FapiDataSetBuilder sharedDataSet = dataSetPatchingDownload.WithSlotBuilder(fapiDataSlotForPatchingDownload);
+      if (programSlots.Length == 0)
+      {
+        sharedDataSet = sharedDataSet.WithUnlock();
+      }
+
+      fapiExchangeBuilder = sharedDataSet
         .WithClosing(Workmode.Patching);
 
 
-      // With zero programs the loop does not run, so no data set ever calls WithUnlock.
+      // With zero programs the loop does not run, so the shared data set above calls WithUnlock.
       for (int i = 0; i <= programSlots.Length - 1; i++)
       {
         var programSlot = (ProgramSlot)i;
