@@ -106,9 +106,8 @@ namespace BluetoothLE.Fapi.Droid.HiAnalyzer
 
             var bits = Lock(bmp);
 
-            var ubound = bmp.Width * bmp.Height;
-            // Only Width*Height bytes are copied, a quarter of the 4-byte-per-pixel buffer, so the
-            // loop can read only up to that bound.
+            var ubound = bmp.Width * bmp.Height * 4;
+            // The whole 4-byte-per-pixel buffer is copied, so the loop can read every pixel.
             var data = new byte[ubound];
             Marshal.Copy(bits, data, 0, ubound);
 
