@@ -29,13 +29,12 @@ namespace BluetoothLE.Fapi.Droid.Security
             certificate.FileName = "cert";
             certificate.FilePath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             var f = Path.Combine(certificate.FilePath, certificate.FileName);
-            // OpenOrCreate does not truncate, so if the existing file is longer than the resource,
-            // its old tail bytes remain after the copy.
-            using (var fw = new FileStream(f, FileMode.OpenOrCreate, FileAccess.Write))
+            // Create truncates any existing file, so the copy replaces its whole content.
+            using (var fw = new FileStream(f, FileMode.Create, FileAccess.Write))
             {
                 var myStream = typeof(FapiSecuResourceProviderBase).Assembly.GetManifestResourceStream(_certificateResource);
-                // If the embedded resource is missing, the stream is null and the file is left as
-                // it was, or empty if it was just created; no error is raised.
+                // If the embedded resource is missing, the stream is null and the file is left
+                // empty; no error is raised.
                 myStream?.CopyTo(fw);
             }
 
