@@ -124,17 +124,17 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
             switch (eartype)
             {
                     case EnumEarSide.Left:
-                    // CommandResultValue is converted with ToString without a null check, so a
-                    // missing result throws here and the log line below is skipped.
-                    EarMoldValueLeft = obj.CommandResultValue.ToString();
+                    // CommandResultValue is converted with a null-conditional ToString, so a
+                    // missing result leaves the column empty and the log line below still runs.
+                    EarMoldValueLeft = obj.CommandResultValue?.ToString();
                     break;
                     case EnumEarSide.Right:
-                    EarMoldValueRight = obj.CommandResultValue.ToString();
+                    EarMoldValueRight = obj.CommandResultValue?.ToString();
                     break;
                     case EnumEarSide.Both:
                     // The chained assignment raises a property change for each side, so both
                     // labels update.
-                    EarMoldValueLeft = EarMoldValueRight = obj.CommandResultValue.ToString();
+                    EarMoldValueLeft = EarMoldValueRight = obj.CommandResultValue?.ToString();
                     break;
             }
 
@@ -162,13 +162,13 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
             switch (eartype)
             {
                 case EnumEarSide.Left:
-                    EarhookValueLeft = obj.CommandResultValue.ToString();
+                    EarhookValueLeft = obj.CommandResultValue?.ToString();
                     break;
                 case EnumEarSide.Right:
-                    EarhookValueRight = obj.CommandResultValue.ToString();
+                    EarhookValueRight = obj.CommandResultValue?.ToString();
                     break;
                 case EnumEarSide.Both:
-                    EarhookValueLeft = EarhookValueRight = obj.CommandResultValue.ToString();
+                    EarhookValueLeft = EarhookValueRight = obj.CommandResultValue?.ToString();
                     break;
             }
 
@@ -196,13 +196,13 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
             switch (eartype)
             {
                 case EnumEarSide.Left:
-                    VentValueLeft = obj.CommandResultValue.ToString();
+                    VentValueLeft = obj.CommandResultValue?.ToString();
                     break;
                 case EnumEarSide.Right:
-                    VentValueRight = obj.CommandResultValue.ToString();
+                    VentValueRight = obj.CommandResultValue?.ToString();
                     break;
                 case EnumEarSide.Both:
-                    VentValueLeft = VentValueRight = obj.CommandResultValue.ToString();
+                    VentValueLeft = VentValueRight = obj.CommandResultValue?.ToString();
                     break;
             }
 

@@ -141,7 +141,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void AudiogramAirConditionReceived(HiCommandProcessedArgs<object> obj)
         {
             //Is audiogram air condition response?
-            if (obj.CommandResultValue.GetType() != typeof(AudiogramAirCondition))
+            if (obj.CommandResultValue?.GetType() != typeof(AudiogramAirCondition))
             {
                 // Any other result type leaves the previously shown frequency points unchanged.
                 return;
@@ -184,9 +184,8 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void AudiogramDataAvailableReceived(HiCommandProcessedArgs<object> obj)
         {
             // Whatever type the result has, its ToString() text is shown as is; a null
-            // CommandResultValue would throw here, as it would at the GetType call in the
-            // air-conduction callback.
-            AudiogramDataAvailable = obj.CommandResultValue.ToString();
+            // CommandResultValue leaves it empty, as the air-conduction callback skips it.
+            AudiogramDataAvailable = obj.CommandResultValue?.ToString();
         }
     }
 }

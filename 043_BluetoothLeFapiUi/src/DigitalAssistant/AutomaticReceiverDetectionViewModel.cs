@@ -56,9 +56,9 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
       private void ReceiverTypePresetReceived(HiCommandProcessedArgs<object> obj)
       {
-         // Throws if the command produced no result value, since ToString is called without a null
-         // check.
-         ReceiverTypePreset = obj.CommandResultValue.ToString();
+         // If the command produced no result value, the null-conditional ToString leaves the value
+         // empty.
+         ReceiverTypePreset = obj.CommandResultValue?.ToString();
       }
       #endregion
    }

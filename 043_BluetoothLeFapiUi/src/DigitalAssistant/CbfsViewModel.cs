@@ -233,8 +233,8 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void CbfsDataReceived(HiCommandProcessedArgs<object> obj)
         {
             // Any result that is not a ClassBasedFrequencyOffsetDto, including a derived type, is
-            // ignored and the grid keeps its old values; a null result would throw here.
-            if (obj.CommandResultValue.GetType() != typeof(ClassBasedFrequencyOffsetDto))
+            // ignored and the grid keeps its old values; so is a null result.
+            if (obj.CommandResultValue?.GetType() != typeof(ClassBasedFrequencyOffsetDto))
             {
                 return;
             }
@@ -272,7 +272,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         {
             // The state is kept as the result's text form rather than a bool, so bindings see
             // whatever ToString returns.
-            IsCbfsEnabled = obj.CommandResultValue.ToString();
+            IsCbfsEnabled = obj.CommandResultValue?.ToString();
         }
 
         private void ToggleCbfsEnabledState(object param)

@@ -100,8 +100,8 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void PhysicalGainsReceived(HiCommandProcessedArgs<object> obj)
         {
             // A result of any other type, such as an error value, is dropped and the old list
-            // stays on screen. A null result throws here instead of being skipped.
-            if (obj.CommandResultValue.GetType() != typeof(GainValueCollection))
+            // stays on screen. A null result is skipped the same way.
+            if (obj.CommandResultValue?.GetType() != typeof(GainValueCollection))
                 return;
 
             var resultValue = (GainValueCollection)obj.CommandResultValue;
@@ -135,7 +135,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         {
             // Same guard as for physical gains: anything other than a GainValueCollection leaves
             // the current offsets unchanged.
-            if (obj.CommandResultValue.GetType() != typeof(GainValueCollection))
+            if (obj.CommandResultValue?.GetType() != typeof(GainValueCollection))
                 return;
 
             var resultValue = (GainValueCollection)obj.CommandResultValue;
@@ -180,8 +180,8 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
         private void BroadbandGainLimitReceived(HiCommandProcessedArgs<object> obj)
         {
             // No type check is made here. Whatever the result is, even an error object, shows as
-            // its ToString text, and a null result throws.
-            BroadbandGainLimit = obj.CommandResultValue.ToString();
+            // its ToString text, and a null result leaves it empty.
+            BroadbandGainLimit = obj.CommandResultValue?.ToString();
         }
 
         #endregion

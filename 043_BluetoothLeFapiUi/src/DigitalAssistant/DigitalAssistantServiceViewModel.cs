@@ -110,8 +110,8 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 		/// </summary>
 		private void FourBandLevelMeterReceived(HiCommandProcessedArgs<object> obj)
 		{
-			// A null result would throw here before the type check can reject it.
-			if (obj.CommandResultValue.GetType() != typeof (FourBandLevelMeter))
+			// A null result has no type, so the type check rejects it too.
+			if (obj.CommandResultValue?.GetType() != typeof (FourBandLevelMeter))
 				return;
 
 			foreach (var fourBandLevel in ((FourBandLevelMeter) obj.CommandResultValue).FourBandLevels)
@@ -131,12 +131,12 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 		}
 
 		/// <summary>
-		/// The reply is shown as text only and is never parsed as a Guid, so a null result throws
-		/// here.
+		/// The reply is shown as text only and is never parsed as a Guid, so a null result leaves
+		/// it empty.
 		/// </summary>
 		private void GuidReceived(HiCommandProcessedArgs<object> obj)
 		{
-			DigitalAssistantGuid = obj.CommandResultValue.ToString();
+			DigitalAssistantGuid = obj.CommandResultValue?.ToString();
 		}
 
 		private void GetDigitalAssistantSettingsChanged()
@@ -151,7 +151,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
 		private void DigitalAssistantSettingsChangedReceived(HiCommandProcessedArgs<object> obj)
 		{
-			DigitalAssistantSettingsAreChanged = obj.CommandResultValue.ToString();
+			DigitalAssistantSettingsAreChanged = obj.CommandResultValue?.ToString();
 		}
 
 		/// <summary>
@@ -189,7 +189,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
 		private void DigitalAssistantAvailableReceived(HiCommandProcessedArgs<object> obj)
 		{
-			DigitalAssistantIsAvailable = obj.CommandResultValue.ToString();
+			DigitalAssistantIsAvailable = obj.CommandResultValue?.ToString();
 		}
 	}
 }

@@ -54,9 +54,9 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         private void ExperienceLevelReceived(HiCommandProcessedArgs<object> obj)
         {
-            // A null result throws here, and the displayed value is whatever ToString returns for
-            // the reply type.
-            ExperienceLevel = obj.CommandResultValue.ToString();
+            // A null result leaves the value empty, and the displayed value is whatever ToString
+            // returns for the reply type.
+            ExperienceLevel = obj.CommandResultValue?.ToString();
         }
     }
 }

@@ -68,11 +68,11 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         /// <summary>
         /// Runs on whatever thread the queue uses; SetValue raises PropertyChanged so the label
-        /// refreshes. A null CommandResultValue throws here.
+        /// refreshes. A null CommandResultValue leaves it empty.
         /// </summary>
         private void OperationTimeReceived(HiCommandProcessedArgs<object> obj)
         {
-            OperationTime = obj.CommandResultValue.ToString();
+            OperationTime = obj.CommandResultValue?.ToString();
         }
 
         private void GetBrandIdentifier()
@@ -91,7 +91,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         private void BrandIdentifierReceived(HiCommandProcessedArgs<object> obj)
         {
-            BrandIdentifier = obj.CommandResultValue.ToString();
+            BrandIdentifier = obj.CommandResultValue?.ToString();
         }
     }
 }

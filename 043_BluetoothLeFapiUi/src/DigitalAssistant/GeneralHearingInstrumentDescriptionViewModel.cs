@@ -67,11 +67,11 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         /// <summary>
         /// ToString of the result is shown as is, so a boolean answer appears as True or False; a
-        /// null result throws.
+        /// null result leaves the value empty.
         /// </summary>
         private void SuperPowerHiReceived(HiCommandProcessedArgs<object> obj)
         {
-            SuperPowerHi = obj.CommandResultValue.ToString();
+            SuperPowerHi = obj.CommandResultValue?.ToString();
         }
 
         private void GetHiShellType()
@@ -90,7 +90,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         private void HiShellTypeReceived(HiCommandProcessedArgs<object> obj)
         {
-            HiShellType = obj.CommandResultValue.ToString();
+            HiShellType = obj.CommandResultValue?.ToString();
         }
     }
 }

@@ -52,11 +52,11 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
         /// <summary>
         /// Runs as the queue's processed callback and overwrites MicMode with the result's text; a
-        /// null result value would throw here.
+        /// null result value leaves it empty.
         /// </summary>
         private void MicModeReceived(HiCommandProcessedArgs<object> obj)
         {
-            MicMode = obj.CommandResultValue.ToString();
+            MicMode = obj.CommandResultValue?.ToString();
         }
     }
 }

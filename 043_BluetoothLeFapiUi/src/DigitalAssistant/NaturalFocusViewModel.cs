@@ -100,9 +100,9 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
     private void NaturalFocusStrengthPresetReceived(HiCommandProcessedArgs<object> obj)
     {
-      // The result is shown as text. A null result would throw here, since ToString is called
-      // without a check.
-      NaturalFocusStrengthPreset = obj.CommandResultValue.ToString();
+      // The result is shown as text. A null result leaves it empty, since ToString is called
+      // null-conditionally.
+      NaturalFocusStrengthPreset = obj.CommandResultValue?.ToString();
     }
 
     private void GetNaturalFocusAvailable()
@@ -121,7 +121,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
     private void NaturalFocusAvailableReceived(HiCommandProcessedArgs<object> obj)
     {
       // Stored as text so the label can bind to it directly, whatever type the device returns.
-      NaturalFocusAvailable = obj.CommandResultValue.ToString();
+      NaturalFocusAvailable = obj.CommandResultValue?.ToString();
     }
 
     public NaturalFocusStrengthPreset SelectedNaturalFocusStrengtPresethValue

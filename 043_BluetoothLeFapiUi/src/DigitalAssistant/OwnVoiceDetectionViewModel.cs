@@ -110,9 +110,9 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
 		void TrainingSuccessfulReceived (HiCommandProcessedArgs<Object> obj)
 		{
-			// CommandResultValue is shown as text through ToString, so a null result throws here
-			// instead of clearing the value.
-			TrainingSuccessful = obj.CommandResultValue.ToString ();
+			// CommandResultValue is shown as text through a null-conditional ToString, so a null
+			// result clears the value.
+			TrainingSuccessful = obj.CommandResultValue?.ToString ();
 		}
 
 		/// <summary>
@@ -153,7 +153,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 		{
 			// This property shares its name with the OvdStrength enum; inside this class the bare
 			// name resolves to the string property.
-			OvdStrength = obj.CommandResultValue.ToString ();
+			OvdStrength = obj.CommandResultValue?.ToString ();
 		}
 
 		void GetApplicationEnable ()
@@ -172,7 +172,7 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
 
 		void ApplicationEnableReceived (HiCommandProcessedArgs<Object> obj)
 		{
-			ApplicationEnable = obj.CommandResultValue.ToString ();
+			ApplicationEnable = obj.CommandResultValue?.ToString ();
 		}
 	}
 }
