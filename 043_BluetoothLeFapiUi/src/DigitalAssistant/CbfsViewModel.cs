@@ -149,9 +149,13 @@ namespace BluetoothLe.Fapi.Ui.DigitalAssistant
                 var bandData = cbfs.FrequencyBandName.Split(new[] { _propertySeperator }, StringSplitOptions.None);
                 var className = bandData[0];
                 var cbfsBandName = bandData[1];
-                // Throws FormatException on any non-numeric entry, so one bad cell stops the whole
-                // set command before anything is queued.
-                var cbfsBandValue = int.Parse(cbfs.FrequencyValue);
+                // A non-numeric entry is logged and left out of the DTO, like an empty cell.
+                int cbfsBandValue;
+                if (!int.TryParse(cbfs.FrequencyValue, out cbfsBandValue))
+                {
+                    Log.Message($"ClassName - {className}; CbfsBandName - {cbfsBandName}; non-numeric value skipped");
+                    continue;
+                }
                 var cbfsBandEnumValue = (ClassBasedFrequencyBands)Enum.Parse(typeof(ClassBasedFrequencyBands), cbfsBandName);
 
                 Log.Message($"ClassName - {className}; CbfsBandName - {cbfsBandName}; CbfsBandValue - {cbfsBandValue}");
