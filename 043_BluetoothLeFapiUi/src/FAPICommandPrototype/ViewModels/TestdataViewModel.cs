@@ -1175,14 +1175,14 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels
                 var sID = serviceIds[i];
                 var commandIds = vectorCommandIds[i];
                 var bitSizes = vectorBitSizes[i];
-                var values = vectorValues[i];
+                var values = i < vectorValues.Count ? vectorValues[i] : new List<uint?[]>();
                 var serviceBuilder = slotBuilder.WithService(sID);
                 
                 for (var j = 0; j < commandIds.Length; j++)
                 {
                     var commandID = commandIds[j];
                     var commandBuilder = serviceBuilder.WithCommand(commandID);
-                    var value = values[j];
+                    var value = j < values.Count ? values[j] : null;
 
                     // No value for this command means it is sent without parameters.
                     if (value == null || value.Length == 0)
