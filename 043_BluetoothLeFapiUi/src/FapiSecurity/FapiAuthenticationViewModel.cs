@@ -30,8 +30,9 @@ namespace BluetoothLe.Fapi.Ui.FapiSecurity
             {
                 // The service is updated before SetValue so bound views see the new state once
                 // notified.
+                var current = _fapiAuthenticationService.UseFapiSecurity;
                 _fapiAuthenticationService.UseFapiSecurity = value;
-                SetValue(ref value, value);
+                SetValue(ref current, value);
             }
         }
 
