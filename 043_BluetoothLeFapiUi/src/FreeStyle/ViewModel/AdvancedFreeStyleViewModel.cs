@@ -103,17 +103,25 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
         private async Task WriteFapi()
         {
             HasOpenFapiRequests = true;
-            // clear string 
-            string cleanFapiPayload = FapiRequestPayloadText.Replace("-", string.Empty);
-            byte[] payloadBytes = GetByteArray(cleanFapiPayload);
-            // A payload whose byte count is not a multiple of 4 gets the "Invalid FAPI Request"
-            // message, but execution continues to the write below.
-            if (payloadBytes.Length % 4 != 0)
+            try
             {
-                FapiResponsePayloadText = "Invalid FAPI Request";
+                // clear string 
+                string cleanFapiPayload = FapiRequestPayloadText.Replace("-", string.Empty);
+                byte[] payloadBytes = GetByteArray(cleanFapiPayload);
+                // A payload whose byte count is not a multiple of 4 gets the "Invalid FAPI Request"
+                // message, but execution continues to the write below.
+                if (payloadBytes.Length % 4 != 0)
+                {
+                    FapiResponsePayloadText = "Invalid FAPI Request";
+                }
+
+                await _selectedHearingAid.WriteFapiData(payloadBytes);
             }
-            
-            await _selectedHearingAid.WriteFapiData(payloadBytes);
+            catch
+            {
+                HasOpenFapiRequests = false;
+                throw;
+            }
         }
 
         private async Task StopFapi()
@@ -158,12 +166,12 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
         }
 
         /// <summary>
-        /// Digits map by subtracting '0'; any character above '9' subtracts 'W' (87), so 'a' (97)
-        /// gives 10 and 'f' gives 15.
+        /// Digits map by subtracting '0'; 'A'-'F' subtract '7' (55) and lower-case letters subtract
+        /// 'W' (87), so 'a' (97) gives 10 and 'f' gives 15.
         /// </summary>
         public static int GetHexVal(char hex)
         {
-            return hex - (hex < ':' ? '0' : 'W'); // 87: 97 - 10
+            return hex - (hex < ':' ? '0' : (hex < 'a' ? '7' : 'W')); // 87: 97 - 10, 55: 65 - 10
         }
 
         /// <summary>
