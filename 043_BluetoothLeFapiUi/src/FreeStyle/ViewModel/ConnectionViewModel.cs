@@ -128,7 +128,14 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
             SelectedHearingAid = null;
             IsScanning = true;
             // Discovery runs for 60000 ms, i.e. one minute, unless StopScanning cancels it first.
-            await _bleWrapper.GetAvailableHearingAids(OnHearingAidDiscovered, 60000);
+            try
+            {
+                await _bleWrapper.GetAvailableHearingAids(OnHearingAidDiscovered, 60000);
+            }
+            finally
+            {
+                IsScanning = false;
+            }
         }
 
         private void StopScanning()
