@@ -59,6 +59,26 @@ namespace DebugUi.Tests
             Assert.Equal("42", viewModel.ResponseValue);
         }
 
+        [Fact]
+        public async Task ReadWithoutASession_SendsNothingAndSaysSo()
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            var device = adapter.AddSimulatedHearingAid("Simulated FAPI right");
+            await adapter.ConnectToDeviceAsync(device);
+            var wrapper = new BleWrapper.Core.Models.BleWrapper(CrossBluetoothLE.Current, RuntimePlatform.Android, null, new BleWrapper.Core.Options());
+            var hearingAid = new HearingAid(wrapper, device);
+            var viewModel = new SerializerFreeStyleViewModel(new FormsCommandFactoryService(new ErrorHandler()), null, new ParStoreAccess());
+            viewModel.NavigatedTo(new BaseNavigationArgs { Payload = hearingAid });
+            viewModel.ServiceID = "46";
+            viewModel.InputID = "2";
+            viewModel.BitCount = "8";
+
+            await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
+
+            Assert.Equal("No valid FapiSession", viewModel.ExecutionStatus);
+            Assert.Empty(viewModel.ResponseValue);
+        }
+
         /// <summary>The client's certificate (its public key) and signing key.</summary>
         private class ClientKeys : IFapiSecuResourceProvider, ICertificateProvider, ICommHiAnalyzerProvider
         {

@@ -48,6 +48,7 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
         private readonly IParStoreAccess _parStoreAccess;
     private IDictionary<HearingAid, TaskCompletionSource<byte[]>> _ongoingFapiRequests;
         private bool _fapiSessionOngoing;
+        private bool _fapiRequestFailed;
         private string _connectedDeviceName;
         private string _connectionStatus;
 
@@ -413,6 +414,10 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
 
             var fapiServiceCountRequest = _fapiDiscovery.GetServiceCountRequest();
             await DoFapiRequest(fapiServiceCountRequest);
+            if (_fapiRequestFailed)
+            {
+                return;
+            }
             // The count is parsed from the request object that DoFapiRequest filled in place.
             var serviceCount = _fapiDiscovery.ParseServiceCountRequest(fapiServiceCountRequest);
 
@@ -537,6 +542,10 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
                 return;
             }
             await DoFapiRequest(request);
+            if (_fapiRequestFailed)
+            {
+                return;
+            }
             var result = DeserializeFapiRequest(request);
             ResponseValue = result;
         }
@@ -609,8 +618,9 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
         private async Task DoFapiRequest(FapiRequest request)
         {
             // Without an active session nothing is sent and the request keeps its unfilled answer
-            // streams, which the caller still deserializes.
-            if (!_selectedHearingAid.IsFapiServiceActive())
+            // streams; the failure is recorded so the caller does not deserialize them.
+            _fapiRequestFailed = !_selectedHearingAid.IsFapiServiceActive();
+            if (_fapiRequestFailed)
             {
                 UpdateStatus("No valid FapiSession");
                 return;
