@@ -212,9 +212,9 @@ namespace DRALADEX.DigitalAssistant.Chat
             {
                 foreach (var session in OpenChatSessions)
                 {
-                    // This needs an active session. If there is none, ActiveChatSession is null
-                    // and reading its Id throws.
-                    if (session.Id == ActiveChatSession.Id)
+                    // With no active session, ActiveChatSession is null and no session takes
+                    // the element.
+                    if (ActiveChatSession != null && session.Id == ActiveChatSession.Id)
                     {
                         session.Append(element);
                         isAdded = true;
