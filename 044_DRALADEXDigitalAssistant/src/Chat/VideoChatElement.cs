@@ -19,7 +19,7 @@ namespace DRALADEX.DigitalAssistant.Chat
         public VideoChatElement(MediaWeblink mediaWeblink, Action<Uri> openVideo) : base(ChatElementSource.Remote,
             SessionType.DigitalAssistant)
         {
-            Type = ChatElementType.Text;
+            Type = ChatElementType.Video;
             ThumbnailPreviewImageUri = mediaWeblink.ThumbnailPreviewImageUri;
             MediaLinkUri = mediaWeblink.MediaLinkUri ?? throw new ArgumentNullException();
             DescriptionText = mediaWeblink.DescriptionText;
