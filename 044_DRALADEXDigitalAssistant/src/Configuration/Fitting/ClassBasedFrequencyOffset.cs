@@ -31,8 +31,9 @@ namespace DRALADEX.DigitalAssistant.Configuration.Fitting
 		private static bool AreSame(IDictionary<ClassBasedFrequencyOffsetBands, int> first, IDictionary<ClassBasedFrequencyOffsetBands, int> second)
 		{
 			if (first is null && second is null) return true;
-			// An empty first map equals an empty second map. Here second must not be null,
-			// otherwise Any() throws.
+			if (first is null || second is null) return false;
+			// An empty first map equals an empty second map. Here neither map is null, as the
+			// line above returns for a null one.
 			if (first != null && !first.Any() && !second.Any()) return true;
 			return first != null && HaveSameEntries(first, second);
 		}
