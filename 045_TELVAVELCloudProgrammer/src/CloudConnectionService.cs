@@ -61,7 +61,7 @@ namespace TELVAVEL.CloudProgrammer
 
             // A second registration first drops the previous wrapper's event subscriptions, so one
             // connection's Disconnected event cannot start a reconnect on the other.
-            if (_initialized)
+            if (_initialized || _hubWrapper != null)
             {
                 PrepareNewHubConnection();
             }
@@ -102,6 +102,7 @@ namespace TELVAVEL.CloudProgrammer
         {
             _hubWrapper.UnsubscribeFromStateChanged(OnHubStateChanged);
             _hubWrapper.UnsubscribeFromError(OnHubError);
+            _hubWrapper.Stop();
             _hubProxy = null;
             _hubWrapper = null;
             _initialized = false;
@@ -128,7 +129,12 @@ namespace TELVAVEL.CloudProgrammer
                 // connects but never acknowledges registration still ends as false after
                 // SignalRHubConnectionTimeout.
                 var cts = new CancellationTokenSource(_options.SignalRHubConnectionTimeout);
-                cts.Token.Register(OnHubConnectionTimeout);
+                var attemptTsc = _registeredToHubTsc;
+                cts.Token.Register(() =>
+                {
+                    if (attemptTsc == _registeredToHubTsc)
+                        OnHubConnectionTimeout();
+                });
                 await _hubWrapper.Start(); // Ensure that started state is triggered
 
                 // Completes only through OnAckRegister (true), OnHubConnectionTimeout (false) or
@@ -637,8 +643,8 @@ namespace TELVAVEL.CloudProgrammer
         
         private void OnHubConnectionTimeout()
         {
-            // Calls the completion source that is current when the timer fires; if a newer attempt
-            // has replaced it, that attempt's wait can end early.
+            // Calls the completion source that is current when the timer fires; the timer
+            // callback in InitConnection calls this only while its own attempt is still current.
             if (!_registeredToHubTsc.Task.IsCompleted)
                 _registeredToHubTsc.TrySetResult(false);
         }
