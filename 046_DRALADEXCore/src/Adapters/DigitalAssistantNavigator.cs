@@ -45,11 +45,11 @@ namespace DRALADEX.Core.Adapters
             _internalDataCollection = internalDataCollection;
         }
 
-        public void NavigateToChatServiceAndSendMessageToZentanix(string problemStatement)
+        public async void NavigateToChatServiceAndSendMessageToZentanix(string problemStatement)
         {
-            // .Result blocks the calling thread until the branding lookup finishes. With the
+            // The branding lookup is awaited without blocking the calling thread. With the
             // no-solution handler toggle off, no message is built and no navigation happens.
-            if (!GetFeatureStatus(ToggleFeatureConstantKeys.UseDigitalAssistantNoSolutionHandler).Result) return;
+            if (!await GetFeatureStatus(ToggleFeatureConstantKeys.UseDigitalAssistantNoSolutionHandler)) return;
             // The problem statement goes into the localized message text as its argument.
             var messageToZentanix = string.Format(_localizationService.GetLocalizedString(LocalizationKeys.DigitalAssistantNoSolutionMessageToZentanix), problemStatement);
             var navigationParameters = new NavigationParameters
