@@ -4,6 +4,7 @@ using Component.Contracts.Models;
 using Microsoft.Extensions.Logging;
 using DRALADEX.Core.AppCenter.Interfaces;
 using DRALADEX.Core.Components.Contracts.Services;
+using System.Threading;
 using System.Threading.Tasks;
 using WSA.Foundation.Logger;
 using Log = WSA.Foundation.Logger.Log;
@@ -22,6 +23,7 @@ public class AppCenterTrackerDecorator : IAppCenterTracker
     private readonly IInternetConnectivityWatchdog _internetConnectivityWatchdog;
     private readonly IAppCenterCache _appCenterCache;
     private readonly IMetaDataService _metaDataService;
+    private readonly SemaphoreSlim _eventCacheLock = new SemaphoreSlim(1, 1);
 
     public AppCenterTrackerDecorator(IAppCenterTracker appCenterTracker, ILogger<AppCenterTrackerDecorator> logger, IFittingCountryService fittingCountryService, IInternetConnectivityWatchdog internetConnectivityWatchdog, IAppCenterCache appCenterCache, IMetaDataService metaDataService)
     {
@@ -139,7 +141,15 @@ public class AppCenterTrackerDecorator : IAppCenterTracker
     {
         // Saved before the connectivity check, so an offline event stays queued until the next
         // Online notification.
-        await _appCenterCache.Save(eventName, eventProperties);
+        await _eventCacheLock.WaitAsync();
+        try
+        {
+            await _appCenterCache.Save(eventName, eventProperties);
+        }
+        finally
+        {
+            _eventCacheLock.Release();
+        }
         if (!await IsInternetConnected(internetConnectedTask))
         {
             return false;
@@ -160,7 +170,15 @@ public class AppCenterTrackerDecorator : IAppCenterTracker
 
     private async Task<bool> CacheAndTrackEvents(LogMessage logMessage, Task<bool> internetConnectedTask)
     {
-        await _appCenterCache.Save(logMessage);
+        await _eventCacheLock.WaitAsync();
+        try
+        {
+            await _appCenterCache.Save(logMessage);
+        }
+        finally
+        {
+            _eventCacheLock.Release();
+        }
         // As with events, the message stays cached while offline.
         if (!await IsInternetConnected(internetConnectedTask))
         {
@@ -206,18 +224,33 @@ public class AppCenterTrackerDecorator : IAppCenterTracker
 
     private async Task RetrieveFromCacheTrackEventClearCache()
     {
-        // Events are tracked in parallel, so their send order is not kept.
-        await Task.WhenAll((await _appCenterCache.RetrieveAll()).Select(x => Task.Run(() => _appCenterTracker.TrackEvents(x.EventName, x.EventProperties))));
-        // The clear runs after all sends finish; an entry saved in the meantime is also cleared
-        // without being sent.
-        await _appCenterCache.ClearAll();
+        await _eventCacheLock.WaitAsync();
+        try
+        {
+            // Events are tracked in parallel, so their send order is not kept.
+            await Task.WhenAll((await _appCenterCache.RetrieveAll()).Select(x => Task.Run(() => _appCenterTracker.TrackEvents(x.EventName, x.EventProperties))));
+            // The clear runs after all sends finish; no entry can be saved in the meantime.
+            await _appCenterCache.ClearAll();
+        }
+        finally
+        {
+            _eventCacheLock.Release();
+        }
     }
 
     private async Task RetrieveFromCacheTrackLogMessagesClearCache()
     {
-        await Task.WhenAll((await _appCenterCache.RetrieveAllLogMessages())
-                    .Select(x => Task.Run(() => _appCenterTracker.TrackEventFromLogMessage(x))));
-        await _appCenterCache.ClearAllLogMessages();
+        await _eventCacheLock.WaitAsync();
+        try
+        {
+            await Task.WhenAll((await _appCenterCache.RetrieveAllLogMessages())
+                        .Select(x => Task.Run(() => _appCenterTracker.TrackEventFromLogMessage(x))));
+            await _appCenterCache.ClearAllLogMessages();
+        }
+        finally
+        {
+            _eventCacheLock.Release();
+        }
     }
 
     /// <summary>
