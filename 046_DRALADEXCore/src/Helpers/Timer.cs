@@ -10,6 +10,7 @@ namespace DRALADEX.Core.Helpers
     {
         private System.Timers.Timer _timer;
         private bool _isRunning;
+        private Action _elapsedCallback;
 
         /// <summary>
         /// Creates a new timer.
@@ -26,11 +27,16 @@ namespace DRALADEX.Core.Helpers
             // Elapsed fires on a thread-pool thread, so the callback runs off the UI thread.
             _timer.Elapsed += (object s, ElapsedEventArgs e) =>
             {
-                // Restart passes null, so a restarted timer elapses without running anything.
+                // Restart reuses the last callback, so a restarted timer runs it again.
+                if (!autoReset)
+                {
+                    _isRunning = false;
+                }
                 elapsedCallback?.Invoke();
             };
 
             _timer.Start();
+            _elapsedCallback = elapsedCallback;
             _isRunning = true;
         }
 
@@ -57,7 +63,7 @@ namespace DRALADEX.Core.Helpers
         public void Restart(double timeOut)
         {
             Stop();
-            Start(timeOut, null, false);
+            Start(timeOut, _elapsedCallback, false);
         }
 
         protected virtual void Dispose(bool disposing)
