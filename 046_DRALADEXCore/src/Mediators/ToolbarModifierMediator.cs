@@ -23,9 +23,13 @@ namespace DRALADEX.Core.Mediators
         public void Add(ToolbarItem item)
         {
             IList<ToolbarItem> toolbarItems;
-            // Waits for the previous main-thread add to finish before taking the lock, so adds are
-            // applied one after another.
-            _lockTask?.Wait();
+            // Off the main thread, waits for the previous main-thread add to finish before taking
+            // the lock, so adds are applied one after another; on the main thread the posted adds
+            // already run in order.
+            if (Device.IsInvokeRequired)
+            {
+                _lockTask?.Wait();
+            }
             lock (Lock)
             {
                 toolbarItems = GetToolbarItems();

@@ -26,9 +26,13 @@ namespace DRALADEX.Core.ViewModels.Toolbar
 
         public void Add(ToolbarItem item)
         {
-            // Waits for the previous main-thread add to finish, so a second add sees the item
-            // already in place.
-            _lockTask?.Wait();
+            // Off the main thread, waits for the previous main-thread add to finish, so a second add
+            // sees the item already in place; on the main thread the posted adds run in order and
+            // each checks for the item again.
+            if (Device.IsInvokeRequired)
+            {
+                _lockTask?.Wait();
+            }
 
             lock (Lock)
             {
@@ -46,7 +50,10 @@ namespace DRALADEX.Core.ViewModels.Toolbar
                 // Toolbar items are UI objects, so both lists are changed on the main thread.
                 _lockTask = Device.InvokeOnMainThreadAsync(() =>
                 {
-                    toolbarItems.Add(item);
+                    if (!toolbarItems.Contains(item))
+                    {
+                        toolbarItems.Add(item);
+                    }
 
                     if (!_toolbarViewModel.ToolbarItems.Contains(item))
                     {
