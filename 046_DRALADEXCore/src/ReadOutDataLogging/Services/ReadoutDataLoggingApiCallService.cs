@@ -54,9 +54,9 @@ namespace DRALADEX.Core.ReadOutDataLogging.Services
             if (response.ResultState == ResultState.Success)
             {
                 // Only a successful post moves this timestamp forward, so a failed upload leaves
-                // the previous value in place. It is local time, while the readout time in the
-                // metadata is taken in UTC.
-                await _configurationService.SetConfiguration(ConfigurationKeys.DataloggingTimeStamp, DateTime.Now);
+                // the previous value in place. It is taken in UTC, like the readout time in the
+                // metadata.
+                await _configurationService.SetConfiguration(ConfigurationKeys.DataloggingTimeStamp, DateTime.UtcNow);
                 _logger.LogInformation("ReadoutData Successfully sent to XCloud");
             }
             else
