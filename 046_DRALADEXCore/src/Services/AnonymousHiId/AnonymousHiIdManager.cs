@@ -131,13 +131,13 @@ namespace DRALADEX.Core.Services.AnonymousHiId
         }
 
         /// <summary>
-        /// Dictionary.Add throws when the same side reports twice without a reset. In binaural mode
+        /// A repeated result for the same side replaces the earlier one. In binaural mode
         /// the value is stored only once both sides are present; a single-sided system stores after
         /// one result.
         /// </summary>
         private async Task SetHiIds(Side side, uint low, uint high)
         {
-            _anonymousHiIds.Add(side, new AnonymousHiId() {Low = low, High = high});
+            _anonymousHiIds[side] = new AnonymousHiId() {Low = low, High = high};
             if (IsBinaural())
             {
                 if (_anonymousHiIds.Count == 2)
