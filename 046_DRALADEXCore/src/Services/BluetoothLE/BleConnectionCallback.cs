@@ -115,8 +115,8 @@ namespace DRALADEX.Core.Services.BluetoothLE
         }
 
         /// <summary>
-        /// Only ConnectionStateChanged is unsubscribed here; clearing the flag lets Start subscribe
-        /// again.
+        /// ConnectionStateChanged and ConnectionStatusChanged are unsubscribed here; clearing the flag
+        /// lets Start subscribe again.
         /// </summary>
         public void StopConnectionCallback()
         {
@@ -130,6 +130,7 @@ namespace DRALADEX.Core.Services.BluetoothLE
             }
             Log.Message("Unsubscribing from Connection State Change event.");
             _selectedHearingSystemProvider.SelectedHearingSystem.ConnectionStateChanged -= OnConnectionStateChange;
+            _selectedHearingSystemProvider.SelectedHearingSystem.DeviceStateManager.ConnectionStatusChanged -= OnConnectionStatusChange;
             _isConnectionRegistered = false;
             _connectionStateObserverSet.Clear();
         }
