@@ -179,10 +179,16 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FitBitForHearingDB
                     }
                 }
 
-                // The current week is keyed after merging. If today is in a week 01 that was
-                // merged into the previous year's week 53, a new empty week is added here under
-                // the 01 key.
+                // The current week is keyed after merging. If today is in a week 01 whose days
+                // are held under the previous year's week 53, that entry is used.
                 currendWeekKey = GetWeekNumber(_dateTimeProvider.Now);
+                var previousYearWeekKey = (_dateTimeProvider.Now.Year - 1).ToString() + "-53";
+                if (currendWeekKey.EndsWith("-01") && !voiceActivityWeeks.ContainsKey(currendWeekKey)
+                    && voiceActivityWeeks.ContainsKey(previousYearWeekKey)
+                    && voiceActivityWeeks[previousYearWeekKey].FromDate == GetOvdDateString(FirstDayOfWeek(_dateTimeProvider.Now)))
+                {
+                    currendWeekKey = previousYearWeekKey;
+                }
                 if (!voiceActivityWeeks.ContainsKey(currendWeekKey))
                 {
                     var currentPartialVoiceActivity = CreateNewVoiceActivityWeek(_dateTimeProvider.Now);
