@@ -311,22 +311,30 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB
             }
         }
 
-        /// <summary>
-        /// This setter assigns without comparing and without calling SaveToDataBase.
-        /// </summary>
         public int LowBatteryInterval
         {
             get { return _configuration.LowBatteryInterval; }
-            set { _configuration.LowBatteryInterval = value; }
+            set
+            {
+                if (_configuration.LowBatteryInterval != value)
+                {
+                    _configuration.LowBatteryInterval = value;
+                    SaveToDataBase();
+                }
+            }
         }
 
-        /// <summary>
-        /// This setter assigns without comparing and without calling SaveToDataBase.
-        /// </summary>
         public int PowerOnDelay
         {
             get { return _configuration.PowerOnDelay; }
-            set { _configuration.PowerOnDelay = value; }
+            set
+            {
+                if (_configuration.PowerOnDelay != value)
+                {
+                    _configuration.PowerOnDelay = value;
+                    SaveToDataBase();
+                }
+            }
         }
 
         public RateTheAppState RateTheAppState

@@ -260,16 +260,29 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationD
         public int LowBatteryInterval
         {
             get => _configuration.LowBatteryInterval;
-            set => _configuration.LowBatteryInterval = value;
+            set
+            {
+                if (_configuration.LowBatteryInterval != value)
+                {
+                    _configuration.LowBatteryInterval = value;
+                    SaveToDataBase();
+                }
+            }
         }
 
         public int PowerOnDelay
         {
             get => _configuration.PowerOnDelay;
 
-            // Like LowBatteryInterval, this is not saved on its own; it is written only when
-            // another setter saves the row.
-            set => _configuration.PowerOnDelay = value;
+            // Like LowBatteryInterval, this saves the row when the value changes.
+            set
+            {
+                if (_configuration.PowerOnDelay != value)
+                {
+                    _configuration.PowerOnDelay = value;
+                    SaveToDataBase();
+                }
+            }
         }
 
         public RateTheAppState RateTheAppState
