@@ -294,6 +294,8 @@ namespace DRALADEX.Core.Services.DBManager.Migration
                     return 14; //Brand.hansaton_Berlin, BRANDCODE_HSTNB_SIEMENS
                 case Brand.lifetone:
                     return 15; //Brand.lifetone, BRANDCODE_LIFETONE_BRANDED
+                case Brand.insio:
+                    return 12; //Brand.insio, BRANDCODE_INS_INSIO
                 case Brand.nxa:
                     return 1; //Brand.phonak, BRANDCODE_PHNK_PHONAK
                 case Brand.widex:
