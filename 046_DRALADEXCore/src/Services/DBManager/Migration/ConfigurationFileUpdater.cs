@@ -42,7 +42,7 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
 
         // With two sides and at least one program, this branch runs even if HasSide(Left) is
         // false. When the program list is empty, it runs only if HasSide(Left) is true, and then
-        // First() throws before the try in SetConfigFileForArcHearing can catch it.
+        // only the addresses are written.
         if (arcHearingSystem.HasSide(Side.Left) || (arcHearingSystem.Sides.Count() == 2 && rtConfigFile.ProgramList.Any()))
         {
             foundationConfiguration.AcousticAddressLeft =
@@ -50,7 +50,10 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
             foundationConfiguration.RfAddressLeft = arcHearingSystem.DeviceInformation().GetGuid(Side.Left).ToString();
             // The first program read from the master side gives the ProgramId used for both sides'
             // IntelliZoom and Slnf queries. So per-side feature flags reflect that program only.
-            await SetConfigFileForArcHearing(Side.Left, rtConfigFile, arcHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
+            if (rtConfigFile.ProgramList.Any())
+            {
+                await SetConfigFileForArcHearing(Side.Left, rtConfigFile, arcHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
+            }
         }
 
         // Same rule as the left side. With two sides and a non-empty program list, the right side
@@ -60,7 +63,10 @@ public class ConfigurationFileUpdater : IConfigurationFileUpdater
             foundationConfiguration.AcousticAddressRight =
                     (byte)(await arcHearingSystem.Acoustic().GetAsync(Side.Right, cancellationToken)).Address;
             foundationConfiguration.RfAddressRight = arcHearingSystem.DeviceInformation().GetGuid(Side.Right).ToString();
-            await SetConfigFileForArcHearing(Side.Right, rtConfigFile, arcHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
+            if (rtConfigFile.ProgramList.Any())
+            {
+                await SetConfigFileForArcHearing(Side.Right, rtConfigFile, arcHearingSystem, (ProgramId)rtConfigFile.ProgramList.First().ProgramID, cancellationToken);
+            }
         }
     }
 
