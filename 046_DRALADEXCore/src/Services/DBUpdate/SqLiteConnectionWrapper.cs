@@ -26,8 +26,8 @@ namespace DRALADEX.Core.Services.DBUpdate
 
         public int Delete<T>(object primaryKey)
         {
-            // The primary key is passed on to the non-generic Delete, so T is not used here.
-            return _sqLiteConnection.Delete(primaryKey);
+            // The primary key is passed on to the generic Delete, which uses T to find the table.
+            return _sqLiteConnection.Delete<T>(primaryKey);
         }
 
         public int Delete(object objectToDelete)

@@ -195,11 +195,11 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB
                 var oldestRecord = _dababaseConnection.Table<RtFb4HSummary>().FirstOrDefault();
                 if (oldestRecord != null)
                 {
-                    _dababaseConnection.Delete<RtFb4HSummary>(oldestRecord);
+                    _dababaseConnection.Delete(oldestRecord);
                     // The matching detail row for the same day is removed so the two tables stay
                     // paired. If none exists, null is passed to Delete.
                     var oldestCalculationRecord = _dababaseConnection.Table<RtFb4HCalculationDetails>().FirstOrDefault(v => v.Date == oldestRecord.Date);
-                    _dababaseConnection.Delete<RtFb4HCalculationDetails>(oldestCalculationRecord);
+                    _dababaseConnection.Delete(oldestCalculationRecord);
                 }
 
             }
