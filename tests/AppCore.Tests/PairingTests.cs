@@ -46,7 +46,7 @@ namespace AppCore.Tests
     /// <summary>
     /// Jobs 7, 8, 10, 11, 49: BLE pairing stores the paired simulated system and a restart of the services reconnects it; a heard
     /// acoustic pairing tone and the program setup store the acoustic pairing; unpairing wipes the pairing; an end-of-life export
-    /// file of a retiring app imports its programs.
+    /// file of a retiring app imports its programs, and one the app cannot read leads to choosing the app to export from.
     /// </summary>
     [Collection("Locator")]
     public class PairingTests
@@ -246,6 +246,38 @@ namespace AppCore.Tests
             Assert.True(configuration.IsAcousticPairingDone);
             Assert.Equal(17, configuration.AcousticAddressLeft);
             Assert.True(status.IsSuccessful);
+        }
+
+        [Fact]
+        public async Task CorruptEndOfLifeExportFileAtStartLeadsToTheAppSelection()
+        {
+            var (container, locator) = await StartServices();
+            locator.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.HttpManager.ISerializationService, Foundation.Core.BusinessLayer.Manager.HttpManager.SerializationService>();
+            locator.RegisterSingleton<IAppMigrationService, AppMigrationService>();
+            locator.RegisterSingleton<IAppMigrationPageHandler, AppMigrationPageHandler>();
+            locator.RegisterSingleton<IAppMigrator, AppMigrator>();
+            locator.RegisterSingleton<DRALADEX.Core.Services.Repositories.InMemoryDataStore>();
+            locator.Register<AppSelectionViewModel>();
+            RecordScreens(container, locator);
+            // a retiring app is installed and its export file holds a timestamp the import cannot read
+            Fake<IEndOfLifeFileService>(container, ("IsExists", _ => true), ("Read", _ => "{\"timeStamp\":\"yesterday\"}"));
+            Fake<IAppHandler>(container, ("GetInstalledAppList", _ => new List<DRALADEX.Core.Services.EndOfLife.Model.ApplicationInfo>
+                { new DRALADEX.Core.Services.EndOfLife.Model.ApplicationInfo { ApplicationDisplayName = "Old app" } }));
+            foreach (var type in new[] { typeof(IDeviceOsVersionService), typeof(DRALADEX.Core.Services.Permission.IStoragePermissionService), typeof(DRALADEX.Core.Services.Managers.IAppLaunchManager) })
+                FakeOf(container, type);
+            Xamarin.Forms.Forms.Init(null, null);
+            Xamarin.Forms.Application.Current = new Xamarin.Forms.Application();
+            try
+            {
+                locator.Resolve<IAppMigrationPageHandler>().Navigate();
+
+                var root = Assert.IsType<Xamarin.Forms.NavigationPage>(Xamarin.Forms.Application.Current.MainPage);
+                Assert.IsType<DRALADEX.Core.Views.EndOfLife.AppSelectionPage>(root.CurrentPage);
+            }
+            finally
+            {
+                Xamarin.Forms.Application.Current = null;
+            }
         }
 
         [Fact]

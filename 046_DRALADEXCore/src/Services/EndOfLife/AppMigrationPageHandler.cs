@@ -2,6 +2,7 @@ using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Core.Ui.Navigation;
 using DRALADEX.Core.Services.DBManager.FoundationDB;
+using DRALADEX.Core.Services.EndOfLife.Exceptions;
 using DRALADEX.Core.Services.EndOfLife.Model;
 using DRALADEX.Core.Services.Managers;
 using DRALADEX.Core.Services.Utilities;
@@ -48,10 +49,20 @@ namespace DRALADEX.Core.Services.EndOfLife
                 if (_appMigrationService.IsDataExists())
                 {
                     // On Android above version 10 the import page is shown without checking age or
-                    // brand. IsDataValid can throw MigrationServiceException, and nothing here
-                    // catches it.
-                    if (IsAndroidOsAbove10() ||
-                        (_appMigrationService.IsDataValid() && _appMigrationService.IsMigratedDataBrandSameAsCurrentAppBrand()))
+                    // brand. IsDataValid can throw MigrationServiceException, which is treated as
+                    // unusable data.
+                    bool isDataUsable;
+                    try
+                    {
+                        isDataUsable = IsAndroidOsAbove10() ||
+                            (_appMigrationService.IsDataValid() && _appMigrationService.IsMigratedDataBrandSameAsCurrentAppBrand());
+                    }
+                    catch (MigrationServiceException)
+                    {
+                        isDataUsable = false;
+                    }
+
+                    if (isDataUsable)
                     {
                         NavigateToDataExistingPage();
                         return;

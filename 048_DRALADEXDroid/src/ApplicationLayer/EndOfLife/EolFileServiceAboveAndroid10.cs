@@ -2,6 +2,7 @@ using Android.Content;
 using Android.Provider;
 using Foundation.Core.BusinessLayer.Logger;
 using DRALADEX.Core.Services.EndOfLife;
+using DRALADEX.Core.Services.EndOfLife.Exceptions;
 using System;
 using System.Text;
 using System.Threading.Tasks;
@@ -102,8 +103,16 @@ namespace DRALADEX.Droid.ApplicationLayer.EndOfLife
 
         private bool IsFileContentValidated(string fileContentsForAndroid11)
         {
-            return _appMigrationService.IsDataValid(fileContentsForAndroid11) &&
-                   _appMigrationService.IsMigratedDataBrandSameAsCurrentAppBrand(fileContentsForAndroid11);
+            // IsDataValid throws MigrationServiceException on unreadable data, which counts as invalid.
+            try
+            {
+                return _appMigrationService.IsDataValid(fileContentsForAndroid11) &&
+                       _appMigrationService.IsMigratedDataBrandSameAsCurrentAppBrand(fileContentsForAndroid11);
+            }
+            catch (MigrationServiceException)
+            {
+                return false;
+            }
         }
 
         /// <summary>
