@@ -73,9 +73,9 @@ namespace DRALADEX.Core.Services.Extensions
         /// </summary>
         private static string AddOrReplaceQueryParameter(string url, string key, string value)
         {
-            // This is a prefix test, so the key "id" also matches "?idx"; the regex then only
+            // This tests for the exact key followed by '='; the regex then only
             // replaces an exact key followed by '=' and a non-empty value.
-            if (url.Contains("?" + key) || url.Contains("&" + key))
+            if (url.Contains("?" + key + "=") || url.Contains("&" + key + "="))
             {
                 return Regex.Replace(url, "([?&]" + key + ")=[^?&]+", "$1=" + value);
             }
