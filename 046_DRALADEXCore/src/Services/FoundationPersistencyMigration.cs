@@ -36,10 +36,13 @@ public class FoundationPersistencyMigration : IFoundationPersistencyMigration
 
         // Every parameter written below carries this per-side CRC, except the acoustic address.
         var requestChecksum = side == Side.Left ? configFile.CrcLeft : configFile.CrcRight;
-        // A persisted checksum at or above the request's is only logged; migration still proceeds
-        // and rewrites every parameter. -1 is treated as "nothing persisted yet".
+        // A persisted checksum at or above the request's means nothing is rewritten.
+        // -1 is treated as "nothing persisted yet".
         if(persistedChecksum.Parameter.Checksum != -1 && persistedChecksum.Parameter.Checksum >= requestChecksum)
+        {
             Log.Message($"We are already up to date. Persisted checksum is {persistedChecksum.Parameter.Checksum} - no need to migrate configuration {configFile}", name);
+            return true;
+        }
 
         var tasks = new List<Task<bool>>();
 
