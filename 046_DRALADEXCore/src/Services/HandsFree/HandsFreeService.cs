@@ -89,6 +89,7 @@ public sealed class HandsFreeService : IHandsFreeService
         await _configurationService.SetConfiguration(
             ConfigurationKeys.IsHandsFreeSupported, null as bool?);
         
+        _currentHandsFreeState = null;
         _isServiceStarted = false;
     }
 
