@@ -43,9 +43,9 @@ namespace DRALADEX.Core.Services.HearingSystem
             Log.Message("Getting the saved Bluetooth HearingSystem Guids");
             var leftGuidTask = _configurationService.GetConfiguration<string>(ConfigurationKeys.LeftBluetoothGuid);
             var rightGuid = _configurationService.GetConfiguration<string>(ConfigurationKeys.RightBluetoothGuid);
-            // Task.WaitAll blocks the calling thread until both reads finish. The awaits that
-            // follow then complete at once.
-            Task.WaitAll(leftGuidTask, rightGuid);
+            // Task.WhenAll waits for both reads to finish without blocking the calling thread. The
+            // awaits that follow then complete at once.
+            await Task.WhenAll(leftGuidTask, rightGuid);
 
             Log.Message($"left Guid {leftGuidTask.Result}");
             Log.Message($"right Guid {rightGuid.Result}");
@@ -73,7 +73,7 @@ namespace DRALADEX.Core.Services.HearingSystem
             Log.Message("Getting the saved Acoustic HearingSystem Guids");
             var leftArcTask = _configurationService.GetConfiguration<string>(ConfigurationKeys.LeftAcousticGuid);
             var rightArcTask = _configurationService.GetConfiguration<string>(ConfigurationKeys.RightAcousticGuid);
-            Task.WaitAll(leftArcTask, rightArcTask);
+            await Task.WhenAll(leftArcTask, rightArcTask);
             var leftArcGuidString = await leftArcTask;
             var rightArcGuidString = await rightArcTask;
             Log.Message("left Guid " + leftArcGuidString);
