@@ -66,6 +66,7 @@ namespace DRALADEX.Core.Services.Localization
             _searchFromIndex = 0;
             while (GetNextBrandTermIndex(_searchFromIndex) != -1)
             {
+                int keyIndex = GetNextBrandTermIndex(_searchFromIndex);
                 string brandTermKey = GetBrandTermKey();
                 if (null == brandTermKey)
                 {
@@ -74,14 +75,15 @@ namespace DRALADEX.Core.Services.Localization
 
                 string brandTermValue = GetBrandTermValue(brandTermKey);
                 text = ReplaceBrandTermKey(brandTermKey, brandTermValue);
+                _searchFromIndex = keyIndex + (brandTermValue ?? string.Empty).Length;
             }
 
             return text.ToString();
         }
 
         /// <summary>
-        /// The next search resumes after the closing '$', unless that '$' is the last character;
-        /// for example, in "a $x$ b" the key is x and the search continues at index 5.
+        /// The search index is set after the closing '$', unless that '$' is the last character;
+        /// for example, in "a $x$ b" the key is x and the search index is set to 5.
         /// </summary>
         private string GetBrandTermKey()
         {
