@@ -108,6 +108,7 @@ public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Serv
     /// pairing appears first.
     /// </summary>
     private const int DelayTimer = 5000;
+    private readonly SemaphoreSlim _drawerItemsLock = new SemaphoreSlim(1, 1);
 
     public IHomeViewAware HomeViewAware { get; set; }
     public event Func<MasterPageItem, Task> DrawerItemSelected;
@@ -177,8 +178,7 @@ public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Serv
     {
         if (MainDrawerPageViewModel != null)
         {
-            ActivateNavigationDrawerItems().FireAndForgetSafeAsync();
-            MainDrawerPageViewModel.BuildMasterPageViewModel(NavigationDrawerItems);
+            RebuildNavigationDrawerItemsAsync(items => MainDrawerPageViewModel.BuildMasterPageViewModel(items)).FireAndForgetSafeAsync();
         }
     }
 
@@ -441,9 +441,7 @@ public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Serv
         MainDrawerPageViewModel.ToolbarViewModel =
             (ToolbarViewModel)BasicLocator.CurrentBasic.CreateInstance<ElviRioToolbarViewModel>();
 
-        ActivateNavigationDrawerItems().FireAndForgetSafeAsync();
-
-        MainDrawerPageViewModel.InitMasterPageItems(NavigationDrawerItems);
+        await RebuildNavigationDrawerItemsAsync(items => MainDrawerPageViewModel.InitMasterPageItems(items));
         _mainDrawerPage = new MainDrawerPage(_loggerFactory.CreateLogger<MainDrawerPage>());
 
         //Change hamburger background to be the same as the drawer menu background
@@ -659,8 +657,21 @@ public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Serv
     {
         if (MainDrawerPageViewModel != null)
         {
-            ActivateNavigationDrawerItems().FireAndForgetSafeAsync();
-            MainDrawerPageViewModel.InitMasterPageItems(NavigationDrawerItems);
+            RebuildNavigationDrawerItemsAsync(items => MainDrawerPageViewModel.InitMasterPageItems(items)).FireAndForgetSafeAsync();
+        }
+    }
+
+    private async Task RebuildNavigationDrawerItemsAsync(Action<HashSet<MasterPageItem>> applyItems)
+    {
+        await _drawerItemsLock.WaitAsync();
+        try
+        {
+            await ActivateNavigationDrawerItems();
+            applyItems(NavigationDrawerItems);
+        }
+        finally
+        {
+            _drawerItemsLock.Release();
         }
     }
 
