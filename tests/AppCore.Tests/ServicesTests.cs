@@ -23,7 +23,7 @@ namespace AppCore.Tests
 {
     /// <summary>
     /// A confirm dialog of the notification helper BootstrapperBase registers for INotificationHelper: it is shown on
-    /// the popup stack, and the user's confirm closes it and answers true.
+    /// the popup stack, and the user's confirm closes it and answers true; a timed dialog closes itself when its time is up.
     /// </summary>
     [Collection("Locator")]
     public class ServicesTests
@@ -44,10 +44,9 @@ namespace AppCore.Tests
             public Task TrackRegulatoryData(string eventType, IDictionary<string, string> eventDetails) => Task.CompletedTask;
         }
 
-        [Fact]
-        public async Task ConfirmDialogIsShownAndClosedByConfirm()
+        // what every view model takes from the app's locator when it is built
+        private static void UseViewModelLocator()
         {
-            // what every view model takes from the app's locator when it is built
             var container = new Container();
             container.RegisterInstance<IFeatureTrackingService>(new NoTracking());
             container.RegisterInstance<IRegulatoryDataTrackingService>(new NoTracking());
@@ -57,6 +56,12 @@ namespace AppCore.Tests
             container.Register<IPerformanceLogger<BaseViewModel, TimelineMeasurementStrategy, CustomDimensionLoggerSink>,
                 Component.Benchmark.PerformanceLogger<BaseViewModel, TimelineMeasurementStrategy, CustomDimensionLoggerSink>>();
             BasicLocator.Initialize(new DryIocLocatorAdapter(container));
+        }
+
+        [Fact]
+        public async Task ConfirmDialogIsShownAndClosedByConfirm()
+        {
+            UseViewModelLocator();
 
             INotificationHelper notificationHelper = new DRALADEX.Core.Services.Notifications.NotificationHelper(new PopupNavigationService(), new CallerThread(), null, null);
             var answer = notificationHelper.ShowConfirmDialogAndWait(new Dialog { Title = "Bluetooth", Message = "Turn Bluetooth on?", ConfirmButtonText = "OK", CancelButtonText = "Cancel" });
@@ -69,6 +74,28 @@ namespace AppCore.Tests
 
             Assert.True(await answer);
             Assert.Empty(MopupService.Instance.PopupStack);
+        }
+
+        [Fact]
+        public async Task TimedDialogClosesItselfAndNotThePopupAboveIt()
+        {
+            UseViewModelLocator();
+            var popups = new PopupNavigationService();
+            INotificationHelper notificationHelper = new DRALADEX.Core.Services.Notifications.NotificationHelper(popups, new CallerThread(), null, null);
+
+            var timedOut = notificationHelper.ShowAutoTimeoutDialog("Settings changed", "Assistant", null, TimeSpan.FromMilliseconds(300));
+            var above = new Mopups.Pages.PopupPage();
+            await popups.PushAsync(above, false);
+            try
+            {
+                await timedOut;
+
+                Assert.Same(above, Assert.Single(MopupService.Instance.PopupStack));
+            }
+            finally
+            {
+                await popups.PopAllAsync(false);
+            }
         }
     }
 }

@@ -387,7 +387,7 @@ namespace DRALADEX.Core.Services.Notifications
                 // some other popup on top to be popped.
                 if (_popupNavigation.GetPopUpStack().Contains(dialogPopup))
                 {
-                    await _popupNavigation.PopAsync();
+                    await _popupNavigation.RemovePageAsync(dialogPopup, false);
                 }
             });
         }
