@@ -177,11 +177,11 @@ namespace DRALADEX.Core.Services.Notifications
             await _uiThreadProvider.InvokeOnMainThreadAsync(async () =>
             {
                 // Popping only if this dialog is still on the stack avoids closing an unrelated
-                // popup after the user already dismissed it. PopAsync removes the top page, so if
-                // another popup was pushed on top, that one is popped instead.
+                // popup after the user already dismissed it. This dialog is removed directly, so a
+                // popup pushed on top of it stays open.
                 if (_popupNavigation.GetPopUpStack().Contains(dialogPopup))
                 {
-                    await _popupNavigation.PopAsync();
+                    await _popupNavigation.RemovePageAsync(dialogPopup, false);
                 }
             });
         }
