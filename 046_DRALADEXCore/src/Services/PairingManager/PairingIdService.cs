@@ -54,10 +54,22 @@ namespace DRALADEX.Core.Services.PairingManager
         }
 
         /// <summary>
-        /// Async void: callers cannot await this, and the rethrow below does not reach them; the
-        /// exception is raised on the synchronization context instead.
+        /// Async void: callers cannot await this. Failures are logged by SetPairingIdToPortal and
+        /// are not raised on the synchronization context.
         /// </summary>
         public async void SetPairingId(int rightPairingId, int leftPairingId = 0)
+        {
+            try
+            {
+                await SetPairingIdToPortal(rightPairingId, leftPairingId);
+            }
+            catch (Exception)
+            {
+                // Already logged in SetPairingIdToPortal; nothing can catch it from an async void.
+            }
+        }
+
+        private async Task SetPairingIdToPortal(int rightPairingId, int leftPairingId)
         {
             try
             {
@@ -105,9 +117,8 @@ namespace DRALADEX.Core.Services.PairingManager
                     var rightHearingProvider =
                         GetPairingIdFromPairingAddress(_foundationConfigurationManager.AcousticAddressRight);
                     var leftHearingProvider = GetPairingIdFromPairingAddress(_foundationConfigurationManager.AcousticAddressLeft);
-                    // Not awaited, so the sync flag below is cleared before the portal upload
-                    // finishes or fails.
-                    SetPairingId(rightHearingProvider, leftHearingProvider);
+                    // Awaited, so a failed portal upload leaves the sync flag below set.
+                    await SetPairingIdToPortal(rightHearingProvider, leftHearingProvider);
                 }
                 else if (pairingIndexKey != pairingIndex.RightPairingIndex)
                 {
