@@ -36,8 +36,8 @@ public class SetupSelectionService : ISetupSelectionService
 
     /// <summary>
     /// All of the work runs on the UI thread behind a loading view. The reset logs its own errors
-    /// and does not throw them. If clearing the component or navigating throws, the dismiss step is
-    /// skipped and the loading view stays on screen.
+    /// and does not throw them. If clearing the component or navigating throws, the loading view is
+    /// still dismissed.
     /// </summary>
     public async Task NavigateToSetupSelection()
     {
@@ -45,15 +45,20 @@ public class SetupSelectionService : ISetupSelectionService
         {
             _nativeActivityIndicator.ShowLoadingView(_localizationService.GetLocalizedString(LocalizationKeys.LanguagePleaseWait), true);
 
-            // Must finish before navigation so that the setup screen sees the cleared
-            // configuration.
-            await _resetHearingSystemService.ResetHearingSystem();
-            
-            await _remoteControlHelper.ClearComponent();
+            try
+            {
+                // Must finish before navigation so that the setup screen sees the cleared
+                // configuration.
+                await _resetHearingSystemService.ResetHearingSystem();
 
-            await _appLaunchManager.NavigateToSetUpScreen();
+                await _remoteControlHelper.ClearComponent();
 
-            _nativeActivityIndicator.DismissLoadingView();
+                await _appLaunchManager.NavigateToSetUpScreen();
+            }
+            finally
+            {
+                _nativeActivityIndicator.DismissLoadingView();
+            }
         });
     }
 }
