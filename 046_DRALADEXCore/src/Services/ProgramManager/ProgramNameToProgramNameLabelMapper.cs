@@ -11,14 +11,15 @@ public class ProgramNameToProgramNameLabelMapper : IProgramNameToProgramNameLabe
     private const int EvvidorD10PrivacyProgramPnl = 9;
 
     /// <summary>
-    /// Numbers are specific to each platform and brand. Platform9 is not listed, so it throws
-    /// together with Unknown. This differs from the translator, which treats Platform9 as D10.
+    /// Numbers are specific to each platform and brand. Platform9 uses the D10 table, as the
+    /// translator treats Platform9 as D10. Unknown throws.
     /// </summary>
     public int ConvertProgramNameToProgramNameLabelNumber(ProgramNameLabel programName, Platform platform,
         Brand brand)
     {
         switch (platform)
         {
+            case Platform.Platform9:
             case Platform.Platform10:
             case Platform.Platform10Plus:
                 return ConvertD10ProgramNameLabel(programName, brand);
