@@ -53,10 +53,20 @@ namespace DRALADEX.Core.Services.RemoteFitting
                 return;
             
             _nativeActivityIndicator.ShowLoadingView(_localizationService.GetLocalizedString(LocalizationKeys.DirectRemoteFittingLoadingText));
-			// The loading view is dismissed only after registration completes. If registration
-			// throws, the dismiss step is skipped and the view stays visible.
-			await _remoteFittingService.RegisterRemoteFittingTrigger(pushNotificationData.PushNotificationPayload);
-			_nativeActivityIndicator.DismissLoadingView();
+			// The loading view is dismissed once registration completes or fails. If registration
+			// throws, no prompt is shown.
+			try
+			{
+				await _remoteFittingService.RegisterRemoteFittingTrigger(pushNotificationData.PushNotificationPayload);
+			}
+			catch (Exception)
+			{
+				return;
+			}
+			finally
+			{
+				_nativeActivityIndicator.DismissLoadingView();
+			}
 
 			var notificationTitle = _localizationService.GetLocalizedString(LocalizationKeys.DirectRemoteFittingHandleTitle);
             var notificationMessage = _localizationService.GetLocalizedString(LocalizationKeys.DirectRemoteFittingHandleText);
