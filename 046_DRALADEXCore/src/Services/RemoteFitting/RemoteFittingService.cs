@@ -41,6 +41,7 @@ public class RemoteFittingService : IRemoteFittingService
     private readonly IIdleTimerService _idleTimerService;
     private readonly IFoundationConfigurationManager _foundationConfigurationManager;
     private TaskCompletionSource<bool> _remoteFittingAccepted;
+    private readonly AsyncLock m_Lock = new AsyncLock();
 
     public event EventHandler<bool> EndRemoteFittingEvent;
 
@@ -94,13 +95,13 @@ public class RemoteFittingService : IRemoteFittingService
             // branch. EndNetworkProgram detaches them, which keeps one subscription per session.
             if (_videoRemoteFittingComponent.TorronixId == Guid.Empty)
             {
+                // Guid.Parse throws on a null or malformed TorronixId. It runs first, so the catch
+                // below logs it before the notifier starts or any handler is attached.
+                _videoRemoteFittingComponent.TorronixId = Guid.Parse(configuration.TorronixId);
+
                 _remoteFittingNotifier.StartRemoteFitting();
                 _videoRemoteFittingComponent.OnRemoteFittingEvent += EndRemoteFitting;
                 _cloudProgrammerService.EndRemoteFitting += EndRemoteFitting;
-
-                // Guid.Parse throws on a null or malformed TorronixId. The catch below logs it, but
-                // the notifier has already started and the handlers stay attached.
-                _videoRemoteFittingComponent.TorronixId = Guid.Parse(configuration.TorronixId);
 
                 await InitializeRemoteFitting(configuration);
             }
@@ -156,9 +157,7 @@ public class RemoteFittingService : IRemoteFittingService
 
     private async Task EndNetworkProgram()
     {
-        // The lock is created on each call and never shared, so concurrent calls do not wait on
-        // each other.
-        AsyncLock m_Lock = new AsyncLock();
+        // The lock is shared by all calls, so concurrent calls wait on each other.
         using (await m_Lock.LockAsync())
         {
             _videoRemoteFittingComponent.OnRemoteFittingEvent -= EndRemoteFitting;
