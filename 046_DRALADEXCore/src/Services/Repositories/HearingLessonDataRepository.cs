@@ -192,11 +192,10 @@ namespace DRALADEX.Core.Services.Repositories
                         hearingLesson.LessonCategoryJson = _serializationService.SerializeJsonString(hearingLesson.LessonCategory, false);
                         hearingLesson.LastSyncDate = DateTime.UtcNow;
                     }
+                    // The cache is cleared and rewritten only when the request succeeded.
+                    _hearingLessonDetailLocalDataManager.ClearHearingLessonData();
+                    _hearingLessonDetailLocalDataManager.SetHearingLesson(result.HearingLessons);
                 }
-                // The cache is cleared and rewritten even when the request failed, so a failed
-                // fetch replaces the stored lessons with whatever list the failed result carries.
-                _hearingLessonDetailLocalDataManager.ClearHearingLessonData();
-                _hearingLessonDetailLocalDataManager.SetHearingLesson(result.HearingLessons);
             }
             else if (_featureToggleService.GetToggleFeatures().OfflineLessons)
             {
