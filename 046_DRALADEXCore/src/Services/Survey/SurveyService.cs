@@ -57,8 +57,8 @@ namespace DRALADEX.Core.Services.Survey
             var selectedDeviceUrl = string.Empty;
             if (isSuccess)
             {
-                // The indexer throws KeyNotFoundException when the device type has no survey URL.
-                selectedDeviceUrl = urlsDictionary[selectedDeviceType];
+                // The URL stays empty when the device type has no survey URL.
+                urlsDictionary.TryGetValue(selectedDeviceType, out selectedDeviceUrl);
             }
 
             // Without a URL for the current device no dialog is shown and the show-survey flag is
