@@ -74,6 +74,41 @@ namespace AppCore.Tests
         }
 
         [Fact]
+        public void AppUpgradeKeepsTheRatingsOfATableWithoutInitialQuestionId()
+        {
+            var ratingDate = new DateTime(2020, 1, 2, 3, 4, 5);
+            var sqlite = new SQLiteConnection(_dbPath, true);
+            // the table as an older app version left it: no InitialQuestionId, no QuestionsJson column
+            sqlite.Execute("CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, Rating integer, RatingDate bigint)");
+            sqlite.Execute("INSERT INTO DailySatisfaction (Rating, RatingDate) VALUES (?, ?)", (int)Rating.Two, ratingDate.Ticks);
+            var connection = new SqLiteConnectionWrapper(sqlite);
+
+            var container = new Container();
+            var locator = new DryIocLocatorAdapter(container);
+            BasicLocator.Initialize(locator);
+            locator.RegisterInstance<ISqLiteConnection>(connection);
+            locator.RegisterInstance<ILogger<DraladexDatabaseService>>(NullLogger<DraladexDatabaseService>.Instance);
+            locator.RegisterSingleton<IDraladexDatabaseService, DraladexDatabaseService>();
+            locator.RegisterSingleton<IDailySatisfactionLocalDataManager, DailySatisfactionLocalDataManager>();
+            locator.RegisterSingleton<DailySatisfactionTable>();
+            container.Register(typeof(ISqlConnectionHelper<>), typeof(SqlConnectionHelper<>));
+            container.RegisterDelegate(r => new Lazy<IDailySatisfactionLocalDataManager>(() => r.Resolve<IDailySatisfactionLocalDataManager>()));
+
+            var configuration = new FoundationConfigurationManager(
+                new FoundationConfigurationRepository(new FoundationDatabase(sqlite)), NullLogger<FoundationConfigurationManager>.Instance)
+            {
+                AppVersion = "2.6.0"
+            };
+            var update = new DbUpdateService(new TableFactory(), configuration, new AppVersion(), null, null, null, null, null);
+
+            Assert.True(update.Update());
+            var row = locator.Resolve<IDraladexDatabaseService>().GetDailySatisfaction();
+            Assert.NotNull(row);
+            Assert.Equal(Rating.Two, row.Rating);
+            Assert.Equal(ratingDate, row.RatingDate);
+        }
+
+        [Fact]
         public void LocalDataManagerStoresAndUpdatesItsRow()
         {
             var manager = new DailySatisfactionLocalDataManager(new DraladexDatabaseService(OpenConnection(), NullLogger<DraladexDatabaseService>.Instance));

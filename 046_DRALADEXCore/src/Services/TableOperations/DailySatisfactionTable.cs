@@ -103,9 +103,8 @@ namespace DRALADEX.Core.Services.TableOperations
         {
             var query = new StringBuilder();
             query.Append("select ");
-            // If InitialQuestionId is missing but a later column exists, the text becomes "select
-            // , Rating ...", which is invalid SQL. GetTable then catches the error and returns
-            // null.
+            // If InitialQuestionId is missing but a later column exists, the leading comma left
+            // by that column is removed before the from clause is added.
             if (columnsList.Contains("InitialQuestionId"))
             {
                 query.Append("InitialQuestionId as InitialQuestionId");
@@ -123,6 +122,7 @@ namespace DRALADEX.Core.Services.TableOperations
             {
                 query.Append($", QuestionsJson as QuestionsJson");
             }
+            query.Replace("select , ", "select ");
             // Each alias equals its column name, so the mapped property names line up with the
             // model.
             query.Append(" from DailySatisfaction where Id >= ?");
