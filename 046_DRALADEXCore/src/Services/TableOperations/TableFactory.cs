@@ -33,7 +33,7 @@ namespace DRALADEX.Core.Services.TableOperations
                 { typeof(ChatInformation), null },
                 { typeof(HearingLessonDetail), null },
                 { typeof(RtFoundationConfiguration), null },
-                { typeof(Program), null },
+                { typeof(RtProgram), null },
                 { typeof(RtConfigFile), null },
                 { typeof(RtDeviceInformation), null },
                 { typeof(RtFb4HCalculationDetails), null },
