@@ -89,8 +89,13 @@ namespace DRALADEX.Core.Services.Telecare.Connection
                     return;
                 }
 
-                await _hearingAidsService.ConfigureHearingDevice(EnumTypes.TelecareConnectionWay.ViaCode);
+                var isDeviceConfigured =
+                    await _hearingAidsService.ConfigureHearingDevice(EnumTypes.TelecareConnectionWay.ViaCode);
                 _userInterfaceService.DismissLoadingView();
+                if (!isDeviceConfigured)
+                {
+                    return;
+                }
                 // When the request comes from the consent switch, the flag that hides the telecare
                 // screen is left as it is.
                 if (!isRequestFromConsentSwitch)
