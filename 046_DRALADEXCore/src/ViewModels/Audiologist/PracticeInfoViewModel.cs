@@ -176,8 +176,8 @@ namespace DRALADEX.Core.ViewModels.Audiologist
         {
             _appStatus.currentSetupType = PairingType.AccessoryPairing;
             _foundationConfigurationManager.PairingType = PairingType.AccessoryPairing;
-            await _consentService.UpdateConsent(ToggleFeatureConstantKeys.Telecare, Component.Consent.Abstraction.Enum.ConsentStatus.Rejected).ConfigureAwait(false);
-            await _configurationService.SetConfiguration<bool?>(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
+            await _consentService.UpdateConsent(ToggleFeatureConstantKeys.Telecare, Component.Consent.Abstraction.Enum.ConsentStatus.Rejected).ConfigureAwait(true);
+            await _configurationService.SetConfiguration<bool?>(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(true);
 
             // A request from the privacy settings goes back to the consent switch page; any other
             // request makes the home page the root.

@@ -72,9 +72,9 @@ public class TelecareConnectionFinalizer : IDefineTargetPageAfterCancelingTeleca
         // The consent and the flag are written before navigation, so the new page already sees the
         // declined state.
         await _consentService.UpdateConsent(ToggleFeatureConstantKeys.Telecare, ConsentStatus.Declined)
-            .ConfigureAwait(false);
+            .ConfigureAwait(true);
         await _configurationService.SetConfiguration<bool?>(ConfigurationKeys.ShouldNotShowTelecareScreen, true)
-            .ConfigureAwait(false);
+            .ConfigureAwait(true);
 
         _logger.LogInformation("Declining consent before navigating to {TargetPage}", TargetPageOnCancelTelecareConnection);
         switch (TargetPageOnCancelTelecareConnection)

@@ -193,8 +193,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
                 .UpdateConsent(
                     Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.Telecare,
                     ConsentStatus.Declined)
-                .ConfigureAwait(false);
-            await _configurationService.SetConfiguration(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
+                .ConfigureAwait(true);
+            await _configurationService.SetConfiguration(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(true);
 
             // When opened from privacy management settings, the user returns there instead of the
             // home page.
@@ -220,8 +220,8 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
 
         private void SetHomePageAsRootPage()
         {
-            // Replacing the root page is marshalled to the UI thread because the preceding awaits
-            // use ConfigureAwait(false) and may resume off it.
+            // Replacing the root page is marshalled to the UI thread, whichever thread the decline
+            // runs on.
             _uiThreadService.ExecuteOnUiThread(
                 () =>
                 {

@@ -186,10 +186,10 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.Telecare
             await _consentService.UpdateConsent(
                     Component.Branding.Abstractions.Constants.ToggleFeatureConstantKeys.Telecare,
                     ConsentStatus.Declined)
-                .ConfigureAwait(false);
+                .ConfigureAwait(true);
             // Consent is persisted as declined before navigating, so every exit through this path
             // records the refusal.
-            await _configurationService.SetConfiguration(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(false);
+            await _configurationService.SetConfiguration(ConfigurationKeys.ShouldNotShowTelecareScreen, true).ConfigureAwait(true);
 
             if (IsRequestFromPrivacyManagementSettings)
             {
