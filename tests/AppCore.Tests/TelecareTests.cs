@@ -196,6 +196,37 @@ namespace AppCore.Tests
         }
 
         [Fact]
+        public void WebCodeLoginRecordInTheLogHoldsNeitherTheCodeNorTheDeviceToken()
+        {
+            // the telecare logger as BootstrapperBase registers it; the app's log keeps its entries in memory
+            _locator.RegisterSingleton<DRALADEX.Core.Services.Utilities.AppStatus>();
+            Fake<Component.HearingAidConnection.Abstractions.IConnectionStateProvider>();
+            _locator.RegisterSingleton<ITelecareLogger, TelecareLogger>();
+            var (log, coreLog) = (WSA.Foundation.Logger.Log.Instance, Foundation.Core.BusinessLayer.Logger.Log.Instance);
+            WSA.Foundation.Logger.Log.Initialize(WSA.Foundation.Logger.LogChannels.Console);
+            try
+            {
+                var request = new Component.Http.Model.Request<DRALADEX.Core.Models.WebService.WebCodeTelecareConnectionRequest>
+                {
+                    Model = new DRALADEX.Core.Models.WebService.WebCodeTelecareConnectionRequest
+                    {
+                        WebCode = "482915", DeviceToken = "device-token-7", BrandDisplayId = new[] { 1 }, AppVersion = "2.7.0"
+                    }
+                };
+
+                _locator.Resolve<ITelecareLogger>().LogConnectionRequestLoginWebCode(DRALADEX.Core.EnumTypes.TelecareConnectionWay.ViaCode, request);
+
+                var entries = Foundation.Core.BusinessLayer.Logger.Log.Instance.GetAllEntries().Select(entry => entry.Content + " " + entry.Tag).ToList();
+                Assert.Contains(entries, entry => entry.Contains("Telecare login | ") && entry.Contains("2.7.0"));
+                Assert.DoesNotContain(entries, entry => entry.Contains("482915") || entry.Contains("device-token-7"));
+            }
+            finally
+            {
+                (WSA.Foundation.Logger.Log.Instance, Foundation.Core.BusinessLayer.Logger.Log.Instance) = (log, coreLog);
+            }
+        }
+
+        [Fact]
         public async Task WithdrawnTelecareConsentDeletesTheTelecareData()
         {
             var patient = _backend.IssueWebCode();

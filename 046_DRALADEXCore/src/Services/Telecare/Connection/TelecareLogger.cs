@@ -118,8 +118,8 @@ public class TelecareLogger : ITelecareLogger
         // Goes to the foundation logger rather than the injected one, as a pipe-separated record;
         // the field order must stay fixed for anything that splits on the pipes.
         RENBEVIA.Foundation.Logger.Log.Message($"{_connectionInfo} {connectionWayName}",
-            "Telecare login | " + postModelArgs.Model.WebCode + " | " + postModelArgs.Model.AppBrandingType + " | " + postModelArgs.Model.AppVersion + " | " +
-            string.Join(",", postModelArgs.Model.BrandDisplayId) + " | " + postModelArgs.Model.DeviceTimeZone + " | " + postModelArgs.Model.DeviceToken + " | " +
+            "Telecare login | " + "***" + " | " + postModelArgs.Model.AppBrandingType + " | " + postModelArgs.Model.AppVersion + " | " +
+            string.Join(",", postModelArgs.Model.BrandDisplayId) + " | " + postModelArgs.Model.DeviceTimeZone + " | " + "***" + " | " +
             postModelArgs.Model.Locale + " | " + postModelArgs.Model.OsType + " | " + postModelArgs.Model.OsVersion + " | ");
     }
 
