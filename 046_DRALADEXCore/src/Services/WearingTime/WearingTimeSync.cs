@@ -50,7 +50,8 @@ public class WearingTimeSync : IWearingTimeSync
         _bleHearingSystemProvider = bleHearingSystemProvider;
         _brandingService = brandingService;
         // These handlers are subscribed for the whole object lifetime and are never removed, so
-        // they keep running even when sync is disabled. Each one checks support itself.
+        // they keep running even when sync is disabled. Each one checks support itself, and the
+        // connection handler also checks that sync is enabled before sending or attaching listeners.
         connectionStateProvider.ConnectionStateChanged += OnConnectionStateChanged;
         wearingTimeDataExchangeService.WearingTimePushRequested += OnWearingTimePushRequested;
     }
@@ -94,12 +95,15 @@ public class WearingTimeSync : IWearingTimeSync
     {
         if (await IsWearingTimeSyncSupported())
         {
-            if (e.ConnectionState.IsConnected())
+            if (e.ConnectionState.IsConnected() && IsWearingTimeSyncEnabled)
             {
                 await GetOperationTimeAndSendToBackend();
                 // The initial send happens before listeners are attached, so the first observer
                 // update is compared against freshly fetched values.
-                RegisterWearingTimeListeners();
+                if (IsWearingTimeSyncEnabled)
+                {
+                    RegisterWearingTimeListeners();
+                }
             }
             else
             {
