@@ -66,7 +66,7 @@ namespace Taltalin.DataCollection.DataSender
 
 		public async Task<HttpResponseMessage> SendAsync(string address, IHITelemetryData data)
 		{
-			return await SendAsync(address, new IHITelemetryData[] { data });
+			return await SendAsync(address, new IHITelemetryData[] { data }).ConfigureAwait(false);
 		}
 
 		public async Task<HttpResponseMessage> SendAsync(string address, IEnumerable<IHITelemetryData> data)
