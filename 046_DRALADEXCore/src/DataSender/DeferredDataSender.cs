@@ -103,7 +103,7 @@ public sealed class DeferredDataSender : IDeferredDataSender, ILogEvents, IDispo
     /// </summary>
     public IEnumerable<IStorageData> SendDeferredData(IEnumerable<IStorageData> data)
     {
-        return SendDeferredDataAsync(data).Result;
+        return Task.Run(() => SendDeferredDataAsync(data)).Result;
     }
 
     /// <summary>

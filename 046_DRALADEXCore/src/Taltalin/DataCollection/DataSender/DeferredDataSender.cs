@@ -117,7 +117,7 @@ namespace Taltalin.DataCollection.DataSender
             => SendDeferredDataAsync(_storage.GetAll());
 
         public IEnumerable<IStorageData> SendDeferredData(IEnumerable<IStorageData> data)
-            => SendDeferredDataAsync(data).Result;
+            => Task.Run(() => SendDeferredDataAsync(data)).Result;
 
         /// <summary>
         /// The lock lets only one batch run at a time across callers. The work runs on the thread
