@@ -17,9 +17,14 @@ public class MemoryStorageService : IStorageService
     public int Size => 0;
 
     /// <summary>
-    /// Returns the live list rather than a snapshot, so callers see later writes.
+    /// Returns a copy and empties the store; items that are not sent must be written back.
     /// </summary>
-    public IEnumerable<IStorageData> GetAll() => _store;
+    public IEnumerable<IStorageData> GetAll()
+    {
+        var items = new List<IStorageData>(_store);
+        _store.Clear();
+        return items;
+    }
 
     public void Write(IStorageData storageData)
     {

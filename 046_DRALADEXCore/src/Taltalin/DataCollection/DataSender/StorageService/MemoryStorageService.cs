@@ -21,9 +21,10 @@ namespace Taltalin.DataCollection.DataSender.StorageService
 
         public IEnumerable<IStorageData> GetAll()
         {
-            // Returns the live list, not a copy. Writing to storage while a caller enumerates it
-            // will throw.
-            return _store;
+            // Returns a copy and empties the store; items that are not sent must be written back.
+            var items = new List<IStorageData>(_store);
+            _store.Clear();
+            return items;
         }
 
         public void Write(IStorageData data)
