@@ -120,13 +120,19 @@ namespace DRALADEX.Core.ViewModels.AudioStreamUsage
         {
             AudioStreamSourceList[indexPosition].SettingsItemData.GreyedTextColor = _colors.PrimaryAppColor; 
             AudioStreamSourceList[indexPosition].SettingsItemData.SettingsCellRightImage = "success_red.png";
+            AudioStreamSourceList[indexPosition].SettingsItemData.AccessibilityText += $" {_localizationService.GetLocalizedString("Accessibility_Selected")}";
         }
 
         private void ClearPreviousSelections()
         {
+            var selectedSuffix = $" {_localizationService.GetLocalizedString("Accessibility_Selected")}";
             foreach (var item in AudioStreamSourceList)
             {
                 item.SettingsItemData.GreyedTextColor = _colors.PrimaryContentColor;
+                if (item.SettingsItemData.AccessibilityText != null && item.SettingsItemData.AccessibilityText.EndsWith(selectedSuffix, StringComparison.Ordinal))
+                {
+                    item.SettingsItemData.AccessibilityText = item.SettingsItemData.AccessibilityText.Substring(0, item.SettingsItemData.AccessibilityText.Length - selectedSuffix.Length);
+                }
                 // Unselected rows get a single space rather than an image name.
                 item.SettingsItemData.SettingsCellRightImage = " ";
             }
@@ -139,7 +145,7 @@ namespace DRALADEX.Core.ViewModels.AudioStreamUsage
                 .WithTintColorBrandable(true)
                 .IsEnabled(true)
                 .Build();
-            settingsData.AccessibilityText = $"{cellLeftText} {_localizationService.GetLocalizedString("Accessibility_Selected")}";
+            settingsData.AccessibilityText = cellLeftText;
             return settingsData;
         }
 
