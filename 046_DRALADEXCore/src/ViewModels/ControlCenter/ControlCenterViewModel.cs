@@ -277,7 +277,14 @@ public partial class ControlCenterViewModel : ObservableObject
         if (e.ConnectionStatus == ConnectionStatus.Connected && _hearingSystemProvider.BluetoothAvailable)
         {
             Log.Message("Resetting firmware version when connection state is changed.");
-            await _rulesetVersionInfoService.ValidateVersionMismatchAsync(_hearingSystemProvider.BleHearingSystem);
+            try
+            {
+                await _rulesetVersionInfoService.ValidateVersionMismatchAsync(_hearingSystemProvider.BleHearingSystem);
+            }
+            catch (Exception ex)
+            {
+                Log.Exception(ex);
+            }
         }
     }
 
