@@ -354,6 +354,11 @@ namespace DRALADEX.Core.ViewModels
 
         private void UpdateSliderViewUi()
         {
+            if (_currentProgram == null)
+            {
+                return;
+            }
+
             UpdateCrosBiCrosSliderCurrentState(_currentProgram);
             UpdateSliderValue();
         }
@@ -362,6 +367,11 @@ namespace DRALADEX.Core.ViewModels
         {
             // Slider values are bound to the view, so they are set on the UI thread. This method
             // is also reached from notification handling.
+            if (_currentProgram == null)
+            {
+                return;
+            }
+
             _uiThreadProvider.ExecuteOnUiThread(() =>
             {
                   // A BiCros setup with sender Right is the only case where the right slider shows
