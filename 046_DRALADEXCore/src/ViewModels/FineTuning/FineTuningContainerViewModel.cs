@@ -80,9 +80,9 @@ namespace DRALADEX.Core.ViewModels.FineTuning
                 // over the home screen.
                 var isBluetoothTurnedOff = !await _bluetoothAdapterService.IsBluetoothEnabled();
 
-                // When Bluetooth is enabled the user is still asked via
+                // When Bluetooth is turned off the user is asked via
                 // RequestTheUserToEnableBluetooth; a false answer counts as turned off.
-                if (!isBluetoothTurnedOff)
+                if (isBluetoothTurnedOff)
                 {
                     isBluetoothTurnedOff = !await _bluetoothAdapterService.RequestTheUserToEnableBluetooth();
                 }
