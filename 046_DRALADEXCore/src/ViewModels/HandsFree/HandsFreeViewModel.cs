@@ -36,7 +36,13 @@ public class HandsFreeViewModel : BaseViewModel
         }
     }
 
-    public ObservableCollection<HandsFreeModel> HandsFreeModeList { get; private set; }
+    private ObservableCollection<HandsFreeModel> _handsFreeModeList;
+
+    public ObservableCollection<HandsFreeModel> HandsFreeModeList
+    {
+        get => _handsFreeModeList;
+        private set => SetValue(ref _handsFreeModeList, value);
+    }
 
     public ICommand SelectionChanged { get; }
 
