@@ -60,6 +60,52 @@ namespace Start.Tests
             }
         }
 
+        /// <summary>
+        /// On the home screen of a manual acoustic pairing, picking the program already shown from the program list keeps
+        /// its volume: only a switch to another program resets the sliders.
+        /// </summary>
+        [Fact]
+        public void PickingTheCurrentProgramAgainKeepsItsVolume()
+        {
+            var phone = Walk.FreshInstall();
+            try
+            {
+                phone.Run("tap [TA-Manual]");
+                Walk.Until(phone, "[AcousticConnectionInstruction_ConnectNow_Button]");
+                phone.Run("tap [AcousticConnectionInstruction_ConnectNow_Button]");
+                WaitFor(() => Screen.CurrentPage is AcousticConnectionConfirmationPage);
+                phone.Run("tap Yes");
+                WaitFor(() => phone.Screen.Describe().Contains("[No]") && !(Screen.CurrentPage is AcousticConnectionConfirmationPage));
+                phone.Run("tap No");
+                Walk.Until(phone, "ProgramSelector_Program2");
+                phone.Run("tap ProgramSelector_Program2");
+                WaitFor(() => !phone.Screen.Describe().Contains("ProgramSelector_Program2"));
+                phone.Run("tap No");
+                Walk.Until(phone, "ConnectionSuccess_ButtonText");
+                phone.Run("tap ConnectionSuccess_ButtonText");
+                Walk.Until(phone, "[Volume]", 20000);
+                phone.Run("tap Volume");
+                Walk.Until(phone, "<TA-MainVolumeSliderLeft");
+                phone.Run("type TA-MainVolumeSliderLeft 5");
+                Walk.Until(phone, "<TA-MainVolumeSliderLeft: 5 of");
+
+                phone.Run("tap Program_Universal");
+                Walk.Until(phone, "- Program2");
+                phone.Run("tap Program_Universal");
+                Walk.Until(phone, "[Volume]");
+                phone.Run("tap Volume");
+                Walk.Until(phone, "<TA-MainVolumeSliderLeft");
+
+                Assert.Contains("<TA-MainVolumeSliderLeft: 5 of", phone.Screen.Describe());
+                Assert.Equal(5, BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB.IProgramRepository>()
+                    .GetProgram(0).VcValueLeft);
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
+
         private static void WaitFor(Func<bool> done, int milliseconds = 10000)
         {
             var waited = Stopwatch.StartNew();

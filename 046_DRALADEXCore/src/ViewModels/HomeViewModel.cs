@@ -321,9 +321,10 @@ namespace DRALADEX.Core.ViewModels
             {
                 // For telecare acoustic pairing, visibility comes from the server-side
                 // ProgramSwitchEnabled flag. The continuation may run off the UI thread because of
-                // ConfigureAwait(false).
+                // ConfigureAwait(false), so the bound property is set on the UI thread.
                 HearingProductDataWrapper hearingProductData = await _hiConfigurationRepository.GetHearingProductData().ConfigureAwait(false);
-                IsProgramBarVisible = hearingProductData.HearingProductDataRaw.ProgramSwitchEnabled;
+                bool isProgramSwitchEnabled = hearingProductData.HearingProductDataRaw.ProgramSwitchEnabled;
+                _uiThreadProvider.ExecuteOnUiThread(() => IsProgramBarVisible = isProgramSwitchEnabled);
             }
             else if (_configurationManager.IsRunDevice)
             {
@@ -499,7 +500,7 @@ namespace DRALADEX.Core.ViewModels
         private bool IsDisplayedProgramNameDifferent(int currentProgramId)
         {
             return _programDictionary.TryGetValue(currentProgramId, out ProgramListModel currentProgram)
-                && !HomeModel.ProgramLabelText.Equals(currentProgram.ProgramName);
+                && !HomeModel.ProgramLabelText.Equals(currentProgram.UserDefinedProgramName);
         }
 
 
@@ -507,7 +508,7 @@ namespace DRALADEX.Core.ViewModels
         {
             // CurrentProgram must not be null here. This check is only evaluated after
             // IsCurrentProgramAvailable has returned true.
-            return CurrentProgram.Id != programId;
+            return CurrentProgram.ProgramID != programId;
         }
 
         private bool IsCurrentProgramAvailable()
