@@ -220,7 +220,7 @@ namespace DRALADEX.Core.ViewModels
         private void ProcessActiveProgramInfo(ActiveProgramInformation activeProgramInfo)
         {
             if (activeProgramInfo?.PowerManagement != null &&
-                _powerOnDelayIntervalIndex != activeProgramInfo.PowerManagement.PowerOnDelay)
+                _configurationManager.PowerOnDelayIntervalSelected != activeProgramInfo.PowerManagement.PowerOnDelay)
             {
                 _powerOnDelayIntervalIndex = activeProgramInfo.PowerManagement.PowerOnDelay;
                 _configurationManager.PowerOnDelayIntervalSelected = _powerOnDelayIntervalIndex;
