@@ -140,8 +140,8 @@ public class ManualBrandSelectionViewModel : BaseViewModel
             SetProperty(ref _selectedBrand, value);
             OnBrandSelected();
             // Cleared after OnBrandSelected so the next assignment is never equal to the stored
-            // value; the navigation started there reads SelectedBrand after its first await and
-            // may see null by then.
+            // value; the navigation started there keeps its own copy of the brand taken before
+            // its first await.
             _selectedBrand = null;
         }
     }
@@ -365,6 +365,7 @@ public class ManualBrandSelectionViewModel : BaseViewModel
 
     private async Task NavigateToCorrespondingView()
     {
+        BrandInfo selectedBrand = SelectedBrand;
         // With the unbranded private-label feature on, the typed brand's display id is not used:
         // the localization brand is forced to Default and the general setup choice is shown.
         if (await _brandingService.GetFeatureStatus(ToggleFeatureConstantKeys.UnBrandedPrivateLabel) ==
@@ -390,14 +391,14 @@ public class ManualBrandSelectionViewModel : BaseViewModel
             }
             else
             {
-                // This runs after an await, so the setter may already have cleared SelectedBrand
-                // by the time it is read here.
-                localizationBrand = ((BrandDisplayId)SelectedBrand.DisplayId).ToString();
+                // This runs after an await, so the brand captured before the first await is used
+                // rather than SelectedBrand, which the setter may already have cleared.
+                localizationBrand = ((BrandDisplayId)selectedBrand.DisplayId).ToString();
             }
 
             await _configurationService.SetConfiguration(global::Localization.ConfigurationKeys.LocalizationBrand,
                 localizationBrand);
-            _configurationManager.BrandDisplayId = (BrandDisplayId)SelectedBrand.DisplayId;
+            _configurationManager.BrandDisplayId = (BrandDisplayId)selectedBrand.DisplayId;
             _logger.LogInformation("Navigated to Branded privateLabel invoked " + BrandNameEntryText);
             await NavigateToBrandWelcomePage();
         }
