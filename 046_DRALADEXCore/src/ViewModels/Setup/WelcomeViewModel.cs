@@ -48,6 +48,7 @@ namespace DRALADEX.Core.ViewModels.Setup
         private Color _termsAgreementBoxTint;
         private Color _dataCollectionBoxTint;
         private bool _isConnectHiButtonEnabled;
+        private bool _isDataCollectionRequired;
 
         public WelcomeViewModel(
             IConfigurationManager configurationManager,
@@ -133,7 +134,11 @@ namespace DRALADEX.Core.ViewModels.Setup
             get => _isConnectHiButtonEnabled;
             set => SetValue(ref _isConnectHiButtonEnabled, value);
         }
-        public bool IsDataCollectionRequired { get; set; }
+        public bool IsDataCollectionRequired
+        {
+            get => _isDataCollectionRequired;
+            set => SetValue(ref _isDataCollectionRequired, value);
+        }
         /// <summary>
         /// Rebuilt from the localized string on every read, so each binding refresh produces a new
         /// list.
