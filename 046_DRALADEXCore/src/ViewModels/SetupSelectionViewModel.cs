@@ -293,6 +293,7 @@ namespace DRALADEX.Core.ViewModels
             {
                 // Every failure in this flow is only logged, so the user sees no dialog for an
                 // unexpected exception.
+                _nativeActivityIndicator.DismissLoadingView();
                 Log.Exception(ex, null, LogChannels.general, string.Empty);
             }
         }
