@@ -285,11 +285,12 @@ namespace DRALADEX.Core.ViewModels
         /// <summary>
         /// Sign-in flow: connectivity check, permissions, connect with the code, save tokens and
         /// credentials, fetch product data, fetch device data, then navigate. A failure at any step
-        /// shows the dialog for that step's result and stops the flow. Exceptions are only logged,
-        /// so the loading view can stay on screen if one is thrown after it appears.
+        /// shows the dialog for that step's result and stops the flow. Exceptions are logged,
+        /// the loading view is dismissed if it was shown, and the generic error dialog appears.
         /// </summary>
         private async Task GetAuthToken()
         {
+            var loadingViewShown = false;
             try
             {
                 if (!_connectivityManager.IsInternetConnected())
@@ -323,6 +324,7 @@ namespace DRALADEX.Core.ViewModels
                 }
 
                 NativeActivityIndicator.ShowLoadingView(UpdateLocalizedText(AppResources.TelecareCodeSetup_AuthTokeAlertText));
+                loadingViewShown = true;
 
                 var connectionWrapper = await _telecareConnectionRepository.ConnectAsync(GetTelecareCodeDetails());
 
@@ -380,6 +382,11 @@ namespace DRALADEX.Core.ViewModels
             catch (Exception exception)
             {
                 Log.Exception(exception);
+                if (loadingViewShown)
+                {
+                    NativeActivityIndicator.DismissLoadingView();
+                }
+                HttpRequestError();
             }
         }
 
