@@ -215,6 +215,9 @@ namespace DRALADEX.Core.ViewModels
                 return;
             }
 
+            if (this._dailySatisfaction == null)
+                return;
+
             DailySatisfactionQuestionnaireViewModel viewModel = BasicLocator.CurrentBasic.CreateInstance<DailySatisfactionQuestionnaireViewModel>();
             viewModel.QuestionID                              = this._dailySatisfaction.InitialQuestionId;
             viewModel.DailySatisfactionRating                 = rating;
@@ -250,8 +253,11 @@ namespace DRALADEX.Core.ViewModels
                     {
                         this.DisplayRatingSuccessAlert();
                         var dailySatisfaction = this._dailySatisfactionLocalDataManager.Get();
-                        dailySatisfaction.Rating = this._ratingToBeDisplayed;
-                        this._dailySatisfactionLocalDataManager.Set(dailySatisfaction);
+                        if (dailySatisfaction != null)
+                        {
+                            dailySatisfaction.Rating = this._ratingToBeDisplayed;
+                            this._dailySatisfactionLocalDataManager.Set(dailySatisfaction);
+                        }
                         return;
                     }
 
