@@ -34,11 +34,18 @@ public partial class ControlCenterView : ContentPage
         }
     }
 
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        _viewModel.InfoContentToggled -= OnInfoContentToggled;
+        _viewModel.InfoContentToggled += OnInfoContentToggled;
+    }
+
     protected override void OnDisappearing()
     {
         base.OnDisappearing();
-        // Unsubscribed here; the handler is attached only in the constructor, so a page shown
-        // again will no longer react to info toggles.
+        // Unsubscribed here; the handler is attached again in OnAppearing, so a page shown
+        // again still reacts to info toggles.
         _viewModel.InfoContentToggled -= OnInfoContentToggled;
     }
     
