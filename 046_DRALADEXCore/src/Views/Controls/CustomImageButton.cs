@@ -30,7 +30,7 @@ namespace DRALADEX.Core.Views.Controls {
       BindableProperty.Create(nameof(Command),
                               typeof(ICommand),
                               typeof(CustomImageButton),
-                              typeof(ICommand));
+                              null);
 
     /// <summary>
     /// The clickable property.
