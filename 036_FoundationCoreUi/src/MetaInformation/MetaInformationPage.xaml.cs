@@ -53,11 +53,11 @@ namespace Foundation.Core.Ui.MetaInformation
         {
             // A null value converts back to version 0.0 rather than null.
             var tmp = new Version(0, 0);
-            if (value != null)
+            if (value != null && Version.TryParse(value.ToString(), out var parsed))
             {
-                // Throws when the text is not a valid version string, such as one with a single
-                // component or a non-numeric part.
-                tmp = new Version(value.ToString());
+                // Text that is not a valid version string, such as one with a single component
+                // or a non-numeric part, leaves version 0.0.
+                tmp = parsed;
             }
             return tmp;
         }

@@ -23,10 +23,10 @@ public class VersionToStringConverter : IValueConverter
         // A null value becomes version 0.0.
         var result = new Version(0, 0);
 
-        if (value != null)
+        if (value != null && Version.TryParse(value.ToString(), out var parsed))
         {
-            // Text that is not in version form makes the Version constructor throw.
-            result = new Version(value.ToString());
+            // Text that is not in version form leaves version 0.0.
+            result = parsed;
         }
 
         return result;
