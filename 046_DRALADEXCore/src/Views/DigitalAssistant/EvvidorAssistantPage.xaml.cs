@@ -48,7 +48,9 @@ namespace DRALADEX.Core.Views.DigitalAssistant
                 // Apply the current style right away so the page matches it without waiting for
                 // the event.
                 OnUpdateTheme(viewModel.Style);
-                viewModel.UpdateTheme += OnUpdateTheme;
+                viewModel.UpdateTheme -= OnUpdateTheme;
+                if (Parent != null)
+                    viewModel.UpdateTheme += OnUpdateTheme;
             }
         }
 
