@@ -41,9 +41,9 @@ namespace DRALADEX.Core.Views.NormeVan
         {
             base.OnDisappearing();
 
-            // Cleanup uses the page that the last OnAppearing stored, so it expects OnAppearing to
-            // have finished first.
-            _mainTabPage.Cleanup();
+            // Cleanup uses the page that the last OnAppearing stored, and is skipped while none
+            // has been stored yet.
+            _mainTabPage?.Cleanup();
         }
     }
 }
