@@ -10,8 +10,8 @@ namespace DRALADEX.Core.Views.ProgramSetup;
 public partial class ProgramConfigurationPage
 {
     /// <summary>
-    /// Subscribes to the view model event; the handler is removed only in OnDisappearing, so a page
-    /// shown again after disappearing no longer reacts to the request.
+    /// Subscribes to the view model event; the handler is removed in OnDisappearing and added again
+    /// in OnAppearing, so a page shown again after disappearing still reacts to the request.
     /// </summary>
     public ProgramConfigurationPage(ProgramConfigurationViewModel programConfigurationViewModel)
     {
@@ -23,6 +23,19 @@ public partial class ProgramConfigurationPage
 
         programConfigurationViewModel.RemoveTinnitusProgramsFromAccessibilityTreeRequested +=
             OnRemoveTinnitusProgramsFromAccessibilityTreeRequested;
+    }
+
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+
+        if (BindingContext is ProgramConfigurationViewModel viewModel)
+        {
+            viewModel.RemoveTinnitusProgramsFromAccessibilityTreeRequested -=
+                OnRemoveTinnitusProgramsFromAccessibilityTreeRequested;
+            viewModel.RemoveTinnitusProgramsFromAccessibilityTreeRequested +=
+                OnRemoveTinnitusProgramsFromAccessibilityTreeRequested;
+        }
     }
 
     protected override void OnDisappearing()
