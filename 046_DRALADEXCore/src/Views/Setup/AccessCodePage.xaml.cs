@@ -11,6 +11,7 @@ public partial class AccessCodePage : ContentPage
 	{
 		InitializeComponent();
 		_accessCodePageViewModel = accessCodePageViewModel;
+		BindingContext = _accessCodePageViewModel;
 	}
 
     private void OnFirstEntryTextChanged(object sender, TextChangedEventArgs e)
