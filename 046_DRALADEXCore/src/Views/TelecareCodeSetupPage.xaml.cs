@@ -28,6 +28,7 @@ namespace DRALADEX.Core.Views
             if (!string.IsNullOrEmpty(LeftEntry.Text) && LeftEntry.Text.Length > TextLimit)
             {
                 RightEntry.Text = e.NewTextValue.Substring(e.NewTextValue.Length - 1);
+                LeftEntry.Text = e.NewTextValue.Substring(0, TextLimit);
                 SetFocusToEndOfText(RightEntry);
             }
             // Rechecked on every change in either field so the confirm button follows both.
