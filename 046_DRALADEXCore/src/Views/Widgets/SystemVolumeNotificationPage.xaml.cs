@@ -49,6 +49,9 @@ public partial class SystemVolumeNotificationPage
     {
         base.OnAppearing();
 
+        SystemVolumeSlider.DragCompleted -= SystemVolumeSlider_DragCompleted;
+        SystemVolumeSlider.DragCompleted += SystemVolumeSlider_DragCompleted;
+
         // Reads the device volume on every showing, so volume changed outside the page is
         // reflected.
         _viewModel.SetVolumeLevel(System.Convert.ToSingle(_deviceVolumeManager.GetDeviceCurrentVolume()));
