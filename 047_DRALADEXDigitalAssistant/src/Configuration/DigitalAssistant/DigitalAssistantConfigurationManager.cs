@@ -36,7 +36,7 @@ namespace DRALADEX.DigitalAssistant.Configuration.DigitalAssistant
         /// <summary>
         /// True only when every side reports Connected; with no sides, All returns true.
         /// </summary>
-        public bool IsConnected => _hearingSystemProvider.BleHearingSystem.Sides.All(side => HearingSystem?.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected);
+        public bool IsConnected => HearingSystem?.Sides.All(side => HearingSystem?.DeviceState().GetConnectionStatus(side) == ConnectionStatus.Connected) == true;
 
         public IHearingSystem HearingSystem => _hearingSystemProvider?.BleHearingSystem;
 
