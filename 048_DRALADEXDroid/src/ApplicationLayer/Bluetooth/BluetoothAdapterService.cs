@@ -70,13 +70,15 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
 
             mainactivity.UserRespondedToBluetoothRequest += UserRespondedToUserRespondedToBluetoothRequest;
 
-            // A new source replaces any earlier one, so only the latest request receives the
-            // answer.
-            _getUserResultTaskCompletionSource = new TaskCompletionSource<bool>();
+            // A new source replaces any earlier one; the earlier request is given the same
+            // answer as the latest.
+            var previousTaskCompletionSource = _getUserResultTaskCompletionSource;
+            var taskCompletionSource = new TaskCompletionSource<bool>();
+            _getUserResultTaskCompletionSource = taskCompletionSource;
             var registration = cancellationToken.Register(() =>
             {
                 // On timeout the outcome is the adapter's current state rather than false.
-                _getUserResultTaskCompletionSource.TrySetResult(IsBluetoothEnabledSync());
+                taskCompletionSource.TrySetResult(IsBluetoothEnabledSync());
             });
 
             var intent = new Intent(BluetoothAdapter.ActionRequestEnable);
@@ -84,7 +86,8 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
 
             // Completes on the user's answer or on cancellation, whichever comes first;
             // TrySetResult ignores the later one.
-            var result = await _getUserResultTaskCompletionSource.Task;
+            var result = await taskCompletionSource.Task;
+            previousTaskCompletionSource?.TrySetResult(result);
             registration.Dispose();
             mainactivity.UserRespondedToBluetoothRequest -= UserRespondedToUserRespondedToBluetoothRequest;
             return result;
