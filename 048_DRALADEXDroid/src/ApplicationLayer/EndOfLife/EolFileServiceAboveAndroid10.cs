@@ -59,9 +59,13 @@ namespace DRALADEX.Droid.ApplicationLayer.EndOfLife
                     _mainActivity.UserRespondedInFileExplorer += UserRespondedInFileExplorerDataMigration;
                     _mainActivity.StartActivityForResult(intent, OpenMigrationDataTextFileRequestCode);
                 }
+                else
+                {
+                    _taskCompletionSource.TrySetResult(_fileContentsAboveAndroid10);
+                }
 
                 // If the current activity is not MainActivity, no picker starts and the await
-                // below never completes.
+                // below completes at once with the empty string.
                 Log.Message("Task for file selection by User and reading the files was completed");
                 var fileContents = await _taskCompletionSource.Task;
                 return fileContents;
