@@ -99,7 +99,8 @@ namespace DRALADEX.Droid.ApplicationLayer.Managers {
             var locationSettingsResult =
                 await LocationServices.SettingsApi.CheckLocationSettingsAsync(_apiClient, _locationSettingsRequest);
 
-            // Disposing the handler does not remove the posted timeout callback.
+            // Pending timeout callbacks are removed before the handler is disposed.
+            if (_handler != null && _handler.Handle != IntPtr.Zero) _handler.RemoveCallbacksAndMessages(null);
             _handler?.Dispose();
             switch (locationSettingsResult.Status.StatusCode) {
                 case CommonStatusCodes.Success:
