@@ -160,6 +160,11 @@ namespace DRALADEX.Droid
                     missedCallHandler.Dispose();
                     missedCallHandler = null;
 
+                    if (!IsFinishing && !IsDestroyed)
+                    {
+                        _videoCallComponent.ProcessEndCallByUser();
+                    }
+
                     StopRingtoneAndVibration();
                     Finish();
                 }, 60000);

@@ -143,12 +143,16 @@ namespace VideoCall.Droid
 
                 // Close the incoming call screen after 60 seconds
                 var handler = new Handler(Looper.MainLooper);
-                // After 60000 ms (60 s) the alerts stop and the screen closes, without ending the
-                // call through the component.
+                // After 60000 ms (60 s) the alerts stop, the unanswered call is ended through the
+                // component and the screen closes.
                 handler.PostDelayed(() =>
                 {
                     handler.Dispose();
                     handler = null;
+                    if (!IsFinishing && !IsDestroyed)
+                    {
+                        _videoCallComponent.ProcessEndCallByUser();
+                    }
                     StopRingtoneAndVibration();
                     Finish();
                 }, 60000);
