@@ -14,6 +14,7 @@ namespace DRALADEX.Droid.Services.Utilities
     {
         private readonly int _lowBatteryThreshold = 30;
         private readonly IList<Action<int>> _callBackList;
+        private bool _isReceiverRegistered;
 
         public int CurrentBatteryState { get; set; }
 
@@ -30,9 +31,13 @@ namespace DRALADEX.Droid.Services.Utilities
 
             batteryFilter.AddAction(Intent.ActionBatteryChanged);
 
-            // Each call registers this same receiver instance again; unregistering removes the
-            // receiver for every callback.
-            Application.Context.RegisterReceiver(this, batteryFilter);
+            // The receiver is registered once and shared by all callbacks; it is unregistered
+            // when the last callback is removed.
+            if (!_isReceiverRegistered)
+            {
+                Application.Context.RegisterReceiver(this, batteryFilter);
+                _isReceiverRegistered = true;
+            }
 
             if (callback != null)
             {
@@ -42,11 +47,15 @@ namespace DRALADEX.Droid.Services.Utilities
 
         public void UnregisterFromLevelChange(Action<int> callback)
         {
-            Application.Context.UnregisterReceiver(this);
-
             if (callback != null && _callBackList.Contains(callback))
             {
                 _callBackList.Remove(callback);
+            }
+
+            if (_isReceiverRegistered && _callBackList.Count == 0)
+            {
+                Application.Context.UnregisterReceiver(this);
+                _isReceiverRegistered = false;
             }
         }
 

@@ -19,6 +19,7 @@ namespace VideoCall.Droid.Services
         private const int LowBatteryThreshold = 30;
         private readonly IList<Action<int>> _callBackList;
         private readonly IVideoCallLogger _videoCallLogger;
+        private bool _isReceiverRegistered;
 
         public int CurrentBatteryState { get; set; }
 
@@ -38,8 +39,12 @@ namespace VideoCall.Droid.Services
                 var batteryIntentFilter = new IntentFilter();
                 batteryIntentFilter.AddAction(Intent.ActionBatteryChanged);
                 // That broadcast is sticky, so OnReceive runs soon after registering with the
-                // current level.
-                Application.Context.RegisterReceiver(this, batteryIntentFilter);
+                // current level. The receiver is registered once for all callbacks.
+                if (!_isReceiverRegistered)
+                {
+                    Application.Context.RegisterReceiver(this, batteryIntentFilter);
+                    _isReceiverRegistered = true;
+                }
                 if (callback != null)
                 {
                     _callBackList.Add(callback);
@@ -55,12 +60,16 @@ namespace VideoCall.Droid.Services
         {
             try
             {
-                // The receiver is unregistered without regard to other callbacks, so it stops for
-                // them too.
-                Application.Context.UnregisterReceiver(this);
                 if (callback != null && _callBackList.Contains(callback))
                 {
                     _callBackList.Remove(callback);
+                }
+
+                // The receiver is unregistered only when the last callback is removed.
+                if (_isReceiverRegistered && _callBackList.Count == 0)
+                {
+                    Application.Context.UnregisterReceiver(this);
+                    _isReceiverRegistered = false;
                 }
             }
             catch (Exception ex)
