@@ -80,7 +80,12 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
                 _nativeView = null;
             }
             // Requires RTApplication._currentActivity to be set. A new Dialog replaces _dialog on
-            // every call.
+            // every call; the earlier one is dismissed first.
+            if (_dialog != null)
+            {
+                _dialog.Dismiss();
+                _isDialogDisplayed = false;
+            }
             _dialog = new Dialog(RTApplication._currentActivity);
             _dialog.RequestWindowFeature((int)WindowFeatures.NoTitle);
             _dialog.SetCancelable(false);
