@@ -35,6 +35,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             var nativeContainerObject = AppData.ActivityContext;
 
             var alertDialogueBuilder = new AlertDialog.Builder(nativeContainerObject);
+            AlertDialog alertDialog = null;
             alertDialogueBuilder.SetTitle(title);
             alertDialogueBuilder.SetMessage(message);
             alertDialogueBuilder.SetPositiveButton(acceptText, (sender, eventArgs) => { AutoClose(true, false); });
@@ -46,7 +47,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
                 alertDialogueBuilder.SetNeutralButton(cancelText, (sender, eventArgs) => { AutoClose(false, false); });
             }
 
-            var alertDialog = alertDialogueBuilder.Create();
+            alertDialog = alertDialogueBuilder.Create();
             alertDialog.SetCanceledOnTouchOutside(false);
             // With outside taps and Back both disabled, the only ways out are a button or the
             // timer, and each of these reports a result.
@@ -63,6 +64,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             void AutoClose(bool isAccepted, bool isAutoClosed)
             {
                 _timer.StopTimer();
+                alertDialog.Dismiss();
                 autoClosedCallback?.Invoke(isAccepted, isAutoClosed);
             }
         }
@@ -89,6 +91,7 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
                 var alertDialog = alertDialogueBuilder.Create();
                 alertDialog.SetCanceledOnTouchOutside(false);
                 alertDialog.SetCancelable(false);
+                alertDialog.CancelEvent += (sender, eventArgs) => tcs.TrySetResult(false);
                 alertDialog.Show();
 
                 // The dialog is registered under its tag only after Show, so it can later be found
@@ -106,8 +109,8 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
             // leaves the dictionary unchanged.
             if (alertObject is AlertDialog alertDialog)
             {
-                // Cancelling from code sets no result on the task returned by
-                // ShowCancellableAlert, so anyone awaiting it keeps waiting.
+                // Cancelling from code completes the task returned by
+                // ShowCancellableAlert with false.
                 alertDialog.Cancel();
                 RemoveCancellableAlertFromTagDictionary(tag);
                 return true;

@@ -86,7 +86,20 @@ namespace Android.App
             IsShowing = false;
         }
 
-        public void Cancel() => Dismiss();
+        /// <summary>Raised once, when the dialog is cancelled (Cancel), before it is dismissed.</summary>
+        public event EventHandler CancelEvent;
+
+        private bool _canceled;
+
+        public void Cancel()
+        {
+            if (!_canceled)
+            {
+                _canceled = true;
+                CancelEvent?.Invoke(this, EventArgs.Empty);
+            }
+            Dismiss();
+        }
     }
 
     public class AlertDialog : Dialog
