@@ -20,7 +20,8 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         protected override void Dispose(bool disposing)
         {
             // Removes the handler that OnElementChanged adds.
-            Element.Toggled -= SwitchToggled;
+            if (Element != null)
+                Element.Toggled -= SwitchToggled;
             base.Dispose(disposing);
         }
 
@@ -28,9 +29,13 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         {
             base.OnElementChanged(e);
 
+            if (e.OldElement != null)
+                e.OldElement.Toggled -= SwitchToggled;
+
             UpdateSwitchUi();
 
-            Element.Toggled += SwitchToggled;
+            if (e.NewElement != null)
+                e.NewElement.Toggled += SwitchToggled;
         }
 
         private void SwitchToggled(object sender, Xamarin.Forms.ToggledEventArgs e)
