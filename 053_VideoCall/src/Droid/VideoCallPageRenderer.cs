@@ -68,6 +68,11 @@ namespace VideoCall.Droid
             // arrive on it.
             Device.BeginInvokeOnMainThread(() =>
             {
+                if (_leaveButton == null || _fittingBanner == null)
+                {
+                    return;
+                }
+
                 if (makeVisible)
                 {
                     // makeVisible true hides the leave button and shows the banner. False reverses

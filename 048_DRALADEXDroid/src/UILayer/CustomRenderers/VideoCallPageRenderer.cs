@@ -78,6 +78,11 @@ namespace DRALADEX.Droid.UILayer.CustomRenderers
         {
             Device.BeginInvokeOnMainThread(() =>
             {
+                if (_leaveButton == null || _fittingBanner == null)
+                {
+                    return;
+                }
+
                 if (makeVisible)
                 {
                     _leaveButton.Visibility = ViewStates.Gone;
