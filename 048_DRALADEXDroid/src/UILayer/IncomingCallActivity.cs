@@ -248,9 +248,9 @@ namespace DRALADEX.Droid.UILayer
             });
             await zentanixDetailsTask.ContinueWith((zentanixDetails) =>
             {
-                // The continuation has no scheduler, so it may run off the UI thread; only the
-                // image update is marshalled explicitly.
-                _callTypeCallerName.Text = zentanixDetails.Result.Name;
+                // The continuation has no scheduler, so it may run off the UI thread; view updates
+                // are marshalled explicitly.
+                RunOnUiThread(() => _callTypeCallerName.Text = zentanixDetails.Result.Name);
 
                 // Image download failures are logged and the placeholder image stays.
                 if (!string.IsNullOrEmpty(zentanixDetails.Result.ImageUrl))
@@ -283,9 +283,9 @@ namespace DRALADEX.Droid.UILayer
                 long timestamp = Intent.GetLongExtra(IncomingCallTimeStampKey, 0L);
                 DateTime incomingCallTimeStamp = new DateTime(timestamp);
                 DateTime now = DateTime.Now;
-                // Casting to int can overflow for a very old timestamp; the catch below then falls
-                // back to the full interval.
-                int spentTime = (int)now.Subtract(incomingCallTimeStamp).TotalMilliseconds;
+                // Kept as a double so a very old timestamp compares as stale instead of
+                // overflowing an int.
+                double spentTime = now.Subtract(incomingCallTimeStamp).TotalMilliseconds;
                 bool isIncomingCallTimeStampInTheFuture = incomingCallTimeStamp > now;
                 // A stale or future timestamp falls back to the full interval instead of a zero or
                 // negative one.
@@ -295,7 +295,7 @@ namespace DRALADEX.Droid.UILayer
                 }
                 else
                 {
-                    int finalInterval = callTimeInterval - spentTime;
+                    int finalInterval = callTimeInterval - (int)spentTime;
                     _timer.StartTimer(finalInterval, OnIncomingCallTimeout);
                 }
             }
