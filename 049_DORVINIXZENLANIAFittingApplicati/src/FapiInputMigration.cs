@@ -246,6 +246,13 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
                         var targetInput = FindInput(targetInputs, sourceInput.Key, targetInputDefinition);
                         var migrationAction = GetMigrationAction(sourceInput.Value, sourceInputDefinition,
                                                                  targetInputDefinition);
+                        if (targetInput.Value == null)
+                        {
+                            _logger?.Log(LogLevel.Warning,
+                                         () =>
+                                         "No matching target input slot found. Source value will be ignored.");
+                            continue;
+                        }
                         // The action is built from the input definitions but runs only now,
                         // against the entry it mutates in place. FindInput must therefore return
                         // the very value object stored in targetInputs.
@@ -301,14 +308,13 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
                 return sourceInputsWithSameID.First();
 
             // The casts assume that a program-dependent target input was built with a
-            // ProgramDependentFapiParameterID, as AddClientInputsWithDefaults does. Because
-            // GetMigrationAction skips inputs whose IsProgramDependent flag changed, the source
-            // key is program-dependent here too.
-            var sourceProgram = ((ProgramDependentFapiParameterID) sourceParameterToMatch).ProgramSlot;
+            // ProgramDependentFapiParameterID, as AddClientInputsWithDefaults does. A source key
+            // that is not program-dependent has no slot and matches nothing.
+            var sourceProgram = (sourceParameterToMatch as ProgramDependentFapiParameterID)?.ProgramSlot;
             // A source slot at or above the target's numberOfActivePrograms has no matching
-            // default entry, so First throws here.
+            // default entry, so an empty pair is returned here.
             var sourceInput = sourceInputsWithSameID
-                .First(i => ((ProgramDependentFapiParameterID) i.Key).ProgramSlot == sourceProgram);
+                .FirstOrDefault(i => ((ProgramDependentFapiParameterID) i.Key).ProgramSlot == sourceProgram);
             return sourceInput;
         }
 
