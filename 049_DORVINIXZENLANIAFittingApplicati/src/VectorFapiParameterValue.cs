@@ -39,9 +39,9 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
 		{
 			unchecked
 			{
-				// Aggregate without a seed throws on an empty vector, and a null RegisterValue
-				// also throws. Example: [1,2] gives (1*397)^2 = 399.
-				uint hashCode = RegisterValue.Aggregate((hash, nextValue) => (hash * 397) ^ nextValue);
+				// An empty vector gives 0, and a null RegisterValue
+				// throws. Example: [1,2] gives (1*397)^2 = 399.
+				uint hashCode = RegisterValue.Aggregate(0u, (hash, nextValue) => (hash * 397) ^ nextValue);
 				return (int) hashCode;
 			}
 		}
