@@ -51,8 +51,8 @@ namespace ParStore.Serializer.Xml
 
                     // Rewinds so the reader begins at the first byte just written.
                     stream.Seek(0, SeekOrigin.Begin);
-                    // Default quotas are the strict limits, so large exports can fail to read.
-                    var reader = XmlDictionaryReader.CreateTextReader(stream, new XmlDictionaryReaderQuotas());
+                    // Maximum quotas let any export produced by Serialize be read back.
+                    var reader = XmlDictionaryReader.CreateTextReader(stream, XmlDictionaryReaderQuotas.Max);
 
                     result = (FapiServices) new DataContractSerializer(typeof(FapiServices))
                         .ReadObject(reader);
