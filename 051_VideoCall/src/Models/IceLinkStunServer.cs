@@ -41,8 +41,8 @@ namespace VideoCall.Models
 
         public override string ToString()
         {
-            // Output includes the password in plain text.
-            return "Url: " + Url + Environment.NewLine + "Username: " + Username + Environment.NewLine + "Password: " + Password;
+            // Output masks the password.
+            return "Url: " + Url + Environment.NewLine + "Username: " + Username + Environment.NewLine + "Password: ***";
         }
     }
 }
