@@ -86,6 +86,11 @@ namespace VideoCall.Core.Services
             if (_pairingType != PairingType.TelecareBle) return;
 
             _videoCallLogger.Message("CleanUpVideoCallBleServices");
+            if (_bleHearingSystem == null)
+            {
+                _videoCallAdapter.OnBleHearingSystemCreated -= OnBleHearingSystemCreated;
+                _videoCallAdapter.UnRegisterBleSystemConnectionChanges();
+            }
             UnRegisterBleNotifications();
         }
 
