@@ -248,6 +248,7 @@ namespace VideoCall.Core.Services
         private void CleanupVideoCallSession()
         {
             IsCallInProgress = false;
+            _canLeaveCall = false;
 
             _voipPayload = null;
 
