@@ -66,6 +66,7 @@ namespace VideoCall.Core.Services
 
         private async Task WaitForVideoCallViewPreparationAsync()
         {
+            TaskCompletionSource<PreparationStatus> tcs = _callViewPreparationTcs;
             try
             {
                 _callViewPreparationCts = new CancellationTokenSource();
@@ -73,11 +74,11 @@ namespace VideoCall.Core.Services
 
                 // When the configured delay passes without a result, the view counts as failed.
                 await Task.Delay(_videoCallConfigurationService.VideoCallConfiguration.CallViewPreparationTimeoutInMilliSeconds, ct).ConfigureAwait(false);
-                _callViewPreparationTcs?.TrySetResult(PreparationStatus.Failed);
+                tcs?.TrySetResult(PreparationStatus.Failed);
             }
             catch (System.Exception)
             {
-                _callViewPreparationTcs?.TrySetResult(PreparationStatus.Failed);
+                tcs?.TrySetResult(PreparationStatus.Failed);
             }
         }
     }
