@@ -43,6 +43,7 @@ namespace DRALADEX.Droid
         private Stopwatch _stopwatch;
         private ILocator _locator;
         private ITextService _textService;
+        private Handler _missedCallHandler;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -152,13 +153,15 @@ namespace DRALADEX.Droid
                 };
 
                 var missedCallHandler = new Handler(Looper.MainLooper);
+                _missedCallHandler = missedCallHandler;
 
-                // Unanswered-call timeout of 60000 ms (60 s). It still runs after accept or
-                // decline; by then Finish has already been called.
+                // Unanswered-call timeout of 60000 ms (60 s). OnDestroy removes it, so it does not
+                // run once the screen has closed after accept or decline.
                 missedCallHandler.PostDelayed(() =>
                 {
                     missedCallHandler.Dispose();
                     missedCallHandler = null;
+                    _missedCallHandler = null;
 
                     if (!IsFinishing && !IsDestroyed)
                     {
@@ -239,6 +242,7 @@ namespace DRALADEX.Droid
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            _missedCallHandler?.RemoveCallbacksAndMessages(null);
             _videoCallComponent.BackgroundCallActivityContext = null;
         }
 

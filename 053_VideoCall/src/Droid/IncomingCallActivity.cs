@@ -43,6 +43,7 @@ namespace VideoCall.Droid
         private System.Diagnostics.Stopwatch _stopwatch;
         private int _elapsedSeconds;
         private ILocator _locator;
+        private Handler _closeHandler;
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -143,12 +144,14 @@ namespace VideoCall.Droid
 
                 // Close the incoming call screen after 60 seconds
                 var handler = new Handler(Looper.MainLooper);
+                _closeHandler = handler;
                 // After 60000 ms (60 s) the alerts stop, the unanswered call is ended through the
                 // component and the screen closes.
                 handler.PostDelayed(() =>
                 {
                     handler.Dispose();
                     handler = null;
+                    _closeHandler = null;
                     if (!IsFinishing && !IsDestroyed)
                     {
                         _videoCallComponent.ProcessEndCallByUser();
@@ -225,6 +228,7 @@ namespace VideoCall.Droid
         protected override void OnDestroy()
         {
             base.OnDestroy();
+            _closeHandler?.RemoveCallbacksAndMessages(null);
             _videoCallComponent.BackgroundCallActivityContext = null;
         }
 

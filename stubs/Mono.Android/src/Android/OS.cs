@@ -94,15 +94,33 @@ namespace Android.OS
             _looper = looper ?? Looper.MainLooper;
         }
 
+        private int _generation;
+
         public bool PostDelayed(Action action, long delayMillis)
         {
+            var generation = Volatile.Read(ref _generation);
             var timer = default(Timer);
             timer = new Timer(_ =>
             {
                 timer.Dispose();
-                _looper.Post(action);
+                _looper.Post(() =>
+                {
+                    if (generation == Volatile.Read(ref _generation))
+                    {
+                        action();
+                    }
+                });
             }, null, Math.Max(0, delayMillis), Timeout.Infinite);
             return true;
+        }
+
+        /// <summary>With a null token, drops every callback posted so far that has not run yet.</summary>
+        public void RemoveCallbacksAndMessages(Java.Lang.Object token)
+        {
+            if (token == null)
+            {
+                Interlocked.Increment(ref _generation);
+            }
         }
     }
 
