@@ -49,6 +49,12 @@ namespace VideoCall.IceLink
                         SubscribeToMetadataChannel().Then(delegate (object o)
                         {
                             BindUserMetadata(promise);
+                        }).Fail(delegate (Exception e)
+                        {
+                            if (promise.State == FutureState.Pending)
+                            {
+                                promise.Reject(e);
+                            }
                         });
                     },
                     OnFailure = delegate (ConnectFailureArgs e)
