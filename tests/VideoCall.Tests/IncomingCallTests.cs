@@ -145,6 +145,40 @@ namespace VideoCall.Tests
             Assert.IsNotType<IncomingCallActivity>(ActivityStack.Current);
         }
 
+        [Fact]
+        public void CallStateAndMuteFromTheProfessional_ReachTheAppAsKeyAndValue()
+        {
+            var call = _backend.PlaceCall("Dr. Weber", true);
+            var received = new List<KeyValuePair<string, string>>();
+            EventHandler<VideoCall.Core.Models.MessageReceivedArgs> onMessage = (s, e) => { lock (received) { received.Add(new KeyValuePair<string, string>(e.Key, e.Value)); } };
+            // The app's side of the call's metadata channel, as the IceLink adapter sets it up.
+            var context = VideoCall.IceLink.Context.Instance;
+            context.SessionId = call.SessionId;
+            context.Name = "Patient";
+            context.WebSyncServerUrl = call.WebSyncUrl;
+            context.DomainName = call.DomainName;
+            context.DomainKey = call.DomainKey;
+            context.MessageReceived += onMessage;
+            try
+            {
+                Assert.True(context.JoinMetadataChannel().WaitForResult(5000));
+                // The professional's side publishes through the two-argument WriteLine overloads.
+                var professional = new VideoCall.IceLink.ExtendedAutoSignalling(call.WebSyncUrl, "Dr. Weber", call.SessionId, call.DomainName, call.DomainKey, null, (k, v) => { });
+                Assert.True(professional.JoinMetadataChannelAsync().WaitForResult(5000));
+
+                professional.WriteLine("callState", "Canceled");
+                professional.WriteLine("audioMuted", true);
+
+                Assert.True(SpinWait.SpinUntil(() => { lock (received) { return received.Count >= 2; } }, TimeSpan.FromSeconds(5)));
+                Assert.Equal(new KeyValuePair<string, string>("callState", "canceled"), received[0]);
+                Assert.Equal(new KeyValuePair<string, string>("audioMuted", "true"), received[1]);
+            }
+            finally
+            {
+                context.MessageReceived -= onMessage;
+            }
+        }
+
         public void Dispose()
         {
             _backend.Dispose();

@@ -171,7 +171,13 @@ namespace VideoCall.IceLink
                 }
                 Client.Connect(new ConnectArgs()
                 {
-                    OnSuccess = p => SubscribeToMetadataChannel().Then(e => DoJoinAsync(promise)),
+                    OnSuccess = p => SubscribeToMetadataChannel().Then(e => DoJoinAsync(promise)).Fail(e =>
+                    {
+                        if (promise.State == FutureState.Pending)
+                        {
+                            promise.Reject(e);
+                        }
+                    }),
                     OnFailure = e =>
                     {
                         // A failed connect may report more than once while retries happen; only
@@ -261,9 +267,19 @@ namespace VideoCall.IceLink
                         // user's messages from being handed back to that user.
                         if (!receiveArgs.WasSentByMe)
                         {
-                            // Every payload on the channel is read as a Message. Payloads from the
-                            // two-argument WriteLine overloads carry other keys, so key and value
-                            // come out null for them.
+                            // Payloads from the two-argument WriteLine overloads carry a single
+                            // property, whose name and value are passed on as key and value; any
+                            // other payload is read as a Message.
+                            Newtonsoft.Json.Linq.JObject json = Newtonsoft.Json.Linq.JObject.Parse(receiveArgs.DataJson);
+                            if (json.Count == 1)
+                            {
+                                Newtonsoft.Json.Linq.JProperty prop = json.Properties().First();
+                                string propValue = prop.Value.Type == Newtonsoft.Json.Linq.JTokenType.Boolean
+                                    ? prop.Value.ToString(Newtonsoft.Json.Formatting.None)
+                                    : (string)prop.Value;
+                                OnReceivedText.Invoke(prop.Name, propValue);
+                                return;
+                            }
                             Message receivedText = JsonConvert.DeserializeObject<Message>(receiveArgs.DataJson);
                             OnReceivedText.Invoke(receivedText.key, receivedText.value);
                         }
