@@ -182,8 +182,8 @@ namespace VideoCall
         /// <returns>returns true if call was initiated</returns>
         public bool StartCall()
         {
-            // The in-progress flag is set before any permission prompt. It is cleared only in
-            // CleanupResources, and only when a peer connection was made.
+            // The in-progress flag is set before any permission prompt. It is cleared in
+            // CleanupResources.
             _sharedPreference.SetBoolean(IsAudioVideoCallInProgress, true);
             Foundation.Core.BusinessLayer.Logger.Log.Message("Call Started");
             StartCallAndroid();
@@ -290,7 +290,7 @@ namespace VideoCall
             if (_localMedia.AudioTrack != null)
             {
                 // This only takes effect once local media exists. A mute set before that is
-                // carried into CreateLocalMedia and CreateAudioStream through the field.
+                // carried into CreateLocalMedia through the field.
                 _localMedia.AudioTrack.Muted = AudioMuted;
                 // bool.ToString gives "True"/"False", which is lowered to make valid JSON, e.g.
                 // {"audioMuted": true}.
@@ -446,7 +446,7 @@ namespace VideoCall
                 // This flag lets AdjustUiToJoinConferenceArgs add views. Before it is set, layout
                 // calls return early.
                 _createdMediaObjects = true;
-                AdjustUiToJoinConferenceArgs();
+                videoCallUiThreadHelperService.ExecuteOnUiThread(async () => AdjustUiToJoinConferenceArgs());
                 //Unfortunately can't return a task here because it causes android webview
                 //issues
                 return;
@@ -584,7 +584,7 @@ namespace VideoCall
             // placed.
             _joined = true;
             Foundation.Core.BusinessLayer.Logger.Log.Message("Remote Client Joined");
-            AdjustUiToJoinConferenceArgs();
+            _locator.CreateInstance<IUiThreadProviderService>().ExecuteOnUiThread(async () => AdjustUiToJoinConferenceArgs());
             return toReturnConnection;
         }
 
@@ -624,7 +624,12 @@ namespace VideoCall
                 case ConnectionState.Closed:
 
                     // A closed connection is treated as the remote ending the call. The full
-                    // teardown runs on a worker thread.
+                    // teardown runs on a worker thread. A connection already released by cleanup
+                    // is not torn down again.
+                    if (p != _connectionToPeer)
+                    {
+                        break;
+                    }
                     ProcessEndCallRequestFromRemote();
                     Foundation.Core.BusinessLayer.Logger.Log.Message("Icelink Connection Closed by Remote Host");
                     OnNotifyConnectionStateChange(ConnectionStatus.Disconnected);
@@ -682,9 +687,9 @@ namespace VideoCall
 
         AudioStream CreateAudioStream()
         {
-            // A muted microphone at build time gives a receive-only audio stream. Unmuting later
-            // does not add local media to this stream.
-            var toReturn = new AudioStream(_audioMuted ? null : _localMedia, _remoteMedia)
+            // Local media is always attached, so a mute set at build time is lifted later
+            // through the audio track.
+            var toReturn = new AudioStream(_localMedia, _remoteMedia)
             {
                 BandwidthAdaptationPolicy = GetBandwithPolicyValue(IsBandwithOptimizationDisabled)
             };
@@ -698,7 +703,7 @@ namespace VideoCall
 
         VideoStream CreateVideoStream()
         {
-            // The same holds for video: a muted camera when the stream is made means only remote
+            // For video, a muted camera when the stream is made means only remote
             // video is received.
             var toReturn = new VideoStream(_videoMuted ? null : _localMedia, _remoteMedia)
             {
@@ -715,7 +720,7 @@ namespace VideoCall
             {
                 // Remote audio starts muted whatever AudioMuted holds. JoinedTasks unmutes it once
                 // joined and laid out.
-                _remoteMedia = new RemoteMedia(Xamarin.Forms.Forms.Context, AudioMuted, VideoMuted, null)
+                _remoteMedia = new RemoteMedia(Xamarin.Forms.Forms.Context, false, !_joinConferenceArgs.IsVideoCall, null)
                 {
                     AudioMuted = true
 
@@ -742,7 +747,8 @@ namespace VideoCall
         {
             try
             {
-                _localMedia = new LocalCameraMedia(Xamarin.Forms.Forms.Context, AudioMuted, disableVideo, null);
+                _localMedia = new LocalCameraMedia(Xamarin.Forms.Forms.Context, false, disableVideo, null);
+                _localMedia.AudioTrack.Muted = AudioMuted;
             }
             catch(Exception ex)
             {
@@ -836,7 +842,7 @@ namespace VideoCall
 
         /// <summary>
         /// This runs on every qualifying layout pass, so the join state and the media start may
-        /// repeat. It expects both media objects to exist.
+        /// repeat. It expects remote media to exist.
         /// </summary>
         void JoinedTasks()
         {
@@ -853,7 +859,7 @@ namespace VideoCall
 
         public void StartLocalMedia()
         {
-            _localMedia.Start();
+            _localMedia?.Start();
         }
 
         void StopLocalMedia()
@@ -908,14 +914,16 @@ namespace VideoCall
 
         void CleanupResources()
         {
-            // Without a connection, nothing is closed and the in-progress flag stays set.
+            // Without a connection, nothing is closed.
+            _sharedPreference.SetBoolean(IsAudioVideoCallInProgress, false);
             if (_connectionToPeer == null)
             {
                 return;
             }
 
-            _connectionToPeer.Close();
-            _sharedPreference.SetBoolean(IsAudioVideoCallInProgress, false);
+            var connection = _connectionToPeer;
+            _connectionToPeer = null;
+            connection.Close();
 
             _remoteMedia.Destroy();
             _remoteMedia = null;
