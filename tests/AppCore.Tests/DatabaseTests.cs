@@ -39,10 +39,35 @@ namespace AppCore.Tests
         public void AppUpgradeRebuildsAnOlderTableKeepingItsRows()
         {
             var ratingDate = new DateTime(2021, 3, 4, 5, 6, 7);
-            var sqlite = new SQLiteConnection(_dbPath, true);
             // the table as an older app version left it: no QuestionsJson column
-            sqlite.Execute("CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, InitialQuestionId integer, Rating integer, RatingDate bigint)");
-            sqlite.Execute("INSERT INTO DailySatisfaction (InitialQuestionId, Rating, RatingDate) VALUES (?, ?, ?)", 7, (int)Rating.Four, ratingDate.Ticks);
+            var row = UpgradeOlderTable("InitialQuestionId integer, Rating integer, RatingDate bigint",
+                "INSERT INTO DailySatisfaction (InitialQuestionId, Rating, RatingDate) VALUES (?, ?, ?)", 7, (int)Rating.Four, ratingDate.Ticks);
+
+            Assert.Contains("QuestionsJson", new SqlConnectionHelper<DailySatisfaction>(OpenConnection()).GetColumnNameList("DailySatisfaction"));
+            Assert.Equal(7, row.InitialQuestionId);
+            Assert.Equal(Rating.Four, row.Rating);
+            Assert.Equal(ratingDate, row.RatingDate);
+        }
+
+        [Fact]
+        public void AppUpgradeKeepsTheRatingsOfATableWithoutInitialQuestionId()
+        {
+            var ratingDate = new DateTime(2020, 1, 2, 3, 4, 5);
+            // the table as an older app version left it: no InitialQuestionId, no QuestionsJson column
+            var row = UpgradeOlderTable("Rating integer, RatingDate bigint",
+                "INSERT INTO DailySatisfaction (Rating, RatingDate) VALUES (?, ?)", (int)Rating.Two, ratingDate.Ticks);
+
+            Assert.NotNull(row);
+            Assert.Equal(Rating.Two, row.Rating);
+            Assert.Equal(ratingDate, row.RatingDate);
+        }
+
+        /// <summary>Creates the older table with one row, runs the app upgrade and reads the row back.</summary>
+        private DailySatisfaction UpgradeOlderTable(string columns, string insert, params object[] values)
+        {
+            var sqlite = new SQLiteConnection(_dbPath, true);
+            sqlite.Execute($"CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, {columns})");
+            sqlite.Execute(insert, values);
             var connection = new SqLiteConnectionWrapper(sqlite);
 
             // the table operations are created through the locator, registered as BootstrapperBase registers them
@@ -66,46 +91,7 @@ namespace AppCore.Tests
             var update = new DbUpdateService(new TableFactory(), configuration, new AppVersion(), null, null, null, null, null);
 
             Assert.True(update.Update());
-            Assert.Contains("QuestionsJson", new SqlConnectionHelper<DailySatisfaction>(connection).GetColumnNameList("DailySatisfaction"));
-            var row = locator.Resolve<IDraladexDatabaseService>().GetDailySatisfaction();
-            Assert.Equal(7, row.InitialQuestionId);
-            Assert.Equal(Rating.Four, row.Rating);
-            Assert.Equal(ratingDate, row.RatingDate);
-        }
-
-        [Fact]
-        public void AppUpgradeKeepsTheRatingsOfATableWithoutInitialQuestionId()
-        {
-            var ratingDate = new DateTime(2020, 1, 2, 3, 4, 5);
-            var sqlite = new SQLiteConnection(_dbPath, true);
-            // the table as an older app version left it: no InitialQuestionId, no QuestionsJson column
-            sqlite.Execute("CREATE TABLE DailySatisfaction (Id integer primary key autoincrement not null, Rating integer, RatingDate bigint)");
-            sqlite.Execute("INSERT INTO DailySatisfaction (Rating, RatingDate) VALUES (?, ?)", (int)Rating.Two, ratingDate.Ticks);
-            var connection = new SqLiteConnectionWrapper(sqlite);
-
-            var container = new Container();
-            var locator = new DryIocLocatorAdapter(container);
-            BasicLocator.Initialize(locator);
-            locator.RegisterInstance<ISqLiteConnection>(connection);
-            locator.RegisterInstance<ILogger<DraladexDatabaseService>>(NullLogger<DraladexDatabaseService>.Instance);
-            locator.RegisterSingleton<IDraladexDatabaseService, DraladexDatabaseService>();
-            locator.RegisterSingleton<IDailySatisfactionLocalDataManager, DailySatisfactionLocalDataManager>();
-            locator.RegisterSingleton<DailySatisfactionTable>();
-            container.Register(typeof(ISqlConnectionHelper<>), typeof(SqlConnectionHelper<>));
-            container.RegisterDelegate(r => new Lazy<IDailySatisfactionLocalDataManager>(() => r.Resolve<IDailySatisfactionLocalDataManager>()));
-
-            var configuration = new FoundationConfigurationManager(
-                new FoundationConfigurationRepository(new FoundationDatabase(sqlite)), NullLogger<FoundationConfigurationManager>.Instance)
-            {
-                AppVersion = "2.6.0"
-            };
-            var update = new DbUpdateService(new TableFactory(), configuration, new AppVersion(), null, null, null, null, null);
-
-            Assert.True(update.Update());
-            var row = locator.Resolve<IDraladexDatabaseService>().GetDailySatisfaction();
-            Assert.NotNull(row);
-            Assert.Equal(Rating.Two, row.Rating);
-            Assert.Equal(ratingDate, row.RatingDate);
+            return locator.Resolve<IDraladexDatabaseService>().GetDailySatisfaction();
         }
 
         [Fact]
