@@ -17,6 +17,12 @@ namespace AndroidHost
 
         public static IEnumerable<(object Element, string Line)> Controls(Page page)
         {
+            // the page is on the screen, so its labels and layouts, the views that take screen-reader focus, have handlers
+            foreach (var view in Microsoft.Maui.VisualTreeElementExtensions.GetVisualTreeDescendants(page).OfType<View>().Where(v => v is Label or Layout && v.Handler == null))
+            {
+                view.Handler = new ShownViewHandler();
+            }
+
             foreach (var control in Controls((Element)page))
             {
                 yield return control;
@@ -209,6 +215,18 @@ namespace AndroidHost
         {
             var lines = Controls(element).Select(c => c.Line).ToList();
             return lines.Count == 0 ? null : string.Join(" ", lines);
+        }
+
+        /// <summary>
+        /// Joins a shown view to the phone's screen; no native view stands behind it here.
+        /// </summary>
+        private sealed class ShownViewHandler : Microsoft.Maui.Handlers.ViewHandler<Microsoft.Maui.IView, object>
+        {
+            public ShownViewHandler() : base(new Microsoft.Maui.PropertyMapper<Microsoft.Maui.IView, ShownViewHandler>())
+            {
+            }
+
+            protected override object CreatePlatformView() => new object();
         }
 
         private static (View, TapGestureRecognizer)? TapGestureOf(View view)
