@@ -1,6 +1,0 @@
-namespace FapiAccessLayer.ProductFapiService
-{
-    public partial class EasyFit : ProductFapiConfiguration.EasyFit
-    {
-    }
-}
