@@ -26,72 +26,72 @@ namespace FapiAccessLayer.ProductFapiService
                 // (ClientOutput) and RfDeviceNameString (ClientInput), and 0 names a ClientInput,
                 // a ClientOutputStatus and a Command. Changing only the number or only the type
                 // points an accessor at a different setting.
-                AcceptableBerMaster = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)22U, FapiParameterType.ProductInput), new NumberParameter("ufix<24,23>")));
-                AcceptableBerSlave = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)14U, FapiParameterType.ProductInput), new NumberParameter("ufix<24,23>")));
+                AcceptableBerMaster = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 22U, FapiParameterType.ProductInput), new NumberParameter("ufix<24,23>")));
+                AcceptableBerSlave = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 14U, FapiParameterType.ProductInput), new NumberParameter("ufix<24,23>")));
                 // The two E2eLightMode accessors are the only program-dependent ones in this
                 // viewer. Every other step accessor is program-independent.
-                E2eLightModeEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)19U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
-                E2eLightModeIsActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)9U, FapiParameterType.ClientOutput), (Steps)YesNoStep.Steps), unknownStepCallback);
-                FelixWirelessFrTrimOffset = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)16U, FapiParameterType.ProductInput), new NumberParameter("fix<6,0>")));
+                E2eLightModeEnable = new ReadOnlyProgramDependentStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 19U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
+                E2eLightModeIsActive = new ReadOnlyProgramDependentStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 9U, FapiParameterType.ClientOutput), (Steps)YesNoStep.Steps), unknownStepCallback);
+                FelixWirelessFrTrimOffset = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 16U, FapiParameterType.ProductInput), new NumberParameter("fix<6,0>")));
                 // IsRfAvailable (ClientOutput 1) and RfAvailable (ProductInput 2) are separate
                 // settings with different step types.
-                IsRfAvailable = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)1U, FapiParameterType.ClientOutput), (Steps)YesNoStep.Steps), unknownStepCallback);
-                IsWlsTrimmed = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)15U, FapiParameterType.ClientInput), (Steps)YesNoStep.Steps), unknownStepCallback);
-                MiWlsReceiverFilterCoeff = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)21U, FapiParameterType.ProductInput), new NumberParameter("ufix<8,0>")));
-                MiWlsTransmitterFilterCoeff = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)20U, FapiParameterType.ProductInput), new NumberParameter("ufix<8,0>")));
-                RafBank0TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)23U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafBank1TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)24U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafBank2TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)25U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafTxPowerLevelAshaStream = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)26U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafTxPowerLevelConnection = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)27U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafTxPowerLevelNonPairing = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)28U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                RafTxPowerLevelPairing = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)29U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                IsRfAvailable = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 1U, FapiParameterType.ClientOutput), (Steps)YesNoStep.Steps), unknownStepCallback);
+                IsWlsTrimmed = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 15U, FapiParameterType.ClientInput), (Steps)YesNoStep.Steps), unknownStepCallback);
+                MiWlsReceiverFilterCoeff = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 21U, FapiParameterType.ProductInput), new NumberParameter("ufix<8,0>")));
+                MiWlsTransmitterFilterCoeff = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 20U, FapiParameterType.ProductInput), new NumberParameter("ufix<8,0>")));
+                RafBank0TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 23U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafBank1TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 24U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafBank2TxPower = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 25U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafTxPowerLevelAshaStream = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 26U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafTxPowerLevelConnection = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 27U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafTxPowerLevelNonPairing = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 28U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                RafTxPowerLevelPairing = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 29U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
                 // This is the only power level with a signed "fix" format. The other Raf power
                 // values use "ufix<4,0>".
-                RafTxPowerLevelPairingInAdData = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)31U, FapiParameterType.ProductInput), new NumberParameter("fix<8,0>")));
-                RafTxPowerLevelScan = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)30U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
-                ResonanceCircuitQuality = new ReadOnlyStepParameterAccessor<ResonanceCircuitQualityStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)12U, FapiParameterType.ProductInput), (Steps)ResonanceCircuitQualityStep_5_1.Steps), unknownStepCallback);
-                RfAvailable = new ReadOnlyStepParameterAccessor<RfAvailableStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)2U, FapiParameterType.ProductInput), (Steps)RfAvailableStep_5_1.Steps), unknownStepCallback);
+                RafTxPowerLevelPairingInAdData = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 31U, FapiParameterType.ProductInput), new NumberParameter("fix<8,0>")));
+                RafTxPowerLevelScan = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 30U, FapiParameterType.ProductInput), new NumberParameter("ufix<4,0>")));
+                ResonanceCircuitQuality = new ReadOnlyStepParameterAccessor<ResonanceCircuitQualityStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 12U, FapiParameterType.ProductInput), (Steps)ResonanceCircuitQualityStep_5_1.Steps), unknownStepCallback);
+                RfAvailable = new ReadOnlyStepParameterAccessor<RfAvailableStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 2U, FapiParameterType.ProductInput), (Steps)RfAvailableStep_5_1.Steps), unknownStepCallback);
                 // Step accessors receive unknownStepCallback, so a raw value outside the step
                 // table goes to the callback. Number, vector and command accessors are built
                 // without it.
-                RfBootState = new ReadOnlyStepParameterAccessor<RfBootStateStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)5U, FapiParameterType.ClientOutputStatus), (Steps)RfBootStateStep_5_1.Steps), unknownStepCallback);
+                RfBootState = new ReadOnlyStepParameterAccessor<RfBootStateStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 5U, FapiParameterType.ClientOutputStatus), (Steps)RfBootStateStep_5_1.Steps), unknownStepCallback);
                 // RfDeviceNameString, RfManufacturerString and RfModelNumberString are read as
                 // number vectors, not text. Device name and model number use 16-bit elements,
                 // while manufacturer uses 8-bit elements.
-                RfDeviceNameString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)9U, FapiParameterType.ClientInput), new NumberParameter("ufix<16,0>")));
-                RfHiIdOverride = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)8U, FapiParameterType.ClientInput), new NumberParameter("ufix<24,0>")));
+                RfDeviceNameString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 9U, FapiParameterType.ClientInput), new NumberParameter("ufix<16,0>")));
+                RfHiIdOverride = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 8U, FapiParameterType.ClientInput), new NumberParameter("ufix<24,0>")));
                 // The MAC address is split across two ClientOutputStatus parameters, 2 for the
                 // high part and 3 for the low part. Read both in the same request so the halves
                 // belong to the same value.
-                RfMacAddressHigh = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)2U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
-                RfMacAddressLow = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)3U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
-                RfManufacturerString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)10U, FapiParameterType.ClientInput), new NumberParameter("ufix<8,0>")));
-                RfModelNumberString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)18U, FapiParameterType.ClientInput), new NumberParameter("ufix<16,0>")));
-                RfOperatingMode = new ReadOnlyStepParameterAccessor<RfOperatingModeStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)4U, FapiParameterType.ClientOutputStatus), (Steps)RfOperatingModeStep_5_1.Steps), unknownStepCallback);
-                RfPartnerId = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)7U, FapiParameterType.ClientInput), new NumberParameter("ufix<24,0>")));
-                RfProductionTestOutput = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)6U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<32,0>")));
-                RfProductionTestStatus = new ReadOnlyStepParameterAccessor<RfProductionTestStatusStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)7U, FapiParameterType.ClientOutputStatus), (Steps)RfProductionTestStatusStep_5_1.Steps), unknownStepCallback);
-                SyncPulseTreshold = new ReadOnlyStepParameterAccessor<SyncPulseTresholdStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)13U, FapiParameterType.ProductInput), (Steps)SyncPulseTresholdStep_5_1.Steps), unknownStepCallback);
-                TinnitusVcBinauralSynchronization = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)5U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
-                VcBinauralSynchronization = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)4U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
-                WirelessEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)0U, FapiParameterType.ClientInput), (Steps)OnOffStep.Steps), unknownStepCallback);
-                WirelessMiSyncState = new ReadOnlyStepParameterAccessor<WirelessMiSyncStateStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)0U, FapiParameterType.ClientOutputStatus), (Steps)WirelessMiSyncStateStep_5_1.Steps), unknownStepCallback);
-                WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<WirelessMiTrimSuccessStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)8U, FapiParameterType.ClientOutputStatus), (Steps)WirelessMiTrimSuccessStep_5_1.Steps), unknownStepCallback);
-                WirelessProgrammingMiEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)1U, FapiParameterType.ProductInput), (Steps)OnOffStep.Steps), unknownStepCallback);
-                WlsBinauralSyncAvailable = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)3U, FapiParameterType.ProductInput), (Steps)YesNoStep.Steps), unknownStepCallback);
-                WlsBinauralSyncEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)17U, FapiParameterType.ClientInput), (Steps)OnOffStep.Steps), unknownStepCallback);
-                WlsMasterSlaveConfigOverride = new ReadOnlyStepParameterAccessor<WlsMasterSlaveConfigOverrideStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)11U, FapiParameterType.ClientInput), (Steps)WlsMasterSlaveConfigOverrideStep_5_1.Steps), unknownStepCallback);
-                WlsTestMode = new ReadOnlyStepParameterAccessor<WlsTestModeStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)6U, FapiParameterType.ClientInput), (Steps)WlsTestModeStep_5_1.Steps), unknownStepCallback);
+                RfMacAddressHigh = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 2U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
+                RfMacAddressLow = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 3U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
+                RfManufacturerString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 10U, FapiParameterType.ClientInput), new NumberParameter("ufix<8,0>")));
+                RfModelNumberString = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 18U, FapiParameterType.ClientInput), new NumberParameter("ufix<16,0>")));
+                RfOperatingMode = new ReadOnlyStepParameterAccessor<RfOperatingModeStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 4U, FapiParameterType.ClientOutputStatus), (Steps)RfOperatingModeStep_5_1.Steps), unknownStepCallback);
+                RfPartnerId = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 7U, FapiParameterType.ClientInput), new NumberParameter("ufix<24,0>")));
+                RfProductionTestOutput = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 6U, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<32,0>")));
+                RfProductionTestStatus = new ReadOnlyStepParameterAccessor<RfProductionTestStatusStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 7U, FapiParameterType.ClientOutputStatus), (Steps)RfProductionTestStatusStep_5_1.Steps), unknownStepCallback);
+                SyncPulseTreshold = new ReadOnlyStepParameterAccessor<SyncPulseTresholdStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 13U, FapiParameterType.ProductInput), (Steps)SyncPulseTresholdStep_5_1.Steps), unknownStepCallback);
+                TinnitusVcBinauralSynchronization = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 5U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
+                VcBinauralSynchronization = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 4U, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
+                WirelessEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 0U, FapiParameterType.ClientInput), (Steps)OnOffStep.Steps), unknownStepCallback);
+                WirelessMiSyncState = new ReadOnlyStepParameterAccessor<WirelessMiSyncStateStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 0U, FapiParameterType.ClientOutputStatus), (Steps)WirelessMiSyncStateStep_5_1.Steps), unknownStepCallback);
+                WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<WirelessMiTrimSuccessStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 8U, FapiParameterType.ClientOutputStatus), (Steps)WirelessMiTrimSuccessStep_5_1.Steps), unknownStepCallback);
+                WirelessProgrammingMiEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 1U, FapiParameterType.ProductInput), (Steps)OnOffStep.Steps), unknownStepCallback);
+                WlsBinauralSyncAvailable = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 3U, FapiParameterType.ProductInput), (Steps)YesNoStep.Steps), unknownStepCallback);
+                WlsBinauralSyncEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 17U, FapiParameterType.ClientInput), (Steps)OnOffStep.Steps), unknownStepCallback);
+                WlsMasterSlaveConfigOverride = new ReadOnlyStepParameterAccessor<WlsMasterSlaveConfigOverrideStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 11U, FapiParameterType.ClientInput), (Steps)WlsMasterSlaveConfigOverrideStep_5_1.Steps), unknownStepCallback);
+                WlsTestMode = new ReadOnlyStepParameterAccessor<WlsTestModeStep_5_1>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 6U, FapiParameterType.ClientInput), (Steps)WlsTestModeStep_5_1.Steps), unknownStepCallback);
                 // Command accessors take no number format or step table. Their argument layout is
                 // set when the command is sent, in Communication_5_1.
-                ConfigureRfKeepAlive = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)0U, FapiParameterType.Command)));
-                RfClearBondingTable = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)2U, FapiParameterType.Command)));
-                RfClearBondingTableEepromSection = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)4U, FapiParameterType.Command)));
+                ConfigureRfKeepAlive = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 0U, FapiParameterType.Command)));
+                RfClearBondingTable = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 2U, FapiParameterType.Command)));
+                RfClearBondingTableEepromSection = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 4U, FapiParameterType.Command)));
                 // RfOperationMode (Command 1) is the command, and RfOperatingMode
                 // (ClientOutputStatus 4) is the resulting state.
-                RfOperationMode = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)1U, FapiParameterType.Command)));
-                RfReboot = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)38U, (uint)3U, FapiParameterType.Command)));
+                RfOperationMode = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 1U, FapiParameterType.Command)));
+                RfReboot = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(38U, 3U, FapiParameterType.Command)));
             }
 
             /// <summary>
@@ -168,7 +168,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The step is cast to Step before it is written. The address (38, 1, ProductInput)
                 // must match WirelessProgrammingMiEnable in SettingViewer_5_1.
-                RequestBuilder.WriteScalar((uint)38U, (uint)1U, (uint)1U, FapiParameterType.ProductInput, (Step)wirelessProgrammingMiEnable);
+                RequestBuilder.WriteScalar(38U, 1U, 1U, FapiParameterType.ProductInput, (Step)wirelessProgrammingMiEnable);
                 return this;
             }
 
@@ -177,7 +177,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The third argument is 1 for the yes/no and on/off settings and 2 for
                 // WlsMasterSlaveConfigOverride and WlsTestMode. A Get and Set pair for the same
                 // parameter pass the same value, and that must stay so.
-                RequestBuilder.ReadScalar((uint)38U, (uint)3U, (uint)1U, FapiParameterType.ProductInput);
+                RequestBuilder.ReadScalar(38U, 3U, 1U, FapiParameterType.ProductInput);
                 return this;
             }
 
@@ -186,19 +186,19 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Wireless.Communication_5_1 SetWlsBinauralSyncAvailable(YesNoStep wlsBinauralSyncAvailable)
             {
-                RequestBuilder.WriteScalar((uint)38U, (uint)3U, (uint)1U, FapiParameterType.ProductInput, (Step)wlsBinauralSyncAvailable);
+                RequestBuilder.WriteScalar(38U, 3U, 1U, FapiParameterType.ProductInput, (Step)wlsBinauralSyncAvailable);
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 GetWlsBinauralSyncEnable()
             {
-                RequestBuilder.ReadScalar((uint)38U, (uint)17U, (uint)1U, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38U, 17U, 1U, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 SetWlsBinauralSyncEnable(OnOffStep wlsBinauralSyncEnable)
             {
-                RequestBuilder.WriteScalar((uint)38U, (uint)17U, (uint)1U, FapiParameterType.ClientInput, (Step)wlsBinauralSyncEnable);
+                RequestBuilder.WriteScalar(38U, 17U, 1U, FapiParameterType.ClientInput, (Step)wlsBinauralSyncEnable);
                 return this;
             }
 
@@ -206,26 +206,26 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The third argument is 2 here, unlike the on/off settings.
                 // SetWlsMasterSlaveConfigOverride must keep the same value.
-                RequestBuilder.ReadScalar((uint)38U, (uint)11U, (uint)2U, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38U, 11U, 2U, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 SetWlsMasterSlaveConfigOverride(WlsMasterSlaveConfigOverrideStep_5_1 wlsMasterSlaveConfigOverride)
             {
-                RequestBuilder.WriteScalar((uint)38U, (uint)11U, (uint)2U, FapiParameterType.ClientInput, (Step)wlsMasterSlaveConfigOverride);
+                RequestBuilder.WriteScalar(38U, 11U, 2U, FapiParameterType.ClientInput, (Step)wlsMasterSlaveConfigOverride);
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 GetWlsTestMode()
             {
                 // The third argument is 2, matching SetWlsTestMode.
-                RequestBuilder.ReadScalar((uint)38U, (uint)6U, (uint)2U, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(38U, 6U, 2U, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 SetWlsTestMode(WlsTestModeStep_5_1 wlsTestMode)
             {
-                RequestBuilder.WriteScalar((uint)38U, (uint)6U, (uint)2U, FapiParameterType.ClientInput, (Step)wlsTestMode);
+                RequestBuilder.WriteScalar(38U, 6U, 2U, FapiParameterType.ClientInput, (Step)wlsTestMode);
                 return this;
             }
             
@@ -234,7 +234,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The step's ID is sent as a single binary argument with second value 4U. The
                 // other argumented command uses 1U, so these values are per command and cannot be
                 // shared.
-                RequestBuilder.SendCommand((uint)38U, (uint)0U, new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument((uint)keepAliveSendInterval.ID, (uint)4U) }));
+                RequestBuilder.SendCommand(38U, 0U, new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument((uint)keepAliveSendInterval.ID, 4U) }));
                 return this;
             }
 
@@ -242,14 +242,14 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The step's ID is cast to uint and sent with second value 1U. This command shares
                 // number 1 with no other command in this service.
-                RequestBuilder.SendCommand((uint)38U, (uint)1U, new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument((uint)rfOpMode.ID, (uint)1U) }));
+                RequestBuilder.SendCommand(38U, 1U, new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument((uint)rfOpMode.ID, 1U) }));
                 return this;
             }
 
             public virtual Wireless.Communication_5_1 SendRfClearBondingTableCommand()
             {
                 // Commands without input still pass an empty argument array rather than null.
-                RequestBuilder.SendCommand((uint)38U, (uint)2U, new FapiCommandParameters(new BinaryArgument[0]));
+                RequestBuilder.SendCommand(38U, 2U, new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
 
@@ -257,7 +257,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // RfReboot is Command 3. The command numbers 0 to 4 are used once each in this
                 // service.
-                RequestBuilder.SendCommand((uint)38U, (uint)3U, new FapiCommandParameters(new BinaryArgument[0]));
+                RequestBuilder.SendCommand(38U, 3U, new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
             
@@ -267,7 +267,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Wireless.Communication_5_1 SendRfClearBondingTableEepromSectionCommand()
             {
-                RequestBuilder.SendCommand((uint)38U, (uint)4U, new FapiCommandParameters(new BinaryArgument[0]));
+                RequestBuilder.SendCommand(38U, 4U, new FapiCommandParameters(new BinaryArgument[0]));
                 return this;
             }
         }
