@@ -79,8 +79,7 @@ namespace FapiAccessLayer
         public T GetStepByID(int id)
         {
             // Out-of-range IDs and gaps in the ID table both fall back to the unknown step.
-            T step = (id < 0 || id >= _stepsByID.Length ? null : _stepsByID[id]) ?? _unknownStep;
-            return step;
+            return (id < 0 || id >= _stepsByID.Length ? null : _stepsByID[id]) ?? _unknownStep;
         }
 
         public T GetStepByName(string name)

@@ -624,8 +624,7 @@ namespace FapiProtocol.Core.Internals
         /// <param name="token">Token.</param>
         private static byte[] GetCloseSessionRequest(byte token)
         {
-            var requestHeaders = RequestHeaders.CloseSession(token);
-            return requestHeaders.ToBytes();
+            return RequestHeaders.CloseSession(token).ToBytes();
         }
 
         /// <summary>
