@@ -23,7 +23,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the EasyFit 1.0 service classes use.</summary>
-    internal static class RequestNamesCommunication10
+    internal static class RequestNamesEasyFit_1_0
     {
         public static void ReadVector(this IFapiRequestBuilder builder, uint serviceID, uint methodID, uint scopeID, uint vectorSize, FapiParameterType fapiParameterType) => builder.ReadVector(serviceID, methodID, scopeID, vectorSize, fapiParameterType);
         public static void ReadVectorElement(this IFapiRequestBuilder builder, uint serviceID, uint methodID, uint scopeID, uint vectorID, uint vectorSize, FapiParameterType fapiParameterType) => builder.ReadVectorElement(serviceID, methodID, scopeID, vectorID, vectorSize, fapiParameterType);
@@ -34,7 +34,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the HearingLossAssessment 4.3 service classes use.</summary>
-    internal static class RequestNamesHearinglossassessment12
+    internal static class RequestNamesHearingLossAssessment_4_3ElementId
     {
         public static void ReadVector(this IFapiRequestBuilder builder, uint serviceId, uint elementId, uint vectorSize, uint maxVectorId, FapiParameterType parameterType) => builder.ReadVector(serviceId, elementId, vectorSize, maxVectorId, parameterType);
         public static void ReadVectorElement(this IFapiRequestBuilder builder, uint serviceId, uint elementId, uint vectorSize, uint vectorId, uint maxVectorId, FapiParameterType parameterType) => builder.ReadVectorElement(serviceId, elementId, vectorSize, vectorId, maxVectorId, parameterType);
@@ -46,7 +46,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the EasyFit 1.2 service classes use.</summary>
-    internal static class RequestNamesEasyfit123
+    internal static class RequestNamesEasyFit_1_2Realm
     {
         public static void ReadScalar(this IFapiRequestBuilder builder, uint serviceID, uint parameterID, uint realm, FapiParameterType parameterType) => builder.ReadScalar(serviceID, parameterID, realm, parameterType);
         public static void ReadVector(this IFapiRequestBuilder builder, uint serviceID, uint parameterID, uint realm, uint numberOfBytes, FapiParameterType parameterType) => builder.ReadVector(serviceID, parameterID, realm, numberOfBytes, parameterType);
@@ -59,7 +59,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the EasyFit 1.2 (second naming) service classes use.</summary>
-    internal static class RequestNamesEasyfit12
+    internal static class RequestNamesEasyFit_1_2ParameterNumber
     {
         public static void ReadVector(this IFapiRequestBuilder builder, uint serviceID, uint parameterNumber, uint parameterLength, uint vectorLength, FapiParameterType fapiParameterType) => builder.ReadVector(serviceID, parameterNumber, parameterLength, vectorLength, fapiParameterType);
         public static void ReadVectorElement(this IFapiRequestBuilder builder, uint serviceID, uint parameterNumber, uint parameterLength, uint vectorID, uint vectorLength, FapiParameterType fapiParameterType) => builder.ReadVectorElement(serviceID, parameterNumber, parameterLength, vectorID, vectorLength, fapiParameterType);
@@ -70,7 +70,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the QaParameters 2.0 service classes use.</summary>
-    internal static class RequestNamesQaparameters11
+    internal static class RequestNamesQaParameters_2_0
     {
         public static void ReadScalar(this IFapiRequestBuilder builder, uint service__id, uint element__id, uint length, FapiParameterType type) => builder.ReadScalar(service__id, element__id, length, type);
         public static void WriteRawScalar(this IFapiRequestBuilder builder, uint service__id, uint element__id, uint length, FapiParameterType type, uint value) => builder.WriteRawScalar(service__id, element__id, length, type, value);
@@ -79,7 +79,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the HearingLossAssessment 4.3 (second naming) service classes use.</summary>
-    internal static class RequestNamesHearinglossassessment9
+    internal static class RequestNamesHearingLossAssessment_4_3TypeBitLength
     {
         public static void ReadScalar(this IFapiRequestBuilder builder, uint serviceID, uint parameterID, uint typeBitLength, FapiParameterType fapiParameterType) => builder.ReadScalar(serviceID, parameterID, typeBitLength, fapiParameterType);
         public static void ReadVector(this IFapiRequestBuilder builder, uint serviceID, uint parameterID, uint typeBitLength, uint size, FapiParameterType fapiParameterType) => builder.ReadVector(serviceID, parameterID, typeBitLength, size, fapiParameterType);
@@ -96,7 +96,7 @@ namespace FapiAccessLayer
     }
 
     /// <summary>The argument names the SignalRouting 4.1 service classes use.</summary>
-    internal static class RequestNamesSignalrouting2
+    internal static class RequestNamesSignalRouting_4_1
     {
         public static void ReadScalar(this IFapiRequestBuilder builder, uint serviceID, uint requestID, uint itemID, FapiParameterType type) => builder.ReadScalar(serviceID, requestID, itemID, type);
         public static void ReadScalar(this IFapiRequestBuilder builder, uint serviceID, uint requestID, uint itemID, FapiParameterType type, int program) => builder.ReadScalar(serviceID, requestID, itemID, type, program);
