@@ -33,8 +33,8 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         public override BatteryType Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
-            return (BatteryType) GetFapiScalarValue(rangeFitten);
+            var fapiData = FilterFapiData(response);
+            return (BatteryType) GetFapiScalarValue(fapiData);
         }
     }
 }

@@ -30,9 +30,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         public override EnumBrand Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // Values the EnumBrand type does not define are returned as is.
-            return (EnumBrand)GetFapiScalarValue(rangeFitten);
+            return (EnumBrand)GetFapiScalarValue(fapiData);
         }
     }
 }

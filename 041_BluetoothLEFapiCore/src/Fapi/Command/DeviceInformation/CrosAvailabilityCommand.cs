@@ -27,9 +27,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         public override bool Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // Any nonzero scalar is treated as available.
-            return GetFapiScalarValue(rangeFitten) != 0;
+            return GetFapiScalarValue(fapiData) != 0;
         }
     }
 }

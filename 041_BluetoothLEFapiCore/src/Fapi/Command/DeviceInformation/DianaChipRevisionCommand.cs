@@ -27,9 +27,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         public override char Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The revision number is offset from 'A', so 0 gives 'A', 1 gives 'B' and 2 gives 'C'.
-            return (Char)((GetFapiScalarValue(rangeFitten) + 65));
+            return (Char)((GetFapiScalarValue(fapiData) + 65));
         }
     }
 }

@@ -28,9 +28,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         public override Int32 Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The scalar is cast to int, so a value wider than 31 bits would not keep its meaning.
-            return (int) GetFapiScalarValue(rangeFitten);
+            return (int) GetFapiScalarValue(fapiData);
         }
     }
 }

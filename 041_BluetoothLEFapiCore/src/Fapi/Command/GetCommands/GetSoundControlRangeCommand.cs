@@ -30,10 +30,10 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override ControlRange Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The raw scalar is cast straight to ControlRange, so a value the enum does not define
             // passes through unchecked.
-            return (ControlRange)GetFapiScalarValue(rangeFitten);
+            return (ControlRange)GetFapiScalarValue(fapiData);
         }
     }
 }

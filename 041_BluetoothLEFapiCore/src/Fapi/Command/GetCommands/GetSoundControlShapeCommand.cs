@@ -29,8 +29,8 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override int Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
-            return (int)GetFapiScalarValue(rangeFitten);
+            var fapiData = FilterFapiData(response);
+            return (int)GetFapiScalarValue(fapiData);
         }
     }
 }

@@ -26,9 +26,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override IndicatorLoudness Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The scalar is cast to IndicatorLoudness without a range check.
-            return (IndicatorLoudness)GetFapiScalarValue(rangeFitten);
+            return (IndicatorLoudness)GetFapiScalarValue(fapiData);
         }
     }
 }

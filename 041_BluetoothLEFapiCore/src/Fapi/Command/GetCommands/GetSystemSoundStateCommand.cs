@@ -68,8 +68,8 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override EnumSystemSoundEnable Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
-            return (EnumSystemSoundEnable)GetFapiScalarValue(rangeFitten);
+            var fapiData = FilterFapiData(response);
+            return (EnumSystemSoundEnable)GetFapiScalarValue(fapiData);
         }
     }
 }

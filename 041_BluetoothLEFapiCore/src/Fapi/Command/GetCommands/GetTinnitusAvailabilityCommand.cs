@@ -34,9 +34,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override bool Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // Any nonzero scalar counts as enabled, not just 1.
-            return GetFapiScalarValue(rangeFitten) != 0;
+            return GetFapiScalarValue(fapiData) != 0;
         }
         private ProgramSlot ResolveProgramId()
         {

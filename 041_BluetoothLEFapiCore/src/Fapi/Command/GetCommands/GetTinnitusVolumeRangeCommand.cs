@@ -28,9 +28,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override ControlRange Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The scalar is cast to ControlRange with no range check.
-            return (ControlRange)GetFapiScalarValue(rangeFitten);
+            return (ControlRange)GetFapiScalarValue(fapiData);
         }
     }
 }

@@ -25,9 +25,9 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override int Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The scalar is returned as the raw position with no scaling.
-            return (int) GetFapiScalarValue(rangeFitten);
+            return (int) GetFapiScalarValue(fapiData);
         }
     }
 }

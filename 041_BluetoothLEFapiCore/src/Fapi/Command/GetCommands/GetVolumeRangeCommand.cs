@@ -27,10 +27,10 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         public override ControlRange Deserialize()
         {
             var response = DeserializeBase();
-            var rangeFitten = FilterFapiData(response);
+            var fapiData = FilterFapiData(response);
             // The scalar is cast to ControlRange unchecked, the same way the sound-control and
             // tinnitus ranges are.
-            return (ControlRange)GetFapiScalarValue(rangeFitten);
+            return (ControlRange)GetFapiScalarValue(fapiData);
         }
     }
 }
