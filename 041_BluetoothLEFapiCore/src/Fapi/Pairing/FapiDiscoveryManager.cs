@@ -69,7 +69,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Pairing
             }
             // Asks for indices 0 through count inclusive; the last chunk is clamped to the count
             // itself, so the upper bound is treated as inclusive.
-            return await GetFapiServiceDescriptions(device, fapiSession, 0, (int)count);
+            return await GetFapiServiceDescriptions(device, fapiSession, 0, count);
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             FapiData fapiData = FilterFapiData(request);
             // The offset of 64 maps the value onto an ASCII letter. For example, 1 becomes 'A' and
             // 4 becomes 'D'. A value of 0 gives '@'.
-            return (char)((uint)GetFapiScalarValue(fapiData) + 64);
+            return (char)(GetFapiScalarValue(fapiData) + 64);
         }
 
         #endregion

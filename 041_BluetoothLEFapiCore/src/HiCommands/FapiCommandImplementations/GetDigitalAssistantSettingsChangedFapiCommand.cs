@@ -59,7 +59,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             FapiRequest request = DeserializeBase();
             FapiData fapiData = FilterFapiData(request);
             // Only exactly 1 counts as true. Zero and every other value give false.
-            if ((uint)GetFapiScalarValue(fapiData) == 1)
+            if (GetFapiScalarValue(fapiData) == 1)
             {
                 digitalAssistantSettingsChanged = true;
             }

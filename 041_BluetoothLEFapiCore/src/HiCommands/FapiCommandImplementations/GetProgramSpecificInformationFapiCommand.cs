@@ -274,7 +274,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 var fapiRequestDatas = fapiDataSet.Data.OfType<FapiRequestData>().Where(x=>x.IsGetter());
 
                 //any of these things could be switched around, but let's assume the fapiExchange is ok in its composition.
-                var relevantProgram = _fapiProgramMappings.Single(x => x.Key.Equals((ProgramSlot)(int) fapiDataSet.ProgramNumber)).Value.ToArray();
+                var relevantProgram = _fapiProgramMappings.Single(x => x.Key.Equals((ProgramSlot) fapiDataSet.ProgramNumber)).Value.ToArray();
 
                 foreach (var fapiRequestData in fapiRequestDatas)
                 {

@@ -1194,7 +1194,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels
                     for (var k = 0; k < value.Length; k++)
                     {
                         // Every parameter of a command uses the bit size entered for that command.
-                        var dataToSend = new FapiCommandDataDescription((uint)(value[k] ?? 0),bitSizes[j]);
+                        var dataToSend = new FapiCommandDataDescription(value[k] ?? 0,bitSizes[j]);
                         commandDatas.Add(dataToSend);
                     }
                     serviceBuilder = commandBuilder.WithParameters(commandDatas);
