@@ -92,8 +92,7 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
                          () =>
                          $"Initialized {result.Count} inputs in the target input configuration.");
 
-            var target = new FapiInputConfiguration(result);
-            return target;
+            return new FapiInputConfiguration(result);
         }
 
         private void AddClientInputsWithDefaults(IDictionary<FapiParameterID, AbstractFapiParameterValue> serviceList,

@@ -458,8 +458,7 @@ namespace BluetoothLE.Fapi.Core.Migration
             var converter = _migrationFactory.Create();
             var convertedParameterList = converter.Migrate(fapiServiceConfig, inputConfiguration, target, NumberOfPrograms);
 
-            var result = ConvertToFapiMigrationDto(convertedParameterList, services);
-            return result;
+            return ConvertToFapiMigrationDto(convertedParameterList, services);
         }
 
         private static FapiServiceConfiguration ConvertToFapiServiceConfiguration(IEnumerable<FapiServiceDto> services)

@@ -47,8 +47,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
             var commandInput = command?.CommandInputs.SingleOrDefault(x => x.Name.Equals(name));
             if (commandInput == null) return null;
             // Command parameters carry no id or vector elements, so -1 and 0 are passed for them.
-            var returnValue = new FapiEntityDto(commandInput.Name, -1, commandInput.NumberOfBits, 0, FapiEntityType.CommandParameter, false);
-            return returnValue;
+            return new FapiEntityDto(commandInput.Name, -1, commandInput.NumberOfBits, 0, FapiEntityType.CommandParameter, false);
         }
 
         public FapiServiceDto GetFapiService(int serviceId, string version)
@@ -57,8 +56,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
             // Throws if the stored version string cannot be parsed by System.Version.
             var serviceVersion = new Version(fapiClientServiceContract.Version);
 
-            var returnValue = new FapiServiceDto(fapiClientServiceContract.Name, fapiClientServiceContract.Id, serviceVersion);
-            return returnValue;
+            return new FapiServiceDto(fapiClientServiceContract.Name, fapiClientServiceContract.Id, serviceVersion);
         }
 
         public FapiEntityDto GetFapiClientInput(FapiServiceDto fapiService, string name)
@@ -80,8 +78,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
 
             // Product inputs are always created with IsProgramDependent false, while client inputs
             // keep their own flag.
-            var returnValue = new FapiEntityDto(fapiClientInput.Name, fapiClientInput.InputId, fapiClientInput.NumberOfBits, fapiClientInput.VectorElements.Count(), FapiEntityType.ClientInput, fapiClientInput.IsProgramDependent);
-            return returnValue;
+            return new FapiEntityDto(fapiClientInput.Name, fapiClientInput.InputId, fapiClientInput.NumberOfBits, fapiClientInput.VectorElements.Count(), FapiEntityType.ClientInput, fapiClientInput.IsProgramDependent);
         }
 
         public FapiEntityDto GetFapiProductInput(FapiServiceDto fapiService, string name)
@@ -101,8 +98,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
                 return null;
             }
 
-            var returnValue = new FapiEntityDto(fapiClientInput.Name, fapiClientInput.InputId, fapiClientInput.NumberOfBits, fapiClientInput.VectorElements.Count(), FapiEntityType.ProductInput, false);
-            return returnValue;
+            return new FapiEntityDto(fapiClientInput.Name, fapiClientInput.InputId, fapiClientInput.NumberOfBits, fapiClientInput.VectorElements.Count(), FapiEntityType.ProductInput, false);
         }
 
         public FapiEntityDto GetFapiClientOutput(FapiServiceDto fapiService, string name)
@@ -154,8 +150,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
         {
             var fapiClientServiceContract = GetFapiClientServiceContract(fapiService.ServiceId, fapiService.Version.ToString());
 
-            var returnValue = GetFapiCommand(fapiClientServiceContract, name);
-            return returnValue;
+            return GetFapiCommand(fapiClientServiceContract, name);
         }
 
         /// <summary>
@@ -163,8 +158,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
         /// </summary>
         private BaseClientDto GetFapiEntitiyDto(IEnumerable<BaseClientDto> parStoreFapiService, string name)
         {
-            var returnValue = parStoreFapiService.SingleOrDefault(x => x.Name.Equals(name));
-            return returnValue;
+            return parStoreFapiService.SingleOrDefault(x => x.Name.Equals(name));
         }
 
         /// <summary>
@@ -209,8 +203,7 @@ namespace BluetoothLE.Fapi.Droid.ParStore
             if (fapiClientInput == null)
                 throw new Exception("Service does not contain Input with name " + name);
 
-            var fapiCommandDto = new FapiCommandDto(fapiClientInput.CommandId, fapiClientInput.Name);
-            return fapiCommandDto;
+            return new FapiCommandDto(fapiClientInput.CommandId, fapiClientInput.Name);
         }
 
         public IEnumerable<FapiServiceDto> GetFapiServices()

@@ -47,15 +47,13 @@ namespace BluetoothLE.Fapi.Droid.Security
         public ICertificateProvider ResolveCertificateProvider()
         {
             var fapiCertificate = ResolveCertificate();
-            var certificateProvider = new CertificateProvider(fapiCertificate.FilePath, fapiCertificate.FileName);
-            return certificateProvider;
+            return new CertificateProvider(fapiCertificate.FilePath, fapiCertificate.FileName);
         }
 
         public ICommHiAnalyzerProvider ResolveKeyProvider()
         {
             var fapiKey = ResolveKey();
-            var commHiAnalyzerProvider = new BinaryCommHiAnalyzerProvider(fapiKey.FilePath, fapiKey.FileName, _fapiAccessoryDecoder);
-            return commHiAnalyzerProvider;
+            return new BinaryCommHiAnalyzerProvider(fapiKey.FilePath, fapiKey.FileName, _fapiAccessoryDecoder);
         }
     }
 }

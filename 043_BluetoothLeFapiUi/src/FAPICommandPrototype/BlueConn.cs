@@ -135,8 +135,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype
 
         public List<IDevice> GetSystemConnectedOrPairedDevices()
         {
-            var list = adapter.GetSystemConnectedOrPairedDevices(new[] {TaltalinFAPIService});
-            return list;
+            return adapter.GetSystemConnectedOrPairedDevices(new[] {TaltalinFAPIService});
         }
 
 

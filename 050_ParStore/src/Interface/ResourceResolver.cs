@@ -15,8 +15,7 @@ namespace ParStore.Interface
             // Single throws when zero or several resource names end with ".xml", so only one XML
             // file may be embedded; the match is case-sensitive.
             var parStoreExportResourceName = reflectionInfo.GetManifestResourceNames().Single(res => res.EndsWith(".xml"));
-            var stream = reflectionInfo.GetManifestResourceStream(parStoreExportResourceName);
-            return stream;
+            return reflectionInfo.GetManifestResourceStream(parStoreExportResourceName);
         }
     }
 }

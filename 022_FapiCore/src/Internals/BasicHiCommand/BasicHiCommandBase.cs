@@ -41,8 +41,7 @@ namespace Fapi.Core.Internals.BasicHiCommand
         /// </summary>
         public bool CanExecuteHiCommands(HiCommandArgs<object> hiCommandArgs)
         {
-            var canExecute = hiCommandArgs.HiCommand.All(hiCommand => _commandFactory.HasCommand(hiCommand));
-            return canExecute;
+            return hiCommandArgs.HiCommand.All(hiCommand => _commandFactory.HasCommand(hiCommand));
         }
 
         public async Task ExecuteHiCommandAsync(HiCommandArgs<object> hiCommandArgs)

@@ -99,8 +99,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             int rulesetMinor = ResolveRequest(request, _rulesetMinor);
             int rulesetBuild = ResolveRequest(request, _rulesetBuild);
             int rulesetRevision = ResolveRequest(request, _rulesetRevision);
-            var version = new Version(rulesetMajor, rulesetMinor, rulesetBuild, rulesetRevision);
-            return version;
+            return new Version(rulesetMajor, rulesetMinor, rulesetBuild, rulesetRevision);
         }
 
         /// <summary>

@@ -46,9 +46,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(fapiSlot);
-			var request = FapiSerializer.Serialize(fapiExchange);
-
-			return request;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		public override object Deserialize()
@@ -63,9 +61,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
 			// System.Version throws ArgumentOutOfRangeException if any part is negative, so a
 			// value that turns negative when cast to int fails here.
-			var version = new Version(major, minor, build, branch);
-
-			return version;
+			return new Version(major, minor, build, branch);
 		}
 
 		/// <summary>

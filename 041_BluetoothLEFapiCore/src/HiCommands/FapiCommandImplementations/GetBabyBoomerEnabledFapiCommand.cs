@@ -39,8 +39,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var data = FilterFapiData(result_raw);
             // The raw scalar is cast straight to BabyBoomerEnable, so a value with no defined
             // member still comes back as that number.
-            var result = (BabyBoomerEnable) (int) GetFapiScalarValue(data);
-            return result;
+            return (BabyBoomerEnable) (int) GetFapiScalarValue(data);
         }
 	}
 }

@@ -65,8 +65,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             byte[] guidArray = ConvertToByteArray(answerValues);
             // new Guid(byte[]) throws ArgumentException unless the array has exactly 16 bytes. It
             // reads the first three fields little-endian.
-            var guid = new Guid(guidArray);
-            return guid;
+            return new Guid(guidArray);
         }
 
         /// <summary>

@@ -40,9 +40,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
             var exchange = InitFapiExchange(slot);
 
-            var serializeResult = FapiSerializer.Serialize(exchange);
-
-            return serializeResult;
+            return FapiSerializer.Serialize(exchange);
         }
 
         /// <summary>
@@ -59,9 +57,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
             // The cast does not check range, so an unexpected raw value yields an undefined enum
             // value.
-            var result = (ExperienceLevel)value;
-
-            return result;
+            return (ExperienceLevel)value;
         }
     }
 }

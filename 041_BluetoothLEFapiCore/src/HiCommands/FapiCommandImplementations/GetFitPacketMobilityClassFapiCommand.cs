@@ -33,9 +33,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(fapiSlot);
-			var request = FapiSerializer.Serialize(fapiExchange);
-
-			return request;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		public override object Deserialize()

@@ -47,9 +47,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var receive = DeserializeBase();
             var fapiData = FilterFapiData(receive);
             // The scalar is returned unchanged, with no offset. A device reporting 3 gives 3.
-            var number = (int)GetFapiScalarValue(fapiData); 
-
-            return number;
+            return (int)GetFapiScalarValue(fapiData);
         }
     }
 }

@@ -62,8 +62,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 			var slot = slotBuilder.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var request = FapiSerializer.Serialize(fapiExchange);
-			return request;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 	}
 }

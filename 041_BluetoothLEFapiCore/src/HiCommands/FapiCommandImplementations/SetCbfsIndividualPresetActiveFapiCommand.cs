@@ -37,8 +37,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-			return fapiRequest;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		/// <summary>
@@ -48,8 +47,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 		{
 			var request = DeserializeBase();
 			var data = FilterFapiData(request);
-			var value = GetFapiScalarValue(data);
-			return value;
+			return GetFapiScalarValue(data);
 		}
 	}
 }

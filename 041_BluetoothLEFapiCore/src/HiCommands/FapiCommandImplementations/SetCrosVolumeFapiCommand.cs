@@ -44,8 +44,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.WithParameters(fapiCommandDataDescriptions).Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var request = FapiSerializer.Serialize(fapiExchange);
-			return request;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		public override object Deserialize()

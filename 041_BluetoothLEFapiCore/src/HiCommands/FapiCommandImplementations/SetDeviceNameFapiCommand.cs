@@ -49,8 +49,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var request = FapiSerializer.Serialize(fapiExchange);
-			return request;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		/// <summary>

@@ -35,8 +35,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-			return fapiRequest;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		/// <summary>
@@ -46,8 +45,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 		{
 			var request = DeserializeBase();
 			var data = FilterFapiData(request);
-			var value = GetFapiScalarValue(data);
-			return value;
+			return GetFapiScalarValue(data);
 		}
 	}
 }

@@ -33,8 +33,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-			return fapiRequest;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		public override object Deserialize()
@@ -42,8 +41,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 			var request = DeserializeBase();
 			var data = FilterFapiData(request);
 			// The reply scalar is cast to int before it is returned.
-			var value = ((int)GetFapiScalarValue(data));
-			return value;
+			return ((int)GetFapiScalarValue(data));
 		}
 	}
 }

@@ -64,8 +64,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 				.Done();
 
 			var fapiExchange = InitFapiExchange(slot);
-			var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-			return fapiRequest;
+			return FapiSerializer.Serialize(fapiExchange);
 		}
 
 		public override object Deserialize()

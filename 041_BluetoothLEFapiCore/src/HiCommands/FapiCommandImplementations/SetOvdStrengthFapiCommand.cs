@@ -72,8 +72,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 WithValue(_ovdStrength, FapiEntity.NumberOfBits).
                 Done();
             var fapiExchange = InitFapiExchange(builder);
-            var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-            return fapiRequest;
+            return FapiSerializer.Serialize(fapiExchange);
         }
 
         public override object Deserialize()

@@ -74,8 +74,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 WithValue(_valueToSet, FapiEntity.NumberOfBits).
                 Done();
             var fapiExchange = InitFapiExchange(builder);
-            var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-            return fapiRequest;
+            return FapiSerializer.Serialize(fapiExchange);
         }
 
         public override object Deserialize()

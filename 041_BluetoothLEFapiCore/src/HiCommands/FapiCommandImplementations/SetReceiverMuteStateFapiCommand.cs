@@ -39,8 +39,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 WithoutParameters().
                 Done();
             var fapiExchange = InitFapiExchange(builder);
-            var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-            return fapiRequest;
+            return FapiSerializer.Serialize(fapiExchange);
         }
 
         public override object Deserialize()

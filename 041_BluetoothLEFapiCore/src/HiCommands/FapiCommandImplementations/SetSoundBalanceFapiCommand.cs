@@ -53,8 +53,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 WithParameters(commandParameters).
                 Done();
             var fapiExchange = InitFapiExchange(builder);
-            var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-            return fapiRequest;
+            return FapiSerializer.Serialize(fapiExchange);
         }
 
         public override object Deserialize()

@@ -63,8 +63,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 WithValue(_loudness, FapiEntity.NumberOfBits).
                 Done();
             var fapiExchange = InitFapiExchange(builder);
-            var fapiRequest = FapiSerializer.Serialize(fapiExchange);
-            return fapiRequest;
+            return FapiSerializer.Serialize(fapiExchange);
         }
 
         public override object Deserialize()

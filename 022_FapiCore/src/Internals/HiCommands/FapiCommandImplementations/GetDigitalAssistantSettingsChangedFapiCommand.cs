@@ -24,8 +24,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
         {
             // Reads from the viewer of the same service version the request selected, so the two
             // must be changed together.
-            var result = GetFapiSettingsViewer().SelectService<SettingViewer_1_0>().DigitalAssistantSettingsChanged.Value.ToBool();
-            return result;
+            return GetFapiSettingsViewer().SelectService<SettingViewer_1_0>().DigitalAssistantSettingsChanged.Value.ToBool();
         }
     }
 }

@@ -25,8 +25,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
 
         public override object Deserialize()
         {
-            var result = GetFapiSettingsViewer().SelectService<SettingViewer_5_0>().ExperienceLevel.Value.ToExperienceLevel();
-            return result;
+            return GetFapiSettingsViewer().SelectService<SettingViewer_5_0>().ExperienceLevel.Value.ToExperienceLevel();
         }
     }
 }

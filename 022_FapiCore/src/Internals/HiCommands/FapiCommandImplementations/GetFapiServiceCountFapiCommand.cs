@@ -30,8 +30,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             // The request object carries the response bins, which is why it is handed back to the
             // parser.
             var responeBinList = GetFapiRequest();
-            var result = _fapiDiscovery.ParseServiceCountRequest(responeBinList);
-            return result;
+            return _fapiDiscovery.ParseServiceCountRequest(responeBinList);
         }
     }
 }

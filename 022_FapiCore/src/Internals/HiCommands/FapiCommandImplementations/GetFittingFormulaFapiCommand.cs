@@ -40,9 +40,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             var setting = GetFapiSettingsViewer().SelectService<ProductService.SettingViewer_5_0>();
             // The formula value must be a Step; any other type makes the cast throw
             // InvalidCastException. Only its ID is returned.
-            var step = ((FapiAccessLayer.Step)setting.Formula.Value).ID;
-
-            return step;
+            return ((FapiAccessLayer.Step)setting.Formula.Value).ID;
         }
     }
 }

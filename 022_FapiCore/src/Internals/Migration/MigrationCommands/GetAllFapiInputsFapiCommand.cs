@@ -83,8 +83,7 @@ namespace Fapi.Core.Internals.Migration.MigrationCommands
             fapiBuilder = AddProgramDependentValues(programSlotRange, fapiBuilder, programDependentDtos);
 
             var fapiRequest = fapiBuilder.Build();
-            var serializedFapiExchange = FapiSerializer.Serialize(fapiRequest);
-            return serializedFapiExchange;
+            return FapiSerializer.Serialize(fapiRequest);
         }
 
         private FapiExchangeBuilder AddProgramDependentValues(ProgramSlot[] programSlotRange, FapiExchangeBuilder fapiExchangeBuilder, Dictionary<FapiServiceDto, List<FapiEntityDto>> programDependentFapiEntities)

@@ -88,8 +88,7 @@ namespace Fapi.Core.Internals.Migration.MigrationCommands
             }
 
             var fapiRequest = fapiBuilder.Build();
-            var serializedFapiExchange = FapiSerializer.Serialize(fapiRequest);
-            return serializedFapiExchange;
+            return FapiSerializer.Serialize(fapiRequest);
         }
 
         /// <summary>

@@ -35,8 +35,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
             // The version is parsed from the result of GetFapiRequest instead of from
             // DeserializeBase.
             var fapiRequest = GetFapiRequest();
-            var fapiProtocolVersion = _fapiDiscovery.ParseFapiProtocolVersionRequest(fapiRequest);
-            return fapiProtocolVersion;
+            return _fapiDiscovery.ParseFapiProtocolVersionRequest(fapiRequest);
         }
         #endregion
     }

@@ -63,8 +63,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
 
             // System.Version rejects negative parts, so a scalar above int.MaxValue, which wraps
             // negative on the cast to int, would throw here.
-            var rulesetVersion = new Version(rulesetMajor, rulesetMinor, rulesetBuild, rulesetRevision);
-            return rulesetVersion;
+            return new Version(rulesetMajor, rulesetMinor, rulesetBuild, rulesetRevision);
         }
 
         /// <summary>

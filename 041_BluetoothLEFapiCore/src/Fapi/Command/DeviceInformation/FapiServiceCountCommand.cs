@@ -31,8 +31,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
         /// </summary>
         protected override FapiRequest InitFapiRequest()
         {
-            var dapiExchange = _fapiDiscovery.GetServiceCountRequest();
-            return dapiExchange;
+            return _fapiDiscovery.GetServiceCountRequest();
         }
 
         public override int Deserialize()

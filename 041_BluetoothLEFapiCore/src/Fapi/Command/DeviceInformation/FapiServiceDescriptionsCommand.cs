@@ -32,9 +32,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
 
         protected override FapiRequest InitFapiRequest()
         {
-            var dapiExchange = _fapiDiscovery.GetDiscoveryRequest(_from, _to);
-
-            return dapiExchange;
+            return _fapiDiscovery.GetDiscoveryRequest(_from, _to);
         }
 
         public override IEnumerable<FapiServiceDescriptor> Deserialize()

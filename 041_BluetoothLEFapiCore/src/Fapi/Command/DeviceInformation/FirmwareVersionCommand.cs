@@ -59,8 +59,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
 
             // The branch becomes the fourth Version part; Version throws on a negative part, which
             // a wrapped int cast would produce.
-            var firmwareVersion = new Version(fwMajor, fwMinor, fwBuild, fwBranch);
-            return firmwareVersion;
+            return new Version(fwMajor, fwMinor, fwBuild, fwBranch);
         }
 
         /// <summary>

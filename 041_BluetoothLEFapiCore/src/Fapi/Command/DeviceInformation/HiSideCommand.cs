@@ -36,8 +36,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
             var request = DeserializeBase();
             var fapiData = FilterFapiData(request);
             var value = GetFapiScalarValue(fapiData);
-            var side = ResolveEarSide(value);
-            return side;
+            return ResolveEarSide(value);
         }
 
         #endregion

@@ -57,9 +57,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         /// </summary>
         private ProgramSlot ResolveProgramId()
         {
-            var result = (ProgramSlot)this._program;
-
-            return result;
+            return (ProgramSlot)this._program;
         }
     }
 }

@@ -44,9 +44,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.GetCommands
         /// </summary>
         private ProgramSlot ResolveProgram()
         {
-            var result = (ProgramSlot)this._program;
-
-            return result;
+            return (ProgramSlot)this._program;
         }
 
         /// <summary>
