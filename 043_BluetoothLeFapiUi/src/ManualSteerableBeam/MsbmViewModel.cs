@@ -87,11 +87,11 @@ namespace BluetoothLe.Fapi.Ui.ManualSteerableBeam
         /// </summary>
         private void GetMsbmValue()
         {
-            var megaHiCommand = new GetMsbmDirectionHiCommandBuilder()
+            var msbmHiCommand = new GetMsbmDirectionHiCommandBuilder()
                 .WithEarSide(EnumEarSide.Both)
                 .Build();
             var hiCommandArgs = new HiCommandArgsBuilder()
-                .AddHiCommand(megaHiCommand)
+                .AddHiCommand(msbmHiCommand)
                 .WithCommandProcessedCallback(args =>
                 {
                     // Null args or a null result yields null, which clears the label rather than
@@ -113,20 +113,20 @@ namespace BluetoothLe.Fapi.Ui.ManualSteerableBeam
 
             // The parsed number is passed on unchanged, so any range the hearing aids accept must
             // be enforced by the builder or the device, not here.
-            var megaHiCommand = new SetMsbmDirectionHiCommandBuilder().WithEarSide(EnumEarSide.Both).WithDirection(val).Build();
+            var msbmHiCommand = new SetMsbmDirectionHiCommandBuilder().WithEarSide(EnumEarSide.Both).WithDirection(val).Build();
             // No result callback is attached, so the screen never shows whether the set succeeded;
             // use Get Msbm Value to read it back.
-            var hiCommandArgs = new HiCommandArgsBuilder().AddHiCommand(megaHiCommand).Build();
+            var hiCommandArgs = new HiCommandArgsBuilder().AddHiCommand(msbmHiCommand).Build();
             _hiCommandQueue.EnqueueHiCommand(hiCommandArgs);
         }
 
         private void GetMsbmActive()
         {
-            var megaHiCommand = new GetMsbmActiveHiCommandBuilder()
+            var msbmHiCommand = new GetMsbmActiveHiCommandBuilder()
                 .WithEarSide(EnumEarSide.Both)
                 .Build();
             var hiCommandArgs = new HiCommandArgsBuilder()
-                .AddHiCommand(megaHiCommand)
+                .AddHiCommand(msbmHiCommand)
                 .WithCommandProcessedCallback(args =>
                 {
                     GetMsbmActiveValue = args?.CommandResultValue?.ToString();
@@ -137,11 +137,11 @@ namespace BluetoothLe.Fapi.Ui.ManualSteerableBeam
 
         private void GetMsbmAllowed()
         {
-            var megaHiCommand = new GetMsbmAllowedHiCommandBuilder()
+            var msbmHiCommand = new GetMsbmAllowedHiCommandBuilder()
                 .WithEarSide(EnumEarSide.Both)
                 .Build();
             var hiCommandArgs = new HiCommandArgsBuilder()
-                .AddHiCommand(megaHiCommand)
+                .AddHiCommand(msbmHiCommand)
                 .WithCommandProcessedCallback(args =>
                 {
                     GetMsbmAllowedValue = args?.CommandResultValue?.ToString();
@@ -154,8 +154,8 @@ namespace BluetoothLe.Fapi.Ui.ManualSteerableBeam
         {
             // Switches beam steering off without reporting back; query Msbm Active to confirm the
             // change.
-            var megaHiCommand = new SetMsbmOffHiCommandBuilder().WithEarSide(EnumEarSide.Both).Build();
-            var hiCommandArgs = new HiCommandArgsBuilder().AddHiCommand(megaHiCommand).Build();
+            var msbmHiCommand = new SetMsbmOffHiCommandBuilder().WithEarSide(EnumEarSide.Both).Build();
+            var hiCommandArgs = new HiCommandArgsBuilder().AddHiCommand(msbmHiCommand).Build();
             _hiCommandQueue.EnqueueHiCommand(hiCommandArgs);
         }
 

@@ -120,23 +120,23 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
       // Each Resolve method returns one mapping per service. RetreiveRequiredFapiDtos adds every
       // service once, which keeps the Single lookup in Deserialize unambiguous.
-      var eaMapping = CreateNewMapping(GeneralHearingInstrumentDescriptionService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(GeneralHearingInstrumentDescriptionService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var fittingType = ResolveFittingType(fapiService);
       // The wireless sync enable entity also maps to BinuaralFitted, so this value can be
       // overwritten during deserialization.
       var fittingTypePropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.BinuaralFitted));
-      eaMapping.FapiDataDtoMappings.Add(fittingType, fittingTypePropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(fittingType, fittingTypePropertyInfo);
 
       var deviceTypeId = ResolveShellType(fapiService);
       // Only the property for the ear this command was created for is filled. The other side's
       // device type keeps its prior value.
       var deviceTypeName = _earSide == EnumEarSide.Left ? nameof(ConfigFile.DeviceTypeLeft) : nameof(ConfigFile.DeviceTypeRight);
       var deviceTypePropertyInfo = GetConfigFilePropertyInfo(deviceTypeName);
-      eaMapping.FapiDataDtoMappings.Add(deviceTypeId, deviceTypePropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(deviceTypeId, deviceTypePropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveFittingType(FapiServiceDto generalHearingInstrumentDescriptionService)
@@ -151,16 +151,16 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolvePowerManagementServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(PowerManagementService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(PowerManagementService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var batteryTypeId = ResolveBatteryType(fapiService);
       // The battery type is stored per ear, chosen in the same way as the device type.
       var batteryTypeName = _earSide == EnumEarSide.Left ? nameof(ConfigFile.BatteryTypeLeft) : nameof(ConfigFile.BatteryTypeRight);
       var batteryTypePropertyInfo = GetConfigFilePropertyInfo(batteryTypeName);
-      eaMapping.FapiDataDtoMappings.Add(batteryTypeId, batteryTypePropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(batteryTypeId, batteryTypePropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveBatteryType(FapiServiceDto fapiServiceDto)
@@ -170,14 +170,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveFwSystemConfigurationServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(FwSystemConfigurationService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(FwSystemConfigurationService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var brandIdetifier = ResolveBrandIdentifier(fapiService);
       var brandCodePropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.BrandCode));
-      eaMapping.FapiDataDtoMappings.Add(brandIdetifier, brandCodePropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(brandIdetifier, brandCodePropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveBrandIdentifier(FapiServiceDto fapiServiceDto)
@@ -187,21 +187,21 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveMicModeServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(MicModeService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(MicModeService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var nfcNotAvailable = ResolveNfcNotAvailable(fapiService);
       // The device reports NfcNotAvailable, while the property means "available", so the value is
       // negated on read. A reply of 1 sets IntelliLookAvailable to false.
       var intellilookAvailable = GetConfigFilePropertyInfo(nameof(ConfigFile.IntelliLookAvailable), true);
-      eaMapping.FapiDataDtoMappings.Add(nfcNotAvailable, intellilookAvailable);
+      serviceMapping.FapiDataDtoMappings.Add(nfcNotAvailable, intellilookAvailable);
 
       var slkNotAvailable = ResolveSlkNotAvailable(fapiService);
       // This is negated for the same reason. SlkNotAvailable = 1 sets SideLookAvailable to false.
       var sidelookAvailable = GetConfigFilePropertyInfo(nameof(ConfigFile.SideLookAvailable), true);
-      eaMapping.FapiDataDtoMappings.Add(slkNotAvailable, sidelookAvailable);
+      serviceMapping.FapiDataDtoMappings.Add(slkNotAvailable, sidelookAvailable);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveSlkNotAvailable(FapiServiceDto micModeService)
@@ -216,14 +216,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveProgramHandlingServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(ProgramHandlingService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(ProgramHandlingService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var numberOfActivePrograms = ResolveNumberOfActivePrograms(fapiService);
       var numberActiveProgramsPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.NumberActivePrograms));
-      eaMapping.FapiDataDtoMappings.Add(numberOfActivePrograms,numberActiveProgramsPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(numberOfActivePrograms,numberActiveProgramsPropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveNumberOfActivePrograms(FapiServiceDto programHandlingService)
@@ -233,28 +233,28 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveWirelessServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(WirelessService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(WirelessService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var wlsBinauralSyncEnable = ResolveWlsBinauralSyncEnable(fapiService);
       // This writes the same BinuaralFitted property as the fitting type entity of the description
       // service. Whichever element is deserialized later determines the final value.
       var fittedPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.BinuaralFitted));
-      eaMapping.FapiDataDtoMappings.Add(wlsBinauralSyncEnable, fittedPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(wlsBinauralSyncEnable, fittedPropertyInfo);
 
       var vcSynchronizationState = ResolveVcSynchronizationState(fapiService);
       // The sync state is mapped onto a "decoupled" flag, so the interpreted boolean is inverted.
       // A nonzero sync value sets VcDecoupled to false.
       var vcDecoupledPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcDecoupled), true);
-      eaMapping.FapiDataDtoMappings.Add(vcSynchronizationState, vcDecoupledPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(vcSynchronizationState, vcDecoupledPropertyInfo);
 
       var tinVcSynchronizationState = ResolveTinVcSynchronizationState(fapiService);
       // This is inverted like the volume sync. A nonzero tinnitus sync value sets
       // TinnitusDecoupled to false.
       var tinVcDecoupledPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.TinnitusDecoupled), true);
-      eaMapping.FapiDataDtoMappings.Add(tinVcSynchronizationState, tinVcDecoupledPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(tinVcSynchronizationState, tinVcDecoupledPropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveTinVcSynchronizationState(FapiServiceDto wirelessService)
@@ -274,14 +274,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveAuxModeServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(AuxModeService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(AuxModeService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var nealAvailable = ResolveNearEndListeningEnhancementAvailable(fapiService);
       var neleAvailablePropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.NeleAvailable));
-      eaMapping.FapiDataDtoMappings.Add(nealAvailable, neleAvailablePropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(nealAvailable, neleAvailablePropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveNearEndListeningEnhancementAvailable(FapiServiceDto auxModeService)
@@ -291,29 +291,29 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveIndicatorsServiceRelatedValues()
     {
-      var eaMapping = CreateNewMapping(IndicatorsService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(IndicatorsService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var indicatorProgramChange = ResolveIndicatorProgramChange(fapiService);
       var programChangeIndicatorPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.ProgramChangeInd));
-      eaMapping.FapiDataDtoMappings.Add(indicatorProgramChange, programChangeIndicatorPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(indicatorProgramChange, programChangeIndicatorPropertyInfo);
 
       var indicatorVolumeChange = ResolveIndicatorVolumeChange(fapiService);
       var volumeChangeIndicatorPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcChangeInd));
-      eaMapping.FapiDataDtoMappings.Add(indicatorVolumeChange, volumeChangeIndicatorPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(indicatorVolumeChange, volumeChangeIndicatorPropertyInfo);
 
       var indicatorVolumeChangeLimit = ResolveIndicatorVolumeChangeLimit(fapiService);
       var volumeChangeLimitPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcLimitInd));
-      eaMapping.FapiDataDtoMappings.Add(indicatorVolumeChangeLimit, volumeChangeLimitPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(indicatorVolumeChangeLimit, volumeChangeLimitPropertyInfo);
 
       var indicatorVcPowerOnPosition = ResolveIndicatorVolumeControlPowerOnPosition(fapiService);
       var vcPowerOnPositionIndicatorPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcPowerOnPosInd));
-      eaMapping.FapiDataDtoMappings.Add(indicatorVcPowerOnPosition, vcPowerOnPositionIndicatorPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(indicatorVcPowerOnPosition, vcPowerOnPositionIndicatorPropertyInfo);
 
       var indicatorLowBattery = ResolveIndicatorLowBattery(fapiService);
       var lowBatteryPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.LowBatteryInd));
-      eaMapping.FapiDataDtoMappings.Add(indicatorLowBattery, lowBatteryPropertyInfo);
-      return eaMapping;
+      serviceMapping.FapiDataDtoMappings.Add(indicatorLowBattery, lowBatteryPropertyInfo);
+      return serviceMapping;
 
     }
 
@@ -344,22 +344,22 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveUserConfigurableFeaturesRelatedValues()
     {
-      var eaMapping = CreateNewMapping(UserConfigurableFeaturesService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(UserConfigurableFeaturesService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var vcRange = ResolveVcRange(fapiService);
       var vcStepPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcStepSize));
-      eaMapping.FapiDataDtoMappings.Add(vcRange, vcStepPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(vcRange, vcStepPropertyInfo);
 
       var tinVcRange = ResolveTinVcRange(fapiService);
       var tinnitusVcPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.TinnitusStepSize));
-      eaMapping.FapiDataDtoMappings.Add(tinVcRange, tinnitusVcPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(tinVcRange, tinnitusVcPropertyInfo);
 
       var scRange = ResolveScRange(fapiService);
       var scStepPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.ScStepSize));
-      eaMapping.FapiDataDtoMappings.Add(scRange, scStepPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(scRange, scStepPropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveScRange(FapiServiceDto userConfigurableFeaturesService)
@@ -380,14 +380,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveUserControlRelatedValues()
     {
-      var eaMapping = CreateNewMapping(UserControlService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(UserControlService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var powerOnDelayEnable = ResolvePowerOnDelayEnable(fapiService);
       var powerOnDelayPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.VcPowerOnPosInd));
-      eaMapping.FapiDataDtoMappings.Add(powerOnDelayEnable, powerOnDelayPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(powerOnDelayEnable, powerOnDelayPropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolvePowerOnDelayEnable(FapiServiceDto userControlService)
@@ -397,14 +397,14 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
     private FapiEntityServiceDtoPropertyInfoMap<ConfigFile> ResolveIntelliZoomRelatedValues()
     {
-      var eaMapping = CreateNewMapping(IntelliZoomService.ServiceId);
-      var fapiService = eaMapping.FapiService;
+      var serviceMapping = CreateNewMapping(IntelliZoomService.ServiceId);
+      var fapiService = serviceMapping.FapiService;
 
       var intelliZoomEnable = ResolveIntelliZoomEnable(fapiService);
       var intelliZoomPropertyInfo = GetConfigFilePropertyInfo(nameof(ConfigFile.IntelliZoomAvailable));
-      eaMapping.FapiDataDtoMappings.Add(intelliZoomEnable, intelliZoomPropertyInfo);
+      serviceMapping.FapiDataDtoMappings.Add(intelliZoomEnable, intelliZoomPropertyInfo);
 
-      return eaMapping;
+      return serviceMapping;
     }
 
     private FapiEntityDto ResolveIntelliZoomEnable(FapiServiceDto intelliZoomService)
