@@ -285,7 +285,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands
 
                             Array.Copy(fapiData, 0, fapiRequestData, 4, fapiDataLength);
 
-                            fapiRequestData[0] = 2;
+                            fapiRequestData[0] = (byte)FapiRequestCodes.FAPI_PROG_REQ;
                             fapiRequestData[1] = fapiSession.Token;
                             fapiRequestData[2] = 0;
                             fapiRequestData[3] = 0;

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Threading.Tasks;
 using BleWrapper.Core.Models;
 using BluetoothLE.Core.BusinessLayer.Communication;
+using BluetoothLE.Fapi.Core.Fapi;
 using BluetoothLE.Fapi.Core.Fapi.Session;
 using Foundation.Core.BusinessLayer.Configuration;
 using Foundation.Core.BusinessLayer.Logger;
@@ -180,8 +181,8 @@ namespace BluetoothLE.Fapi.Core.Security
 
                 // Header layout: byte 0 is the fragment marker, byte 1 is the session token, and
                 // bytes 2 and 3 are zero.
-                fapiDataAuthReqFrag[0] = 0x03;          // first fragment
-                fapiDataAuthReq1[0] = 0x02;             // second fragment
+                fapiDataAuthReqFrag[0] = (byte)FapiRequestCodes.FAPI_PROG_REQ_FRAG;          // first fragment
+                fapiDataAuthReq1[0] = (byte)FapiRequestCodes.FAPI_PROG_REQ;             // second fragment
                 fapiDataAuthReqFrag[1] =
                     fapiDataAuthReq1[1] = fapiSession.Token; // client session token
                 fapiDataAuthReqFrag[2] = fapiDataAuthReq1[2] = 0x00;
@@ -218,7 +219,7 @@ namespace BluetoothLE.Fapi.Core.Security
 
                     Log.Message("Received AUTH Response: " + BitConverter.ToString(response));
 
-                    if (currentFapiResponseFragmentIndex == 0x02)
+                    if (currentFapiResponseFragmentIndex == (byte)FapiResponseCodes.FAPI_PROG_RESP)
                     {
                         var fapiResponseBufferArray = fapiResponseBuffer.ToArray();
                         var answerLength = (int)authenticationCommand.ExpectedAnswerLength;
@@ -338,7 +339,7 @@ namespace BluetoothLE.Fapi.Core.Security
                     fapiService,
                     "C8F723DA-21B2-45B8-87F8-BD49A13EFF49");
 
-                deauthRequest[0] = 0x02;            // second fragment
+                deauthRequest[0] = (byte)FapiRequestCodes.FAPI_PROG_REQ;            // second fragment
                 deauthRequest[1] = fapiSession.Token; // client session token
                 deauthRequest[2] = 0x00;
                 deauthRequest[3] = 0x00;

@@ -109,7 +109,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Session
             var taltalinFapiService = await _bleAdapter.GetService(device, FapiServiceUuid);
             var fapiRequestCharacteristic = await _bleAdapter.GetCharacteristic(taltalinFapiService, FapiRequestUuid);
 
-            var closeSessionCommand = new byte[4] { 0x01, session.Token, 0x00, 0x00 };
+            var closeSessionCommand = new byte[4] { (byte)FapiRequestCodes.END_SESSION, session.Token, 0x00, 0x00 };
             session.Expired(session.Token);
             try
             {
