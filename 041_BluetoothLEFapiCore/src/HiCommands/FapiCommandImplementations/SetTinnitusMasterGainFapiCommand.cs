@@ -50,9 +50,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var deserializeFapiRequest = DeserializeBase();
 
             var filteredData = FilterFapiData(deserializeFapiRequest);
-            var masterGainValue = (int)GetFapiScalarValue(filteredData);
-
-            return masterGainValue;
+            return (int)GetFapiScalarValue(filteredData);
         }
 
         private ProgramSlot ResolveProgramId()

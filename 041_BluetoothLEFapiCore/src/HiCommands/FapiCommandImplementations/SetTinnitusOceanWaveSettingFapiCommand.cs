@@ -49,9 +49,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var deserializeFapiRequest = DeserializeBase();
 
             var filteredData = FilterFapiData(deserializeFapiRequest);
-            var cutOffFrequency = (int)GetFapiScalarValue(filteredData);
-
-            return cutOffFrequency;
+            return (int)GetFapiScalarValue(filteredData);
         }
 
         private ProgramSlot ResolveProgramId()

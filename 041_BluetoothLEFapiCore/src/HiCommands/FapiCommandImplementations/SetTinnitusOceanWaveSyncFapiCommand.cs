@@ -47,9 +47,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var deserializeFapiRequest = DeserializeBase();
 
             var filteredData = FilterFapiData(deserializeFapiRequest);
-            var isAvailable = (int)GetFapiScalarValue(filteredData);
-
-            return isAvailable;
+            return (int)GetFapiScalarValue(filteredData);
         }
 
         private ProgramSlot ResolveProgramId()
