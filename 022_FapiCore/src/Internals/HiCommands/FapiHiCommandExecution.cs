@@ -96,8 +96,7 @@ namespace Fapi.Core.Internals.HiCommands
 
                 foreach (var bleHearingAid in hearingAids)
                 {
-                    var fapiTask = ExecuteFapiCommands(hiCommandArgs, hiCommand, bleHearingAid, cancellationToken);
-                    taskPool.Add(fapiTask);
+                    taskPool.Add(ExecuteFapiCommands(hiCommandArgs, hiCommand, bleHearingAid, cancellationToken));
                 }
 
                 //All tasks on by side has to be done

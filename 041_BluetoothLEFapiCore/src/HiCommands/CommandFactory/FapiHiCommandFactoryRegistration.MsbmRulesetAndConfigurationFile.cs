@@ -424,8 +424,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory {
             IList<FapiHiCommandBase> result = hiCommandFactoryResolveArgs.HiCommandBuffer;
             // The DTO comes before the parameter store access here, which is the reverse of the
             // other constructors in this class.
-            var readFapiInputsFapiCommand = new GetInputsCommand(fapiMigrationDto, this._parStoreAccess);
-            result.Add(readFapiInputsFapiCommand);
+            result.Add(new GetInputsCommand(fapiMigrationDto, this._parStoreAccess));
             return result;
         }
 
@@ -451,8 +450,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.CommandFactory {
 
             IList<FapiHiCommandBase> result = hiCommandFactoryResolveArgs.HiCommandBuffer;
             // As with the read, the DTO is the first constructor argument.
-            var setFapiInputsFapiCommand = new SetInputsCommand(fapiMigrationDto, this._parStoreAccess);
-            result.Add(setFapiInputsFapiCommand);
+            result.Add(new SetInputsCommand(fapiMigrationDto, this._parStoreAccess));
             return result;
         }
     }

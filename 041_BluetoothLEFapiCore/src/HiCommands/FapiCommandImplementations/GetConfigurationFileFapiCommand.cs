@@ -82,11 +82,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
       // ArcEnabled is set to true on every read before any device value is requested. No reply
       // entity maps onto it.
       _configFileDto.ArcEnabled = true;
-      var generalHearingInstrumentDescriptionRelatedValues = ResolveFwSystemConfigurationServiceRelatedValues();
-      retVal.Add(generalHearingInstrumentDescriptionRelatedValues);
+      retVal.Add(ResolveFwSystemConfigurationServiceRelatedValues());
 
-      var generalHearinstrumentDescriptionService = ResolveGeneralHearingInstrumentDescriptionRelatedValues();
-      retVal.Add(generalHearinstrumentDescriptionService);
+      retVal.Add(ResolveGeneralHearingInstrumentDescriptionRelatedValues());
 
       var programHandlingService = ResolveProgramHandlingServiceRelatedValues();
       retVal.Add(programHandlingService);
@@ -94,8 +92,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
       var micModeService = ResolveMicModeServiceRelatedValues();
       retVal.Add(micModeService);
 
-      var powerManagementService = ResolvePowerManagementServiceRelatedValues();
-      retVal.Add(powerManagementService);
+      retVal.Add(ResolvePowerManagementServiceRelatedValues());
 
       var wirelessService = ResolveWirelessServiceRelatedValues();
       retVal.Add(wirelessService);
@@ -106,11 +103,9 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
       var auxModeService = ResolveAuxModeServiceRelatedValues();
       retVal.Add(auxModeService);
 
-      var userConfigurableFeatures = ResolveUserConfigurableFeaturesRelatedValues();
-      retVal.Add(userConfigurableFeatures);
+      retVal.Add(ResolveUserConfigurableFeaturesRelatedValues());
 
-      var intelliZoomRelatedValues = ResolveIntelliZoomRelatedValues();
-      retVal.Add(intelliZoomRelatedValues);
+      retVal.Add(ResolveIntelliZoomRelatedValues());
 
       return retVal;
     }

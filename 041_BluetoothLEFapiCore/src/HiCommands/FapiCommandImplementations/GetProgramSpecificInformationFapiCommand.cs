@@ -123,17 +123,13 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 currentProgram.ScAvailable = _configFileDto.ScStepSize != 0;
                 currentProgram.TinitusMaskerVcAvailable = _configFileDto.TinnitusStepSize != 0;
 
-                var userConfigureableFeaturesMapping = ResolveUserConfigureableFeaturesRelatedValues(currentProgram);
-                fapiDataDto.Add(userConfigureableFeaturesMapping);
+                fapiDataDto.Add(ResolveUserConfigureableFeaturesRelatedValues(currentProgram));
 
-                var tinnitusTherapyMapping = ResolveTinnitusTherapyRelatedValues(currentProgram);
-                fapiDataDto.Add(tinnitusTherapyMapping);
+                fapiDataDto.Add(ResolveTinnitusTherapyRelatedValues(currentProgram));
 
-                var programHandlingMapping = ResolveProgramHandlingRelatedValues(currentProgram);
-                fapiDataDto.Add(programHandlingMapping);
+                fapiDataDto.Add(ResolveProgramHandlingRelatedValues(currentProgram));
 
-                var auxModeMapping = ResolveAuxModeRelatedValues(currentProgram);
-                fapiDataDto.Add(auxModeMapping);
+                fapiDataDto.Add(ResolveAuxModeRelatedValues(currentProgram));
 
                 programSpecificDataStorage.Add(currentProgramSlot, fapiDataDto);
             }

@@ -190,8 +190,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels
 
         private void AddDevice(IDevice dev)
         {
-            var bleDev = dev.ToBleDevice();
-            Devices.Add(bleDev);
+            Devices.Add(dev.ToBleDevice());
         }
 
         public void NavigatedTo(BaseNavigationArgs arg)

@@ -1194,8 +1194,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels
                     for (var k = 0; k < value.Length; k++)
                     {
                         // Every parameter of a command uses the bit size entered for that command.
-                        var dataToSend = new FapiCommandDataDescription(value[k] ?? 0,bitSizes[j]);
-                        commandDatas.Add(dataToSend);
+                        commandDatas.Add(new FapiCommandDataDescription(value[k] ?? 0,bitSizes[j]));
                     }
                     serviceBuilder = commandBuilder.WithParameters(commandDatas);
                 }

@@ -886,8 +886,7 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
                         {
                             // An empty element in the entered list is sent as 0. Every parameter
                             // of a command uses that command's single bit count.
-                            var val = new FapiCommandDataDescription(commandValues[k] ?? 0, bitSizes[j]);
-                            dataDescriptions.Add(val);
+                            dataDescriptions.Add(new FapiCommandDataDescription(commandValues[k] ?? 0, bitSizes[j]));
                         }
                         serviceBuilder = commandBuilder.WithParameters(dataDescriptions);
                     }

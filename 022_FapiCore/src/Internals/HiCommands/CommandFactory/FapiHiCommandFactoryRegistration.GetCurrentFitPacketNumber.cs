@@ -28,8 +28,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // The command takes the request's FitPacketDto and the shared step callback, so
             // results land in the caller's DTO.
-            var getCurrentFitPacketNumberFapiCommand = new GetCurrentFitPacketNumberFapiCommand(getCurrentFitPacketNumberHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getCurrentFitPacketNumberFapiCommand);
+            hiCommandBuffer.Add(new GetCurrentFitPacketNumberFapiCommand(getCurrentFitPacketNumberHiCommand.FitPacketDto, _unknownStepCallback));
 
             return hiCommandBuffer;
         }

@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // The frequency location request is served by the Fbc variant of the command, so the
             // device command name differs from the request name.
-            var getDataLoggingFrequencyLocationFapiCommand = new GetDataLoggingFbcFrequencyLocationFapiCommand(getDataLoggingFrequencyLocationHiCommand.DataLoggingDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getDataLoggingFrequencyLocationFapiCommand);
+            hiCommandBuffer.Add(new GetDataLoggingFbcFrequencyLocationFapiCommand(getDataLoggingFrequencyLocationHiCommand.DataLoggingDto, _unknownStepCallback));
 
             // The shared buffer is returned, so commands added earlier by other resolvers stay
             // ahead of this one.

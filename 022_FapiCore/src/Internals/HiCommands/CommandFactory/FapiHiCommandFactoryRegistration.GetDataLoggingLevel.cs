@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // Passes the request's DataLoggingDto so the level values are written back where the
             // caller reads them.
-            var getDataLoggingLevelFapiCommand = new GetDataLoggingLevelFapiCommand(getDataLoggingLevelHiCommand.DataLoggingDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getDataLoggingLevelFapiCommand);
+            hiCommandBuffer.Add(new GetDataLoggingLevelFapiCommand(getDataLoggingLevelHiCommand.DataLoggingDto, _unknownStepCallback));
 
             // Returns the same buffer object it was given, now one command longer.
             return hiCommandBuffer;

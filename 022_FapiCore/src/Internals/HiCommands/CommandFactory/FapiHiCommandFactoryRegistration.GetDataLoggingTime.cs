@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // The DTO property on this request is spelled DataLoggignDto, unlike the other data
             // logging requests.
-            var getDataLoggingTimeFapiCommand = new GetDataLoggingTimeFapiCommand(getDataLoggingTimeHiCommand.DataLoggignDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getDataLoggingTimeFapiCommand);
+            hiCommandBuffer.Add(new GetDataLoggingTimeFapiCommand(getDataLoggingTimeHiCommand.DataLoggignDto, _unknownStepCallback));
 
             // The caller receives the shared buffer with this command appended last.
             return hiCommandBuffer;

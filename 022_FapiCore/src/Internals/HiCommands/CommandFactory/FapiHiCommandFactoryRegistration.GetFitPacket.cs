@@ -25,8 +25,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             // The full fit packet read writes into the request's FitPacketDto.
-            var getFitPacketFapiCommand = new GetFitPacketFapiCommand(getFitPacketHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketFapiCommand(getFitPacketHiCommand.FitPacketDto, _unknownStepCallback));
             // Returns the buffer that was passed in, now including this command.
             return hiCommandBuffer;
         }

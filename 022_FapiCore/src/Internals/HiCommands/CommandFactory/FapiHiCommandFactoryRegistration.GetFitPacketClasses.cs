@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // Fills the request's FitPacketDto with the class data; unknown steps go to the shared
             // callback.
-            var getFitPacketClassesFapiCommand = new GetFitPacketClassesFapiCommand(getFitPacketClassesHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketClassesFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketClassesFapiCommand(getFitPacketClassesHiCommand.FitPacketDto, _unknownStepCallback));
 
             // Returns the shared buffer, keeping earlier commands ahead of this one.
             return hiCommandBuffer;

@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // Results go into the request's FitPacketDto; the shared callback reports unknown
             // steps.
-            var getFitPacketHpFapiCommand = new GetFitPacketHpFapiCommand(getFitPacketHpHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketHpFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketHpFapiCommand(getFitPacketHpHiCommand.FitPacketDto, _unknownStepCallback));
 
             // Appends to and returns the shared buffer, so command order follows resolution order.
             return hiCommandBuffer;

@@ -26,8 +26,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // Writes the level data into the request's FitPacketDto, so the caller reads it from
             // there.
-            var getFitPacketLevelsFapiCommand = new GetFitPacketLevelsFapiCommand(getFitPacketLevelsHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketLevelsFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketLevelsFapiCommand(getFitPacketLevelsHiCommand.FitPacketDto, _unknownStepCallback));
 
             // Returns the buffer passed in, with this command appended.
             return hiCommandBuffer;

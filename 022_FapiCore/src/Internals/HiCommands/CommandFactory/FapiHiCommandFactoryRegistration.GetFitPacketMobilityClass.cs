@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // The mobility class read fills the request's FitPacketDto; unknown steps go through
             // the shared callback.
-            var getFitPacketMobilityClassFapiCommand = new GetFitPacketMobilityClassFapiCommand(getFitPacketMobilityClassHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketMobilityClassFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketMobilityClassFapiCommand(getFitPacketMobilityClassHiCommand.FitPacketDto, _unknownStepCallback));
 
             // The same buffer is returned so later resolvers keep appending after this command.
             return hiCommandBuffer;

@@ -26,8 +26,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
             var hiCommandBuffer = hiCommandFactoryResolveArgs.HiCommandBuffer;
 
             // Own voice data is written into the request's FitPacketDto for the caller.
-            var getFitPacketOwnVoiceFapiCommand = new GetFitPacketOwnVoiceFapiCommand(getFitPacketOwnVoiceHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketOwnVoiceFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketOwnVoiceFapiCommand(getFitPacketOwnVoiceHiCommand.FitPacketDto, _unknownStepCallback));
 
             // Appends to and returns the shared buffer, keeping earlier commands first.
             return hiCommandBuffer;

@@ -27,8 +27,7 @@ namespace Fapi.Core.Internals.HiCommands.CommandFactory
 
             // Wind activity data goes into the request's FitPacketDto; unknown steps are reported
             // through the shared callback.
-            var getFitPacketWindActivityFapiCommand = new GetFitPacketWindActivityFapiCommand(getFitPacketWindActivityHiCommand.FitPacketDto, _unknownStepCallback);
-            hiCommandBuffer.Add(getFitPacketWindActivityFapiCommand);
+            hiCommandBuffer.Add(new GetFitPacketWindActivityFapiCommand(getFitPacketWindActivityHiCommand.FitPacketDto, _unknownStepCallback));
 
             // Returns the buffer passed in, now one command longer.
             return hiCommandBuffer;
