@@ -9,7 +9,7 @@ using Xunit;
 
 namespace AppComponents.Tests;
 
-// Job 5: feature toggles, meta data and colours come from the brand record.
+// Feature toggles, meta data and colours come from the brand record.
 public class BrandingTests
 {
     private const string Record = @"{

@@ -18,7 +18,7 @@ using Xunit;
 
 namespace AppComponents.Tests;
 
-// Job 50: simulated hearing systems kept in the simulation database, wired as 046's SimulationBootstrapper wires them.
+// Simulated hearing systems kept in the simulation database, wired as DRALADEX.Core's SimulationBootstrapper wires them.
 public class SimulationTests
 {
     private class CoupledVolumeSimulation : CustomEntityFactory

@@ -29,7 +29,7 @@ namespace AppCore.Tests
     {
         public void Dispose() => Xamarin.Forms.Application.Current = null;
 
-        /// <summary>Job 4: launching onboarding shows its introduction; going through it to the end sets the app's done flag.</summary>
+        /// <summary>Launching onboarding shows its introduction; going through it to the end sets the app's done flag.</summary>
         [Fact]
         public async Task OnboardingShowsItsIntroductionAndFinishingSetsTheAppsDoneFlag()
         {
@@ -71,7 +71,7 @@ namespace AppCore.Tests
             Assert.True(locator.Resolve<IConfigurationManager>().IsOnboardingCompleted);
             Assert.Empty(PopupNavigation.Instance.PopupStack);
 
-            // The wellbeing dashboard's view model resolves (its page waits for 018's control templates).
+            // The wellbeing dashboard's view model resolves (its page waits for Component.Wellbeing.NormeVan.Forms' control templates).
             Assert.NotNull(ComponentsStartup.ServiceProvider.GetService<Component.Wellbeing.NormeVan.ViewModel.MainTabPageViewModel>());
         }
 

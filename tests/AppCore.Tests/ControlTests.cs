@@ -9,7 +9,7 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 13 and 14: on the home screen, moving a volume slider and picking a program from the program list reach the
+    /// On the home screen, moving a volume slider and picking a program from the program list reach the
     /// paired simulated hearing system, through the HiCommand queue and the hearing-system execution as BootstrapperBase wires them.
     /// </summary>
     [Collection("Locator")]

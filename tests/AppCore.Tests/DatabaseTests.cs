@@ -19,7 +19,7 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// The app's SQLite database (job 48): on an app upgrade DbUpdateService rebuilds a table of an older schema, a local data manager keeps its rows.
+    /// The app's SQLite database: on an app upgrade DbUpdateService rebuilds a table of an older schema, a local data manager keeps its rows.
     /// </summary>
     [Collection("Locator")]
     public class DatabaseTests : IDisposable

@@ -35,7 +35,7 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 26, 42, 45 and 47 through the app's services as BootstrapperBase.RegisterAppClasses registers them, against a
+    /// The app's services as BootstrapperBase.RegisterAppClasses registers them, against a
     /// backend on this machine that the DRALADEX_BACKEND_URL setting points at.
     /// </summary>
     [Collection("Locator")]
@@ -116,7 +116,7 @@ namespace AppCore.Tests
             appCenterLocator.IsRegistered<WSA.Foundation.Logger.IAppCenterTracker>(); // its fluent registration lands in the container
             app.RegisterAppClasses(_locator, _container);
             app.RegisterEssentials(_locator);
-            // as BootstrapperBase.RegisterDatabase, 055's FoundationBase and 058's Acoustic and LifeCycle register them
+            // as BootstrapperBase.RegisterDatabase, Foundation.Core.BusinessLayer's FoundationBase and WSA.Foundation.Droid's Acoustic and LifeCycle register them
             _locator.RegisterInstance(new SQLite.SQLiteConnection(Path.Combine(Path.GetTempPath(), $"draladex-misc-{Guid.NewGuid():N}.db3"), true));
             _locator.RegisterSingleton<WSA.Foundation.Acoustic.Abstractions.IHearingSystemFactory, WSA.Foundation.Acoustic.HearingSystem.AcousticHearingSystemFactory>();
             _locator.RegisterSingleton<Foundation.Core.BusinessLayer.HttpManager.IHttpManager, Foundation.Core.BusinessLayer.HttpManager.HttpManager>();
@@ -125,10 +125,10 @@ namespace AppCore.Tests
             _container.Register(typeof(Component.Benchmark.Interfaces.IPerformanceLogger<,,>), typeof(Component.Benchmark.PerformanceLogger<,,>));
             _container.Register<Component.Benchmark.Strategies.TimelineMeasurementStrategy>();
             _container.Register<Component.Benchmark.Sinks.CustomDimensionLoggerSink>();
-            // 048's brand record (its BrandRecord.json asset)
+            // DRALADEX.Droid's brand record (its BrandRecord.json asset)
             _locator.RegisterInstance<Component.Branding.Abstractions.IBrandRecordProvider>(new Component.Branding.Services.JsonBrandRecordProvider(
                 () => new MemoryStream(Encoding.UTF8.GetBytes("{\"BrandInfo\":{\"AppRecord\":14,\"BrandIdentifier\":1,\"BrandDisplayName\":\"DRALADEX\"},\"ToggleFeatures\":{}}"))));
-            // the phone's own answers (048 implements these on Android)
+            // the phone's own answers (DRALADEX.Droid implements these on Android)
             Fake<IVersionTrackingService>(("get_CurrentVersion", _ => "2.4.0"));
             Fake<DRALADEX.Core.Services.Localization.ILocalizationManager>(("GetCurrentLanguageCode", _ => "de"));
         }
@@ -157,7 +157,7 @@ namespace AppCore.Tests
             _container.RegisterInstance(fake);
         }
 
-        /// <summary>Job 42: the version check at launch asks the backend about this app version, and a lock it answers is stored for the launch manager.</summary>
+        /// <summary>The version check at launch asks the backend about this app version, and a lock it answers is stored for the launch manager.</summary>
         [Fact]
         public async Task VersionCheckStoresTheBackendsLock()
         {
@@ -178,7 +178,7 @@ namespace AppCore.Tests
         }
 
         /// <summary>
-        /// Job 26: with wearing-time sync enabled on the connected system, the operation time the aids report is posted to the
+        /// With wearing-time sync enabled on the connected system, the operation time the aids report is posted to the
         /// backend per ear, with the stored auth token.
         /// </summary>
         [Fact]
@@ -204,7 +204,7 @@ namespace AppCore.Tests
         }
 
         /// <summary>
-        /// Job 47: after the launch, a backend call carries the app's correlation workflow as a W3C traceparent, with the app
+        /// After the launch, a backend call carries the app's correlation workflow as a W3C traceparent, with the app
         /// version in its correlation context.
         /// </summary>
         [Fact]
@@ -252,7 +252,7 @@ namespace AppCore.Tests
         }
 
         /// <summary>
-        /// Job 45: for aids on firmware 1.2 and a 1.5 package on the backend the update banner appears; once the user chose
+        /// For aids on firmware 1.2 and a 1.5 package on the backend the update banner appears; once the user chose
         /// "remind me later", a check within 14 days neither asks the backend nor shows it again.
         /// </summary>
         [Fact]
@@ -273,7 +273,7 @@ namespace AppCore.Tests
             Assert.Single(banners);
         }
 
-        /// <summary>Job 45's filter: an aid already on the package's target version gets no notice.</summary>
+        /// <summary>The firmware-update notice's filter: an aid already on the package's target version gets no notice.</summary>
         [Fact]
         public async Task NoFirmwareNoticeWhenAnAidRunsTheTargetVersion()
         {

@@ -44,7 +44,7 @@ using Side = WSA.Foundation.Shared.Abstractions.Models.Side;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 7, 8, 10, 11, 49: BLE pairing stores the paired simulated system and a restart of the services reconnects it; a heard
+    /// BLE pairing stores the paired simulated system and a restart of the services reconnects it; a heard
     /// acoustic pairing tone and the program setup store the acoustic pairing; unpairing wipes the pairing; an end-of-life export
     /// file of a retiring app imports its programs, and one the app cannot read leads to choosing the app to export from.
     /// </summary>

@@ -44,7 +44,7 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Issue 21's screen jobs: each screen's view model, registered as BootstrapperBase registers it, run through its commands
+    /// Each screen's view model, registered as BootstrapperBase registers it, run through its commands
     /// against the app's own database, configuration and services.
     /// </summary>
     [Collection("Locator")]
@@ -105,7 +105,7 @@ namespace AppCore.Tests
             return opened;
         }
 
-        /// <summary>Job 2: the access code page enables OK only for three full blocks, and fails closed: no code is approved.</summary>
+        /// <summary>The access code page enables OK only for three full blocks, and fails closed: no code is approved.</summary>
         [Fact]
         public void AccessCodeIsNeverApproved()
         {
@@ -135,7 +135,7 @@ namespace AppCore.Tests
             Assert.False(locator.Resolve<IConfigurationManager>().IsAccessCodeApproved);
         }
 
-        /// <summary>Job 2: a brand typed with one slip is offered; confirming it stores the brand and opens the brand's welcome page.</summary>
+        /// <summary>A brand typed with one slip is offered; confirming it stores the brand and opens the brand's welcome page.</summary>
         [Fact]
         public async Task TypedBrandWithASlipIsOfferedAndStored()
         {
@@ -176,7 +176,7 @@ namespace AppCore.Tests
             Assert.Equal(Foundation.Core.LegacyTypes.BrandDisplayId.Brivivia, locator.Resolve<IConfigurationManager>().BrandDisplayId);
         }
 
-        /// <summary>Job 28: ticking the consent box and continuing stores the consent and opens the assistant; a later decline goes home.</summary>
+        /// <summary>Ticking the consent box and continuing stores the consent and opens the assistant; a later decline goes home.</summary>
         [Fact]
         public void AssistantConsentIsStoredAndOpensTheAssistant()
         {
@@ -209,7 +209,7 @@ namespace AppCore.Tests
             Assert.False(locator.Resolve<IConfigurationManager>().DigitalAssistantUsePersonalDataAccepted);
         }
 
-        /// <summary>Job 43: the log switch turns logging on and off, and the choice is kept in the app configuration.</summary>
+        /// <summary>The log switch turns logging on and off, and the choice is kept in the app configuration.</summary>
         [Fact]
         public async Task LogSwitchStoresTheChoice()
         {
@@ -231,7 +231,7 @@ namespace AppCore.Tests
             Assert.True(await configuration.GetConfiguration(DRALADEX.Core.Services.Utilities.ConfigurationKeys.AreLogsEncrypted));
         }
 
-        /// <summary>Job 41: with a sign-in stored within the last week, "sign in" skips the outside sign-in service and, the aids being paired, goes home.</summary>
+        /// <summary>With a sign-in stored within the last week, "sign in" skips the outside sign-in service and, the aids being paired, goes home.</summary>
         [Fact]
         public async Task StoredSignInSkipsTheSignInService()
         {
@@ -274,7 +274,7 @@ namespace AppCore.Tests
             public override string GetAppCenterKey() => string.Empty;
         }
 
-        /// <summary>Job 40: "Contact us", the contacts permission granted, opens an e-mail to the country's sales market with the phone's and app's details.</summary>
+        /// <summary>"Contact us", the contacts permission granted, opens an e-mail to the country's sales market with the phone's and app's details.</summary>
         [Fact]
         public void ContactUsOpensAnEmailWithThePhoneDetails()
         {
@@ -315,7 +315,7 @@ namespace AppCore.Tests
             Assert.Contains("Germany", email);
         }
 
-        /// <summary>Job 12: the home screen's control center shows the battery level of each ear of the connected simulated system.</summary>
+        /// <summary>The home screen's control center shows the battery level of each ear of the connected simulated system.</summary>
         [Fact]
         public async Task ControlCenterShowsTheBatteryOfTheConnectedSimulatedSystem()
         {
@@ -349,7 +349,7 @@ namespace AppCore.Tests
             Assert.Equal($"{right.Percentage}%", controlCenter.RightBluetoothAndBatteryStatusModel.BatteryStatus);
         }
 
-        /// <summary>Job 63: on the data sender debug page the typed text is stored as a tracking event and "send" delivers it to the
+        /// <summary>On the data sender debug page the typed text is stored as a tracking event and "send" delivers it to the
         /// data collection endpoint of the backend the setting names (here a listener on this machine).</summary>
         [Fact]
         public async Task DataSenderDebugPageStoresAndSendsTheTypedText()
@@ -396,7 +396,7 @@ namespace AppCore.Tests
             }
         }
 
-        /// <summary>Job 24: the wellbeing settings show the distance unit; picking miles on the unit page stores it and the settings row follows.</summary>
+        /// <summary>The wellbeing settings show the distance unit; picking miles on the unit page stores it and the settings row follows.</summary>
         [Fact]
         public async Task WellbeingUnitChoiceIsStoredAndShown()
         {
@@ -428,7 +428,7 @@ namespace AppCore.Tests
                 .Single(x => x.SettingsCellId == DRALADEX.Sidebar.Models.Utilities.SettingsCellId.MeasurementUnit).SettingsItemData.SettingsCellRightText);
         }
 
-        /// <summary>Job 12: the program picked in the program list shows on the home screen, with the tabs that program offers.</summary>
+        /// <summary>The program picked in the program list shows on the home screen, with the tabs that program offers.</summary>
         [Fact]
         public void HomeShowsThePickedProgramAndItsTabs()
         {

@@ -30,7 +30,7 @@ using Xunit;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 29, 30 and 39 through the services BootstrapperBase.RegisterAppClasses registers: the telecare connection's
+    /// Through the services BootstrapperBase.RegisterAppClasses registers: the telecare connection's
     /// preparation and loading page, the practice lookup by the aids' serial numbers and the language change.
     /// </summary>
     [Collection("Locator")]
@@ -74,7 +74,7 @@ namespace AppCore.Tests
             return fake;
         }
 
-        /// <summary>Job 29: the connection's preparation asks for the phone's permissions, then shows the connecting page.</summary>
+        /// <summary>The connection's preparation asks for the phone's permissions, then shows the connecting page.</summary>
         [Fact]
         public async Task StartingATelecareConnectionAsksForThePermissionsAndShowsTheConnectingPage()
         {
@@ -105,7 +105,7 @@ namespace AppCore.Tests
             Assert.Equal("dismissed", shown[^1]);
         }
 
-        /// <summary>Job 30: the practice is found by the hashed serial numbers of both aids.</summary>
+        /// <summary>The practice is found by the hashed serial numbers of both aids.</summary>
         [Fact]
         public async Task PracticeIsLookedUpByTheAidsHashedSerialNumbers()
         {
@@ -128,7 +128,7 @@ namespace AppCore.Tests
             Assert.Equal("Hörwelt Mitte", practice.Model.PracticeName);
         }
 
-        /// <summary>Job 39: the chosen language's culture is applied; offline, a telecare user is told the content may mix languages.</summary>
+        /// <summary>The chosen language's culture is applied; offline, a telecare user is told the content may mix languages.</summary>
         [Fact]
         public async Task ChosenLanguageIsAppliedAndOfflineTelecareUsersAreWarnedOfMixedLanguages()
         {

@@ -38,7 +38,7 @@ using IHearingSystemProvider = Component.HearingAidConnection.Abstractions.IHear
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 7 and 50: the discovered-devices list offers the simulated hearing systems, and the BLE pairing view model
+    /// The discovered-devices list offers the simulated hearing systems, and the BLE pairing view model
     /// pairs the one picked as it would a real one, through the program's pairing facade, pairing service and prepare manager.
     /// </summary>
     [Collection("Locator")]

@@ -16,7 +16,7 @@ using DebugKeys = DRALADEX.Core.DebugPages.Contracts.ConfigurationKeys;
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Job 50: with simulation turned on, the app's simulation set-up seeds its PL75 and PL200 systems once.
+    /// With simulation turned on, the app's simulation set-up seeds its PL75 and PL200 systems once.
     /// </summary>
     public class SimulationTests
     {

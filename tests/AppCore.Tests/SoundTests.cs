@@ -46,7 +46,7 @@ using IFoundationConfigurationManager = DRALADEX.Core.Services.DBManager.Foundat
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Jobs 15-18 and 21: the sound balance, tinnitus, directional focus and CROS controls of the home screen and the power-on delay list of the
+    /// The sound balance, tinnitus, directional focus and CROS controls of the home screen and the power-on delay list of the
     /// hearing-aid settings reach the paired simulated hearing system, through the HiCommand queue and the
     /// hearing-system execution as BootstrapperBase wires them.
     /// </summary>

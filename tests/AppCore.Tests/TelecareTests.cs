@@ -44,7 +44,7 @@ using ToggleFeatureConstantKeys = Component.Branding.Abstractions.Constants.Togg
 namespace AppCore.Tests
 {
     /// <summary>
-    /// Telecare jobs (29-33, 36): the app's telecare services, registered as BootstrapperBase registers them, talk to the
+    /// The app's telecare services, registered as BootstrapperBase registers them, talk to the
     /// telecare backend stand-in on this machine, reached through the backend base address setting (DRALADEX_BACKEND_URL), and
     /// remote fitting to the cloud programmer hub stand-in.
     /// </summary>
@@ -139,7 +139,7 @@ namespace AppCore.Tests
             Fake<Microsoft.Maui.Devices.IDeviceInfo>(("get_Platform", _ => Microsoft.Maui.Devices.DevicePlatform.Android), ("get_VersionString", _ => "14"));
             Fake<DRALADEX.Core.Services.Branding.ITelecareBrandService>();
             Fake<DRALADEX.Core.Services.DBManager.FoundationDB.DeviceInformationDB.IDeviceInformationManager>();
-            // configuring the hearing aids from the practice's fitting is the next step of the flow, not this job
+            // configuring the hearing aids from the practice's fitting is the next step of the flow, not this test
             Fake<IHearingAidsService>(("ConfigureHearingDevice", _ => Task.FromResult(true)));
 
             var viewModel = _locator.CreateInstance<TelecareCodeSetupViewModel>();

@@ -15,8 +15,8 @@ using Xunit;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// Job 52: 008's advanced control command execution writes the program command to the
-    /// Advanced Control Command characteristic of the hearing aid; 008's answer parsers.
+    /// BluetoothLE.Core's advanced control command execution writes the program command to the
+    /// Advanced Control Command characteristic of the hearing aid; BluetoothLE.Core's answer parsers.
     /// </summary>
     [Collection("Ble")]
     public class AdvancedControlCommandExecutionTests

@@ -17,7 +17,7 @@ using Xunit;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// Job 13 through 008's command manager: a device-neutral volume command reaches the paired aid as an
+    /// Through BluetoothLE.Core's command manager, a device-neutral volume command reaches the paired aid as an
     /// advanced control command, and the active program info timer is started.
     /// </summary>
     [Collection("Ble")]

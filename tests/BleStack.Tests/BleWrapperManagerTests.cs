@@ -7,7 +7,7 @@ using Xunit;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// Jobs 13, 14, 15, 16, 23, 51: 006's managers write the basic control command and read the
+    /// BleWrapper.Core's managers write the basic control command and read the
     /// active program info of a simulated hearing aid.
     /// </summary>
     [Collection("Ble")]

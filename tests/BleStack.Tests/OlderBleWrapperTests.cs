@@ -11,7 +11,7 @@ using Xunit;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// Job 14 through 006's older hearing aid (the FAPI debug pages' BleWrapperFactory path): reads fill the aid's information.
+    /// BleWrapper.Core's older hearing aid (the FAPI debug pages' BleWrapperFactory path): reads fill the aid's information.
     /// </summary>
     [Collection("Ble")]
     public class OlderBleWrapperTests
@@ -35,7 +35,7 @@ namespace BleStack.Tests
         }
 
         /// <summary>
-        /// 008's fit data read asks for frames 0 to 4 (0x27 0x09 … frame); frames 0 to 3 carry 19 bytes, frame 4 the last 17
+        /// BluetoothLE.Core's fit data read asks for frames 0 to 4 (0x27 0x09 … frame); frames 0 to 3 carry 19 bytes, frame 4 the last 17
         /// of the 93 (15 six-byte records, then the operation time, least significant byte first).
         /// </summary>
         [Fact]

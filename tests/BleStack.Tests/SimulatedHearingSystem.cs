@@ -25,12 +25,12 @@ using Plugin.BLE.Abstractions.EventArgs;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// One simulated left hearing aid of the Plugin.BLE stand-in, connected through 006's GAP service
-    /// and wrapped in 006's hearing system, with the services BleWrapperBase registers.
+    /// One simulated left hearing aid of the Plugin.BLE stand-in, connected through BleWrapper.Core's GAP service
+    /// and wrapped in BleWrapper.Core's hearing system, with the services BleWrapperBase registers.
     /// </summary>
     internal sealed class SimulatedHearingSystem
     {
-        // GATT ids as 006's GattServices name them (HiService, Basic and Advanced Control Command, Active Program Info v2).
+        // GATT ids as BleWrapper.Core's GattServices name them (HiService, Basic and Advanced Control Command, Active Program Info v2).
         public static readonly Guid HiServiceId = Guid.Parse("c8f7d5ad-21b2-45b8-87f8-bd49a13eff49");
         public static readonly Guid BasicControlCommandId = Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49");
         public static readonly Guid AdvancedControlCommandId = Guid.Parse("c8f74ffb-21b2-45b8-87f8-bd49a13eff49");
@@ -83,7 +83,7 @@ namespace BleStack.Tests
             locator.Register<IAdvancedCommandProtocol, AdvancedCommandProtocol>();
             locator.Register<IBasicCommandProtocol, BasicCommandProtocol>();
             locator.Register<IGattVersionConverter, GattVersionConverter>();
-            // Stand-ins: the Android connection/bonding services (007) and the FAPI protocol, which does not build yet.
+            // Stand-ins: the Android connection/bonding services (BleWrapper.Droid) and the FAPI protocol, which does not build yet.
             locator.RegisterInstance<IOperatingSystemConnectionService>(new PhoneConnectionService());
             locator.RegisterInstance(NotSupported<IBondingService>());
             locator.RegisterInstance(NotSupported<IDiscoveryInformation>());

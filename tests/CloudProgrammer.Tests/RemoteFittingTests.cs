@@ -60,7 +60,7 @@ namespace CloudProgrammer.Tests
                 PairedHiSide = EnumEarSide.SideLeft
             };
             var environment = new EnvironmentInfoProvider { EnvironmentInformation = new EnvironmentInfo { OperationSystem = OperatingSystem.Android, Version = new Version(13, 0) } };
-            AppData.ApplicationPlatform = EnumPlatform.ANDROID; // as 037's FoundationBootstrapper sets it
+            AppData.ApplicationPlatform = EnumPlatform.ANDROID; // as Foundation.Droid.ApplicationLayer's FoundationBootstrapper sets it
             var access = new BleHearingAidAccess.BleHearingAidAccess(CrossBluetoothLE.Current, new TaltalinProgrammingServiceFactory(CrossBluetoothLE.Current, logger),
                 logger, environment, configuration, new PairedHis(), new BleAdapter(), new PhoneBondingAdapter());
             var connectionService = new CloudConnectionService(logger, access, delayedCallback, signalRClient, new SemaphoreSlimWrapper());

@@ -9,7 +9,7 @@ using Device = Plugin.BLE.Android.Device;
 namespace CloudProgrammer.Tests
 {
     /// <summary>
-    /// A simulated hearing aid of the Plugin.BLE stand-in serving 005's programming service (Gatt7 layout):
+    /// A simulated hearing aid of the Plugin.BLE stand-in serving BleHearingAidAccess' programming service (Gatt7 layout):
     /// it accepts every control command (answering with its MTU) and answers each data frame with its bytes inverted.
     /// </summary>
     internal sealed class SimulatedProgrammingAid
@@ -43,7 +43,7 @@ namespace CloudProgrammer.Tests
         }
     }
 
-    /// <summary>Stand-in for the phone's Android bonding helper (009 reads the native BluetoothDevice, which a simulated aid has not).</summary>
+    /// <summary>Stand-in for the phone's Android bonding helper (BluetoothLE.Droid.ApplicationLayer reads the native BluetoothDevice, which a simulated aid has not).</summary>
     internal sealed class PhoneBondingAdapter : IAndroidBleAdapter, IAndroidBleAdapterFactory
     {
         public IAndroidBleAdapter Create() => this;

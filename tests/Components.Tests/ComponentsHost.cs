@@ -17,7 +17,7 @@ using Environment = System.Environment;
 namespace Components.Tests
 {
     /// <summary>
-    /// Wires the components as the app host does: the core services of 013, the component
+    /// Wires the components as the app host does: the core services of Component.Core.Forms, the component
     /// startups, and small stand-ins for what the host app itself provides.
     /// </summary>
     internal sealed class ComponentsHost
@@ -34,7 +34,7 @@ namespace Components.Tests
             TimeZoneInfo.ClearCachedData();
         }
 
-        /// <param name="hostServices">what the app host adds for the job under test (e.g. the BLE wrapper)</param>
+        /// <param name="hostServices">what the app host adds for the feature under test (e.g. the BLE wrapper)</param>
         public ComponentsHost(Action<IServiceCollection> hostServices = null)
         {
             var dir = Path.Combine(Path.GetTempPath(), "components-tests", Guid.NewGuid().ToString("N"));

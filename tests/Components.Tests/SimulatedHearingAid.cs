@@ -27,8 +27,8 @@ using Plugin.BLE.Abstractions.EventArgs;
 namespace Components.Tests
 {
     /// <summary>
-    /// One simulated left hearing aid of the Plugin.BLE stand-in, connected through 006's GAP service
-    /// and selected in 006's BLE wrapper. Its firmware answers each FIT frame request written to the
+    /// One simulated left hearing aid of the Plugin.BLE stand-in, connected through BleWrapper.Core's GAP service
+    /// and selected in BleWrapper.Core's BLE wrapper. Its firmware answers each FIT frame request written to the
     /// advanced control command with that frame of its FIT packet on the FB4H data characteristic.
     /// </summary>
     internal sealed class SimulatedHearingAid
@@ -106,7 +106,7 @@ namespace Components.Tests
             locator.Register<IGattVersionConverter, GattVersionConverter>();
             locator.Register<IFitBitDataReader, FitBitDataReader>();
             locator.Register<IFitBitDataParser, FitBitDataParser>();
-            // Stand-ins: the Android connection/bonding services (007) and the FAPI protocol, which does not build yet.
+            // Stand-ins: the Android connection/bonding services (BleWrapper.Droid) and the FAPI protocol, which does not build yet.
             locator.RegisterInstance<IOperatingSystemConnectionService>(new PhoneConnectionService());
             locator.RegisterInstance(NotSupported<IBondingService>());
             locator.RegisterInstance(NotSupported<IDiscoveryInformation>());

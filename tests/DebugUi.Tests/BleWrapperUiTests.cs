@@ -28,8 +28,8 @@ using Xunit;
 namespace DebugUi.Tests
 {
     /// <summary>
-    /// Job 64: 027's basic-commands page (the BLE wrapper's volume control) writes the volume of a
-    /// simulated hearing aid of the Plugin.BLE stand-in through 006's hearing system.
+    /// BleWrapper.Ui's basic-commands page (the BLE wrapper's volume control) writes the volume of a
+    /// simulated hearing aid of the Plugin.BLE stand-in through BleWrapper.Core's hearing system.
     /// </summary>
     public class BleWrapperUiTests
     {
@@ -65,7 +65,7 @@ namespace DebugUi.Tests
             Assert.Equal(new byte[] { 0x04, 16 - 12 }, basic.WrittenValues.Last());
         }
 
-        /// <summary>The services 006's BleWrapperBase registers for a hearing system, as BleStack.Tests sets them up.</summary>
+        /// <summary>The services BleWrapper.Core's BleWrapperBase registers for a hearing system, as BleStack.Tests sets them up.</summary>
         private static void Register()
         {
             var locator = new DryIocLocatorAdapter(new Container());
@@ -86,7 +86,7 @@ namespace DebugUi.Tests
             locator.RegisterInstance(DispatchProxy.Create<IFapiCommandProtocol, PhoneProxy>());
         }
 
-        /// <summary>Stand-in for the phone side (007) and the FAPI protocol: manual connect through the adapter, nothing else.</summary>
+        /// <summary>Stand-in for the phone side (BleWrapper.Droid) and the FAPI protocol: manual connect through the adapter, nothing else.</summary>
         public class PhoneProxy : DispatchProxy
         {
             protected override object Invoke(MethodInfo method, object[] args) => method.Name switch

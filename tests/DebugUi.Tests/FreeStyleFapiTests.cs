@@ -21,7 +21,7 @@ using Xunit;
 namespace DebugUi.Tests
 {
     /// <summary>
-    /// Job 64: 043's free-style FAPI page opens a secured FAPI session on a simulated hearing aid (006's older
+    /// BluetoothLe.Fapi.Ui's free-style FAPI page opens a secured FAPI session on a simulated hearing aid (BleWrapper.Core's older
     /// hearing aid, as the page's connection page selects it) and shows the value a parameter read returns.
     /// </summary>
     public class FreeStyleFapiTests

@@ -54,7 +54,7 @@ namespace DigitalAssistant.Tests
 
     /// <summary>
     /// The assistant as RegisterDigitalAssistantNormal registers it, on a simulated hearing system
-    /// (made and selected as 046's SimulationBootstrapper and HearingSystemProvider do), with the
+    /// (made and selected as DRALADEX.Core's SimulationBootstrapper and HearingSystemProvider do), with the
     /// platform side played by <see cref="PlatformAdapter"/>.
     /// </summary>
     public sealed class Assistant

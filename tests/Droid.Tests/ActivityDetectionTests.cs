@@ -28,7 +28,7 @@ namespace Droid.Tests
             return locator.Resolve<IActivityDetectionManager>();
         }
 
-        /// <summary>Job 3: the permission state comes from the phone, through 037's permission manager.</summary>
+        /// <summary>The permission state comes from the phone, through Foundation.Droid.ApplicationLayer's permission manager.</summary>
         [Fact]
         public void PermissionStatusFollowsThePhone()
         {
@@ -40,7 +40,7 @@ namespace Droid.Tests
             Assert.Equal(PermissionStatus.Granted, manager.GetPermissionStatus());
         }
 
-        /// <summary>Job 22: a confident recognition result becomes the activity written to the hearing aids.</summary>
+        /// <summary>A confident recognition result becomes the activity written to the hearing aids.</summary>
         [Fact]
         public async Task RecognizedActivityIsWrittenToTheHearingSystem()
         {

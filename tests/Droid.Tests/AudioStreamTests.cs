@@ -11,7 +11,7 @@ namespace Droid.Tests
 {
     public class AudioStreamTests
     {
-        /// <summary>Job 19: choosing media or ring switches the phone's tone stream and reads back as the StreamType the settings page selects.</summary>
+        /// <summary>Choosing media or ring switches the phone's tone stream and reads back as the StreamType the settings page selects.</summary>
         [Fact]
         public void StreamChoiceSwitchesThePhoneStream()
         {

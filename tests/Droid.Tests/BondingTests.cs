@@ -17,7 +17,7 @@ namespace Droid.Tests
         private static IDevice AidAt(string address) =>
             Mock.Of<IDevice>(d => d.NativeDevice == BluetoothAdapter.DefaultAdapter.GetRemoteDevice(address));
 
-        /// <summary>Job 10/7: the phone's bond-state broadcast reaches the bond receiver and ends the bonding.</summary>
+        /// <summary>The phone's bond-state broadcast reaches the bond receiver and ends the bonding.</summary>
         [Fact]
         public async Task BondStateBroadcastEndsTheBonding()
         {

@@ -18,7 +18,7 @@ namespace Droid.Tests
 {
     public class PairingManagerTests
     {
-        /// <summary>Job 10: pairing a discovered aid bonds it; the bond-state broadcast reaches 009's receiver and the pairing goes on.</summary>
+        /// <summary>Pairing a discovered aid bonds it; the bond-state broadcast reaches BluetoothLE.Droid.ApplicationLayer's receiver and the pairing goes on.</summary>
         [Fact]
         public async Task BondStateBroadcastLetsThePairingManagerConnect()
         {

@@ -43,8 +43,8 @@ using ProtocolFapiCommunicationFactory = FapiProtocol.Core.Internals.FapiCommuni
 namespace Fapi.Tests
 {
     /// <summary>
-    /// 041's execution as the program runs it (UseBleWrapperForExecution): the selected hearing system
-    /// of 006's BLE stack opens and authenticates the FAPI session and writes the request.
+    /// BluetoothLE.Fapi.Core's execution as the program runs it (UseBleWrapperForExecution): the selected hearing system
+    /// of BleWrapper.Core's BLE stack opens and authenticates the FAPI session and writes the request.
     /// </summary>
     [Collection("FapiRepository")]
     public class FapiOverBleStackTests
@@ -83,7 +83,7 @@ namespace Fapi.Tests
             Assert.Equal(11, processed[0].CommandResultValue);
         }
 
-        /// <summary>The services 006's hearing system resolves, as BleWrapperBase and FapiProtocolBase register them.</summary>
+        /// <summary>The services BleWrapper.Core's hearing system resolves, as BleWrapperBase and FapiProtocolBase register them.</summary>
         internal static DryIocLocatorAdapter RegisterServices()
         {
             var locator = new DryIocLocatorAdapter(new Container());
@@ -99,7 +99,7 @@ namespace Fapi.Tests
             locator.Register<IBasicCommandProtocol, BasicCommandProtocol>();
             locator.Register<IGattVersionConverter, GattVersionConverter>();
             locator.RegisterInstance<IOperatingSystemConnectionService>(new PhoneConnectionService());
-            // the Android bonding and discovery services (007) and 006's own FAPI protocol: not asked here
+            // the Android bonding and discovery services (BleWrapper.Droid) and BleWrapper.Core's own FAPI protocol: not asked here
             locator.RegisterInstance(DispatchProxy.Create<IBondingService, NotSupportedProxy>());
             locator.RegisterInstance(DispatchProxy.Create<IDiscoveryInformation, NotSupportedProxy>());
             locator.RegisterInstance(DispatchProxy.Create<IFapiCommandProtocol, NotSupportedProxy>());

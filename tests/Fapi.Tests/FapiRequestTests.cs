@@ -26,7 +26,7 @@ namespace Fapi.Tests
         private readonly IFapiCommunication _communication;
 
         /// <summary>
-        /// The protocol's communication with a simulated aid over BLE, as 006's FAPI communication factory builds it: its
+        /// The protocol's communication with a simulated aid over BLE, as BleWrapper.Core's FAPI communication factory builds it: its
         /// messenger writes the aid's request characteristic and takes the answers from its response characteristic.
         /// </summary>
         public FapiRequestTests()

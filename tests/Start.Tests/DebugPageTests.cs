@@ -47,7 +47,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 64: Version reads the aid's protocol, firmware and GATT configuration versions in a session of its own.
+        /// Version reads the aid's protocol, firmware and GATT configuration versions in a session of its own.
         /// </summary>
         [Fact]
         public void FapiFreestyle_VersionShowsTheStandInAidsVersions()
@@ -70,7 +70,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 64: Pick shows the services as an Android list dialog; picking one fills the service id, Cancel leaves it.
+        /// Pick shows the services as an Android list dialog; picking one fills the service id, Cancel leaves it.
         /// </summary>
         [Fact]
         public void FapiFreestyle_PickFillsTheServiceId()
@@ -95,7 +95,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 43: Help's contact row zips the logs into the app's cache folder and hands the mail app the zip, as the
+        /// Help's contact row zips the logs into the app's cache folder and hands the mail app the zip, as the
         /// Android stand-in's system-intents.log in the data folder shows.
         /// </summary>
         [Fact]
@@ -126,7 +126,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 10: the foreground service (started from its debug page, its only caller) shows its ongoing notification.
+        /// The foreground service (started from its debug page, its only caller) shows its ongoing notification.
         /// </summary>
         [Fact]
         public void ForegroundServiceControl_StartShowsTheServicesNotification()

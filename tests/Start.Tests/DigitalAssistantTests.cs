@@ -19,8 +19,7 @@ namespace Start.Tests
     {
         /// <summary>
         /// On the simulated PL200 the assistant opens from Help; its consent (the check box, Continue) is kept, a problem
-        /// the user picks changes the sound of the simulated aids, and the chat settings' revert, once confirmed, restores it
-        /// (jobs 27, 28).
+        /// the user picks changes the sound of the simulated aids, and the chat settings' revert, once confirmed, restores it.
         /// </summary>
         [Fact]
         public async Task TheAssistantTakesItsConsentChangesTheAidsSoundAndRevertsIt()
@@ -49,7 +48,7 @@ namespace Start.Tests
                 Assert.Contains("- Thanks, let me find better settings.", phone.Screen.Describe());
                 Assert.DoesNotContain("ChatElement", phone.Screen.Describe());
 
-                // the chat settings' revert asks first, then puts the aids' original sound back (job 27)
+                // the chat settings' revert asks first, then puts the aids' original sound back
                 phone.Run("tap DigitalAssistant_Settings");
                 phone.Run("tap DigitalAssistant_RevertChanges");
                 Walk.Until(phone, "DigitalAssistant_TitleConfirmReset");

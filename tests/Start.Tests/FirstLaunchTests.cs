@@ -5,8 +5,8 @@ using Xunit;
 namespace Start.Tests
 {
     /// <summary>
-    /// The first launch the brand record enables: the brand choice and the brand's welcome before the setup (job 2), and the
-    /// new-feature onboarding after pairing (job 4).
+    /// The first launch the brand record enables: the brand choice and the brand's welcome before the setup, and the
+    /// new-feature onboarding after pairing.
     /// </summary>
     public class FirstLaunchTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 namespace Start.Tests
 {
     /// <summary>
-    /// The home screen of a fresh install paired with the simulated PL200, shared by the jobs that follow each other on it.
+    /// The home screen of a fresh install paired with the simulated PL200, shared by the tests that follow each other on it.
     /// </summary>
     public sealed class PairedPl200 : IDisposable
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace Start.Tests
 {
     /// <summary>
-    /// The FAPI debug pages that act on the hearing system selected in 006's older BLE wrapper: the debug list's "FAPI FreeStyle
+    /// The FAPI debug pages that act on the hearing system selected in BleWrapper.Core's older BLE wrapper: the debug list's "FAPI FreeStyle
     /// Reworked - WIP" page scans for aids (those that advertise the maker's data and tell who they are) and selects the one tapped.
     /// </summary>
     public class OlderBleWrapperDebugPageTests

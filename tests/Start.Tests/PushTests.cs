@@ -10,7 +10,7 @@ using NotificationManager = Android.App.NotificationManager;
 namespace Start.Tests
 {
     /// <summary>
-    /// One telecare-paired start that the push jobs share: the app is linked to the telecare backend stand-in with the
+    /// One telecare-paired start that the push tests share: the app is linked to the telecare backend stand-in with the
     /// practice's web code (the app keeps the backend's tokens), and the host's push command hands each message to the
     /// service the app declares for MESSAGING_EVENT. The video call backend stand-in answers on the telecare backend's
     /// address (the app fetches the call configuration from its backend base address).
@@ -93,7 +93,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 35: a message of a type the app does not know is dropped; a chat message reaches the chat processor,
+        /// A message of a type the app does not know is dropped; a chat message reaches the chat processor,
         /// whose notification shows the message's text.
         /// </summary>
         [Fact]
@@ -110,7 +110,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 31: tapping the chat notification opens the chat with the professional.
+        /// Tapping the chat notification opens the chat with the professional.
         /// </summary>
         [Fact]
         public void TappingAChatNotificationOpensTheChat()
@@ -124,7 +124,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Issue 40: a chat message Android showed in the tray while the app was closed starts the app on the chat, after the
+        /// A chat message Android showed in the tray while the app was closed starts the app on the chat, after the
         /// launch's own first screen (home).
         /// </summary>
         [Fact]
@@ -149,7 +149,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Issue 40: the chat's Info opens the practice's information (name, phone, mail, address); tapping the phone number
+        /// The chat's Info opens the practice's information (name, phone, mail, address); tapping the phone number
         /// hands the dialer its intent, tapping the mail address the mail app's.
         /// </summary>
         [Fact]
@@ -180,7 +180,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 32: a lessons message shows its notification; tapping it hands the lessons message to the app as the
+        /// A lessons message shows its notification; tapping it hands the lessons message to the app as the
         /// user's answer, which reloads the lessons and opens the lessons path (the overview page there needs the lessons
         /// its navigation hands on, which nothing hands on yet).
         /// </summary>
@@ -201,7 +201,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 34: a VoIP message rings (the call notification with accept and decline, and the incoming-call screen);
+        /// A VoIP message rings (the call notification with accept and decline, and the incoming-call screen);
         /// declining closes it.
         /// </summary>
         [Fact]
@@ -226,7 +226,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 34: accepting a VoIP call opens the call screen, which prepares the call with the app's telecare token and the
+        /// Accepting a VoIP call opens the call screen, which prepares the call with the app's telecare token and the
         /// backend's call configuration and joins through IceLink; no IceLink licence ships, so the adapter's licence check
         /// keeps the call off the signalling channel, the join fails, the call closes and the call screen goes away.
         /// </summary>
@@ -251,7 +251,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 33: a remote fitting request the user opens from its notification (Android hands its data to MainActivity)
+        /// A remote fitting request the user opens from its notification (Android hands its data to MainActivity)
         /// connects to the hub's relay and asks for confirmation; declining starts no fitting session.
         /// </summary>
         [Fact]
@@ -273,7 +273,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 33: accepting the request opens the fitting page and tells the hub, whose fitter then asks for the session on
+        /// Accepting the request opens the fitting page and tells the hub, whose fitter then asks for the session on
         /// the trigger connection; the session asks the user to allow it, and the hub gets the user's yes.
         /// </summary>
         [Fact]

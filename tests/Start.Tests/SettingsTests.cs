@@ -15,13 +15,13 @@ namespace Start.Tests
     /// </summary>
     public class SettingsTests : IDisposable
     {
-        // each job starts on the home screen of its own paired install: the drawer keeps the pages opened on an item
+        // each test starts on the home screen of its own paired install: the drawer keeps the pages opened on an item
         private readonly Phone Phone = Walk.PairedHome();
 
         public void Dispose() => Phone.Stop();
 
         /// <summary>
-        /// Job 39: Settings lists its rows, Versions shows the paired aids' model, firmware and serial numbers, the imprint row
+        /// Settings lists its rows, Versions shows the paired aids' model, firmware and serial numbers, the imprint row
         /// opens the about page, its terms and its privacy policy (in the brand's colours), and a confirmed language choice sets the app's language and culture (the texts are resource keys: no
         /// language resources were shipped).
         /// </summary>
@@ -74,7 +74,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 40: Help lists the rows the brand enables, FAQ, user guide and how-to videos hand their brand record's
+        /// Help lists the rows the brand enables, FAQ, user guide and how-to videos hand their brand record's
         /// addresses to the browser, and its contact row asks to open the e-mail app.
         /// </summary>
         [Fact]
@@ -96,7 +96,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 43: the debug list's log switch turns the logs on, and Help's contact row hands the mail app an e-mail
+        /// The debug list's log switch turns the logs on, and Help's contact row hands the mail app an e-mail
         /// with the zipped logs attached.
         /// </summary>
         [Fact]
@@ -125,7 +125,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 63: six taps on the main-volume label open the debug list; its user-rating page shows the thresholds it keeps
+        /// Six taps on the main-volume label open the debug list; its user-rating page shows the thresholds it keeps
         /// in the configuration, and the loaded-assemblies page counts the program's assemblies.
         /// </summary>
         [Fact]

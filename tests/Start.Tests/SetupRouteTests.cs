@@ -19,7 +19,7 @@ namespace Start.Tests
     public class SetupRouteTests
     {
         /// <summary>
-        /// Job 3: the QR code route explains the camera permission first; back or Cancel leaves the user on the setup selection; a
+        /// The QR code route explains the camera permission first; back or Cancel leaves the user on the setup selection; a
         /// refusal in Android's dialog tells that the camera is needed and opens the phone's settings; Proceed with Android
         /// granting it opens the scanner.
         /// </summary>
@@ -68,7 +68,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Job 9: once the camera is allowed, the scanner reads the pairing QR code (the fitting's configuration) and the app
+        /// Once the camera is allowed, the scanner reads the pairing QR code (the fitting's configuration) and the app
         /// goes on to the acoustic connection, which stores the code's programs for the home screen, also after a restart; a
         /// QR code that is no pairing code shows the failure page.
         /// </summary>
@@ -152,7 +152,7 @@ namespace Start.Tests
         }
 
         /// <summary>
-        /// Jobs 8, 59, 13, 14 and the tinnitus program setup, one after the other on a manual setup: Connect now plays the
+        /// The manual setup and the tinnitus program setup, one after the other: Connect now plays the
         /// pairing tone, whose address the confirmation stores for both aids; a program tapped on the tinnitus page becomes
         /// the tinnitus program; on the home screen a volume change and a switch to the tinnitus program each play their tone.
         /// </summary>
@@ -225,7 +225,7 @@ namespace Start.Tests
     public class ReconnectTests
     {
         /// <summary>
-        /// Job 10: with Bluetooth switched off the app tells so and its control center shows the aids disconnected;
+        /// With Bluetooth switched off the app tells so and its control center shows the aids disconnected;
         /// switched on again, it shows them connected again.
         /// </summary>
         [Fact]
@@ -263,7 +263,7 @@ namespace Start.Tests
     public class UnpairTests
     {
         /// <summary>
-        /// Job 11: a bond removed in Android's settings is found when Bluetooth comes on again; the not-bonded notice's
+        /// A bond removed in Android's settings is found when Bluetooth comes on again; the not-bonded notice's
         /// confirmation resets the pairing and the app starts the setup over.
         /// </summary>
         [Fact]

@@ -10,7 +10,7 @@ namespace Start.Tests
 {
     /// <summary>
     /// The telecare features of a linked app against a practice that the backend seeds from its configuration, as the backend
-    /// program does from its appsettings.json (issue 40).
+    /// program does from its appsettings.json.
     /// </summary>
     public class TelecareFeatureTests : IClassFixture<PushedPhone>
     {

@@ -17,9 +17,9 @@ namespace Start.Tests
         /// <summary>
         /// After a Bluetooth pairing the next start offers the telecare setup; with its consent and the permission page, a
         /// wrong web code shows the app's error and the practice's code links the app (the backend knows the installation, the
-        /// app keeps its tokens) and opens the home screen (job 29); the linked system's drawer then offers the chat, whose
-        /// message reaches the practice (job 31), its daily satisfaction sends the day's rating and its lessons page fetches the
-        /// practice's lessons (job 32).
+        /// app keeps its tokens) and opens the home screen; the linked system's drawer then offers the chat, whose
+        /// message reaches the practice, its daily satisfaction sends the day's rating and its lessons page fetches the
+        /// practice's lessons.
         /// </summary>
         [Fact]
         public void TheSetupAfterPairingLinksTelecareWithThePracticesWebCode()
@@ -55,7 +55,7 @@ namespace Start.Tests
                 Assert.NotNull(patient.GeneratedUsername);
                 Assert.Equal(patient.AuthToken, BasicLocator.CurrentBasic.Resolve<DRALADEX.Core.Services.DBManager.IConfigurationManager>().AuthToken);
 
-                // the linked Bluetooth system offers the chat in the drawer; a message sent there reaches the practice (job 31)
+                // the linked Bluetooth system offers the chat in the drawer; a message sent there reaches the practice
                 phone.Run("menu");
                 Walk.Until(phone, "- AudiologistPage_Title");
                 phone.Run("tap AudiologistPage_Title");
@@ -65,7 +65,7 @@ namespace Start.Tests
                 Walk.Until(() => patient.Chat.ToArray().Any(message => message.Message == "Hello practice" && message.MessageOrigin == "APP"),
                     20000, () => phone.Screen.Describe());
 
-                // and the daily satisfaction (training) in the drawer sends the day's rating to the practice (job 32)
+                // and the daily satisfaction (training) in the drawer sends the day's rating to the practice
                 phone.Run("menu");
                 Walk.Until(phone, "- TrainingPage_Title");
                 phone.Run("tap TrainingPage_Title");

@@ -6,7 +6,7 @@ using Xunit;
 namespace VideoCall.Tests
 {
     /// <summary>
-    /// Job 61: I420 pictures through the OpenH264 wrapper (034) on the native libopenh264 and back.
+    /// I420 pictures through the OpenH264 wrapper (VALMEBEX.IceLink.OpenH264) on the native libopenh264 and back.
     /// </summary>
     public class H264CodecTests
     {

@@ -36,7 +36,7 @@ using Resource = VideoCall.Droid.Resource;
 namespace VideoCall.Tests
 {
     /// <summary>
-    /// Job 34: a VoIP push rings the phone (053's IncomingCallActivity), accept and decline, as the
+    /// A VoIP push rings the phone (VideoCall's IncomingCallActivity), accept and decline, as the
     /// Android head wires the video call (Foundation and VideoCall Droid bootstrappers).
     /// </summary>
     public class IncomingCallTests : IDisposable

@@ -7,7 +7,7 @@ using Xunit;
 namespace VideoCall.Tests
 {
     /// <summary>
-    /// Job 61: PCM frames through the Opus wrapper (031) on the native libopus and back.
+    /// PCM frames through the Opus wrapper (VALMEBEX.IceLink.Opus) on the native libopus and back.
     /// </summary>
     public class OpusCodecTests
     {
