@@ -33,7 +33,7 @@ namespace WSA.Foundation.QrCode
         }
 
         /// <summary>
-        /// The fitting's configuration code (032's QR layout, one or two hearing aids): each aid keeps its side, pairing
+        /// The fitting's configuration code (DORVINIX.ZENLANIA.FittingApps' QR layout, one or two hearing aids): each aid keeps its side, pairing
         /// address, brand, firmware and its active programs; the code names no device id. Another text throws.
         /// </summary>
         public IBasicHearingSystem<IBasicHearingAid> ToBasicHearingSystem(string qrCodeText)

@@ -2,7 +2,7 @@ using System;
 using Component.HearingAidSimulation.Abstraction.Entities;
 using SQLite;
 
-// Built with the simulation it extends: WSA.Foundation (057) lies below Component.HearingAidSimulation.
+// Built with the simulation it extends: WSA.Foundation lies below Component.HearingAidSimulation.
 namespace WSA.Foundation.Bluetooth.DigitalAssistant.Simulation.Persistency;
 
 [Table("DigitalAssistant")]
