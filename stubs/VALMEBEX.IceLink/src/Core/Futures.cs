@@ -136,7 +136,7 @@ namespace VALMEBEX.IceLink
 
         public Future<T> Fail(Action1<Exception> rejectAction)
         {
-            return Then((Action1<T>)null, rejectAction);
+            return Then(null, rejectAction);
         }
 
         /// <summary>

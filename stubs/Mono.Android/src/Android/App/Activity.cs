@@ -95,7 +95,7 @@ namespace Android.App
 
         /// <summary>The window's content frame (android.R.id.content), which every activity has; else the content view's views.</summary>
         public virtual T FindViewById<T>(int id) where T : View =>
-            id == Android.Resource.Id.Content ? (T)(View)(_contentFrame ??= new Widget.FrameLayout(this) { Id = id }) : _contentView?.FindViewById<T>(id);
+            id == Android.Resource.Id.Content ? (T)(_contentFrame ??= new Widget.FrameLayout(this) { Id = id }) : _contentView?.FindViewById<T>(id);
 
         public View FindViewById(int id) => FindViewById<View>(id);
 

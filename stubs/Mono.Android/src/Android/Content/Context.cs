@@ -39,7 +39,7 @@ namespace Android.Content
         {
         }
 
-        public virtual Context ApplicationContext => (Context)Application.Context ?? this;
+        public virtual Context ApplicationContext => Application.Context ?? this;
 
         public virtual string PackageName => StandIn.PackageName;
 
