@@ -34,16 +34,16 @@ namespace AppCore.Tests
     /// preparation and loading page, the practice lookup by the aids' serial numbers and the language change.
     /// </summary>
     [Collection("Locator")]
-    public class ServiceGapsTests : IDisposable
+    public class TelecarePracticeAndLanguageTests : IDisposable
     {
         private readonly Container _container = new Container(Rules.Default.WithoutThrowOnRegisteringDisposableTransient().WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace));
 
-        public ServiceGapsTests()
+        public TelecarePracticeAndLanguageTests()
         {
             var locator = new DryIocLocatorAdapter(_container);
             BasicLocator.Initialize(locator);
             new MiscTests.AppClasses().RegisterAppClasses(locator, _container);
-            locator.RegisterInstance(new SQLite.SQLiteConnection(Path.Combine(Path.GetTempPath(), $"draladex-gaps-{Guid.NewGuid():N}.db3"), true));
+            locator.RegisterInstance(new SQLite.SQLiteConnection(Path.Combine(Path.GetTempPath(), $"draladex-services-{Guid.NewGuid():N}.db3"), true));
             locator.RegisterSingleton<IHttpManager, HttpManager>();
             locator.RegisterSingleton<Foundation.Core.BusinessLayer.Manager.HttpManager.ISerializationService, Foundation.Core.BusinessLayer.Manager.HttpManager.SerializationService>();
             locator.RegisterSingleton<WSA.Foundation.Acoustic.Abstractions.IHearingSystemFactory, WSA.Foundation.Acoustic.HearingSystem.AcousticHearingSystemFactory>();
