@@ -38,7 +38,7 @@ namespace BleStack.Tests
         {
             var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
 
-            Assert.True(await aid.HearingSystem.ProgramManager.WriteProgramAsync((ProgramId)2, CancellationToken.None));
+            Assert.True(await aid.HearingSystem.ProgramManager.WriteProgramAsync(ProgramId.Hp3, CancellationToken.None));
 
             Assert.Equal(new byte[] { 0x05, 2 }, aid.BasicControlCommand.WrittenValues.Last());
         }

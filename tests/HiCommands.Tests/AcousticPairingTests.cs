@@ -33,7 +33,7 @@ namespace HiCommands.Tests
             var utilities = new Utilities();
             var tone = new AcousticTone(utilities, new PulseEncoder(utilities), new ToneGenerationParameters(new LowPassFilterGenerator()));
             var speaker = new Speaker();
-            var aid = new BasicHearingAid(new Configuration { Brand = (Brand)2 }, Side.Right, 0, Guid.NewGuid());
+            var aid = new BasicHearingAid(new Configuration { Brand = Brand.unitron }, Side.Right, 0, Guid.NewGuid());
 
             var paired = await new ArcWrapper(tone, speaker, new BrandParser(), speaker)
                 .SendAcousticPairingRequestAsync(new BasicHearingSystem { Right = aid }, CancellationToken.None);
@@ -50,7 +50,7 @@ namespace HiCommands.Tests
             var utilities = new Utilities();
             var tone = new AcousticTone(utilities, new PulseEncoder(utilities), new ToneGenerationParameters(new LowPassFilterGenerator()));
             var speaker = new Speaker { Plays = false };
-            var aid = new BasicHearingAid(new Configuration { Brand = (Brand)2 }, Side.Right, 0, Guid.NewGuid());
+            var aid = new BasicHearingAid(new Configuration { Brand = Brand.unitron }, Side.Right, 0, Guid.NewGuid());
 
             // The aids never heard their new address, so no paired system comes back.
             await Assert.ThrowsAsync<UnknownTonePlayingFailureException>(() => new ArcWrapper(tone, speaker, new BrandParser(), speaker)
