@@ -7,7 +7,7 @@ namespace DRALADEX.Core.Views.HearingLesson
     /// <summary>
     /// The hearing lessons: the training progress, the lesson groups as tabs and the lessons of the
     /// chosen group (HearingLessonsViewModel). Its XAML replaces the code build of the page
-    /// (HearingLessonsPage.xaml.cs, HearingLessonsPage.2.xaml.cs: other generations).
+    /// (HearingLessonsPage.xaml.cs, HearingLessonsPage.OtherVersion.xaml.cs: other generations).
     /// </summary>
     public partial class HearingLessonsPage : AppBaseContentPage
     {
