@@ -119,7 +119,7 @@ public class FoundationPersistencyMigration : IFoundationPersistencyMigration
             // Each program ID is converted to a slot, and the slot keys every per-program
             // parameter. Two programs mapping to the same slot would queue competing writes for
             // one key.
-            var slot = ((ProgramId)(int)program.ProgramID).ConvertToSlotInfo();
+            var slot = ((ProgramId)program.ProgramID).ConvertToSlotInfo();
 
             tasks.Add(SetParameterAsync(HearingInstrumentParameterKeys.IsCrosStreamingAvailable(side, slot, guid), configFile.CrosStreamingDevice, requestChecksum, cancellationToken));
             // CROS volume is always stored as unavailable, whatever the config says.

@@ -470,7 +470,7 @@ public class ProgramUtilities: IProgramUtilities
             return new List<Program>();
         }
         //Telecare / Backoffice  
-        if (PairingType.Telecare == (PairingType)_foundationConfigurationManager.PairingType ||
+        if (PairingType.Telecare == _foundationConfigurationManager.PairingType ||
             PairingType.Backoffice == _foundationConfigurationManager.PairingType)
         {
             return programList.Where(program => program.IsSelectable).ToList();

@@ -253,7 +253,7 @@ namespace DRALADEX.Core.ViewModels.Widgets
                 // SetVolumeLevel uses that same maximum, this normally passes the value through
                 // unchanged.
                 var temp = Convert.ToDouble(_deviceVolumeManager.GetDeviceMaxVolume());
-                var seekBarVolume = (Math.Round((value / (double)SliderMaximum) * temp));
+                var seekBarVolume = (Math.Round((value / SliderMaximum) * temp));
                 _deviceVolumeManager.SetDeviceVolume((int)seekBarVolume);
             }
             // Uses SliderValue, not the value parameter, so the command path and the property path

@@ -477,7 +477,7 @@ namespace DRALADEX.Core.Views.CustomControls
             // becomes -150°. Equal low and high therefore give a full circle.
             var start_f = (float)(end <= start ? start - 360 : start);
             var end_f = (float)(end);
-            var mid_f = (float)((start_f + end_f) / 2);
+            var mid_f = ((start_f + end_f) / 2);
 
             var startPoint = new SKPoint(_center.X + (float)Radius * (float)Math.Cos(Math.PI * start_f / 180),
                 _center.Y + (float)Radius * (float)Math.Sin(Math.PI * start_f / 180));

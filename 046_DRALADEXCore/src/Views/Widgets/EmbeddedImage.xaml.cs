@@ -19,7 +19,7 @@ public partial class EmbeddedImage : ContentView
     {
         get
         {
-            return (string)GetValue(ImageSourceProperty).ToString();
+            return GetValue(ImageSourceProperty).ToString();
         }
         set
         {

@@ -502,7 +502,7 @@ namespace DRALADEX.Core.Services.DBManager.Migration
             rtProgram.SetCrossVcAvailable(earSide, program.CrosVcAvailable);
             // The label number is the label's value, as ToLabel reads it back.
             rtProgram.ProgramNameLabel = (int)program.ProgramNameLabel;
-            rtProgram.SoundControlShape = (int)program.SoundControlShape;
+            rtProgram.SoundControlShape = program.SoundControlShape;
             rtProgram.IsSelectable = program.IsSelectable;
             rtProgram.SetCrossEnabled(earSide, program.CrosEnabled);
         }

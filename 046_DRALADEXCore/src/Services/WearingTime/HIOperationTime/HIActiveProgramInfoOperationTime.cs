@@ -62,14 +62,13 @@ namespace DRALADEX.Core.Services.WearingTime.HIOperationTime
             int operationTimeValue;
             if(activeProgramInfo.Right?.OperationTime?.OperationTimeValue != null)
             {
-                // The cast to int assumes the value fits in that range.
-                operationTimeValue = (int)activeProgramInfo.Right.OperationTime.OperationTimeValue;
+                operationTimeValue = activeProgramInfo.Right.OperationTime.OperationTimeValue;
                 activeOperationTime.TryAdd(EarSide.Right, operationTimeValue);
             }
 
             if(activeProgramInfo.Left?.OperationTime?.OperationTimeValue != null)
             {
-                operationTimeValue = (int)activeProgramInfo.Left.OperationTime.OperationTimeValue;
+                operationTimeValue = activeProgramInfo.Left.OperationTime.OperationTimeValue;
                 activeOperationTime.TryAdd(EarSide.Left, operationTimeValue);
             }
 
