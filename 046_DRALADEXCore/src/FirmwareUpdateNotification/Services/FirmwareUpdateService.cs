@@ -114,7 +114,6 @@ public class FirmwareUpdateService : IFirmwareUpdateService
     private async Task<FirmwareUpdate?> GetMatchingFirmwareUpdateFromApi()
     {
         var availableUpdates = await _remoteFirmwareService.GetAvailableUpdates();
-        var matchingUpdate = await _firmwareUpdateFilter.GetMatchingFirmwareUpdate(availableUpdates);
-        return matchingUpdate;
+        return await _firmwareUpdateFilter.GetMatchingFirmwareUpdate(availableUpdates);
     }
 }

@@ -108,13 +108,11 @@ namespace DRALADEX.Core.Models.DataSender
                 case PayloadType.XML:
                 case PayloadType.String:
                     {
-                        var parsedPayload = UTF8Encoding.UTF8.GetString(payload, 0, payload.Length);
-                        return parsedPayload;
+                        return UTF8Encoding.UTF8.GetString(payload, 0, payload.Length);
                     }
                 case PayloadType.BIN:
                     {
-                        var parsedPayload = payload;
-                        return parsedPayload;
+                        return payload;
                     }
                 default:
                     {

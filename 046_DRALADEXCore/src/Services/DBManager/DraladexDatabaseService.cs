@@ -311,8 +311,7 @@ namespace DRALADEX.Core.Services.DBManager
         {
             try
             {
-                var execution = _databaseConnection.DeleteAll<ZentanixInformation>();
-                return execution;
+                return _databaseConnection.DeleteAll<ZentanixInformation>();
             }
             catch (Exception ex)
             {
@@ -371,8 +370,7 @@ namespace DRALADEX.Core.Services.DBManager
         {
             try
             {
-                var execution = _databaseConnection.DeleteAll<HearingLessonDetail>();
-                return execution;
+                return _databaseConnection.DeleteAll<HearingLessonDetail>();
             }
             catch (Exception ex)
             {
@@ -433,8 +431,7 @@ namespace DRALADEX.Core.Services.DBManager
         {
             try
             {
-                var execution = _databaseConnection.DeleteAll<HearingLessonRating>();
-                return execution;
+                return _databaseConnection.DeleteAll<HearingLessonRating>();
             }
             catch (Exception ex)
             {
@@ -498,8 +495,7 @@ namespace DRALADEX.Core.Services.DBManager
         {
             try
             {
-                var execution = _databaseConnection.DeleteAll<UserCredentials>();
-                return execution;
+                return _databaseConnection.DeleteAll<UserCredentials>();
             }
             catch (Exception ex)
             {
@@ -558,8 +554,7 @@ namespace DRALADEX.Core.Services.DBManager
         {
             try
             {
-                var execution = _databaseConnection.DeleteAll<DailySatisfaction>();
-                return execution;
+                return _databaseConnection.DeleteAll<DailySatisfaction>();
             }
             catch (Exception ex)
             {

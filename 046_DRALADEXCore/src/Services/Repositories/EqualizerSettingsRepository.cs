@@ -25,8 +25,7 @@ namespace DRALADEX.Core.Services.Repositories
         {
             try
             {
-                var result = await _equalizerSettingsRemoteDataManager.GetEqualizerSettingsAsync(settingsUuid);
-                return result;
+                return await _equalizerSettingsRemoteDataManager.GetEqualizerSettingsAsync(settingsUuid);
             }
             catch (Exception e)
             {

@@ -34,8 +34,7 @@ namespace DRALADEX.Core.Services.TableOperations
         /// </summary>
         public int DeleteTable()
         {
-            int result = 1;
-            return result;
+            return 1;
         }
 
         /// <summary>
