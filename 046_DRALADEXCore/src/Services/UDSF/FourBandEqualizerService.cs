@@ -43,15 +43,15 @@ namespace DRALADEX.Core.Services.UDSF
 
         private bool CheckIfIsDefault()
         {
-            bool flag = true;
+            bool isDefault = true;
             foreach (KeyValuePair<EnumFourBandEqualizer, int> keyValue in _fourBandEqualizer)
             {
                 if (keyValue.Value != 0)
                 {
-                    flag = false;
+                    isDefault = false;
                 }
             }
-            return flag;
+            return isDefault;
         }
 
 

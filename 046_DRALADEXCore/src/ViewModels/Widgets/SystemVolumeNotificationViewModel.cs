@@ -252,8 +252,8 @@ namespace DRALADEX.Core.ViewModels.Widgets
                 // Android rescales the value from the slider range to the device range. Because
                 // SetVolumeLevel uses that same maximum, this normally passes the value through
                 // unchanged.
-                var temp = Convert.ToDouble(_deviceVolumeManager.GetDeviceMaxVolume());
-                var seekBarVolume = (Math.Round((value / SliderMaximum) * temp));
+                var deviceMaxVolume = Convert.ToDouble(_deviceVolumeManager.GetDeviceMaxVolume());
+                var seekBarVolume = (Math.Round((value / SliderMaximum) * deviceMaxVolume));
                 _deviceVolumeManager.SetDeviceVolume((int)seekBarVolume);
             }
             // Uses SliderValue, not the value parameter, so the command path and the property path

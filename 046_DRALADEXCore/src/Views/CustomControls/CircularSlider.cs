@@ -930,8 +930,8 @@ namespace DRALADEX.Core.Views.CustomControls
                                 // rotation degrees, wrapped so the result stays in [0, 360] and
                                 // passes SliderRotation validation (0..720). A finger at 3 o'clock
                                 // gives 90°.
-                                var temp = angle + (Math.PI / 2) > 2 * Math.PI ? angle - (3 * Math.PI / 2) : angle + (Math.PI / 2);
-                                SliderRotation = 180 * (temp) / Math.PI;
+                                var rotationAngle = angle + (Math.PI / 2) > 2 * Math.PI ? angle - (3 * Math.PI / 2) : angle + (Math.PI / 2);
+                                SliderRotation = 180 * (rotationAngle) / Math.PI;
                                 break;
                             default:
                                 break;
