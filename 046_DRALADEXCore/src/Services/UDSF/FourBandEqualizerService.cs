@@ -46,7 +46,7 @@ namespace DRALADEX.Core.Services.UDSF
             bool isDefault = true;
             foreach (KeyValuePair<EnumFourBandEqualizer, int> keyValue in _fourBandEqualizer)
             {
-                if (keyValue.Value != 0)
+                if (keyValue.Value != _defaultValue)
                 {
                     isDefault = false;
                 }
@@ -97,10 +97,10 @@ namespace DRALADEX.Core.Services.UDSF
         {
             FourBandEqualizer = new Dictionary<EnumFourBandEqualizer, int>()
             {
-                { EnumFourBandEqualizer.Band1, 0 },
-                { EnumFourBandEqualizer.Band2, 0 },
-                { EnumFourBandEqualizer.Band3, 0 },
-                { EnumFourBandEqualizer.Band4, 0 }
+                { EnumFourBandEqualizer.Band1, _defaultValue },
+                { EnumFourBandEqualizer.Band2, _defaultValue },
+                { EnumFourBandEqualizer.Band3, _defaultValue },
+                { EnumFourBandEqualizer.Band4, _defaultValue }
             };
 
             LogFourBandEqualizer("Reset Four Band Equalizer to values");
