@@ -67,7 +67,7 @@ namespace DRALADEX.Core.Components
                 Xamarin.Forms.Device.Info.PixelScreenSize.Width, Xamarin.Forms.Device.Info.PixelScreenSize.Height, Xamarin.Forms.Device.Info.ScalingFactor,
                 Xamarin.Essentials.DisplayOrientation.Unknown, Xamarin.Essentials.DisplayRotation.Unknown)));
             services.AddSingleton(_ => Xamarin.Forms.Application.Current.Resources);
-            // The wellbeing dashboard follows the hearing system's connection and features (014).
+            // The wellbeing dashboard follows the hearing system's connection and features.
             services.AddSingleton<IBleConnectionService, Component.DeviceInteraction.Services.BleConnectionService>();
             Component.DeviceInteraction.Startup.ConfigureServices(services);
             Component.Wellbeing.NormeVan.Forms.Startup.ConfigureServices(services);

@@ -756,7 +756,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.Register<SetupSelectionPage>();
             containerBuilder.Register<TelecareCodeSetupPage>();
             containerBuilder.Register<Views.DirectRemoteFitting.DirectRemoteFittingPage>();
-            // The debug list (038's page and view model) and the debug pages its items open by path.
+            // The debug list (FoundationUI.Core's page and view model) and the debug pages its items open by path.
             container.RegisterDelegate(typeof(FoundationUI.Core.Views.DebugView.DebugPage),
                 r => new FoundationUI.Core.Views.DebugView.DebugPage { BindingContext = r.Resolve(typeof(FoundationUI.Core.Views.DebugView.DebugViewModel)) });
             containerBuilder.Register<Views.Utilities.EnvironmentSwitchDebugPage>();
@@ -793,7 +793,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             container.Register(typeof(Services.Navigation.ViewModelFactory<>), typeof(Services.Navigation.ViewModelFactory<>));
             containerBuilder.RegisterInstance<Microsoft.Extensions.Logging.ILoggerFactory>(new Microsoft.Extensions.Logging.LoggerFactory(new[] { new AppLogLoggerProvider() }));
             container.Register(typeof(Microsoft.Extensions.Logging.ILogger<>), typeof(Microsoft.Extensions.Logging.Logger<>), Reuse.Singleton);
-            // The performance loggers the view models and the connection state take (066).
+            // The performance loggers the view models and the connection state take.
             container.Register(typeof(Component.Benchmark.Interfaces.IPerformanceLogger<,,>), typeof(Component.Benchmark.PerformanceLogger<,,>));
             container.Register<Component.Benchmark.Strategies.TimelineMeasurementStrategy>();
             container.Register<Component.Benchmark.Sinks.CustomDimensionLoggerSink>();
@@ -816,7 +816,7 @@ namespace DRALADEX.Core.Services.Bootstrapper
             containerBuilder.RegisterSingleton<Analytics.DataCollection.IInternalDataCollection, InternalDataCollection.InternalDataCollectionService>();
             containerBuilder.RegisterSingleton<Interfaces.Services.IDatabaseStorageService, DatabaseStorageService>();
             containerBuilder.RegisterManySingleton<Adapters.DigitalAssistantNavigator>(typeof(Component.DigitalAssistant.Abstractions.Interfaces.IDigitalAssistantNavigator), typeof(Component.DigitalAssistant.Interfaces.IDigitalAssistantHelper));
-            // The features a given consent starts (064's activation adapter hands each on to its provider).
+            // The features a given consent starts (the consent component's activation adapter hands each on to its provider).
             containerBuilder.Register<Services.ConsentActivationProvider.TelecareActivationProvider>();
             containerBuilder.Register<Services.ConsentActivationProvider.DigitalAssitantActivationProvider>();
             containerBuilder.RegisterSingleton<Services.Telecare.Connection.Interfaces.IDefineTargetPageAfterCancelingTelecareConnection, Services.Telecare.Connection.TelecareConnectionFinalizer>();
