@@ -962,7 +962,7 @@ namespace BluetoothLE.Core.BusinessLayer.PairingManager
             var oldCrcLeft = savedConfigFile.CrcLeft;
             var oldCrcRight = savedConfigFile.CrcRight;
 
-            // If CrcLeft value from DB = 0 or CrcRight value from DB = 0 then GetConfigFile API will be called [GPC-5564]
+            // If CrcLeft value from DB = 0 or CrcRight value from DB = 0 then GetConfigFile API will be called
             if (oldCrcLeft == 0 || oldCrcRight == 0)
             {
                 return true;

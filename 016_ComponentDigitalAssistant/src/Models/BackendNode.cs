@@ -343,7 +343,7 @@ namespace Component.DigitalAssistant.Models
             bool leftValueAvailable = leftValueExists && leftFapiVersion > defaultFapiVersion;
             bool rightValueAvailable = rightValueExists && rightFapiVersion > defaultFapiVersion;
 
-            // FH_32250: Version-Bug macOS
+            // Version-Bug macOS
             // The FapiRulesetVersion returned by KMP have a different structure for MAC OS (<MajorVersion>.<MinorVersion>.<BuildVersion>.<Revision>)
             // than for Windows (Major<<24 | Minor<<16 | Build):
             // - For D11 devices, macOS stores the major, minor and build version, but no revision, meaning that

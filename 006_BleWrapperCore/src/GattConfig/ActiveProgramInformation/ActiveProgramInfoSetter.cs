@@ -527,7 +527,7 @@ namespace BleWrapper.Core.GattConfig.ActiveProgramInformation
                 }
                 catch (Exception)
                 {
-                    soundControlShape = 0; //OSH_746: to avoid crash in edge case, where no program in configuration is returned
+                    soundControlShape = 0; //to avoid crash in edge case, where no program in configuration is returned
                 }
                 
                 var calculateValue = (soundControlShape == 0x05)

@@ -64,7 +64,7 @@ namespace BleWrapper.Core.Internals.Manager.BondingTableManager
                 return GetBondedAccessories(side)!;
             }
 
-            // All accessories are merged into activeProgramInfo characteristic (since #369).
+            // All accessories are merged into activeProgramInfo characteristic.
             // Accessories are no longer reported in bonding table, but old devices might still do that...
             var activeProgramInfoVersion = await HearingSystem.ProtocolsManagerInternal.GetActiveProgramInfoVersion(side);
             BondedAccessories bondedAccessories;
