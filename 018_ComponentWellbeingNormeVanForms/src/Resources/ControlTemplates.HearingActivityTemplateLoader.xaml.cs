@@ -7,7 +7,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
 {
     public partial class ControlTemplates
     {
-        private sealed partial class d
+        private sealed partial class HearingActivityTemplateLoader
         {
             /// <summary>
             /// Builds a fresh visual tree on each call, so every templated tile gets its own

@@ -4,7 +4,7 @@ using Xamarin.Forms.Xaml;
 
 namespace Component.Wellbeing.NormeVan.Forms.Resources {
     public partial class ControlTemplates : global::Xamarin.Forms.ResourceDictionary {
-        private sealed partial class f {
+        private sealed partial class SocialHistoryChartLegendLoader {
             internal object LoadDataTemplate() {
                 var grid = new Grid { RowSpacing = 2d };
                 grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Auto });

@@ -57,37 +57,37 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
             global::Xamarin.Forms.Xaml.Diagnostics.VisualDiagnostics.RegisterSourceInfo(resources, new global::System.Uri("Resources/ControlTemplates.xaml;assembly=Component.Wellbeing.NormeVan.Forms", global::System.UriKind.RelativeOrAbsolute), 2, 2);
             var nameScope = new global::Xamarin.Forms.Internals.NameScope();
             resources.Add ("ActivityToIconConverter", __resourceDictionary1);
-            var __loader2 = new a();
+            var __loader2 = new ModerateMovementTemplateLoader();
             __loader2.parentValues = new global::System.Object[]{__template2, root};
             __loader2.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template2).LoadTemplate = new global::System.Func<global::System.Object>(__loader2.LoadDataTemplate);
             resources.Add("ModerateMovementTemplate", __template2);
-            var __loader3 = new b();
+            var __loader3 = new FastMovementTemplateLoader();
             __loader3.parentValues = new global::System.Object[]{__template3, root};
             __loader3.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template3).LoadTemplate = new global::System.Func<global::System.Object>(__loader3.LoadDataTemplate);
             resources.Add("FastMovementTemplate", __template3);
-            var __loader4 = new c();
+            var __loader4 = new SocialActivityTemplateLoader();
             __loader4.parentValues = new global::System.Object[]{__template4, root};
             __loader4.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template4).LoadTemplate = new global::System.Func<global::System.Object>(__loader4.LoadDataTemplate);
             resources.Add("SocialActivityTemplate", __template4);
-            var __loader5 = new d();
+            var __loader5 = new HearingActivityTemplateLoader();
             __loader5.parentValues = new global::System.Object[]{__template5, root};
             __loader5.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template5).LoadTemplate = new global::System.Func<global::System.Object>(__loader5.LoadDataTemplate);
             resources.Add("HearingActivityTemplate", __template5);
-            var __loader6 = new e();
+            var __loader6 = new PhysicalHistoryChartLegendLoader();
             __loader6.parentValues = new global::System.Object[]{__template6, root};
             __loader6.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template6).LoadTemplate = new global::System.Func<global::System.Object>(__loader6.LoadDataTemplate);
             resources.Add("PhysicalHistoryChartLegend", __template6);
-            var __loader7 = new f();
+            var __loader7 = new SocialHistoryChartLegendLoader();
             __loader7.parentValues = new global::System.Object[]{__template7, root};
             __loader7.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template7).LoadTemplate = new global::System.Func<global::System.Object>(__loader7.LoadDataTemplate);
             resources.Add("SocialHistoryChartLegend", __template7);
-            var __loader8 = new g();
+            var __loader8 = new HearingHistoryChartLegendLoader();
             __loader8.parentValues = new global::System.Object[]{__template8, root};
             __loader8.root = this;
             ((global::Xamarin.Forms.Internals.IDataTemplate)__template8).LoadTemplate = new global::System.Func<global::System.Object>(__loader8.LoadDataTemplate);
@@ -101,7 +101,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Resources
             global::Xamarin.Forms.Xaml.Extensions.LoadFromXaml(this, typeof(global::Component.Wellbeing.NormeVan.Forms.Resources.ControlTemplates));
         }
 
-        private sealed partial class a
+        private sealed partial class ModerateMovementTemplateLoader
         {
             internal global::System.Object[] parentValues;
             internal ControlTemplates root;
