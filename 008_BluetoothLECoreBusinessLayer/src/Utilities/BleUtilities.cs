@@ -84,7 +84,7 @@ namespace BluetoothLE.Core.BusinessLayer.Utilities
 
 			var result = hours * 60 * 60 + minutes * 60 + seconds;
 			Log.Message(string.Format("{0} Differnce in seconds : {1}", LogTag, result));
-			return (int)result;
+			return result;
 		}
 
 		/// <summary>

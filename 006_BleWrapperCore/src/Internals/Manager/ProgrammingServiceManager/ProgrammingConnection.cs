@@ -461,7 +461,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgrammingServiceManager
 
                     if (_tsControlResponse.Task.IsFaulted)
                     {
-                        throw (_tsControlResponse.Task.Exception as AggregateException)?.InnerException ?? _tsControlResponse.Task.Exception;
+                        throw _tsControlResponse.Task.Exception?.InnerException ?? _tsControlResponse.Task.Exception;
                     }
 
                     if (_tsControlResponse.Task.Result != ControlResponseCodes.Success)
