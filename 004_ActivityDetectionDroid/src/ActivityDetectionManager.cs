@@ -129,9 +129,7 @@ namespace ActivityDetection.Droid
                 return false;
             }
 
-            var operatingSystemRequesResult = await RequestActivityUpdatesFromOperatingSystemAsync();
-
-            return operatingSystemRequesResult;
+            return await RequestActivityUpdatesFromOperatingSystemAsync();
         }
 
         /// <summary>

@@ -193,8 +193,7 @@ namespace BleHearingAidAccess
         private Version GetOperatingSystemVersion()
         {
 			var environment = GetEnvironemtInfo();
-            Version environmentOperatingSystemVersion = environment.Version;
-            return environmentOperatingSystemVersion;
+            return environment.Version;
         }
 
         void OnDeviceConnected(object sender, DeviceEventArgs args)

@@ -347,8 +347,7 @@ namespace BleHearingAidAccess
                 {
                     _logger.Log(new LogMessage(
                         "HI already in HighPerformanceMode, sending ApplyHighPerformanceModeSettings now."));
-                    var update = await UpdateConnectionPerformanceSettings();
-                    return update;
+                    return await UpdateConnectionPerformanceSettings();
                 }
 
                 // Falls back to leaving programming mode so the device is not left half
@@ -428,8 +427,7 @@ namespace BleHearingAidAccess
             bool retry = await UpdateConnectionIntervalOnAndroid(ConnectionInterval.High);
             if (retry)
             {
-                var refresh = await RefreshPackageSize();
-                return refresh;
+                return await RefreshPackageSize();
             }
 
             return false;

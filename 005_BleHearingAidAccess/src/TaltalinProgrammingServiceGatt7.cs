@@ -25,8 +25,7 @@ namespace BleHearingAidAccess
         
         protected override async Task<bool> ApplyHighPerformanceModeSettings()
         {
-            bool success = await SendControlCommand(ControlCommand.ConnectionPriority, new byte[]{0});
-            return success;
+            return await SendControlCommand(ControlCommand.ConnectionPriority, new byte[]{0});
         }
 
         protected override async Task InitCharacteristics()

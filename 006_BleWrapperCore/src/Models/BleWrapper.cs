@@ -764,8 +764,7 @@ namespace BleWrapper.Core.Models
                 using (var cancellationToken = new CancellationTokenSource(_options.ServiceDiscoveryTimeout))
                 {
                     Log.Message("Getting Services for " + device.Name + " [" + device.Id.ToString() + "]");
-                    var services = await device.GetServicesAsync(cancellationToken.Token);
-                    return services;
+                    return await device.GetServicesAsync(cancellationToken.Token);
                 }
             }
             catch (Exception)

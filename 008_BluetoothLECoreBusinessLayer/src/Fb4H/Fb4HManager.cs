@@ -873,8 +873,7 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
             }
 
             var previousDayDate = parsedDate.AddDays(-1).ToString(DateFormat);
-            var previousdayFb4HCalcRecord = _fb4HDataManager.GetFb4HCalculationDetails(previousDayDate);
-            return previousdayFb4HCalcRecord;
+            return _fb4HDataManager.GetFb4HCalculationDetails(previousDayDate);
         }
 
         /// <summary>
@@ -895,8 +894,7 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                 parsedDate = DateTime.ParseExact(currentDate, DateFormat, CultureInfo.InvariantCulture);
             }
             var previousDayDate = parsedDate.AddDays(-1).ToString(DateFormat);
-            var previousdayFb4HSummaryRecord = _fb4HDataManager.GetFb4HSummary(previousDayDate);
-            return previousdayFb4HSummaryRecord;
+            return _fb4HDataManager.GetFb4HSummary(previousDayDate);
         }
         /// <summary>
         /// Names the 30-minute slot of the day as Mean1 to Mean48. For example, 00:00 to 00:29 is
@@ -905,8 +903,7 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
         private string GetMeanIndex()
         {
             int minsInADay = TotalMinsOver() / 30 + 1;
-            var meanIndex = "Mean" + minsInADay;
-            return meanIndex;
+            return "Mean" + minsInADay;
         }
 
         private int TotalMinsOver()
@@ -918,8 +915,7 @@ namespace BluetoothLE.Core.BusinessLayer.Fb4H
                 CultureInfo.InvariantCulture);
             var hours = dateTime.Hour;
             var mins = dateTime.Minute;
-            var totalMins = (hours * 60) + mins;
-            return totalMins;
+            return (hours * 60) + mins;
         }
 
         /// <summary>

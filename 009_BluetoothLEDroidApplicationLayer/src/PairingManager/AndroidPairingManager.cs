@@ -196,8 +196,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
                 // The flag is set as soon as bonding succeeds, before the connection attempt, so
                 // it stays set even when ConnectToHis reports a failure.
                 SetHiRfStateFlag(true);
-                var status = await ConnectToHis(devicesTobePaired);
-                return status;
+                return await ConnectToHis(devicesTobePaired);
             }
         }
 

@@ -62,9 +62,7 @@ namespace Component.DeviceInteraction.Services
             var getFitPacketHiCommand = new GetFitPacketHiCommandBuilder()
                 .ForHearingAid(blehearingAid).WithFitPacketDto(fitPacketDto).Build();
 
-            var result = await FetchFitbitData(fitPacketDto, getFitPacketHiCommand, hiCommandQueue, cancellationTokenSource);
-
-            return result; 
+            return await FetchFitbitData(fitPacketDto, getFitPacketHiCommand, hiCommandQueue, cancellationTokenSource); 
         }
     }
 }

@@ -152,8 +152,7 @@ namespace Component.DigitalAssistant.Facade
 
         public async Task<bool> IsReadyForDA()
         {
-            var readyForDa = await _digitalAssistantAdapter.GetConfiguration<bool>(ConnectedHiReadyForDigitalAssistant);
-            return readyForDa;
+            return await _digitalAssistantAdapter.GetConfiguration<bool>(ConnectedHiReadyForDigitalAssistant);
         }
 
         public async Task<bool> ShouldShowOnboarding()

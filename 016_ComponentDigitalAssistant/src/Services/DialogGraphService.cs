@@ -77,9 +77,7 @@ namespace Component.DigitalAssistant.Services
             var request = new HttpRequestMessage(HttpMethod.Head, handlingGraphEndpoint);
 			request.Headers.Add("Authorization", _securityToken);
 
-			var response = await _httpClient.SendAsync(request);
-
-			return response;
+			return await _httpClient.SendAsync(request);
 		}
 
 		/// <summary>

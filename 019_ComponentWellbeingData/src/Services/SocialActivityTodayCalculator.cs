@@ -133,8 +133,7 @@ namespace Component.Wellbeing.Data.Services
             activityRecordEvening.LevelRaw = meanOfTopHmAndNlpSumEvening;
             activityRecordEvening.Level = RawLevelToSocialActivityLevelMapper.Map(activityRecordEvening.LevelRaw);
 
-            IList<ActivityRecord> records = new List<ActivityRecord>() { activityRecordMorning, activityRecordAfternoon, activityRecordEvening };
-            return records;
+            return new List<ActivityRecord>() { activityRecordMorning, activityRecordAfternoon, activityRecordEvening };
         }
 
         /// <summary>

@@ -19,9 +19,7 @@ namespace Component.Wellbeing.Data.Services
         {
             var fitbitPackets = SortPackagesIntoPackets(fitbitPackages);
             var socialActivities = ComputeSocialActivityIndicators(fitbitPackets);
-            var activitiesPerDay = SortActivitiesPerDay(socialActivities);
-
-            return activitiesPerDay;
+            return SortActivitiesPerDay(socialActivities);
         }
 
         /// <summary>
@@ -40,8 +38,7 @@ namespace Component.Wellbeing.Data.Services
                     packets[fitbitPackage.PacketGuid] = new List<FitbitPackage> { fitbitPackage };
             }
 
-            var fitbitPackagesSortedPerPackets = packets.Select(packages => packages.Value).ToList();
-            return fitbitPackagesSortedPerPackets;
+            return packets.Select(packages => packages.Value).ToList();
         }
 
         public static IEnumerable<SocialActivity> ComputeSocialActivityIndicators(IEnumerable<IList<FitbitPackage>> fitbitPackets)

@@ -136,8 +136,7 @@ namespace Component.Wellbeing.Data.Services
 
             using (new PerformanceLogger(_logger, "Calculate activities"))
             {
-                WellbeingData calculatedData = await _activityCalculator.CalculateWellbeingData();
-                return calculatedData;
+                return await _activityCalculator.CalculateWellbeingData();
             }
         }
 

@@ -251,8 +251,7 @@ namespace BleWrapper.Core.Internals.GattAccess
             var isGatt7 = services.Any(s => s.Id.Equals(Guid.Parse("c8f7a831-21b2-45b8-87f8-bd49a13eff49")))
                           && services.Any(s => s.Id.Equals(Guid.Parse("c8f7d5ad-21b2-45b8-87f8-bd49a13eff49")));
 
-            var b = isGatt7 && services.Any(s => s.Id.Equals(Guid.Parse("56772eaf-2153-4f74-acf3-4368d99fbf5a")));
-            return b;
+            return isGatt7 && services.Any(s => s.Id.Equals(Guid.Parse("56772eaf-2153-4f74-acf3-4368d99fbf5a")));
         }
 
         /// <summary>The is gatt 6.</summary>
@@ -265,8 +264,7 @@ namespace BleWrapper.Core.Internals.GattAccess
 
             // This is the exact opposite of the generation 7 condition, so once both share
             // services are present, exactly one of the two checks matches.
-            var b = isGatt6 && !services.Any(s => s.Id.Equals(Guid.Parse("56772eaf-2153-4f74-acf3-4368d99fbf5a")));
-            return b;
+            return isGatt6 && !services.Any(s => s.Id.Equals(Guid.Parse("56772eaf-2153-4f74-acf3-4368d99fbf5a")));
         }
 
         /// <summary>The is gatt 5.</summary>

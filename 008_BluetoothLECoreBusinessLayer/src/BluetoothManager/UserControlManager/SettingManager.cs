@@ -94,8 +94,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
             {
                 // Newer scale: position 0 gives 15 and position 15 gives 0; mute is not checked on
                 // this path.
-                int tempVolume = 15 - HearingAid.ActiveProgramInformation.UserControl.CurrentVcPosition;
-                return tempVolume;
+                return 15 - HearingAid.ActiveProgramInformation.UserControl.CurrentVcPosition;
             }
 
             // On the older scale a muted receiver always reports 0, whatever the VC position.
@@ -107,8 +106,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
             {
                 // Older scale: position 0 gives 16, so the range is one step above the newer
                 // scale.
-                int tempVolume = 16 - HearingAid.ActiveProgramInformation.UserControl.CurrentVcPosition;
-                return tempVolume;
+                return 16 - HearingAid.ActiveProgramInformation.UserControl.CurrentVcPosition;
             }
            
         }

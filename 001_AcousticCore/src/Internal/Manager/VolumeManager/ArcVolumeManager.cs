@@ -241,9 +241,7 @@ namespace Acoustic.Core.Internal.Manager.VolumeManager
 				side,
 				cancellationToken);
 
-			var requiresExplicitMuteChange = VolumeHelper.RequiresExplicitMuteChange(platform, firmware);
-
-			return requiresExplicitMuteChange;
+			return VolumeHelper.RequiresExplicitMuteChange(platform, firmware);
 		}
 	}
 }

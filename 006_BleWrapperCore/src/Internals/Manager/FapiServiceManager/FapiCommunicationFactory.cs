@@ -32,8 +32,7 @@ namespace BleWrapper.Core.Internals.Manager.FapiServiceManager
             // Take(4) yields fewer bytes if RandomId is shorter than four.
             var id = Options.RandomId.Take(4).ToArray();
             var fapiMessenger = new FapiMessenger(bleDevice, subscriptions);
-            var fapiCommunication = _fapiCommunicationFactory.Create(fapiMessenger, id);
-            return fapiCommunication;
+            return _fapiCommunicationFactory.Create(fapiMessenger, id);
         }
     }
 }

@@ -96,8 +96,7 @@ namespace BleWrapper.Core.Internals.Manager.FitBitDataManager
                 throw new InvalidSideException(side);
             }
 
-            var supportsFitBit = await HearingSystem.ProtocolsManagerInternal.SupportsFitBitProtocol(side);
-            return supportsFitBit;
+            return await HearingSystem.ProtocolsManagerInternal.SupportsFitBitProtocol(side);
         }
 
         private async Task UpdateFitBitData(Side side, CancellationToken cancellationToken, bool notify)

@@ -191,8 +191,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
                     throw new InvalidValueException($"Number of programs is {configuration.Programs.Count} but request id was {programId}");
                 }
 
-                var programName = await _fapiCommand.ReadCustomProgramNameAsync(programId, side, HearingSystem, cancellationToken);
-                return programName;
+                return await _fapiCommand.ReadCustomProgramNameAsync(programId, side, HearingSystem, cancellationToken);
             }
 
             throw new DeviceDoesNotSupportOperationException();
@@ -239,8 +238,7 @@ namespace BleWrapper.Core.Internals.Manager.ProgramManager
                     throw new InvalidValueException($"Number of programs is {configuration.Programs.Count} but request id was {programId}");
                 }
 
-                var result = await _fapiCommand.WriteCustomProgramNameAsync(programName, programId, side, HearingSystem, cancellationToken);
-                return result;
+                return await _fapiCommand.WriteCustomProgramNameAsync(programName, programId, side, HearingSystem, cancellationToken);
             }
             throw new DeviceDoesNotSupportOperationException();
         }

@@ -53,8 +53,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteMicrophoneVolumeAsync(MicrophoneVolume microphoneVolume, IBleHearingSystemInternal hearingSystem, Side side,
@@ -70,8 +69,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteIntelliZoomAsync(IntelliZoomPosition intelliZoomPosition, IBleHearingSystemInternal hearingSystem, Side side,
@@ -87,8 +85,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteSlnfInfoAsync(SlnfInfo slnfInfo, IBleHearingSystemInternal hearingSystem, Side side,
@@ -98,8 +95,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x07, ToSlnfId(slnfInfo), 0x00, 0x00, 0x00 };
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -129,8 +125,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x0B, ToMuteId(muteState), 0x00, 0x00, 0x00 };
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -158,8 +153,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteNeleStateAsync(NeleState neleState, IBleHearingSystemInternal hearingSystem, Side side,
@@ -175,8 +169,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteProgramAsync(ProgramId id, IBleHearingSystemInternal hearingSystem, Side side,
@@ -192,8 +185,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteSoundBalanceAsync(SoundBalance soundBalance, IBleHearingSystemInternal hearingSystem, Side side,
@@ -209,8 +201,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> PlaySystemSoundAsync(PlayableSystemSound systemSound, IBleHearingSystemInternal hearingSystem, Side side,
@@ -226,8 +217,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -248,8 +238,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteSystemLoudnessAsync(SystemSoundLoudness loudness, IBleHearingSystemInternal hearingSystem, Side side,
@@ -265,8 +254,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -278,8 +266,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x0C, 0x02, 0x00, 0x00, 0x00};
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> StartStopTvBoxAsync(State state, IBleHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
@@ -294,8 +281,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> StartStopPhoneClipAsync(State state, IBleHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
@@ -310,8 +296,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -342,8 +327,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x1A, 0x01, tGainsBytes[2], tGainsBytes[1], tGainsBytes[0] };
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteTinnitusVolumeAsync(TinnitusVolume tinnitusVolume, IBleHearingSystemInternal hearingSystem, Side side,
@@ -359,8 +343,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteVolumeAsync(Volume volume, IBleHearingSystemInternal hearingSystem, Side side,
@@ -376,8 +359,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -394,8 +376,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[1] = Convert.ToByte(muteReceiver ? 0x01 : 0x02);
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> DisableRfChipAsync(IBleHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
@@ -404,8 +385,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x27, 0x0B, 0x00, 0x00, 0x00};
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteLowBatteryBeepIntervalAsync(BeepInterval beepInterval, IBleHearingSystemInternal hearingSystem, Side side,
@@ -421,8 +401,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WritePowerOnDelayAsync(Delay delay, IBleHearingSystemInternal hearingSystem, Side side, CancellationToken cancellationToken)
@@ -437,8 +416,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -451,8 +429,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x27, 0x08, 0x00, 0x00, frameNumber };
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         /// <summary>
@@ -465,8 +442,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             var tPayload = new byte[] { 0x27, 0x09, 0x00, 0x00, expectedFrame};
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
     }
 }

@@ -22,8 +22,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
 
             // The result of the write is passed back as is; a false return means the device write
             // did not succeed.
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteProgramAsync(ProgramId programId, IBleHearingSystemInternal hearingSystem, Side side,
@@ -32,8 +31,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             // The cast keeps only the low byte of the program id, so ids above 255 wrap.
             var tPayload = new byte[] { 0x05, (byte)programId };
 
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteSoundBalanceAsync(SoundBalance soundBalance, IBleHearingSystemInternal hearingSystem, Side side,
@@ -41,8 +39,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
         {
             var tPayload = new byte[] { 0x06, soundBalance.Position };
 
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteTinnitusVolumeAsync(TinnitusVolume tinnitusVolume, IBleHearingSystemInternal hearingSystem, Side side,
@@ -50,8 +47,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
         {
             var tPayload = new byte[] { 0x07, tinnitusVolume.Position };
 
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteCrosVolumeAsync(CrosVolume crosVolume, IBleHearingSystemInternal hearingSystem, Side side,
@@ -59,8 +55,7 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
         {
             var tPayload = new byte[] { 0x08, crosVolume.Position };
 
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(BasicControlCommand.Characteristic, tPayload, cancellationToken);
         }
     }
 }

@@ -431,8 +431,7 @@ namespace BleWrapper.Droid.Services
         protected internal override List<IBleDevice> GetPairedDevicesNative(Guid[] services = null)
         {
             var nativeDevices = _adapter.GetPairedDevices();
-            var devices = nativeDevices.Select(device => new BleDevice(device)).Cast<IBleDevice>().ToList();
-            return devices;
+            return nativeDevices.Select(device => new BleDevice(device)).Cast<IBleDevice>().ToList();
         }
     }
 }
