@@ -524,7 +524,7 @@ namespace BleWrapper.Core.FapiService
 
 		private void SetFapiRandomNumber()
 		{
-			_randomNumber = new byte[4];
+			_randomNumber = new byte[RandomNumberLength];
 			Array.Copy(_id, _randomNumber, _randomNumber.Length);
 			Log.Message($"Random number is {BitConverter.ToString(_randomNumber)} [{_hearingAid.DeviceInformation.Address}]");
 		}
