@@ -392,8 +392,7 @@ namespace BleWrapper.Ui
                     {
                         // Each side subscribes with its own stored handler so that notifications
                         // are labelled Left or Right.
-                        Task<bool> t = hearingAidLeft.SubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerLeft);
-                        listOfTasks.Add(t);
+                        listOfTasks.Add(hearingAidLeft.SubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerLeft));
                     }
                 }
 
@@ -402,8 +401,7 @@ namespace BleWrapper.Ui
                     var hearingAidRight = this.ViewModel.Hs.Right as IBleHearingAidInternal;
                     if (hearingAidRight != null)
                     {
-                        Task<bool> t = hearingAidRight.SubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerRight);
-                        listOfTasks.Add(t);
+                        listOfTasks.Add(hearingAidRight.SubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerRight));
                     }
                 }
 
@@ -433,8 +431,7 @@ namespace BleWrapper.Ui
                     {
                         // Unsubscribing passes the same stored delegate that was used to
                         // subscribe.
-                        Task<bool> t = hearingAidLeft.UnsubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerLeft);
-                        listOfTasks.Add(t);
+                        listOfTasks.Add(hearingAidLeft.UnsubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerLeft));
                     }
                 }
 
@@ -443,8 +440,7 @@ namespace BleWrapper.Ui
                     var hearingAidRight = this.ViewModel.Hs.Right as IBleHearingAidInternal;
                     if (hearingAidRight != null)
                     {
-                        Task<bool> t = hearingAidRight.UnsubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerRight);
-                        listOfTasks.Add(t);
+                        listOfTasks.Add(hearingAidRight.UnsubscribeAsync(ActiveProgramInfo.Characteristic, _notificationEventHandlerRight));
                     }
                 }
 

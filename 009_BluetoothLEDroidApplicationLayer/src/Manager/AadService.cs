@@ -43,8 +43,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
         /// </summary>
         protected override void OnHandleIntent(Intent intent)
         {
-            var result = ActivityRecognitionResult.ExtractResult(intent);
-            var mostProbableActivity = result.MostProbableActivity;
+            var mostProbableActivity = ActivityRecognitionResult.ExtractResult(intent).MostProbableActivity;
             var activityType = _aadManager.GetActivity(mostProbableActivity.Type);
             // CurrentActivity is set before RunAad, which sends this value.
             _aadManager.CurrentActivity = activityType;

@@ -171,8 +171,7 @@ namespace BleWrapper.Core.Internals.Discovery
                 {
                     try
                     {
-                        var result = await bleDevice.ReadDiscoveryInformationAsync(token);
-                        if (!result)
+                        if (!await bleDevice.ReadDiscoveryInformationAsync(token))
                             continue;
 
                         IBleHearingAidInternal newHearingAid;

@@ -386,15 +386,13 @@ namespace BleWrapper.Core.Internals.Manager.VolumeManager
             if ((currentVolume == null || currentVolume.ReceiverState != DataModelLayer.Models.ReceiverMute.Unmuted) &&
                 newVolume.ReceiverState == DataModelLayer.Models.ReceiverMute.Unmute)
             {
-                var result = await WriteReceiverMuteStateAsync(side, false, cancellationToken).ConfigureAwait(false);
-                if (!result)
+                if (!await WriteReceiverMuteStateAsync(side, false, cancellationToken).ConfigureAwait(false))
                     throw new BleWrapperException("Failed to unmute hearing aid.");
             }
             else if ((currentVolume == null || currentVolume.ReceiverState != DataModelLayer.Models.ReceiverMute.Muted) &&
                      newVolume.ReceiverState == DataModelLayer.Models.ReceiverMute.Mute)
             {
-                var result = await WriteReceiverMuteStateAsync(side, true, cancellationToken).ConfigureAwait(false);
-                if (!result)
+                if (!await WriteReceiverMuteStateAsync(side, true, cancellationToken).ConfigureAwait(false))
                     throw new BleWrapperException("Failed to mute hearing aid.");
             }
         }
