@@ -34,10 +34,9 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
 
             // Create and write command
-            var tResult = await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
             // The Convert.ToByte calls below never overflow because the mask keeps the value
             // within 0 to 15; a larger position is silently truncated, for example 18 becomes 2.
-            return tResult;
+            return await hearingSystem.GetHearingAidInternal(side).WriteAsync(AdvanceControlCommand.Characteristic, tPayload, cancellationToken);
         }
 
         public async Task<bool> WriteCrosVolumeAsync(CrosVolume crosVolume, IBleHearingSystemInternal hearingSystem, Side side,
