@@ -43,7 +43,6 @@ public class UIInitializationHelper : IUIInitializationHelper
             // Intent which is received while app is running in closed state, ignored by android OS.
             // Due to this, the code which is present in "onRecivedAttributionData" never get called
             // hence, below code help to register the listener and able to receive the intent
-            // for more info refer SAASM-20802
             RTApplication.AppContext = activity;
             RTApplication._currentActivity = activity;
 

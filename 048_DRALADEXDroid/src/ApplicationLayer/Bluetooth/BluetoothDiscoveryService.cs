@@ -263,7 +263,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             {
                 _getLocationEnabledStatusTaskCompletionSource = new TaskCompletionSource<bool>();
 
-                //Register if request does not return until timeout - this seem to happen occasionally (PAW-2477)
+                //Register if request does not return until timeout - this seem to happen occasionally
                 timeoutRegistration = new CancellationTokenSource(5000).Token.Register(() =>
                 {
                     Log.Message("Request did not return, so we assume it is granted - be aware that this is error-prone");
