@@ -107,7 +107,7 @@ namespace Foundation.Core.AppCenter.BusinessLayer.Logger.AppCenter
         /// </summary>
         void WSA.Foundation.Logger.IAppCenterTracker.TrackEventFromLogMessage(WSA.Foundation.Logger.LogMessage logMessage)
         {
-            TrackEventFromLogMessage(new LogMessage { Timestamp = logMessage.Timestamp, Type = (LogMessageType)logMessage.Type, Content = logMessage.Content });
+            TrackEventFromLogMessage(new LogMessage { Timestamp = logMessage.Timestamp, Type = logMessage.Type, Content = logMessage.Content });
         }
     }
 }

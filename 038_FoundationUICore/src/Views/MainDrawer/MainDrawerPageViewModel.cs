@@ -239,7 +239,7 @@ namespace FoundationUI.Core.Views.MainDrawer
                 return;
             }
 
-            pageToBeSelectedViewModelAsNavigateable.NavigatedTo((BaseNavigationArgs)null);
+            pageToBeSelectedViewModelAsNavigateable.NavigatedTo(null);
 
             _navigationService.AddToNavigationStack(pageToBeSelected.ViewModel);
         }
@@ -261,7 +261,7 @@ namespace FoundationUI.Core.Views.MainDrawer
                 .Where(item => item.IsSelected))
             {
                 var otherViewModelAsNavigateable = otherPageItem.ViewModel as INavigateable;
-                otherViewModelAsNavigateable?.NavigateFrom((BaseNavigationArgs)null);
+                otherViewModelAsNavigateable?.NavigateFrom(null);
                 otherPageItem.IsSelected = false;
             }
         }
