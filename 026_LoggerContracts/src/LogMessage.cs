@@ -75,13 +75,11 @@ namespace Logger.Contracts
         {
             // Null Message or Detail concatenates as empty text, so a timing entry prints
             // "Message: , Detail: ,".
-            string output = "Message: " + Message + ", Detail: " + Detail + ", " +
+            return "Message: " + Message + ", Detail: " + Detail + ", " +
                  string.Format($"MessageCode: {MessageCode}, ") +
                  string.Format($"LogLevel: {Loglevel}, ") +
                  string.Format($"TimeStamp: {TimeStamp}, ") +
                  string.Format($"Duration: {Duration}");
-
-            return output;
         }
     }
 }

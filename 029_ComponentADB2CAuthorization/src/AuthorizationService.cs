@@ -27,12 +27,11 @@ namespace Component.ADB2CAuthorization
         IPublicClientApplication CreateIPublicClientApplication()
         {
             _logger.LogInformation("create client PublicClientApplicationBuilder");
-            var ClientApplication = PublicClientApplicationBuilder.Create(Constants.ClientId)
+            return PublicClientApplicationBuilder.Create(Constants.ClientId)
         .WithIosKeychainSecurityGroup(Constants.IosKeychainSecurityGroups)
         .WithB2CAuthority(Constants.AuthoritySignIn)
       .WithRedirectUri($"msal{Constants.ClientId}://auth")
       .Build();
-            return ClientApplication;
         }
         /// <summary>
         /// Interactive sign-in; UiParent is passed through untouched to the authentication service.

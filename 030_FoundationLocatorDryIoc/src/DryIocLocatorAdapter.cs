@@ -20,8 +20,7 @@ namespace Foundation.Locator.DryIoc
 
         public TService Resolve<TService>() where TService : class
         {
-            var serviceObject = _container.Resolve<TService>();
-            return serviceObject;
+            return _container.Resolve<TService>();
         }
 
         public TService CreateInstance<TService>() where TService : class

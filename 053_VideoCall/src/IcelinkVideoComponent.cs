@@ -667,8 +667,7 @@ namespace VideoCall
            
             // For session "abc" this gives "/manual-signalling/abc/metadata".
             var commonChannelPath = "/manual-signalling/" + _joinConferenceArgs.SessionId;
-            var metadataChannel = commonChannelPath + "/metadata";
-            return metadataChannel;
+            return commonChannelPath + "/metadata";
         }
 
         void OnNotifyConnectionStateChange(ConnectionStatus status)
@@ -689,11 +688,10 @@ namespace VideoCall
         {
             // Local media is always attached, so a mute set at build time is lifted later
             // through the audio track.
-            var toReturn = new AudioStream(_localMedia, _remoteMedia)
+            return new AudioStream(_localMedia, _remoteMedia)
             {
                 BandwidthAdaptationPolicy = GetBandwithPolicyValue(IsBandwithOptimizationDisabled)
             };
-            return toReturn;
         }
 
         private static BandwidthAdaptationPolicy GetBandwithPolicyValue(bool isDisabled)
@@ -705,12 +703,10 @@ namespace VideoCall
         {
             // For video, a muted camera when the stream is made means only remote
             // video is received.
-            var toReturn = new VideoStream(_videoMuted ? null : _localMedia, _remoteMedia)
+            return new VideoStream(_videoMuted ? null : _localMedia, _remoteMedia)
             {
                 BandwidthAdaptationPolicy = GetBandwithPolicyValue(IsBandwithOptimizationDisabled)
             };
-
-            return toReturn;
         }
 
         #region Remote Media

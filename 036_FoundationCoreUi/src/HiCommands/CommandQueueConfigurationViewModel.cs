@@ -91,8 +91,7 @@ namespace Foundation.Core.Ui.HiCommands
 
             // The flag is read back from the manager rather than assumed, so the switch shows what
             // the manager actually kept after the call.
-            bool isPrioritized = _hiChannelManager.AvailableChannelPriorities.FirstOrDefault(x => x.Equals(channelPriority)) != null;
-            channelRegistration.IsPrioritized = isPrioritized;
+            channelRegistration.IsPrioritized = _hiChannelManager.AvailableChannelPriorities.FirstOrDefault(x => x.Equals(channelPriority)) != null;
         }
 
         private void RegisterChannelPriorityPressed(object param)
@@ -108,8 +107,7 @@ namespace Foundation.Core.Ui.HiCommands
 
             // Matching uses Equals on the built priority, so a registration with a different
             // Priority value counts as not prioritized.
-            bool isPrioritized = _hiChannelManager.AvailableChannelPriorities.FirstOrDefault(x => x.Equals(channelPriority)) != null;
-            channelRegistration.IsPrioritized = isPrioritized;
+            channelRegistration.IsPrioritized = _hiChannelManager.AvailableChannelPriorities.FirstOrDefault(x => x.Equals(channelPriority)) != null;
         }
 
         private void PriorityChanged(object param)
@@ -141,8 +139,7 @@ namespace Foundation.Core.Ui.HiCommands
             _hiChannelManager.RegisterChannelAvailability(channel);
             // Read back from the manager so the row reflects its real state even if registration
             // did not take effect.
-            var isRegistered = _hiChannelManager.IsChannelAvailable(channel);
-            channelRegistration.IsRegistered = isRegistered;
+            channelRegistration.IsRegistered = _hiChannelManager.IsChannelAvailable(channel);
         }
 
         private void UnregisterChannelPressed(object param)
@@ -157,8 +154,7 @@ namespace Foundation.Core.Ui.HiCommands
             _hiChannelManager.UnregisterChannelAvailability(channel);
             // Same read-back as registering, so a failed unregister leaves the row showing
             // registered.
-            var isRegistered = _hiChannelManager.IsChannelAvailable(channel);
-            channelRegistration.IsRegistered = isRegistered;
+            channelRegistration.IsRegistered = _hiChannelManager.IsChannelAvailable(channel);
         }
 
         private void InitAvailableChannels()

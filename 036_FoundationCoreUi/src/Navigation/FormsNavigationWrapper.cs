@@ -57,8 +57,7 @@ namespace Foundation.Core.Ui.Navigation
         public static object WrapPageInNavigationRoot_Static(Page pageToBeWrappedByNavigationPage)
         {
             // Each wrap builds a new NavigationPage with a white bar and black text.
-            NavigationPage newNavigationPageObject = new NavigationPage(pageToBeWrappedByNavigationPage) { BarBackgroundColor = Color.White, BarTextColor = Color.Black };
-            return newNavigationPageObject;
+            return new NavigationPage(pageToBeWrappedByNavigationPage) { BarBackgroundColor = Color.White, BarTextColor = Color.Black };
         }
 
         /// <summary>
@@ -160,8 +159,7 @@ namespace Foundation.Core.Ui.Navigation
             {
                 return Maybe<Page>.CreateNonValid();
             }
-            var maybeNavigationPage = new MaybeBuilder<Page>().WithWrappedObject(navigationStack.Last()).WithIsValid(true).Build();
-            return maybeNavigationPage;
+            return new MaybeBuilder<Page>().WithWrappedObject(navigationStack.Last()).WithIsValid(true).Build();
         }
 
         #endregion

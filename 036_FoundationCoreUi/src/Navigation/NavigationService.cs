@@ -398,8 +398,7 @@ namespace Foundation.Core.Ui.Navigation
             {
                 return new MaybeBuilder<NavigationItem<TViewModel>>().Build();
             }
-            var maybeLastNavigationStackViewModel = new MaybeBuilder<NavigationItem<TViewModel>>().WithIsValid(true).WithWrappedObject(NavigationStack.Last()).Build();
-            return maybeLastNavigationStackViewModel;
+            return new MaybeBuilder<NavigationItem<TViewModel>>().WithIsValid(true).WithWrappedObject(NavigationStack.Last()).Build();
 
         }
 
@@ -410,8 +409,7 @@ namespace Foundation.Core.Ui.Navigation
                 return new MaybeBuilder<TViewModel>().Build();
             }
             NavigationItem<TViewModel> currentNavigationItem = NavigationStack.Last();
-            var maybeLastNavigationStackViewModel = new MaybeBuilder<TViewModel>().WithIsValid(true).WithWrappedObject(currentNavigationItem.ViewModel).Build();
-            return maybeLastNavigationStackViewModel;
+            return new MaybeBuilder<TViewModel>().WithIsValid(true).WithWrappedObject(currentNavigationItem.ViewModel).Build();
         }
 
         public Maybe<NavigationMode> GetNavigationModeUsedToNavigateToCurrentViewModel()
@@ -428,8 +426,7 @@ namespace Foundation.Core.Ui.Navigation
                 return new MaybeBuilder<NavigationMode>().Build(); ;
             }
             NavigationMode navigationMode = navigationItemNavigationArgs.NavigationMode;
-            var maybe = new MaybeBuilder<NavigationMode>().WithIsValid(true).WithWrappedObject(navigationMode).Build();
-            return maybe;
+            return new MaybeBuilder<NavigationMode>().WithIsValid(true).WithWrappedObject(navigationMode).Build();
         }
 
         #endregion

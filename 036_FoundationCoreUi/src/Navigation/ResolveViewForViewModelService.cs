@@ -46,9 +46,7 @@ namespace Foundation.Core.Ui.Navigation
                 return default(TView);
             }
             // Throws if the page type has no public parameterless constructor.
-            TView viewToNavigateTo = (TView)Activator.CreateInstance(pageType);
-
-            return viewToNavigateTo;
+            return (TView)Activator.CreateInstance(pageType);
         }
     }
 }

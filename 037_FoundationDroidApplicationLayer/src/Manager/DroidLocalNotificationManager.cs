@@ -118,8 +118,7 @@ namespace Foundation.Droid.ApplicationLayer.Manager
             // Each payload value is cast to Java.Lang.Object, so a value that is not one throws
             // InvalidCastException outside the JSONException catch.
             var jsonPayload = new Org.Json.JSONObject();
-            var keyValuePair = payload.Keys;
-            foreach (var key in keyValuePair)
+            foreach (var key in payload.Keys)
             {
                 try
                 {

@@ -49,8 +49,7 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
             GetSharedPreferences(AppData.ApplicationContext);
 
             // A missing key reads back as 0, the same as a stored 0.
-            var value = _preferences.GetInt(key, 0);
-            return value;
+            return _preferences.GetInt(key, 0);
         }
 
         /// <summary>
@@ -81,8 +80,7 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
             GetSharedPreferences(AppData.ApplicationContext);
 
             // A missing key reads back as an empty string, the same as a cleared value.
-            var value = _preferences.GetString(key, string.Empty);
-            return value;
+            return _preferences.GetString(key, string.Empty);
         }
 
         /// <summary>
@@ -112,8 +110,7 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
             GetSharedPreferences(AppData.ApplicationContext);
 
             // A missing key reads back as false.
-            var value = _preferences.GetBoolean(key, false);
-            return value;
+            return _preferences.GetBoolean(key, false);
         }
 
         /// <summary>

@@ -311,8 +311,7 @@ namespace FoundationUI.Core.ViewModel
          var doubleNumber = value / StepSize;
          // Default rounding sends midpoints to the even integer: 2.5 becomes 2 and 3.5 becomes 4.
          var doubleNormalizedNumber = Math.Round(doubleNumber);
-         var normalizedValue = StepSize * doubleNormalizedNumber;
-         return normalizedValue;
+         return StepSize * doubleNormalizedNumber;
       }
    }
 }

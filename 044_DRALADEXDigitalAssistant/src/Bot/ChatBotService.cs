@@ -35,14 +35,12 @@ namespace DRALADEX.DigitalAssistant.Bot
         /// </summary>
         public async Task<ChatBotResponse> GetChatBotResponseForText(string queryText, RequestPayload payload = null)
         {
-            var response = await GetChatBotResponse(queryText, false, null,  payload);
-            return response;
+            return await GetChatBotResponse(queryText, false, null,  payload);
         }
         
         public async Task<ChatBotResponse> GetChatBotResponseForEvent(string eventName, bool resetContext, RequestPayload payload = null)
         {
-            var response = await GetChatBotResponse(null, resetContext, eventName, payload);
-            return response;
+            return await GetChatBotResponse(null, resetContext, eventName, payload);
         }
         
         /// <summary>
@@ -109,9 +107,7 @@ namespace DRALADEX.DigitalAssistant.Bot
             HttpResponseMessage response = await _httpClient.SendAsync(httpRequestMessage);
             string responseContent = await response.Content.ReadAsStringAsync();
             // An empty body gives a null response, which AppendChatBotResponseToChat ignores.
-            var chatBotResponse = JsonConvert.DeserializeObject<ChatBotResponse>(responseContent);
-            
-            return chatBotResponse;
+            return JsonConvert.DeserializeObject<ChatBotResponse>(responseContent);
         }
 
         private async Task<string> GetDialogflowServiceUrl()

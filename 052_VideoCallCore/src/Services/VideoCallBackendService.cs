@@ -55,15 +55,13 @@ namespace VideoCall.Core.Services
 
             string url = BuildVideoCallUrl(videoCallConfiguration);
 
-            GetModelArgs<VoipConfiguration> getVoipConfigurationArgsBuilder= new GetModelArgsBuilder<VoipConfiguration>()
+            return new GetModelArgsBuilder<VoipConfiguration>()
             .WithUrl(url) 
             .WithAuthenticationToken(new AuthenticationToken(authToken))
             .WithContentType(videoCallConfiguration.HttpContentType)
             .WithTimeout(videoCallConfiguration.HttpRequestTimeoutInMiliSeconds)
             .WithHeaders(headers)
             .Build();
-
-            return getVoipConfigurationArgsBuilder;
         }
 
         private void AddCorrelationHeaders(IDictionary<string,string> headers, VoipPayload voipPayload)

@@ -131,8 +131,7 @@ namespace VideoCall.Services
             for (int i = 0; i < serverCount; i++)
             {
                 var callServer = callArgs.IceLinkServers[i];
-                var iceServer = new IceServer(callServer.Url, callServer.Username, callServer.Password);
-                iceServers[i] = iceServer;
+                iceServers[i] = new IceServer(callServer.Url, callServer.Username, callServer.Password);
             }
             _context.IceServers = iceServers;
         }

@@ -81,8 +81,7 @@ namespace VideoCall.Ui.Bootstrapper
         public static VideoCallUiBootstrapper Create()
         {
 
-            var bootstrapper = new VideoCallUiBootstrapper();
-            return bootstrapper;
+            return new VideoCallUiBootstrapper();
         }
     }
 

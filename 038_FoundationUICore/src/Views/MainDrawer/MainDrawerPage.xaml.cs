@@ -45,8 +45,7 @@ namespace FoundationUI.Core.Views.MainDrawer
         {
             this.BindingContext = mainDrawerViewModel;
             MasterPageViewModel masterPageViewModel = mainDrawerViewModel.MasterPageViewModel;
-            MasterPageItem firstItem = masterPageViewModel.MasterPageItems.First();
-            masterPageViewModel.SelectedItem = firstItem;
+            masterPageViewModel.SelectedItem = masterPageViewModel.MasterPageItems.First();
         }
 
         /// <summary>
@@ -69,10 +68,9 @@ namespace FoundationUI.Core.Views.MainDrawer
                     ManageEventHandlers(newNavigationPage);
 
                     var mainDrawerViewModel = this.BindingContext as MainDrawerPageViewModel;
-                    MainDrawerPageViewModel self = mainDrawerViewModel;
                     // The overlay starts hidden on every newly shown section.
-                    if (self?.ToolbarViewModel != null)
-                        self.ToolbarViewModel.OverlayVisibility = false;
+                    if (mainDrawerViewModel?.ToolbarViewModel != null)
+                        mainDrawerViewModel.ToolbarViewModel.OverlayVisibility = false;
                     this.Detail = newNavigationPage;
                     _logger?.LogDebug("Detail page set to {Page}", newNavigationPage.CurrentPage?.GetType().Name);
                 }

@@ -82,8 +82,7 @@ namespace FoundationUI.Core.Views.MainDrawer
 
         private void HandleSelectedChanged()
         {
-            string iconSource = IsSelected ? SelectedIconSource : UnselectedIconSource;
-            this.IconSource = iconSource;
+            this.IconSource = IsSelected ? SelectedIconSource : UnselectedIconSource;
         }
 
         public string UnselectedIconSource { get; set; }

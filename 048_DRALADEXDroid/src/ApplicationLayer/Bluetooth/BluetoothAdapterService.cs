@@ -33,8 +33,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             // The check gives up after 30 seconds.
             CancellationToken cancellationToken = new CancellationTokenSource(30000).Token;
 
-            bool isAdapterOn = await _adapter.IsBluetoothTurnedOnAsync(cancellationToken);
-            return isAdapterOn;
+            return await _adapter.IsBluetoothTurnedOnAsync(cancellationToken);
         }
 
         private bool IsBluetoothEnabledSync()

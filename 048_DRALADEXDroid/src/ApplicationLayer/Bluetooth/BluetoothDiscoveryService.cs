@@ -91,8 +91,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             }
 
             var locationPermission = await Permissions.CheckStatusAsync<Permissions.LocationWhenInUse>();
-            var permissionsGranted = locationPermission == Xamarin.Essentials.PermissionStatus.Granted;
-            return permissionsGranted;
+            return locationPermission == Xamarin.Essentials.PermissionStatus.Granted;
         }
 
         public async Task<PermissionStatus> RequestLocationPermission(CancellationToken cancellationToken)
@@ -155,8 +154,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
                 return true;
             }
 
-            var isEnabled = await IsLocationAlreadyEnabled(cancellationToken);
-            return isEnabled;
+            return await IsLocationAlreadyEnabled(cancellationToken);
         }
 
         public async Task<bool> RequestToEnableLocationServices(CancellationToken cancellationToken)

@@ -67,8 +67,7 @@ namespace DRALADEX.Droid.ApplicationLayer.EndOfLife
                 // If the current activity is not MainActivity, no picker starts and the await
                 // below completes at once with the empty string.
                 Log.Message("Task for file selection by User and reading the files was completed");
-                var fileContents = await _taskCompletionSource.Task;
-                return fileContents;
+                return await _taskCompletionSource.Task;
             }
             catch (Exception ex)
             {

@@ -85,7 +85,6 @@ public class StoragePermissionService : IStoragePermissionService
         await RequestPermission();
         // Because RequestPermission always sets the result before it returns, this await finishes
         // straight away.
-        var result = await _storagePermissionTaskCompletionSource.Task;
-        return result;
+        return await _storagePermissionTaskCompletionSource.Task;
     }
 }

@@ -115,8 +115,7 @@ namespace DRALADEX.Droid.Services.PushNotification
 
             // The same request code with UpdateCurrent reuses one PendingIntent and overwrites its
             // extras, so only the latest push's data is delivered.
-            var chatReceiverPendingIntent = APP.PendingIntent.GetActivity(APP.Application.Context, ChatNotificationID, notificationIntent, APP.PendingIntentFlags.UpdateCurrent);
-            return chatReceiverPendingIntent;
+            return APP.PendingIntent.GetActivity(APP.Application.Context, ChatNotificationID, notificationIntent, APP.PendingIntentFlags.UpdateCurrent);
         }
     }
 }

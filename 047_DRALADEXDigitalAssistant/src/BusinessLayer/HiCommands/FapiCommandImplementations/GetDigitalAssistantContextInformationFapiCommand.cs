@@ -114,8 +114,7 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.FapiCommandImplemen
             // single combined exchange.
             var serializedRequests = InitFapiExchange(fapiSlotBuilder);
 
-            var fapiRequest = FapiSerializer.Serialize(serializedRequests);
-            return fapiRequest;
+            return FapiSerializer.Serialize(serializedRequests);
         }
 
         /// <summary>
@@ -327,9 +326,7 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.FapiCommandImplemen
                             {
                                 // The audiogram type takes the raw vector as it is, with no
                                 // conversion here.
-                                var value = new AudiogramAirCondition(values);
-
-                                propertyValue = value;
+                                propertyValue = new AudiogramAirCondition(values);
 
                                 break;
                             }
