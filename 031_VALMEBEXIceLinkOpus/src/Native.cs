@@ -52,7 +52,7 @@ namespace VALMEBEX.IceLink.Opus
             _channelCount = channelCount;
             _frameSize = (int)(clockRate * packetTime / 1000);
             int error;
-            _state = encoder ? opus_encoder_create(clockRate, channelCount, 2048, out error) : opus_decoder_create(clockRate, channelCount, out error);
+            _state = encoder ? opus_encoder_create(clockRate, channelCount, ApplicationType.Voip.Value, out error) : opus_decoder_create(clockRate, channelCount, out error);
             if (_state == IntPtr.Zero || error != 0)
             {
                 throw new Exception("Could not create Opus " + (encoder ? "encoder" : "decoder") + " (error " + error + ").");

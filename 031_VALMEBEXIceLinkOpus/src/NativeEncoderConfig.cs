@@ -7,18 +7,18 @@ namespace VALMEBEX.IceLink.Opus
     /// </summary>
     internal class NativeEncoderConfig
     {
-        public int Application { get; set; } = 2048;
-        public int ForceChannels { get; set; } = -1000;
-        public int MaxBandwidth { get; set; } = 1105;
-        public int Bandwidth { get; set; } = -1000;
+        public int Application { get; set; } = ApplicationType.Voip.Value;
+        public int ForceChannels { get; set; } = OpusAuto.Value;
+        public int MaxBandwidth { get; set; } = Opus.Bandwidth.FullBand.Value;
+        public int Bandwidth { get; set; } = OpusAuto.Value;
         public int Dtx { get; set; }
         public int Complexity { get; set; } = 10;
         public int ForwardErrorCorrection { get; set; }
         public int PacketLossPercent { get; set; }
         public int IsVbr { get; set; } = 1;
         public int UseConstrainedVBR { get; set; } = 1;
-        public int Signal { get; set; } = -1000;
-        public int ExpertFrameDuration { get; set; } = 5000;
+        public int Signal { get; set; } = OpusAuto.Value;
+        public int ExpertFrameDuration { get; set; } = Opus.ExpertFrameDuration.Argument.Value;
         public int IsPredictionDisabled { get; set; }
 
         public NativeEncoderConfig DeepCopy()

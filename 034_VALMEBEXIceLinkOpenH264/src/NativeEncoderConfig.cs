@@ -8,9 +8,9 @@ namespace VALMEBEX.IceLink.OpenH264
 	internal class NativeEncoderConfig
 	{
 		public int UsageType { get; set; }
-		public int RcMode { get; set; } = 1;
+		public int RcMode { get; set; } = RateControlMode.BitrateMode.Value;
 		public float MaxFrameRate { get; set; } = 30;
-		public int ComplexityMode { get; set; } = 1;
+		public int ComplexityMode { get; set; } = OpenH264.ComplexityMode.Medium.Value;
 		public int IntraPeriod { get; set; }
 		public int NumRefFrame { get; set; } = -1;
 		public int ParameterStrategy { get; set; }
