@@ -67,7 +67,7 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
                 return false;
             }
 
-            mainactivity.UserRespondedToBluetoothRequest += UserRespondedToUserRespondedToBluetoothRequest;
+            mainactivity.UserRespondedToBluetoothRequest += OnUserRespondedToBluetoothRequest;
 
             // A new source replaces any earlier one; the earlier request is given the same
             // answer as the latest.
@@ -88,11 +88,11 @@ namespace DRALADEX.Droid.ApplicationLayer.Bluetooth
             var result = await taskCompletionSource.Task;
             previousTaskCompletionSource?.TrySetResult(result);
             registration.Dispose();
-            mainactivity.UserRespondedToBluetoothRequest -= UserRespondedToUserRespondedToBluetoothRequest;
+            mainactivity.UserRespondedToBluetoothRequest -= OnUserRespondedToBluetoothRequest;
             return result;
         }
 
-        private void UserRespondedToUserRespondedToBluetoothRequest(object sender,
+        private void OnUserRespondedToBluetoothRequest(object sender,
             BluetoothAdapterState bluetoothState)
         {
             _getUserResultTaskCompletionSource?.TrySetResult(bluetoothState == BluetoothAdapterState.On);
