@@ -44,10 +44,10 @@ namespace TELVAVEL.CloudProgrammer
             if (_pushContent != null && _pushContent.IsValid())
                 return;
 
-            string st = "Sanity check failed - no push content present";
-            _logger.LogLocalAndAnalytics(new LogMessage(st, LogMessageType.Error), null,
+            string message = "Sanity check failed - no push content present";
+            _logger.LogLocalAndAnalytics(new LogMessage(message, LogMessageType.Error), null,
                 nameof(SanityCheck));
-            throw new Exception(st);
+            throw new Exception(message);
         }
 
         public async Task<bool> RegisterAndConnectToHub(CloudProgrammerOptions options,

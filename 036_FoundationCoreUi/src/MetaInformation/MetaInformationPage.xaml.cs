@@ -39,27 +39,27 @@ namespace Foundation.Core.Ui.MetaInformation
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
         {
-            var tmp = string.Empty;
+            var text = string.Empty;
             // A null version shows as an empty string, so the cell stays blank instead of failing.
             if (value != null)
             {
-                tmp = value.ToString();
+                text = value.ToString();
             }
-            return tmp;
+            return text;
         }
 
         public object ConvertBack(object value, Type targetType, object parameter,
             CultureInfo culture)
         {
             // A null value converts back to version 0.0 rather than null.
-            var tmp = new Version(0, 0);
+            var version = new Version(0, 0);
             if (value != null && Version.TryParse(value.ToString(), out var parsed))
             {
                 // Text that is not a valid version string, such as one with a single component
                 // or a non-numeric part, leaves version 0.0.
-                tmp = parsed;
+                version = parsed;
             }
-            return tmp;
+            return version;
         }
         #endregion
     }

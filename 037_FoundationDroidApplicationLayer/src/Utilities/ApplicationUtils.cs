@@ -60,12 +60,12 @@ namespace Foundation.Droid.ApplicationLayer.Utilities
             }
             else if (version.Contains("."))
             {
-                var temp = version.Split('.');
-                if (temp.Length >= 3)
+                var versionParts = version.Split('.');
+                if (versionParts.Length >= 3)
                 {
-                    var major = temp[0];
-                    var minor = temp[1];
-                    var patch = temp[2];
+                    var major = versionParts[0];
+                    var minor = versionParts[1];
+                    var patch = versionParts[2];
                     appVersion = major + "." + minor + "." + patch;
                 }
             }

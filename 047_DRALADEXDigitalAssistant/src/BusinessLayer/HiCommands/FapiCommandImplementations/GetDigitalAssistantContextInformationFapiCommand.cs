@@ -275,18 +275,18 @@ namespace DRALADEX.DigitalAssistant.BusinessLayer.HiCommands.FapiCommandImplemen
 
                             {
                                 // One entry per frequency band, keyed by position in the answer.
-                                var values2 =
+                                var value =
                                     new Dictionary<ClassBasedFrequencyBands, int>();
 
-                                for (var i1 = 0; i1 < values.Count(); i1++)
+                                for (var i = 0; i < values.Count(); i++)
                                 {
                                     // The bands are numbered from one. An answer of [4, 0, -2 as
                                     // raw] maps to bands 1, 2 and 3. The raw uint is cast to int,
                                     // so values above int.MaxValue wrap to negative offsets.
-                                    values2.Add((ClassBasedFrequencyBands) (i1 + 1), (int) values.ElementAt(i1));
+                                    value.Add((ClassBasedFrequencyBands) (i + 1), (int) values.ElementAt(i));
                                 }
 
-                                propertyValue = values2;
+                                propertyValue = value;
 
                                 break;
                             }
