@@ -40,7 +40,7 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
 		SecurityInput,
 
 		/// <summary>
-		/// The entity kinds by which 041's migration service (written against another version) names its inputs: a vector
+		/// The entity kinds by which BluetoothLE.Fapi.Core's migration service (written against another version) names its inputs: a vector
 		/// and a program dependent vector.
 		/// </summary>
 		VECTOR,

@@ -1,4 +1,4 @@
-// The native half of the OpenH264 wrapper, missing from this folder (the SDK ships it with the wrapper, as 033 ships its own Native):
+// The native half of the OpenH264 wrapper, missing from this folder (the SDK ships it with the wrapper, as VALMEBEX.IceLink.AudioProcessing ships its own Native):
 // binds the H.264 encoder and decoder of Debian's libopenh264 (libopenh264-7) through their C interface tables.
 using System;
 using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// The native half of the Opus wrapper, missing from this folder (the SDK ships it with the wrapper, as 033 ships its own Native):
+// The native half of the Opus wrapper, missing from this folder (the SDK ships it with the wrapper, as VALMEBEX.IceLink.AudioProcessing ships its own Native):
 // binds the Opus encoder and decoder of Debian's libopus (libopus0).
 using System;
 using System.Runtime.InteropServices;

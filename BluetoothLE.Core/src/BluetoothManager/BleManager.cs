@@ -44,7 +44,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager
         public ISystemFlightModeManager FlightModeManager => new SystemFlightModeManager(BleWrapperFactory.Instance.SelectedHearingSystem);
 
         /// <summary>
-        /// The steps of 006's prepare manager that the older hearing system has: select and bond, then read
+        /// The steps of BleWrapper.Core's prepare manager that the older hearing system has: select and bond, then read
         /// the configuration check of every aid. A failed step gives its result instead of throwing.
         /// </summary>
         public async Task<PrepareResult> PrepareHearingSystem(HearingSystem hearingSystem, CancellationToken cancellationToken,

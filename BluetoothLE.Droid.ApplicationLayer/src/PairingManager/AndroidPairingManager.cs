@@ -428,7 +428,7 @@ namespace BluetoothLE.Droid.ApplicationLayer.PairingManager
         private async Task<EnumBlePairingStatus> ConnectToHis(IList<IDevice> devicesTobeConnected)
         {
             var status = await _blePairingManager.Pair(devicesTobeConnected);
-            // 008's Pair reports an already connected pair as success too, so callers see only
+            // BluetoothLE.Core's Pair reports an already connected pair as success too, so callers see only
             // success or the specific failure.
             return status;
         }

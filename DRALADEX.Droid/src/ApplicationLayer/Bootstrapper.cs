@@ -249,7 +249,7 @@ namespace DRALADEX.Droid.ApplicationLayer
         {
             new VideoCallDroidBootstrapper().RegisterVideoCallClasses(serviceCollection, locator);
             // The incoming-call screen takes the VoIP call service and the IceLink call component of the video call's other
-            // generation (053).
+            // generation (VideoCall).
             new global::VideoCall.Droid.Bootstrapper.VideoCallDroidBootstrapper().RegisterVideoCallClasses(
                 locator as Foundation.Core.BusinessLayer.ServiceLocator.ILocator ?? new Foundation.Core.BusinessLayer.ServiceLocator.Locator(locator));
             // Direct remote fitting listens for the remote fitting requests the user opens, for the app's lifetime.
@@ -294,7 +294,7 @@ namespace DRALADEX.Droid.ApplicationLayer
         public override void RegisterBluetoothLeClasses(IBasicServiceCollection serviceCollection, IBasicLocator locator)
         {
             serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.BluetoothManager.IBleManager, BluetoothLE.Core.BusinessLayer.BluetoothManager.BleManager>();
-            // The advanced control channel, as 008's BluetoothLeBootstrapperBase (left out) registers it: its execution, factory and mappings.
+            // The advanced control channel, as BluetoothLE.Core's BluetoothLeBootstrapperBase (left out) registers it: its execution, factory and mappings.
             serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandExecution>();
             serviceCollection.RegisterSingleton<IHiCommandFactory<BluetoothLE.Core.BusinessLayer.HiCommands.AdvancedControlCommandBase>, BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactory>();
             serviceCollection.RegisterSingleton<BluetoothLE.Core.BusinessLayer.HiCommands.CommandFactory.AdvancedControlHiCommandFactorRegistration>();
@@ -316,7 +316,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             serviceCollection.RegisterSingleton<IHiCommandFactory<FapiHiCommandBase>, FapiHiCommandFactory>();
             serviceCollection.RegisterSingleton<IParStoreAccess, BluetoothLE.Fapi.Droid.ParStore.ParStoreAccess>();
 
-            // What 041's BluetoothLeFapiCoreBootstrapper and 042's BluetoothLeFapiDroidBootstrapper register (both left out: they
+            // What BluetoothLE.Fapi.Core's BluetoothLeFapiCoreBootstrapper and BluetoothLE.Fapi.Droid's BluetoothLeFapiDroidBootstrapper register (both left out: they
             // also register FapiDeviceAccess and the image decoder CommHiAnalyzer): the FAPI session, request and authentication.
             serviceCollection.RegisterSingleton<FapiHiCommandExecution>();
             serviceCollection.RegisterSingleton<FapiHiCommandFactoryRegistration>();
@@ -332,24 +332,24 @@ namespace DRALADEX.Droid.ApplicationLayer
             serviceCollection.RegisterSingleton<ICommHiAnalyzerProviderManager, CommHiAnalyzerProviderManager>();
             serviceCollection.RegisterSingleton<IHmacCalculation, HmacCalculation>();
             serviceCollection.RegisterSingleton<BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider, BluetoothLE.Fapi.Core.Security.FapiSecuResourceProviderEmpty>();
-            // 024's FAPI protocol (FapiProtocol.Droid.FapiProtocol.Init, in no folder, calls this) under 006's FAPI communication
+            // FapiProtocol.Core's FAPI protocol (FapiProtocol.Droid.FapiProtocol.Init, in no folder, calls this) under BleWrapper.Core's FAPI communication
             // factory (BleWrapperBase, left out); the accessory resources come from the security resources above.
             FapiProtocol.Core.FapiProtocolBase.RegisterCoreClasses(serviceCollection);
             serviceCollection.RegisterSingleton<FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider, FapiAccessoryProvider>();
             serviceCollection.RegisterSingleton<global::BleWrapper.Core.Internals.Contracts.IFapiCommunicationFactory, global::BleWrapper.Core.Internals.Manager.FapiServiceManager.FapiCommunicationFactory>();
-            // 007's Android adapter and bonding services for 006's BleWrapperFactory.
+            // BleWrapper.Droid's Android adapter and bonding services for BleWrapper.Core's BleWrapperFactory.
             new global::BleWrapper.Droid.Bootstrapper.BleWrapperAndroidBootstrapper().RegisterClasses(Foundation.Core.BusinessLayer.ServiceLocator.Locator.Current);
             locator.RegisterOnLocatorIsInitialized(FapiLocatorInitialized);
         }
 
         /// <summary>
-        /// As 041's bootstrapper does once the locator is complete: the FAPI channel first, then the commands sent through it.
+        /// As BluetoothLE.Fapi.Core's bootstrapper does once the locator is complete: the FAPI channel first, then the commands sent through it.
         /// </summary>
         private void FapiLocatorInitialized(IBasicLocator locator)
         {
             locator.Resolve<Foundation.Core.BusinessLayer.HiCommands.IHiCommandExecutionManager>().RegisterHiCommandExecution(locator.Resolve<FapiHiCommandExecution>());
             locator.Resolve<FapiHiCommandFactoryRegistration>().RegisterFapiCommands();
-            // 008's BLE command manager writes the FAPI requests of 041's request manager (through the command processor) to the paired
+            // BluetoothLE.Core's BLE command manager writes the FAPI requests of BluetoothLE.Fapi.Core's request manager (through the command processor) to the paired
             // aids; its active-program-info manager (an obsolete interface, "not used any more") stays out and is asked only after an
             // advanced control command, which this manager is not given.
             ((IBasicServiceCollection)locator).RegisterInstance<Foundation.Core.BusinessLayer.BleSupport.IBleCommandManager>(
@@ -361,7 +361,7 @@ namespace DRALADEX.Droid.ApplicationLayer
             locator.UnregisterFromLocatorIsInitialized(FapiLocatorInitialized);
         }
 
-        /// <summary>024's accessory resources: the certificate and key providers of the app's FAPI security resources.</summary>
+        /// <summary>FapiProtocol.Core's accessory resources: the certificate and key providers of the app's FAPI security resources.</summary>
         private class FapiAccessoryProvider : FapiProtocol.Core.Internals.Accessory.IFapiAccessoryProvider
         {
             private readonly BluetoothLE.Fapi.Core.Security.IFapiSecuResourceProvider _fapiSecuResourceProvider;

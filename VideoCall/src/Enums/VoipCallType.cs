@@ -8,7 +8,7 @@ namespace VideoCall.Enums
         VIDEO,
         AUDIO,
 
-        // The names the incoming-call view model of 046 uses.
+        // The names the incoming-call view model of DRALADEX.Core uses.
         VideoCall = VIDEO,
         AudioCall = AUDIO
     }
