@@ -62,7 +62,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The enum is cast to FapiAccessLayer.Step, so the value written is the underlying
                 // step of DataAnalysisUsageLevelStep_5_2. The width 2 must be large enough for
                 // every step that enum can hold.
-                RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, (FapiAccessLayer.Step)dataAnalysisUsageLevel);
+                RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, dataAnalysisUsageLevel);
                 return this;
             }
 
@@ -85,7 +85,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // OnOffLowercaseStep is written as a Step into a field of width 1 at (7, 0)
                 // ClientInput, the same address GetDataLoggingEnable reads.
-                RequestBuilder.WriteScalar(7, 0, 1, FapiParameterType.ClientInput, (FapiAccessLayer.Step)dataLoggingEnable);
+                RequestBuilder.WriteScalar(7, 0, 1, FapiParameterType.ClientInput, dataLoggingEnable);
                 return this;
             }
 
@@ -572,7 +572,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // YesNoStep is written as a Step into a width-1 ClientInput field, the same
                 // address as GetIsLoggedDataModifiedByProgramHandling.
-                RequestBuilder.WriteScalar(7, 4, 1, FapiParameterType.ClientInput, (FapiAccessLayer.Step)isLoggedDataModifiedByProgramHandling);
+                RequestBuilder.WriteScalar(7, 4, 1, FapiParameterType.ClientInput, isLoggedDataModifiedByProgramHandling);
                 return this;
             }
 

@@ -848,7 +848,7 @@ namespace FapiAccessLayer.ProductFapiService
         // The step enum is cast to Step for the builder. The third argument must equal the one
         // used in GetDataAnalysisUsageLevel, or the read and write would disagree on the value's
         // encoding.
-        RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, ((Step)dataAnalysisUsageLevel));
+        RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, dataAnalysisUsageLevel);
         return this;
       }
 
@@ -882,7 +882,7 @@ namespace FapiAccessLayer.ProductFapiService
       {
         // This uses the same numeric arguments as GetDataLoggingEnable. The write is only queued,
         // so it has no effect until the builder's requests are sent.
-        RequestBuilder.WriteScalar(7, 0, 1, FapiParameterType.ClientInput, ((Step)dataLoggingEnable));
+        RequestBuilder.WriteScalar(7, 0, 1, FapiParameterType.ClientInput, dataLoggingEnable);
         return this;
       }
     }

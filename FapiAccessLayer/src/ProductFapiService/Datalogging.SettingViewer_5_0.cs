@@ -635,7 +635,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // DataAnalysisUsageLevelStep_5_0 step table. Raw values with no matching step go
                 // to unknownStepCallback. The Steps cast feeds the table to the accessor, so a
                 // different step type would change how every raw value is named.
-                DataAnalysisUsageLevel = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_5_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x03, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_5_0.Steps), unknownStepCallback);
+                DataAnalysisUsageLevel = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_5_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x03, FapiParameterType.ClientInput), DataAnalysisUsageLevelStep_5_0.Steps), unknownStepCallback);
                 // Output-status 0x2a uses ufix<20,0>, a width that no other data-logging counter
                 // here has.
                 DataLoggingBatteryOk = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x2a, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<20,0>")));
@@ -643,7 +643,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The ClientInput type is what keeps them apart. This is a step accessor, so
                 // values outside OnOffLowercaseStep.Steps are passed to unknownStepCallback rather
                 // than mapped to a step.
-                DataLoggingEnable = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x00, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
+                DataLoggingEnable = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x00, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
                 // This is a scalar 0x0a, while 0x0b just after it is a vector with the same
                 // ufix<32,0> format.
                 DataLoggingFbcActive = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x0a, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<32,0>")));
@@ -745,7 +745,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Client-input 0x04 is read as a YesNoStep. A raw value that is not in
                 // YesNoStep.Steps is reported through unknownStepCallback and is not turned into
                 // yes or no.
-                IsLoggedDataModifiedByProgramHandling = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x04, FapiParameterType.ClientInput), (Steps)YesNoStep.Steps), unknownStepCallback);
+                IsLoggedDataModifiedByProgramHandling = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x04, FapiParameterType.ClientInput), YesNoStep.Steps), unknownStepCallback);
                 // Output-status 0x0c is read as a scalar ufix<24,0>, while FitPacketNumber at 0x0d
                 // uses ufix<8,0>.
                 LatestFitPacket = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x07, 0x0c, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));

@@ -140,7 +140,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The width passed to BinaryArgument (24) must equal the bit count in the format
                 // string. If one changes without the other, the packed argument and its declared
                 // length disagree.
-                return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(7, 2), new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument(new NumberParameter("ufix<24,0>").ConvertDoubleToRawValue(packetNumberOffset), (uint)24) }));
+                return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(7, 2), new FapiCommandParameters(new BinaryArgument[] { new BinaryArgument(new NumberParameter("ufix<24,0>").ConvertDoubleToRawValue(packetNumberOffset), 24) }));
             }
             /// <summary>
             /// Command 3 carries no payload, like the other resets. It is the only command here
@@ -165,7 +165,7 @@ namespace FapiAccessLayer.ProductFapiService
             // named accessors
             public virtual Datalogging.Communication_2_1 GetBsohCellCapacity()
             {
-                RequestBuilder.ReadVector(7, 69, (uint)16, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 69, 16, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -174,7 +174,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetBsohCellCapacity(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 69, (uint)16, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 69, 16, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -184,12 +184,12 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetBsohChargingCycle()
             {
-                RequestBuilder.ReadVector(7, 65, (uint)12, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 65, 12, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohChargingCycle(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 65, (uint)12, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 65, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -198,12 +198,12 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetBsohConnectionErrorCount()
             {
-                RequestBuilder.ReadScalar(7, 62, (uint)12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 62, 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohLastCycleCount()
             {
-                RequestBuilder.ReadScalar(7, 60, (uint)12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 60, 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -211,22 +211,22 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetBsohMemo()
             {
-                RequestBuilder.ReadVector(7, 68, (uint)4, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 68, 4, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohMemo(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 68, (uint)4, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 68, 4, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohPmicErrorCount()
             {
-                RequestBuilder.ReadScalar(7, 61, (uint)12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 61, 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohRiskErrorCount()
             {
-                RequestBuilder.ReadScalar(7, 63, (uint)12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 63, 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -234,47 +234,47 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetBsohStatusFlags()
             {
-                RequestBuilder.ReadVector(7, 67, (uint)15, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 67, 15, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohStatusFlags(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 67, (uint)15, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 67, 15, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohTemperature()
             {
-                RequestBuilder.ReadVector(7, 66, (uint)12, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 66, 12, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohTemperature(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 66, (uint)12, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 66, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohTemperatureErrorCount()
             {
-                RequestBuilder.ReadScalar(7, 64, (uint)12, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 64, 12, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohVoltageAfterCharge()
             {
-                RequestBuilder.ReadVector(7, 71, (uint)12, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 71, 12, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohVoltageAfterCharge(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 71, (uint)12, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 71, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohVoltageBeforeCharge()
             {
-                RequestBuilder.ReadVector(7, 70, (uint)12, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 70, 12, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetBsohVoltageBeforeCharge(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 70, (uint)12, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 70, 12, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -284,7 +284,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataAnalysisUsageLevel()
             {
-                RequestBuilder.ReadScalar(7, 3, (uint)2, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7, 3, 2, FapiParameterType.ClientInput);
                 return this;
             }
             /// <summary>
@@ -293,7 +293,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 SetDataAnalysisUsageLevel(FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_2_1 dataAnalysisUsageLevel)
             {
-                RequestBuilder.WriteScalar(7, 3, (uint)2, FapiParameterType.ClientInput, dataAnalysisUsageLevel);
+                RequestBuilder.WriteScalar(7, 3, 2, FapiParameterType.ClientInput, dataAnalysisUsageLevel);
                 return this;
             }
             /// <summary>
@@ -302,7 +302,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingBatteryOk()
             {
-                RequestBuilder.ReadScalar(7, 42, (uint)20, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 42, 20, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -310,7 +310,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingEnable()
             {
-                RequestBuilder.ReadScalar(7, 0, (uint)1, FapiParameterType.ClientInput);
+                RequestBuilder.ReadScalar(7, 0, 1, FapiParameterType.ClientInput);
                 return this;
             }
             /// <summary>
@@ -318,7 +318,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 SetDataLoggingEnable(OnOffLowercaseStep dataLoggingEnable)
             {
-                RequestBuilder.WriteScalar(7, 0, (uint)1, FapiParameterType.ClientInput, dataLoggingEnable);
+                RequestBuilder.WriteScalar(7, 0, 1, FapiParameterType.ClientInput, dataLoggingEnable);
                 return this;
             }
             /// <summary>
@@ -326,7 +326,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingFbcActive()
             {
-                RequestBuilder.ReadScalar(7, 10, (uint)32, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadScalar(7, 10, 32, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -334,12 +334,12 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingFbcFrequencyLocation()
             {
-                RequestBuilder.ReadVector(7, 11, (uint)32, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 11, 32, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetDataLoggingFbcFrequencyLocation(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 11, (uint)32, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 11, 32, vectorID, 6, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -348,7 +348,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramNfc()
             {
-                RequestBuilder.ReadVector(7, 59, (uint)14, (uint)3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 59, 14, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -357,17 +357,17 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramNfc(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 59, (uint)14, vectorID, (uint)3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 59, 14, vectorID, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramSnr()
             {
-                RequestBuilder.ReadVector(7, 58, (uint)14, (uint)3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 58, 14, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramSnr(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement(7, 58, (uint)14, vectorID, (uint)3, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVectorElement(7, 58, 14, vectorID, 3, FapiParameterType.ClientOutputStatus);
                 return this;
             }
             /// <summary>
@@ -375,7 +375,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_2_1 GetDataLoggingHistogramVc()
             {
-                RequestBuilder.ReadVector(7, 57, (uint)14, (uint)4, FapiParameterType.ClientOutputStatus);
+                RequestBuilder.ReadVector(7, 57, 14, 4, FapiParameterType.ClientOutputStatus);
                 return this;
             }
         }

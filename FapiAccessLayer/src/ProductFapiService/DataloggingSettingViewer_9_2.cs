@@ -48,13 +48,13 @@ namespace FapiAccessLayer.ProductFapiService
              // table cast to Steps. A number accessor takes a NumberParameter format string in the
              // same slot. The generic type argument and the step table passed here must name the
              // same step class, or read values are matched against the wrong set of steps.
-             this.DataAnalysisUsageLevel = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_9_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 3u, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_9_2.Steps), unknownStepCallback);
+             this.DataAnalysisUsageLevel = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.Datalogging.DataAnalysisUsageLevelStep_9_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 3u, FapiParameterType.ClientInput), DataAnalysisUsageLevelStep_9_2.Steps), unknownStepCallback);
              // Width 20, which differs from the 24 used by most DataLogging counters, so the
              // largest value is 1048575.
              this.DataLoggingBatteryOk = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 42u, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<20,0>")));
              // ClientInput number 0. It shares the number with DataLoggingOverallTime (output
              // status) and DataLoggingReset (command); only the parameter type separates them.
-             this.DataLoggingEnable = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 0u, FapiParameterType.ClientInput), (Steps)OnOffLowercaseStep.Steps), unknownStepCallback);
+             this.DataLoggingEnable = new ReadOnlyStepParameterAccessor<OnOffLowercaseStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 0u, FapiParameterType.ClientInput), OnOffLowercaseStep.Steps), unknownStepCallback);
              // Width 32, wider than the neighbouring 24-wide counters, so a consumer that stores
              // the value in a 24-bit or signed 32-bit field can overflow.
              this.DataLoggingFbcActive = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 10u, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<32,0>")));
@@ -141,7 +141,7 @@ namespace FapiAccessLayer.ProductFapiService
              // ClientInput number 4 sits next to DataLoggingTime, which is output status number 4,
              // and SetInitialBsohChargeCycleCount, which is command number 4. Only the type
              // differs among the three.
-             this.IsLoggedDataModifiedByProgramHandling = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 4u, FapiParameterType.ClientInput), (Steps)YesNoStep.Steps), unknownStepCallback);
+             this.IsLoggedDataModifiedByProgramHandling = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 4u, FapiParameterType.ClientInput), YesNoStep.Steps), unknownStepCallback);
              this.LatestFitPacket = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 12u, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
              this.SnapshotBinauralAdaption = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 26u, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));
              this.SnapshotClasses = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(7u, 24u, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<24,0>")));

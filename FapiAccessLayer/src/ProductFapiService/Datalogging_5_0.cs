@@ -429,7 +429,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Datalogging.Communication_5_0 SetIsLoggedDataModifiedByProgramHandling(YesNoStep isLoggedDataModifiedByProgramHandling)
             {
-                RequestBuilder.WriteScalar(7u, 4u, 1u, FapiParameterType.ClientInput, (Step)isLoggedDataModifiedByProgramHandling);
+                RequestBuilder.WriteScalar(7u, 4u, 1u, FapiParameterType.ClientInput, isLoggedDataModifiedByProgramHandling);
                 return this;
             }
             public virtual Datalogging.Communication_5_0 GetLatestFitPacket()

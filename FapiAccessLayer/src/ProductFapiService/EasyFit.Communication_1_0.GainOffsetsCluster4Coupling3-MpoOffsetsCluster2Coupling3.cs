@@ -447,7 +447,7 @@ namespace FapiAccessLayer.ProductFapiService
       /// </summary>
       public virtual Communication_1_0 SetIsEasyFitDevice(YesNoStep isEasyFitDevice)
       {
-        RequestBuilder.WriteScalar(30, 2, 1, FapiParameterType.ProductInput, (Step)isEasyFitDevice);
+        RequestBuilder.WriteScalar(30, 2, 1, FapiParameterType.ProductInput, isEasyFitDevice);
         return this;
       }
 

@@ -218,7 +218,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The (Step) cast is required because WriteScalar takes a Step, not the
                 // version-specific enum. If the enum gains members with no matching Step value,
                 // the cast still compiles.
-                RequestBuilder.WriteScalar(serviceID: 30, parameterID: 0, realm: 3, parameterType: FapiParameterType.ClientInput, value: (Step)easyFitCluster);
+                RequestBuilder.WriteScalar(serviceID: 30, parameterID: 0, realm: 3, parameterType: FapiParameterType.ClientInput, value: easyFitCluster);
                 return this;
             }
             #endregion
@@ -240,7 +240,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_1_2 SetEasyFitCoupling(EasyFitCouplingStep_1_2 easyFitCoupling)
             {
-                RequestBuilder.WriteScalar(serviceID: 30, parameterID: 1, realm: 2, parameterType: FapiParameterType.ClientInput, value: (Step)easyFitCoupling);
+                RequestBuilder.WriteScalar(serviceID: 30, parameterID: 1, realm: 2, parameterType: FapiParameterType.ClientInput, value: easyFitCoupling);
                 return this;
             }
             #endregion

@@ -445,7 +445,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// The flag is written as a Step cast from YesNoStep, so it travels as a step value
 				// rather than as a formatted number. Any change to YesNoStep must keep it
 				// convertible to Step, or this call stops compiling.
-				RequestBuilder.WriteScalar(30, 2, 1, FapiParameterType.ProductInput, (Step)isEasyFitDevice);
+				RequestBuilder.WriteScalar(30, 2, 1, FapiParameterType.ProductInput, isEasyFitDevice);
 				return this;
 			}
 			

@@ -40,7 +40,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// Element writes pass vectorID together with (UInt32)4, while the whole-vector
 				// write above passes no such count. The two overloads are not interchangeable if
 				// the builder relies on that value.
-				RequestBuilder.WriteVectorElement(30, 29, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling1);
+				RequestBuilder.WriteVectorElement(30, 29, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling1);
 
 				return this;
 			}
@@ -65,7 +65,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// This is the raw counterpart of the scaled element write for parameter 29. It
 				// keeps the same vectorID and (UInt32)4 arguments and only drops the
 				// NumberParameter.
-				RequestBuilder.WriteRawVectorElement(30, 29, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling1);
+				RequestBuilder.WriteRawVectorElement(30, 29, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling1);
 
 				return this;
 			}
@@ -80,7 +80,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// stays an int literal as it does in the write calls. The argument order here is
 				// service, parameter, 6, then (UInt32)4. It differs from WriteVector, where the
 				// type follows the 6 directly.
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)30, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 30, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -94,7 +94,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// The argument order differs from ReadVector: vectorID is placed between the 6 and
 				// (UInt32)4.
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)30, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 30, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -121,7 +121,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// call. The format string is identical across all scaled writes in this class, so
 				// changing it in one place and not the others would encode the tables
 				// inconsistently.
-				RequestBuilder.WriteVectorElement(30, 30, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling2);
+				RequestBuilder.WriteVectorElement(30, 30, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling2);
 
 				return this;
 			}
@@ -140,7 +140,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster2Coupling2(UInt32 vectorID, UInt32 mpoOffsetsCluster2Coupling2)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 30, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling2);
+				RequestBuilder.WriteRawVectorElement(30, 30, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling2);
 
 				return this;
 			}
@@ -150,14 +150,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster2Coupling3()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)31, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 31, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster2Coupling3(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)31, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 31, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -179,7 +179,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster2Coupling3(UInt32 vectorID, Double mpoOffsetsCluster2Coupling3)
 			{
-				RequestBuilder.WriteVectorElement(30, 31, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling3);
+				RequestBuilder.WriteVectorElement(30, 31, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling3);
 
 				return this;
 			}
@@ -198,7 +198,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster2Coupling3(UInt32 vectorID, UInt32 mpoOffsetsCluster2Coupling3)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 31, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling3);
+				RequestBuilder.WriteRawVectorElement(30, 31, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling3);
 
 				return this;
 			}
@@ -208,14 +208,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster2Coupling4()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)32, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 32, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster2Coupling4(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)32, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 32, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -238,7 +238,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster2Coupling4(UInt32 vectorID, Double mpoOffsetsCluster2Coupling4)
 			{
-				RequestBuilder.WriteVectorElement(30, 32, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling4);
+				RequestBuilder.WriteVectorElement(30, 32, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster2Coupling4);
 
 				return this;
 			}
@@ -257,7 +257,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster2Coupling4(UInt32 vectorID, UInt32 mpoOffsetsCluster2Coupling4)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 32, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling4);
+				RequestBuilder.WriteRawVectorElement(30, 32, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster2Coupling4);
 
 				return this;
 			}
@@ -269,14 +269,14 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This read has the same shape as every other read in the class. Only the
 				// parameter ID (33) changes from block to block.
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)33, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 33, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling1(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)33, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 33, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -296,7 +296,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster3Coupling1(UInt32 vectorID, Double mpoOffsetsCluster3Coupling1)
 			{
-				RequestBuilder.WriteVectorElement(30, 33, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling1);
+				RequestBuilder.WriteVectorElement(30, 33, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling1);
 
 				return this;
 			}
@@ -315,7 +315,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster3Coupling1(UInt32 vectorID, UInt32 mpoOffsetsCluster3Coupling1)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 33, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling1);
+				RequestBuilder.WriteRawVectorElement(30, 33, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling1);
 
 				return this;
 			}
@@ -325,14 +325,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling2()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)34, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 34, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling2(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)34, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -352,7 +352,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster3Coupling2(UInt32 vectorID, Double mpoOffsetsCluster3Coupling2)
 			{
-				RequestBuilder.WriteVectorElement(30, 34, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling2);
+				RequestBuilder.WriteVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling2);
 
 				return this;
 			}
@@ -371,7 +371,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster3Coupling2(UInt32 vectorID, UInt32 mpoOffsetsCluster3Coupling2)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 34, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling2);
+				RequestBuilder.WriteRawVectorElement(30, 34, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling2);
 
 				return this;
 			}
@@ -381,14 +381,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling3()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)35, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 35, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling3(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)35, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -408,7 +408,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster3Coupling3(UInt32 vectorID, Double mpoOffsetsCluster3Coupling3)
 			{
-				RequestBuilder.WriteVectorElement(30, 35, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling3);
+				RequestBuilder.WriteVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling3);
 
 				return this;
 			}
@@ -427,7 +427,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster3Coupling3(UInt32 vectorID, UInt32 mpoOffsetsCluster3Coupling3)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 35, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling3);
+				RequestBuilder.WriteRawVectorElement(30, 35, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling3);
 
 				return this;
 			}
@@ -437,14 +437,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling4()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)36, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 36, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster3Coupling4(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)36, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -464,7 +464,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster3Coupling4(UInt32 vectorID, Double mpoOffsetsCluster3Coupling4)
 			{
-				RequestBuilder.WriteVectorElement(30, 36, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling4);
+				RequestBuilder.WriteVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster3Coupling4);
 
 				return this;
 			}
@@ -483,7 +483,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster3Coupling4(UInt32 vectorID, UInt32 mpoOffsetsCluster3Coupling4)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 36, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling4);
+				RequestBuilder.WriteRawVectorElement(30, 36, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster3Coupling4);
 
 				return this;
 			}
@@ -493,14 +493,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling1()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)37, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 37, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling1(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)37, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -520,7 +520,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster4Coupling1(UInt32 vectorID, Double mpoOffsetsCluster4Coupling1)
 			{
-				RequestBuilder.WriteVectorElement(30, 37, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling1);
+				RequestBuilder.WriteVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling1);
 
 				return this;
 			}
@@ -539,7 +539,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster4Coupling1(UInt32 vectorID, UInt32 mpoOffsetsCluster4Coupling1)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 37, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling1);
+				RequestBuilder.WriteRawVectorElement(30, 37, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling1);
 
 				return this;
 			}
@@ -549,14 +549,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling2()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)38, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 38, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling2(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)38, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -576,7 +576,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster4Coupling2(UInt32 vectorID, Double mpoOffsetsCluster4Coupling2)
 			{
-				RequestBuilder.WriteVectorElement(30, 38, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling2);
+				RequestBuilder.WriteVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling2);
 
 				return this;
 			}
@@ -595,7 +595,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster4Coupling2(UInt32 vectorID, UInt32 mpoOffsetsCluster4Coupling2)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 38, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling2);
+				RequestBuilder.WriteRawVectorElement(30, 38, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling2);
 
 				return this;
 			}
@@ -605,14 +605,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling3()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)39, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 39, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling3(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)39, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -632,7 +632,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster4Coupling3(UInt32 vectorID, Double mpoOffsetsCluster4Coupling3)
 			{
-				RequestBuilder.WriteVectorElement(30, 39, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling3);
+				RequestBuilder.WriteVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling3);
 
 				return this;
 			}
@@ -651,7 +651,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster4Coupling3(UInt32 vectorID, UInt32 mpoOffsetsCluster4Coupling3)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 39, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling3);
+				RequestBuilder.WriteRawVectorElement(30, 39, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling3);
 
 				return this;
 			}
@@ -661,14 +661,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling4()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)40, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 40, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster4Coupling4(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)40, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -688,7 +688,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster4Coupling4(UInt32 vectorID, Double mpoOffsetsCluster4Coupling4)
 			{
-				RequestBuilder.WriteVectorElement(30, 40, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling4);
+				RequestBuilder.WriteVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster4Coupling4);
 
 				return this;
 			}
@@ -707,7 +707,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster4Coupling4(UInt32 vectorID, UInt32 mpoOffsetsCluster4Coupling4)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 40, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling4);
+				RequestBuilder.WriteRawVectorElement(30, 40, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster4Coupling4);
 
 				return this;
 			}
@@ -717,14 +717,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling1()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)41, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 41, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling1(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)41, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -744,7 +744,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster5Coupling1(UInt32 vectorID, Double mpoOffsetsCluster5Coupling1)
 			{
-				RequestBuilder.WriteVectorElement(30, 41, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling1);
+				RequestBuilder.WriteVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling1);
 
 				return this;
 			}
@@ -763,7 +763,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster5Coupling1(UInt32 vectorID, UInt32 mpoOffsetsCluster5Coupling1)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 41, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling1);
+				RequestBuilder.WriteRawVectorElement(30, 41, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling1);
 
 				return this;
 			}
@@ -773,14 +773,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling2()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)42, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 42, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling2(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)42, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -800,7 +800,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster5Coupling2(UInt32 vectorID, Double mpoOffsetsCluster5Coupling2)
 			{
-				RequestBuilder.WriteVectorElement(30, 42, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling2);
+				RequestBuilder.WriteVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling2);
 
 				return this;
 			}
@@ -819,7 +819,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster5Coupling2(UInt32 vectorID, UInt32 mpoOffsetsCluster5Coupling2)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 42, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling2);
+				RequestBuilder.WriteRawVectorElement(30, 42, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling2);
 
 				return this;
 			}
@@ -829,14 +829,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling3()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)43, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 43, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling3(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)43, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -856,7 +856,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster5Coupling3(UInt32 vectorID, Double mpoOffsetsCluster5Coupling3)
 			{
-				RequestBuilder.WriteVectorElement(30, 43, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling3);
+				RequestBuilder.WriteVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling3);
 
 				return this;
 			}
@@ -875,7 +875,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetRawMpoOffsetsCluster5Coupling3(UInt32 vectorID, UInt32 mpoOffsetsCluster5Coupling3)
 			{
-				RequestBuilder.WriteRawVectorElement(30, 43, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling3);
+				RequestBuilder.WriteRawVectorElement(30, 43, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling3);
 
 				return this;
 			}
@@ -886,14 +886,14 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling4()
 			{
-				RequestBuilder.ReadVector((UInt32)30, (UInt32)44, 6, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVector(30, 44, 6, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
 
 			public virtual EasyFit.Communication_1_3 GetMpoOffsetsCluster5Coupling4(UInt32 vectorID)
 			{
-				RequestBuilder.ReadVectorElement((UInt32)30, (UInt32)44, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput);
+				RequestBuilder.ReadVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.@ProductInput);
 			
 				return this;
 			}
@@ -915,7 +915,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual EasyFit.Communication_1_3 SetMpoOffsetsCluster5Coupling4(UInt32 vectorID, Double mpoOffsetsCluster5Coupling4)
 			{
-				RequestBuilder.WriteVectorElement(30, 44, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling4);
+				RequestBuilder.WriteVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.@ProductInput, new NumberParameter(@"fix<6,0>"), mpoOffsetsCluster5Coupling4);
 
 				return this;
 			}
@@ -936,7 +936,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// This is the raw element write for parameter 44. As with the other raw setters,
 				// the value is passed through without any number-format conversion.
-				RequestBuilder.WriteRawVectorElement(30, 44, 6, vectorID, (UInt32)4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling4);
+				RequestBuilder.WriteRawVectorElement(30, 44, 6, vectorID, 4, FapiParameterType.@ProductInput, mpoOffsetsCluster5Coupling4);
 
 				return this;
 			}

@@ -47,22 +47,22 @@ namespace FapiAccessLayer.ProductFapiService
 				// Step-typed accessors take the step set of their own step type, cast to Steps,
 				// and pass the unknown step callback along. Keep the generic argument and the step
 				// set from the same type, or the accessor will map values against the wrong steps.
-				EasyFitChannelMpo = new ReadOnlyStepVectorParameterAccessor<EasyFitChannelMpoStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,75,FapiParameterType.ProductInput), (Steps)EasyFitChannelMpoStep_1_4.Steps), unknownStepCallback);
+				EasyFitChannelMpo = new ReadOnlyStepVectorParameterAccessor<EasyFitChannelMpoStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,75,FapiParameterType.ProductInput), EasyFitChannelMpoStep_1_4.Steps), unknownStepCallback);
 				// Cluster and coupling are client inputs 0 and 1. These numbers are separate from
 				// product inputs 0 and 1, which this class never uses, because product inputs
 				// start at 2.
-				EasyFitCluster = new ReadOnlyStepParameterAccessor<EasyFitClusterStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,0,FapiParameterType.ClientInput), (Steps)EasyFitClusterStep_1_4.Steps), unknownStepCallback);
-				EasyFitCompressionKneepoint1 = new ReadOnlyStepVectorParameterAccessor<EasyFitCompressionKneepoint1Step_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,76,FapiParameterType.ProductInput), (Steps)EasyFitCompressionKneepoint1Step_1_4.Steps), unknownStepCallback);
-				EasyFitCompressionKneepoint2 = new ReadOnlyStepVectorParameterAccessor<EasyFitCompressionKneepoint2Step_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,77,FapiParameterType.ProductInput), (Steps)EasyFitCompressionKneepoint2Step_1_4.Steps), unknownStepCallback);
+				EasyFitCluster = new ReadOnlyStepParameterAccessor<EasyFitClusterStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,0,FapiParameterType.ClientInput), EasyFitClusterStep_1_4.Steps), unknownStepCallback);
+				EasyFitCompressionKneepoint1 = new ReadOnlyStepVectorParameterAccessor<EasyFitCompressionKneepoint1Step_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,76,FapiParameterType.ProductInput), EasyFitCompressionKneepoint1Step_1_4.Steps), unknownStepCallback);
+				EasyFitCompressionKneepoint2 = new ReadOnlyStepVectorParameterAccessor<EasyFitCompressionKneepoint2Step_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,77,FapiParameterType.ProductInput), EasyFitCompressionKneepoint2Step_1_4.Steps), unknownStepCallback);
 				// Both compression ratios use "fix<9,8>", a wider format than the other numeric
 				// parameters here.
 				EasyFitCompressionRatio1 = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,78,FapiParameterType.ProductInput), new NumberParameter("fix<9,8>")));
 				EasyFitCompressionRatio2 = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,79,FapiParameterType.ProductInput), new NumberParameter("fix<9,8>")));
-				EasyFitCoupling = new ReadOnlyStepParameterAccessor<EasyFitCouplingStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,1,FapiParameterType.ClientInput), (Steps)EasyFitCouplingStep_1_4.Steps), unknownStepCallback);
+				EasyFitCoupling = new ReadOnlyStepParameterAccessor<EasyFitCouplingStep_1_4>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,1,FapiParameterType.ClientInput), EasyFitCouplingStep_1_4.Steps), unknownStepCallback);
 				EasyFitGainBundleOffset = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,74,FapiParameterType.ProductInput), new NumberParameter("ufix<6,0>")));
 				// Client input 72 is also used as a number by product input 72. The two are
 				// separate parameters because their types differ.
-				EasyFitTestSettingOverride = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,72,FapiParameterType.ClientInput), (Steps)OnOffStep.Steps), unknownStepCallback);
+				EasyFitTestSettingOverride = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,72,FapiParameterType.ClientInput), OnOffStep.Steps), unknownStepCallback);
 				// Gain offsets take product input numbers 3 to 25, with the same 23-pair layout as
 				// the compression offsets and again no cluster 1 coupling 1 entry. The number
 				// follows 3 + (cluster - 1) * 4 + (coupling - 1) - 1, for example cluster 6
@@ -92,7 +92,7 @@ namespace FapiAccessLayer.ProductFapiService
 				GainOffsetsCluster6Coupling4 = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,25,FapiParameterType.ProductInput), new NumberParameter("fix<6,0>")));
 				// Product input 2 sits between the client inputs and the first gain offset, so the
 				// gain offsets begin at 3.
-				IsEasyFitDevice = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,2,FapiParameterType.ProductInput), (Steps)YesNoStep.Steps), unknownStepCallback);
+				IsEasyFitDevice = new ReadOnlyStepParameterAccessor<YesNoStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(30,2,FapiParameterType.ProductInput), YesNoStep.Steps), unknownStepCallback);
 				// Output limit offsets take product input numbers 26 to 48 and follow on directly
 				// after the gain offsets, with the same pair layout. The number follows 26 +
 				// (cluster - 1) * 4 + (coupling - 1) - 1, for example cluster 3 coupling 1 gives

@@ -278,7 +278,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // This write uses the same 0 and 3 as GetEasyFitCluster, so a read queued after it
                 // in the same chain addresses the same scalar.
-                this.RequestBuilder.WriteScalar(30, 0, 3, FapiParameterType.ClientInput, (Step)easyFitCluster);
+                this.RequestBuilder.WriteScalar(30, 0, 3, FapiParameterType.ClientInput, easyFitCluster);
                 return this;
             }
 
@@ -298,7 +298,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_3 SetEasyFitCoupling(EasyFitCouplingStep_1_3 easyFitCoupling)
             {
-                this.RequestBuilder.WriteScalar(30, 1, 2, FapiParameterType.ClientInput, (Step)easyFitCoupling);
+                this.RequestBuilder.WriteScalar(30, 1, 2, FapiParameterType.ClientInput, easyFitCoupling);
                 return this;
             }
 
@@ -319,7 +319,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual EasyFit.Communication_1_3 SetEasyFitTestSettingOverride(OnOffStep easyFitTestSettingOverride)
             {
-                this.RequestBuilder.WriteScalar(30, 72, 1, FapiParameterType.ClientInput, (Step)easyFitTestSettingOverride);
+                this.RequestBuilder.WriteScalar(30, 72, 1, FapiParameterType.ClientInput, easyFitTestSettingOverride);
                 return this;
             }
 

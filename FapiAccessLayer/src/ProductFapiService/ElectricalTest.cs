@@ -219,7 +219,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ElectricalTest.Communication_2_0 SetTestConfiguration (ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_2_0 testConfiguration)
             {
-                this.RequestBuilder.WriteScalar( 210, 0, 4, FapiParameterType.ClientInput, (Step)testConfiguration);
+                this.RequestBuilder.WriteScalar(210, 0, 4, FapiParameterType.ClientInput, testConfiguration);
                 return this;
             }
 
@@ -295,22 +295,22 @@ namespace FapiAccessLayer.ProductFapiService
             {
                  // Step parameters take their allowed values from the Steps of the matching
                  // versioned step type, so a new step value must be added to that type.
-                 ActiveFwMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 12, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_2_0.Steps), unknownStepCallback);
+                 ActiveFwMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 12, FapiParameterType.ClientOutputStatus), ActiveFwModeStep_2_0.Steps), unknownStepCallback);
                  ArdPinValue = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 11, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<8,0>")));
                  FelixUserControlPadValue = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 9, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
-                 HiFirmwareReady = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_2_0.Steps), unknownStepCallback);
+                 HiFirmwareReady = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientOutputStatus), HiFirmwareReadyStep_2_0.Steps), unknownStepCallback);
                  LevelMeterMicFVector = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 7, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<24,23>")));
                  LevelMeterMicRVector = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 8, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<24,23>")));
                  MiWlsFMinusFrequency = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 3, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
                  MiWlsFPlusFrequency = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 2, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
                  MiWlsFZeroFrequency = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 1, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<9,0>")));
                  MiWlsTransceiverTestResult = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 13, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<3,0>")));
-                 TestConfiguration = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_2_0.Steps), unknownStepCallback);
+                 TestConfiguration = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientInput), TestConfigurationStep_2_0.Steps), unknownStepCallback);
                  UserControlValue = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 10, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
                  // "fix<12,0>" is signed, unlike the "ufix" formats around it.
                  WakeupCorrelationValue = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 6, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<12,0>")));
-                 WirelessMiSyncState = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 4, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_2_0.Steps), unknownStepCallback);
-                 WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 5, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_2_0.Steps), unknownStepCallback);
+                 WirelessMiSyncState = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 4, FapiParameterType.ClientOutputStatus), WirelessMiSyncStateStep_2_0.Steps), unknownStepCallback);
+                 WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_2_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 5, FapiParameterType.ClientOutputStatus), WirelessMiTrimSuccessStep_2_0.Steps), unknownStepCallback);
                  // Command accessors use the same IDs that SendCommand uses above, with
                  // FapiParameterType.Command.
                  GetActiveFirmwareMode = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.Command)));
@@ -531,7 +531,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual ElectricalTest.Communication_3_0 SetTestConfiguration (ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_3_0 testConfiguration)
             {
-                this.RequestBuilder.WriteScalar( 210, 0, 4, FapiParameterType.ClientInput, (Step)testConfiguration);
+                this.RequestBuilder.WriteScalar(210, 0, 4, FapiParameterType.ClientInput, testConfiguration);
                 return this;
             }
 
@@ -595,10 +595,10 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public SettingViewer_3_0(IUnknownStepCallback unknownStepCallback, FapiRequest fapiRequest) : base (fapiRequest, unknownStepCallback)
             {
-                 ActiveFwMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 12, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_3_0.Steps), unknownStepCallback);
+                 ActiveFwMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.ActiveFwModeStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 12, FapiParameterType.ClientOutputStatus), ActiveFwModeStep_3_0.Steps), unknownStepCallback);
                  ArdPinValue = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 11, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<8,0>")));
                  FelixUserControlPadValue = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 9, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
-                 HiFirmwareReady = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_3_0.Steps), unknownStepCallback);
+                 HiFirmwareReady = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.HiFirmwareReadyStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientOutputStatus), HiFirmwareReadyStep_3_0.Steps), unknownStepCallback);
                  LevelMeterMicFVector = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 7, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<24,23>")));
                  LevelMeterMicRVector = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 8, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<24,23>")));
                  MiWlsFMinusFrequency = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 3, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
@@ -606,12 +606,12 @@ namespace FapiAccessLayer.ProductFapiService
                  MiWlsFZeroFrequency = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 1, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<9,0>")));
                  // Decoded as MiWlsTransceiverTestResultStep_3_0 steps, where 2.0 used a 3-bit
                  // number.
-                 MiWlsTransceiverTestResult = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.MiWlsTransceiverTestResultStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 13, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.MiWlsTransceiverTestResultStep_3_0.Steps), unknownStepCallback);
-                 TestConfiguration = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientInput), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_3_0.Steps), unknownStepCallback);
+                 MiWlsTransceiverTestResult = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.MiWlsTransceiverTestResultStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 13, FapiParameterType.ClientOutputStatus), MiWlsTransceiverTestResultStep_3_0.Steps), unknownStepCallback);
+                 TestConfiguration = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.TestConfigurationStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.ClientInput), TestConfigurationStep_3_0.Steps), unknownStepCallback);
                  UserControlValue = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 10, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<6,0>")));
                  WakeupCorrelationValue = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 6, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<12,0>")));
-                 WirelessMiSyncState = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 4, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_3_0.Steps), unknownStepCallback);
-                 WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 5, FapiParameterType.ClientOutputStatus), (Steps)FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_3_0.Steps), unknownStepCallback);
+                 WirelessMiSyncState = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiSyncStateStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 4, FapiParameterType.ClientOutputStatus), WirelessMiSyncStateStep_3_0.Steps), unknownStepCallback);
+                 WirelessMiTrimSuccess = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.ElectricalTest.WirelessMiTrimSuccessStep_3_0>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 5, FapiParameterType.ClientOutputStatus), WirelessMiTrimSuccessStep_3_0.Steps), unknownStepCallback);
                  GetActiveFirmwareMode = new ReadOnlyNumberCommandParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(210, 0, FapiParameterType.Command)));
                  // The order of assignment differs from 2.0, but each accessor is built from its
                  // own ID alone.

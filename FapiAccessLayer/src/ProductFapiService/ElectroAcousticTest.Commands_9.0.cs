@@ -23,8 +23,8 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         0),
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)issClient.ID, (uint)1),
-                        new BinaryArgument((uint)issUseCase.ID, (uint)1)));
+                        new BinaryArgument((uint)issClient.ID, 1),
+                        new BinaryArgument((uint)issUseCase.ID, 1)));
             }
 
             /// <summary>
@@ -52,8 +52,8 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         2),
                     new FapiCommandParameters(
-                        new BinaryArgument(new NumberParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), (uint)7),
-                        new BinaryArgument((uint)toneFrequency.ID, (uint)5)));
+                        new BinaryArgument(new NumberParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7),
+                        new BinaryArgument((uint)toneFrequency.ID, 5)));
             }
 
             public static Tuple<NumericFapiCommandID, FapiCommandParameters> StopInsituToneCommand()
@@ -77,7 +77,7 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         4),
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)toneDurationForTimeOn.ID, (uint)6)));
+                        new BinaryArgument((uint)toneDurationForTimeOn.ID, 6)));
             }
 
             public static Tuple<NumericFapiCommandID, FapiCommandParameters> InsituToneTimeOffCommand(CommandInput_ToneDurationForTimeOffStep_9_0 toneDurationForTimeOff)
@@ -87,7 +87,7 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         5),
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)toneDurationForTimeOff.ID, (uint)6)));
+                        new BinaryArgument((uint)toneDurationForTimeOff.ID, 6)));
             }
 
             /// <summary>
@@ -100,7 +100,7 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         6),
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)toneCycles.ID, (uint)3)));
+                        new BinaryArgument((uint)toneCycles.ID, 3)));
             }
 
             public static Tuple<NumericFapiCommandID, FapiCommandParameters> InsituServiceKeepAliveCommand()
@@ -134,7 +134,7 @@ namespace FapiAccessLayer.ProductFapiService
                         213,
                         9),
                     new FapiCommandParameters(
-                        new BinaryArgument(new NumberParameter("ufix<3,0>").ConvertDoubleToRawValue(timeOut), (uint)3)));
+                        new BinaryArgument(new NumberParameter("ufix<3,0>").ConvertDoubleToRawValue(timeOut), 3)));
             }
 
             public static Tuple<NumericFapiCommandID, FapiCommandParameters> MuteReceiverCommand()

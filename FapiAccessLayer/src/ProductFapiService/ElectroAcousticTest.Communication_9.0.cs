@@ -451,8 +451,8 @@ namespace FapiAccessLayer.ProductFapiService
                     213,
                     0,
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)issClient.ID, (uint)1),
-                        new BinaryArgument((uint)issUseCase.ID, (uint)1)));
+                        new BinaryArgument((uint)issClient.ID, 1),
+                        new BinaryArgument((uint)issUseCase.ID, 1)));
                 return this;
             }
 
@@ -476,8 +476,8 @@ namespace FapiAccessLayer.ProductFapiService
                     213,
                     2,
                     new FapiCommandParameters(
-                        new BinaryArgument(new NumberParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), (uint)7),
-                        new BinaryArgument((uint)toneFrequency.ID, (uint)5)));
+                        new BinaryArgument(new NumberParameter("ufix<7,0>").ConvertDoubleToRawValue(toneLevel), 7),
+                        new BinaryArgument((uint)toneFrequency.ID, 5)));
                 return this;
             }
 
@@ -501,7 +501,7 @@ namespace FapiAccessLayer.ProductFapiService
                     213,
                     4,
                     new FapiCommandParameters(
-                        new BinaryArgument((uint)toneDurationForTimeOn.ID, (uint)6)));
+                        new BinaryArgument((uint)toneDurationForTimeOn.ID, 6)));
                 return this;
             }
         }

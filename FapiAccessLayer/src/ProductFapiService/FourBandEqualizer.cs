@@ -28,19 +28,19 @@ namespace FapiAccessLayer.ProductFapiService
 			/// Enable shares index 0 with GainBand1; they are told apart only by parameter type,
 			/// ClientInput versus ClientOutputStatus.
 			/// </summary>
-			public static readonly FapiParameter FourBandEqualizerEnable = new FapiParameter(new NumericFapiParameterID((uint)32, (uint)0, FapiParameterType.ClientInput), new NamedFapiParameterID(Service.Name, Service.Name + "Enable"));
+			public static readonly FapiParameter FourBandEqualizerEnable = new FapiParameter(new NumericFapiParameterID(32, 0, FapiParameterType.ClientInput), new NamedFapiParameterID(Service.Name, Service.Name + "Enable"));
 
 			/// <summary>
 			/// The gain bands are status outputs, so they have no setter; gains are changed through
 			/// the set command instead.
 			/// </summary>
-			public static readonly FapiParameter FourBandEqualizerGainBand1 = new FapiParameter(new NumericFapiParameterID((uint)32, (uint)0, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand1"));
+			public static readonly FapiParameter FourBandEqualizerGainBand1 = new FapiParameter(new NumericFapiParameterID(32, 0, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand1"));
 
-			public static readonly FapiParameter FourBandEqualizerGainBand2 = new FapiParameter(new NumericFapiParameterID((uint)32, (uint)1, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand2"));
+			public static readonly FapiParameter FourBandEqualizerGainBand2 = new FapiParameter(new NumericFapiParameterID(32, 1, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand2"));
 
-			public static readonly FapiParameter FourBandEqualizerGainBand3 = new FapiParameter(new NumericFapiParameterID((uint)32, (uint)2, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand3"));
+			public static readonly FapiParameter FourBandEqualizerGainBand3 = new FapiParameter(new NumericFapiParameterID(32, 2, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand3"));
 
-			public static readonly FapiParameter FourBandEqualizerGainBand4 = new FapiParameter(new NumericFapiParameterID((uint)32, (uint)3, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand4"));
+			public static readonly FapiParameter FourBandEqualizerGainBand4 = new FapiParameter(new NumericFapiParameterID(32, 3, FapiParameterType.ClientOutputStatus), new NamedFapiParameterID(Service.Name, Service.Name + "GainBand4"));
 		}
 		
 		public static class Commands_3_0
@@ -51,7 +51,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public static Tuple<NumericFapiCommandID, FapiCommandParameters> FourBandEqualizerResetCommand()
 			{
-				return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID((uint)32, (uint)0), new FapiCommandParameters(new BinaryArgument[] {
+				return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(32, 0), new FapiCommandParameters(new BinaryArgument[] {
 									}));
 			}
 			
@@ -62,7 +62,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public static Tuple<NumericFapiCommandID, FapiCommandParameters> SetFourBandEqualizerInCurrentHpCommand(double gainBand1, double gainBand2, double gainBand3, double gainBand4)
 			{
-				return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID((uint)32, (uint)1), new FapiCommandParameters(new BinaryArgument[] {
+				return new Tuple<NumericFapiCommandID, FapiCommandParameters>(new NumericFapiCommandID(32, 1), new FapiCommandParameters(new BinaryArgument[] {
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand1), 5),
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand2), 5),
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand3), 5),
@@ -85,13 +85,13 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerEnable()
 			{
-				this.RequestBuilder.ReadScalar((uint)32, (uint)0, (uint)1, FapiParameterType.ClientInput);
+				this.RequestBuilder.ReadScalar(32, 0, 1, FapiParameterType.ClientInput);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 SetFourBandEqualizerEnable(OnOffStep fourBandEqualizerEnable)
 			{
-				this.RequestBuilder.WriteScalar((uint)32, (uint)0, (uint)1, FapiParameterType.ClientInput, fourBandEqualizerEnable);
+				this.RequestBuilder.WriteScalar(32, 0, 1, FapiParameterType.ClientInput, fourBandEqualizerEnable);
 				return this;
 			}
 			
@@ -99,7 +99,7 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Reads the whole gain vector; 5 is the element width in bits, matching fix<5,0>,
 				// and 6 is passed as the element count.
-				this.RequestBuilder.ReadVector((uint)32, (uint)0, (uint)5, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVector(32, 0, 5, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -109,43 +109,43 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand1(uint vectorID)
 			{
-				this.RequestBuilder.ReadVectorElement((uint)32, (uint)0, (uint)5, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVectorElement(32, 0, 5, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand2()
 			{
-				this.RequestBuilder.ReadVector((uint)32, (uint)1, (uint)5, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVector(32, 1, 5, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand2(uint vectorID)
 			{
-				this.RequestBuilder.ReadVectorElement((uint)32, (uint)1, (uint)5, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVectorElement(32, 1, 5, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand3()
 			{
-				this.RequestBuilder.ReadVector((uint)32, (uint)2, (uint)5, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVector(32, 2, 5, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand3(uint vectorID)
 			{
-				this.RequestBuilder.ReadVectorElement((uint)32, (uint)2, (uint)5, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVectorElement(32, 2, 5, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand4()
 			{
-				this.RequestBuilder.ReadVector((uint)32, (uint)3, (uint)5, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVector(32, 3, 5, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
 			public virtual FourBandEqualizer.Communication_3_0 GetFourBandEqualizerGainBand4(uint vectorID)
 			{
-				this.RequestBuilder.ReadVectorElement((uint)32, (uint)3, (uint)5, vectorID, (uint)6, FapiParameterType.ClientOutputStatus);
+				this.RequestBuilder.ReadVectorElement(32, 3, 5, vectorID, 6, FapiParameterType.ClientOutputStatus);
 				return this;
 			}
 			
@@ -155,7 +155,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual FourBandEqualizer.Communication_3_0 SendFourBandEqualizerResetCommand()
 			{
-				this.RequestBuilder.SendCommand((uint)32, (uint)0, new FapiCommandParameters(new BinaryArgument[] {
+				this.RequestBuilder.SendCommand(32, 0, new FapiCommandParameters(new BinaryArgument[] {
 									}));
 				return this;
 			}
@@ -166,7 +166,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual FourBandEqualizer.Communication_3_0 SendSetFourBandEqualizerInCurrentHpCommand(double gainBand1, double gainBand2, double gainBand3, double gainBand4)
 			{
-				this.RequestBuilder.SendCommand((uint)32, (uint)1, new FapiCommandParameters(new BinaryArgument[] {
+				this.RequestBuilder.SendCommand(32, 1, new FapiCommandParameters(new BinaryArgument[] {
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand1), 5),
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand2), 5),
 										new BinaryArgument(new NumberParameter("fix<5,0>").ConvertDoubleToRawValue(gainBand3), 5),
@@ -188,17 +188,17 @@ namespace FapiAccessLayer.ProductFapiService
 			{
 				// Enable values are mapped through OnOffStep.Steps; a raw value with no matching
 				// step is reported to unknownStepCallback.
-				this.FourBandEqualizerEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)0, FapiParameterType.ClientInput), OnOffStep.Steps), unknownStepCallback);
+				this.FourBandEqualizerEnable = new ReadOnlyStepParameterAccessor<OnOffStep>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 0, FapiParameterType.ClientInput), OnOffStep.Steps), unknownStepCallback);
 				// The viewer decodes with the same fix<5,0> format the command encodes with; the
 				// two must change together.
-				this.FourBandEqualizerGainBand1 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)0, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
-				this.FourBandEqualizerGainBand2 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)1, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
-				this.FourBandEqualizerGainBand3 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)2, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
-				this.FourBandEqualizerGainBand4 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)3, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
+				this.FourBandEqualizerGainBand1 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 0, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
+				this.FourBandEqualizerGainBand2 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 1, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
+				this.FourBandEqualizerGainBand3 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 2, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
+				this.FourBandEqualizerGainBand4 = new ReadOnlyNumberVectorParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 3, FapiParameterType.ClientOutputStatus), new NumberParameter("fix<5,0>"))));
 				// Command results are looked up with the Command parameter type, so index 0 here
 				// does not collide with Enable or GainBand1.
-				this.FourBandEqualizerReset = new ReadOnlyNumberCommandParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)0, FapiParameterType.Command))));
-				this.SetFourBandEqualizerInCurrentHp = new ReadOnlyNumberCommandParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID((uint)32, (uint)1, FapiParameterType.Command))));
+				this.FourBandEqualizerReset = new ReadOnlyNumberCommandParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 0, FapiParameterType.Command))));
+				this.SetFourBandEqualizerInCurrentHp = new ReadOnlyNumberCommandParameterAccessor((new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(32, 1, FapiParameterType.Command))));
 			}
 			
 			public virtual ReadOnlyStepParameterAccessor<OnOffStep> FourBandEqualizerEnable

@@ -184,7 +184,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// The enum value is cast to Step before the scalar write. Reads and writes both
 				// address parameter 0 with argument 1, and those values must stay the same in both
 				// calls.
-				base.RequestBuilder.WriteScalar(41, 0, 1, FapiParameterType.ProductInput, (Step)hearingLossAssessmentAvailable);
+				base.RequestBuilder.WriteScalar(41, 0, 1, FapiParameterType.ProductInput, hearingLossAssessmentAvailable);
 				return this;
 			}
 			/// <summary>

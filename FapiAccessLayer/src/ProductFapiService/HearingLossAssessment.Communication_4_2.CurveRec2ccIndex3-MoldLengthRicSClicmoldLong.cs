@@ -411,7 +411,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The enum is cast to its base Step type for the builder. Values outside the
                 // enum's defined members are still passed on as they are.
-                this.RequestBuilder.WriteScalar(41, 0, 1, FapiParameterType.ProductInput, (Step)hearingLossAssessmentAvailable);
+                this.RequestBuilder.WriteScalar(41, 0, 1, FapiParameterType.ProductInput, hearingLossAssessmentAvailable);
                 return this;
             }
 
@@ -500,7 +500,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The cast to IEnumerable<Step> reuses the caller's sequence as a sequence of the
                 // base step type. The whole-vector write gets no element count, so the number of
                 // values written depends on how many the caller supplies.
-                this.RequestBuilder.WriteVector(41, 67, 4, FapiParameterType.ProductInput, (IEnumerable<Step>)hlaToneFrequencies);
+                this.RequestBuilder.WriteVector(41, 67, 4, FapiParameterType.ProductInput, hlaToneFrequencies);
                 return this;
             }
 
@@ -516,7 +516,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // The element count 4 here is the same as the vector length in
                 // GetHlaToneFrequencies. If one changes, the other must change with it.
-                this.RequestBuilder.WriteVectorElement(41, 67, 4, vectorID, 4, FapiParameterType.ProductInput, (Step)hlaToneFrequencies);
+                this.RequestBuilder.WriteVectorElement(41, 67, 4, vectorID, 4, FapiParameterType.ProductInput, hlaToneFrequencies);
                 return this;
             }
 

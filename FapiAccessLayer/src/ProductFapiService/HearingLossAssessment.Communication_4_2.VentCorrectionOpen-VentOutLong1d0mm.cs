@@ -20,9 +20,9 @@ namespace FapiAccessLayer.ProductFapiService
 				// below. The second value, 46, is the only thing that tells this vector apart from
 				// the short correction vectors, which use the same first and third values.
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)46,
-					(uint)7,
+                    41,
+                    46,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionOpen);
 				
@@ -40,11 +40,11 @@ namespace FapiAccessLayer.ProductFapiService
 				// not. Every element read and write in this class uses this same value, so change
 				// it in all of them or in none.
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)46,
-					(uint)7,
+                    41,
+                    46,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionOpen);
 				
@@ -62,10 +62,10 @@ namespace FapiAccessLayer.ProductFapiService
 				// setters and the raw setters for one length must use the same value, or they will
 				// touch different vectors.
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)32,
-					(uint)7,
-					(uint)31,
+                    41,
+                    32,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -78,11 +78,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort0d8mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)32,
-					(uint)7,
+                    41,
+                    32,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -101,9 +101,9 @@ namespace FapiAccessLayer.ProductFapiService
 				// vent output vectors use 8 instead, and each format string goes with its third
 				// value.
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)32,
-					(uint)7,
+                    41,
+                    32,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort0d8mm);
@@ -119,11 +119,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort0d8mm(uint vectorID, double ventCorrectionShort0d8mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)32,
-					(uint)7,
+                    41,
+                    32,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort0d8mm);
@@ -138,9 +138,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort0d8mm(IEnumerable<uint> ventCorrectionShort0d8mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)32,
-					(uint)7,
+                    41,
+                    32,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort0d8mm);
 				
@@ -153,11 +153,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort0d8mm(uint vectorID, uint ventCorrectionShort0d8mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)32,
-					(uint)7,
+                    41,
+                    32,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort0d8mm);
 				
@@ -171,10 +171,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d0mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)34,
-					(uint)7,
-					(uint)31,
+                    41,
+                    34,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -183,11 +183,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d0mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)34,
-					(uint)7,
+                    41,
+                    34,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -196,9 +196,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d0mm(IEnumerable<double> ventCorrectionShort1d0mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)34,
-					(uint)7,
+                    41,
+                    34,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d0mm);
@@ -209,11 +209,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d0mm(uint vectorID, double ventCorrectionShort1d0mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)34,
-					(uint)7,
+                    41,
+                    34,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d0mm);
@@ -224,9 +224,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d0mm(IEnumerable<uint> ventCorrectionShort1d0mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)34,
-					(uint)7,
+                    41,
+                    34,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d0mm);
 				
@@ -236,11 +236,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d0mm(uint vectorID, uint ventCorrectionShort1d0mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)34,
-					(uint)7,
+                    41,
+                    34,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d0mm);
 				
@@ -253,10 +253,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d3mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)36,
-					(uint)7,
-					(uint)31,
+                    41,
+                    36,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -265,11 +265,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d3mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)36,
-					(uint)7,
+                    41,
+                    36,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -278,9 +278,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d3mm(IEnumerable<double> ventCorrectionShort1d3mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)36,
-					(uint)7,
+                    41,
+                    36,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d3mm);
@@ -291,11 +291,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d3mm(uint vectorID, double ventCorrectionShort1d3mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)36,
-					(uint)7,
+                    41,
+                    36,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d3mm);
@@ -306,9 +306,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d3mm(IEnumerable<uint> ventCorrectionShort1d3mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)36,
-					(uint)7,
+                    41,
+                    36,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d3mm);
 				
@@ -318,11 +318,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d3mm(uint vectorID, uint ventCorrectionShort1d3mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)36,
-					(uint)7,
+                    41,
+                    36,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d3mm);
 				
@@ -335,10 +335,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d6mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)38,
-					(uint)7,
-					(uint)31,
+                    41,
+                    38,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -347,11 +347,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort1d6mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)38,
-					(uint)7,
+                    41,
+                    38,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -360,9 +360,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d6mm(IEnumerable<double> ventCorrectionShort1d6mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)38,
-					(uint)7,
+                    41,
+                    38,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d6mm);
@@ -373,11 +373,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort1d6mm(uint vectorID, double ventCorrectionShort1d6mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)38,
-					(uint)7,
+                    41,
+                    38,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort1d6mm);
@@ -388,9 +388,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d6mm(IEnumerable<uint> ventCorrectionShort1d6mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)38,
-					(uint)7,
+                    41,
+                    38,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d6mm);
 				
@@ -400,11 +400,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort1d6mm(uint vectorID, uint ventCorrectionShort1d6mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)38,
-					(uint)7,
+                    41,
+                    38,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort1d6mm);
 				
@@ -417,10 +417,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort2d0mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)40,
-					(uint)7,
-					(uint)31,
+                    41,
+                    40,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -429,11 +429,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort2d0mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)40,
-					(uint)7,
+                    41,
+                    40,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -442,9 +442,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort2d0mm(IEnumerable<double> ventCorrectionShort2d0mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)40,
-					(uint)7,
+                    41,
+                    40,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort2d0mm);
@@ -455,11 +455,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort2d0mm(uint vectorID, double ventCorrectionShort2d0mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)40,
-					(uint)7,
+                    41,
+                    40,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort2d0mm);
@@ -470,9 +470,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort2d0mm(IEnumerable<uint> ventCorrectionShort2d0mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)40,
-					(uint)7,
+                    41,
+                    40,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort2d0mm);
 				
@@ -482,11 +482,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort2d0mm(uint vectorID, uint ventCorrectionShort2d0mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)40,
-					(uint)7,
+                    41,
+                    40,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort2d0mm);
 				
@@ -499,10 +499,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort2d5mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)42,
-					(uint)7,
-					(uint)31,
+                    41,
+                    42,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -511,11 +511,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort2d5mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)42,
-					(uint)7,
+                    41,
+                    42,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -524,9 +524,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort2d5mm(IEnumerable<double> ventCorrectionShort2d5mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)42,
-					(uint)7,
+                    41,
+                    42,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort2d5mm);
@@ -537,11 +537,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort2d5mm(uint vectorID, double ventCorrectionShort2d5mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)42,
-					(uint)7,
+                    41,
+                    42,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort2d5mm);
@@ -552,9 +552,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort2d5mm(IEnumerable<uint> ventCorrectionShort2d5mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)42,
-					(uint)7,
+                    41,
+                    42,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort2d5mm);
 				
@@ -564,11 +564,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort2d5mm(uint vectorID, uint ventCorrectionShort2d5mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)42,
-					(uint)7,
+                    41,
+                    42,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort2d5mm);
 				
@@ -582,10 +582,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort3d0mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)44,
-					(uint)7,
-					(uint)31,
+                    41,
+                    44,
+                    7,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -594,11 +594,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentCorrectionShort3d0mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)44,
-					(uint)7,
+                    41,
+                    44,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -607,9 +607,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort3d0mm(IEnumerable<double> ventCorrectionShort3d0mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)44,
-					(uint)7,
+                    41,
+                    44,
+                    7,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort3d0mm);
@@ -620,11 +620,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentCorrectionShort3d0mm(uint vectorID, double ventCorrectionShort3d0mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)44,
-					(uint)7,
+                    41,
+                    44,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<7,2>"),
 					ventCorrectionShort3d0mm);
@@ -635,9 +635,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort3d0mm(IEnumerable<uint> ventCorrectionShort3d0mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)44,
-					(uint)7,
+                    41,
+                    44,
+                    7,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort3d0mm);
 				
@@ -647,11 +647,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentCorrectionShort3d0mm(uint vectorID, uint ventCorrectionShort3d0mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)44,
-					(uint)7,
+                    41,
+                    44,
+                    7,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventCorrectionShort3d0mm);
 				
@@ -667,10 +667,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveClosed()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)6,
-					(uint)8,
-					(uint)31,
+                    41,
+                    6,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -679,11 +679,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveClosed(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)6,
-					(uint)8,
+                    41,
+                    6,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -698,9 +698,9 @@ namespace FapiAccessLayer.ProductFapiService
 				// The second value, 6, identifies the closed click-sleeve vector. The getter and
 				// all four setters in this group must use the same value.
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)6,
-					(uint)8,
+                    41,
+                    6,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveClosed);
@@ -711,11 +711,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClickSleeveClosed(uint vectorID, double ventOutClickSleeveClosed)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)6,
-					(uint)8,
+                    41,
+                    6,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveClosed);
@@ -730,9 +730,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveClosed(IEnumerable<uint> ventOutClickSleeveClosed)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)6,
-					(uint)8,
+                    41,
+                    6,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveClosed);
 				
@@ -742,11 +742,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveClosed(uint vectorID, uint ventOutClickSleeveClosed)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)6,
-					(uint)8,
+                    41,
+                    6,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveClosed);
 				
@@ -760,10 +760,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveOpen()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)7,
-					(uint)8,
-					(uint)31,
+                    41,
+                    7,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -772,11 +772,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveOpen(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)7,
-					(uint)8,
+                    41,
+                    7,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -785,9 +785,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClickSleeveOpen(IEnumerable<double> ventOutClickSleeveOpen)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)7,
-					(uint)8,
+                    41,
+                    7,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveOpen);
@@ -798,11 +798,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClickSleeveOpen(uint vectorID, double ventOutClickSleeveOpen)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)7,
-					(uint)8,
+                    41,
+                    7,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveOpen);
@@ -813,9 +813,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveOpen(IEnumerable<uint> ventOutClickSleeveOpen)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)7,
-					(uint)8,
+                    41,
+                    7,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveOpen);
 				
@@ -825,11 +825,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveOpen(uint vectorID, uint ventOutClickSleeveOpen)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)7,
-					(uint)8,
+                    41,
+                    7,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveOpen);
 				
@@ -843,10 +843,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveVented()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)5,
-					(uint)8,
-					(uint)31,
+                    41,
+                    5,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -855,11 +855,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClickSleeveVented(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)5,
-					(uint)8,
+                    41,
+                    5,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -868,9 +868,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClickSleeveVented(IEnumerable<double> ventOutClickSleeveVented)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)5,
-					(uint)8,
+                    41,
+                    5,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveVented);
@@ -881,11 +881,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClickSleeveVented(uint vectorID, double ventOutClickSleeveVented)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)5,
-					(uint)8,
+                    41,
+                    5,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClickSleeveVented);
@@ -896,9 +896,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveVented(IEnumerable<uint> ventOutClickSleeveVented)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)5,
-					(uint)8,
+                    41,
+                    5,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveVented);
 				
@@ -908,11 +908,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClickSleeveVented(uint vectorID, uint ventOutClickSleeveVented)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)5,
-					(uint)8,
+                    41,
+                    5,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutClickSleeveVented);
 				
@@ -926,10 +926,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClosed()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)8,
-					(uint)8,
-					(uint)31,
+                    41,
+                    8,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -938,11 +938,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutClosed(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)8,
-					(uint)8,
+                    41,
+                    8,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -951,9 +951,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClosed(IEnumerable<double> ventOutClosed)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)8,
-					(uint)8,
+                    41,
+                    8,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClosed);
@@ -964,11 +964,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutClosed(uint vectorID, double ventOutClosed)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)8,
-					(uint)8,
+                    41,
+                    8,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutClosed);
@@ -979,9 +979,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClosed(IEnumerable<uint> ventOutClosed)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)8,
-					(uint)8,
+                    41,
+                    8,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutClosed);
 				
@@ -991,11 +991,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutClosed(uint vectorID, uint ventOutClosed)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)8,
-					(uint)8,
+                    41,
+                    8,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutClosed);
 				
@@ -1008,10 +1008,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitClosed()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)3,
-					(uint)8,
-					(uint)31,
+                    41,
+                    3,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1020,11 +1020,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitClosed(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)3,
-					(uint)8,
+                    41,
+                    3,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1033,9 +1033,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitClosed(IEnumerable<double> ventOutInstantFitClosed)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)3,
-					(uint)8,
+                    41,
+                    3,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitClosed);
@@ -1046,11 +1046,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitClosed(uint vectorID, double ventOutInstantFitClosed)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)3,
-					(uint)8,
+                    41,
+                    3,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitClosed);
@@ -1061,9 +1061,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitClosed(IEnumerable<uint> ventOutInstantFitClosed)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)3,
-					(uint)8,
+                    41,
+                    3,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitClosed);
 				
@@ -1073,11 +1073,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitClosed(uint vectorID, uint ventOutInstantFitClosed)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)3,
-					(uint)8,
+                    41,
+                    3,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitClosed);
 				
@@ -1090,10 +1090,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitDouble()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)4,
-					(uint)8,
-					(uint)31,
+                    41,
+                    4,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1102,11 +1102,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitDouble(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)4,
-					(uint)8,
+                    41,
+                    4,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1115,9 +1115,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitDouble(IEnumerable<double> ventOutInstantFitDouble)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)4,
-					(uint)8,
+                    41,
+                    4,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitDouble);
@@ -1128,11 +1128,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitDouble(uint vectorID, double ventOutInstantFitDouble)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)4,
-					(uint)8,
+                    41,
+                    4,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitDouble);
@@ -1143,9 +1143,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitDouble(IEnumerable<uint> ventOutInstantFitDouble)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)4,
-					(uint)8,
+                    41,
+                    4,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitDouble);
 				
@@ -1155,11 +1155,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitDouble(uint vectorID, uint ventOutInstantFitDouble)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)4,
-					(uint)8,
+                    41,
+                    4,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitDouble);
 				
@@ -1172,10 +1172,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitOpen()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)1,
-					(uint)8,
-					(uint)31,
+                    41,
+                    1,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1184,11 +1184,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitOpen(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)1,
-					(uint)8,
+                    41,
+                    1,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1197,9 +1197,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitOpen(IEnumerable<double> ventOutInstantFitOpen)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)1,
-					(uint)8,
+                    41,
+                    1,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitOpen);
@@ -1210,11 +1210,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitOpen(uint vectorID, double ventOutInstantFitOpen)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)1,
-					(uint)8,
+                    41,
+                    1,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitOpen);
@@ -1225,9 +1225,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitOpen(IEnumerable<uint> ventOutInstantFitOpen)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)1,
-					(uint)8,
+                    41,
+                    1,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitOpen);
 				
@@ -1237,11 +1237,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitOpen(uint vectorID, uint ventOutInstantFitOpen)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)1,
-					(uint)8,
+                    41,
+                    1,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitOpen);
 				
@@ -1254,10 +1254,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitSemiOpen()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)2,
-					(uint)8,
-					(uint)31,
+                    41,
+                    2,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1266,11 +1266,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutInstantFitSemiOpen(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)2,
-					(uint)8,
+                    41,
+                    2,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1279,9 +1279,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitSemiOpen(IEnumerable<double> ventOutInstantFitSemiOpen)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)2,
-					(uint)8,
+                    41,
+                    2,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitSemiOpen);
@@ -1292,11 +1292,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutInstantFitSemiOpen(uint vectorID, double ventOutInstantFitSemiOpen)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)2,
-					(uint)8,
+                    41,
+                    2,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutInstantFitSemiOpen);
@@ -1307,9 +1307,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitSemiOpen(IEnumerable<uint> ventOutInstantFitSemiOpen)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)2,
-					(uint)8,
+                    41,
+                    2,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitSemiOpen);
 				
@@ -1319,11 +1319,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutInstantFitSemiOpen(uint vectorID, uint ventOutInstantFitSemiOpen)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)2,
-					(uint)8,
+                    41,
+                    2,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutInstantFitSemiOpen);
 				
@@ -1337,10 +1337,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutLong0d8mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)10,
-					(uint)8,
-					(uint)31,
+                    41,
+                    10,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1349,11 +1349,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutLong0d8mm(uint vectorID)
 			{
 				RequestBuilder.ReadVectorElement(
-					(uint)41,
-					(uint)10,
-					(uint)8,
+                    41,
+                    10,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;
@@ -1362,9 +1362,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutLong0d8mm(IEnumerable<double> ventOutLong0d8mm)
 			{
 				RequestBuilder.WriteVector(
-					(uint)41,
-					(uint)10,
-					(uint)8,
+                    41,
+                    10,
+                    8,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutLong0d8mm);
@@ -1375,11 +1375,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetVentOutLong0d8mm(uint vectorID, double ventOutLong0d8mm)
 			{
 				RequestBuilder.WriteVectorElement(
-					(uint)41,
-					(uint)10,
-					(uint)8,
+                    41,
+                    10,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					new NumberParameter("fix<8,2>"),
 					ventOutLong0d8mm);
@@ -1390,9 +1390,9 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutLong0d8mm(IEnumerable<uint> ventOutLong0d8mm)
 			{
 				RequestBuilder.WriteRawVector(
-					(uint)41,
-					(uint)10,
-					(uint)8,
+                    41,
+                    10,
+                    8,
 					FapiParameterType.ProductInput,
 					ventOutLong0d8mm);
 				
@@ -1402,11 +1402,11 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 SetRawVentOutLong0d8mm(uint vectorID, uint ventOutLong0d8mm)
 			{
 				RequestBuilder.WriteRawVectorElement(
-					(uint)41,
-					(uint)10,
-					(uint)8,
+                    41,
+                    10,
+                    8,
 					vectorID,
-					(uint)31,
+                    31,
 					FapiParameterType.ProductInput,
 					ventOutLong0d8mm);
 				
@@ -1420,10 +1420,10 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual HearingLossAssessment.Communication_4_2 GetVentOutLong1d0mm()
 			{
 				RequestBuilder.ReadVector(
-					(uint)41,
-					(uint)12,
-					(uint)8,
-					(uint)31,
+                    41,
+                    12,
+                    8,
+                    31,
 					FapiParameterType.ProductInput);
 				
 				return this;

@@ -443,7 +443,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // The enum argument is cast to Step before it is written. The 1-bit width means
                 // only two distinct encodings fit. The enum type's own values decide what is sent.
                 // Any member beyond what 1 bit can hold cannot be represented.
-                RequestBuilder.WriteScalar(serviceID: 41U, parameterID: 0U, typeBitLength: 1U, fapiParameterType: FapiParameterType.ProductInput, parameterValue: (Step)hearingLossAssessmentAvailable);
+                RequestBuilder.WriteScalar(serviceID: 41U, parameterID: 0U, typeBitLength: 1U, fapiParameterType: FapiParameterType.ProductInput, parameterValue: hearingLossAssessmentAvailable);
                 return this;
             }
 
@@ -524,7 +524,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // by element. There is no NumberParameter, because the values are enum steps
                 // rather than scaled numbers. The length follows the sequence, while reads assume
                 // 4 entries.
-                RequestBuilder.WriteVector(serviceID: 41U, parameterID: 67U, typeBitLength: 4U, fapiParameterType: FapiParameterType.ProductInput, parameterValues: (IEnumerable<Step>)hlaToneFrequencies);
+                RequestBuilder.WriteVector(serviceID: 41U, parameterID: 67U, typeBitLength: 4U, fapiParameterType: FapiParameterType.ProductInput, parameterValues: hlaToneFrequencies);
                 return this;
             }
 
@@ -538,7 +538,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Writes a single tone-frequency step, cast to Step. It uses size 4 and a width of
                 // 4 bits.
-                RequestBuilder.WriteVectorElement(serviceID: 41U, parameterID: 67U, typeBitLength: 4U, vectorID: vectorID, size: 4, fapiParameterType: FapiParameterType.ProductInput, parameterValue: (Step)hlaToneFrequencies);
+                RequestBuilder.WriteVectorElement(serviceID: 41U, parameterID: 67U, typeBitLength: 4U, vectorID: vectorID, size: 4, fapiParameterType: FapiParameterType.ProductInput, parameterValue: hlaToneFrequencies);
                 return this;
             }
             /// <summary>

@@ -133,7 +133,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // unknownStepCallback.
                 HearingLossAssessmentAvailable
                     = new ReadOnlyStepParameterAccessor<HearingLossAssessmentAvailableStep_4_3>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(41, 0, FapiParameterType.ProductInput), (Steps)HearingLossAssessmentAvailableStep_4_3.Steps), unknownStepCallback);
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(41, 0, FapiParameterType.ProductInput), HearingLossAssessmentAvailableStep_4_3.Steps), unknownStepCallback);
                 // Signed fix<8,0> means whole-number values with no fractional bits, unlike the
                 // ufix curve parameters above.
                 HlaGainOffsetForLowLevels
@@ -144,7 +144,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // beside it at 67.
                 HlaToneFrequencies
                     = new ReadOnlyStepVectorParameterAccessor<HlaToneFrequenciesStep_4_3>(
-                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(41, 67, FapiParameterType.ProductInput), (Steps)HlaToneFrequenciesStep_4_3.Steps), unknownStepCallback);
+                        new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(41, 67, FapiParameterType.ProductInput), HlaToneFrequenciesStep_4_3.Steps), unknownStepCallback);
                 HlaToneLevels
                     = new ReadOnlyNumberVectorParameterAccessor(
                         new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(41, 66, FapiParameterType.ProductInput), new NumberParameter("fix<8,0>")));

@@ -36,7 +36,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // Step accessors receive unknownStepCallback so that a value that does not match
                 // any entry in the Steps table has a place to be reported. Number and command
                 // accessors are built without it.
-                HearingLossAssessmentAvailable = new ReadOnlyStepParameterAccessor<HearingLossAssessmentAvailableStep_4_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000000, FapiParameterType.ProductInput), (Steps)HearingLossAssessmentAvailableStep_4_2.Steps), unknownStepCallback);
+                HearingLossAssessmentAvailable = new ReadOnlyStepParameterAccessor<HearingLossAssessmentAvailableStep_4_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000000, FapiParameterType.ProductInput), HearingLossAssessmentAvailableStep_4_2.Steps), unknownStepCallback);
                 // This is a single number, not a vector, and it uses the signed "fix<8,0>" format,
                 // the same as HlaToneLevels.
                 HlaGainOffsetForLowLevels = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000041, FapiParameterType.ProductInput), new NumberParameter("fix<8,0>")));
@@ -44,7 +44,7 @@ namespace FapiAccessLayer.ProductFapiService
                 // while the matching levels two lines down are plain signed numbers. The frequency
                 // ID 0x43 is one above the levels ID 0x42, so the ID order is the reverse of the
                 // order in this file.
-                HlaToneFrequencies = new ReadOnlyStepVectorParameterAccessor<HlaToneFrequenciesStep_4_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000043, FapiParameterType.ProductInput), (Steps)HlaToneFrequenciesStep_4_2.Steps), unknownStepCallback);
+                HlaToneFrequencies = new ReadOnlyStepVectorParameterAccessor<HlaToneFrequenciesStep_4_2>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000043, FapiParameterType.ProductInput), HlaToneFrequenciesStep_4_2.Steps), unknownStepCallback);
                 HlaToneLevels = new ReadOnlyNumberVectorParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(0x00000029, 0x00000042, FapiParameterType.ProductInput), new NumberParameter("fix<8,0>")));
                 // This is the only parameter of type ClientOutput; every other setting here is a
                 // ProductInput. Its number therefore does not follow the 0x01..0x43 product-input

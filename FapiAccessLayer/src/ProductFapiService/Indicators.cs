@@ -326,7 +326,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetHighQualitySound(OnOffLowercaseStep highQualitySound)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: (Step)highQualitySound);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: highQualitySound);
 
 				return this;
 			}
@@ -348,7 +348,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetIndicatorAutoOff(OnOffLowercaseStep indicatorAutoOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorAutoOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 1, type: FapiParameterType.ClientInput, value: indicatorAutoOff);
 
 				return this;
 			}
@@ -369,7 +369,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetIndicatorBatteryInterval(IndicatorBatteryIntervalStep_2_1 indicatorBatteryInterval)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorBatteryInterval);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: indicatorBatteryInterval);
 
 				return this;
 			}
@@ -390,7 +390,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetIndicatorFrequencyShift(IndicatorFrequencyShiftStep_2_1 indicatorFrequencyShift)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorFrequencyShift);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: indicatorFrequencyShift);
 
 				return this;
 			}
@@ -410,7 +410,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetIndicatorLoudness(IndicatorLoudnessStep_2_1 indicatorLoudness)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorLoudness);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: indicatorLoudness);
 
 				return this;
 			}
@@ -428,7 +428,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorLowBattery(OnOffLowercaseStep indicatorLowBattery)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorLowBattery);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: indicatorLowBattery);
 
 				return this;
 			}
@@ -442,7 +442,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorProgramChange(OnOffLowercaseStep indicatorProgramChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorProgramChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: indicatorProgramChange);
 
 				return this;
 			}
@@ -456,7 +456,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorRfOnOff(OnOffLowercaseStep indicatorRfOnOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorRfOnOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: indicatorRfOnOff);
 
 				return this;
 			}
@@ -477,7 +477,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetIndicatorSoundProfile(IndicatorSoundProfileStep_2_1 indicatorSoundProfile)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorSoundProfile);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: indicatorSoundProfile);
 
 				return this;
 			}
@@ -491,7 +491,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorVolumeChange(OnOffLowercaseStep indicatorVolumeChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChange);
 
 				return this;
 			}
@@ -505,7 +505,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorVolumeChangeLimit(OnOffLowercaseStep indicatorVolumeChangeLimit)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChangeLimit);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChangeLimit);
 
 				return this;
 			}
@@ -519,7 +519,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_1 SetIndicatorVolumeControlPowerOnPosition(OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeControlPowerOnPosition);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeControlPowerOnPosition);
 
 				return this;
 			}
@@ -573,7 +573,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_1 SetRepeatStartupMelody(RepeatStartupMelodyStep_2_1 repeatStartupMelody)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 13, offset: 2, type: FapiParameterType.ProductInput, value: (Step)repeatStartupMelody);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 13, offset: 2, type: FapiParameterType.ProductInput, value: repeatStartupMelody);
 
 				return this;
 			}
@@ -1332,7 +1332,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetHighQualitySound(OnOffLowercaseStep highQualitySound)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: (Step)highQualitySound);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: highQualitySound);
 
 				return this;
 			}
@@ -1349,7 +1349,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorAutoOff(OnOffLowercaseStep indicatorAutoOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorAutoOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 1, type: FapiParameterType.ClientInput, value: indicatorAutoOff);
 
 				return this;
 			}
@@ -1367,7 +1367,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_2 SetIndicatorBatteryInterval(IndicatorBatteryIntervalStep_2_2 indicatorBatteryInterval)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorBatteryInterval);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: indicatorBatteryInterval);
 
 				return this;
 			}
@@ -1384,7 +1384,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_2 SetIndicatorFrequencyShift(IndicatorFrequencyShiftStep_2_2 indicatorFrequencyShift)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorFrequencyShift);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: indicatorFrequencyShift);
 
 				return this;
 			}
@@ -1401,7 +1401,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_2 SetIndicatorLoudness(IndicatorLoudnessStep_2_2 indicatorLoudness)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorLoudness);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: indicatorLoudness);
 
 				return this;
 			}
@@ -1415,7 +1415,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorLowBattery(OnOffLowercaseStep indicatorLowBattery)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorLowBattery);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: indicatorLowBattery);
 
 				return this;
 			}
@@ -1429,7 +1429,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorProgramChange(OnOffLowercaseStep indicatorProgramChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorProgramChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: indicatorProgramChange);
 
 				return this;
 			}
@@ -1443,7 +1443,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorRfOnOff(OnOffLowercaseStep indicatorRfOnOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorRfOnOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: indicatorRfOnOff);
 
 				return this;
 			}
@@ -1460,7 +1460,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_2 SetIndicatorSoundProfile(IndicatorSoundProfileStep_2_2 indicatorSoundProfile)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorSoundProfile);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: indicatorSoundProfile);
 
 				return this;
 			}
@@ -1474,7 +1474,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorVolumeChange(OnOffLowercaseStep indicatorVolumeChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChange);
 
 				return this;
 			}
@@ -1488,7 +1488,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorVolumeChangeLimit(OnOffLowercaseStep indicatorVolumeChangeLimit)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChangeLimit);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChangeLimit);
 
 				return this;
 			}
@@ -1502,7 +1502,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_2_2 SetIndicatorVolumeControlPowerOnPosition(OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeControlPowerOnPosition);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeControlPowerOnPosition);
 
 				return this;
 			}
@@ -1550,7 +1550,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_2_2 SetRepeatStartupMelody(RepeatStartupMelodyStep_2_2 repeatStartupMelody)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 13, offset: 2, type: FapiParameterType.ProductInput, value: (Step)repeatStartupMelody);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 13, offset: 2, type: FapiParameterType.ProductInput, value: repeatStartupMelody);
 
 				return this;
 			}
@@ -2238,7 +2238,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetHighQualitySound(OnOffLowercaseStep highQualitySound)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: (Step)highQualitySound);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: highQualitySound);
 
 				return this;
 			}
@@ -2255,7 +2255,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetIndicatorBatteryInterval(IndicatorBatteryIntervalStep_3_0 indicatorBatteryInterval)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorBatteryInterval);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: indicatorBatteryInterval);
 
 				return this;
 			}
@@ -2272,7 +2272,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetIndicatorFrequencyShift(IndicatorFrequencyShiftStep_3_0 indicatorFrequencyShift)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorFrequencyShift);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: indicatorFrequencyShift);
 
 				return this;
 			}
@@ -2289,7 +2289,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetIndicatorLoudness(IndicatorLoudnessStep_3_0 indicatorLoudness)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorLoudness);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: indicatorLoudness);
 
 				return this;
 			}
@@ -2303,7 +2303,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorLowBattery(OnOffLowercaseStep indicatorLowBattery)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorLowBattery);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: indicatorLowBattery);
 
 				return this;
 			}
@@ -2317,7 +2317,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorProgramChange(OnOffLowercaseStep indicatorProgramChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorProgramChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: indicatorProgramChange);
 
 				return this;
 			}
@@ -2331,7 +2331,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorRfOnOff(OnOffLowercaseStep indicatorRfOnOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorRfOnOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: indicatorRfOnOff);
 
 				return this;
 			}
@@ -2348,7 +2348,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetIndicatorSoundProfile(IndicatorSoundProfileStep_3_0 indicatorSoundProfile)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorSoundProfile);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: indicatorSoundProfile);
 
 				return this;
 			}
@@ -2362,7 +2362,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorVolumeChange(OnOffLowercaseStep indicatorVolumeChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChange);
 
 				return this;
 			}
@@ -2376,7 +2376,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorVolumeChangeLimit(OnOffLowercaseStep indicatorVolumeChangeLimit)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChangeLimit);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChangeLimit);
 
 				return this;
 			}
@@ -2390,7 +2390,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_0 SetIndicatorVolumeControlPowerOnPosition(OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeControlPowerOnPosition);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeControlPowerOnPosition);
 
 				return this;
 			}
@@ -2437,7 +2437,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_0 SetRepeatStartupMelody(RepeatStartupMelodyStep_3_0 repeatStartupMelody)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 2, type: FapiParameterType.ProductInput, value: (Step)repeatStartupMelody);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 2, type: FapiParameterType.ProductInput, value: repeatStartupMelody);
 
 				return this;
 			}
@@ -3109,7 +3109,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetHighQualitySound(OnOffLowercaseStep highQualitySound)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: (Step)highQualitySound);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 2, offset: 1, type: FapiParameterType.ProductInput, value: highQualitySound);
 
 				return this;
 			}
@@ -3126,7 +3126,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_1 SetIndicatorBatteryInterval(IndicatorBatteryIntervalStep_3_1 indicatorBatteryInterval)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorBatteryInterval);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 9, offset: 2, type: FapiParameterType.ClientInput, value: indicatorBatteryInterval);
 
 				return this;
 			}
@@ -3143,7 +3143,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_1 SetIndicatorFrequencyShift(IndicatorFrequencyShiftStep_3_1 indicatorFrequencyShift)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: (Step)indicatorFrequencyShift);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 1, offset: 2, type: FapiParameterType.ClientInput, value: indicatorFrequencyShift);
 
 				return this;
 			}
@@ -3160,7 +3160,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_1 SetIndicatorLoudness(IndicatorLoudnessStep_3_1 indicatorLoudness)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorLoudness);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 10, offset: 3, type: FapiParameterType.ClientInput, value: indicatorLoudness);
 
 				return this;
 			}
@@ -3174,7 +3174,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorLowBattery(OnOffLowercaseStep indicatorLowBattery)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorLowBattery);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 3, offset: 1, type: FapiParameterType.ClientInput, value: indicatorLowBattery);
 
 				return this;
 			}
@@ -3188,7 +3188,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorProgramChange(OnOffLowercaseStep indicatorProgramChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorProgramChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 4, offset: 1, type: FapiParameterType.ClientInput, value: indicatorProgramChange);
 
 				return this;
 			}
@@ -3202,7 +3202,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorRfOnOff(OnOffLowercaseStep indicatorRfOnOff)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorRfOnOff);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 8, offset: 1, type: FapiParameterType.ClientInput, value: indicatorRfOnOff);
 
 				return this;
 			}
@@ -3219,7 +3219,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_1 SetIndicatorSoundProfile(IndicatorSoundProfileStep_3_1 indicatorSoundProfile)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: (Step)indicatorSoundProfile);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 0, offset: 3, type: FapiParameterType.ClientInput, value: indicatorSoundProfile);
 
 				return this;
 			}
@@ -3233,7 +3233,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorVolumeChange(OnOffLowercaseStep indicatorVolumeChange)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChange);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 5, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChange);
 
 				return this;
 			}
@@ -3247,7 +3247,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorVolumeChangeLimit(OnOffLowercaseStep indicatorVolumeChangeLimit)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeChangeLimit);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 6, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeChangeLimit);
 
 				return this;
 			}
@@ -3261,7 +3261,7 @@ namespace FapiAccessLayer.ProductFapiService
 
 			public virtual Communication_3_1 SetIndicatorVolumeControlPowerOnPosition(OnOffLowercaseStep indicatorVolumeControlPowerOnPosition)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: (Step)indicatorVolumeControlPowerOnPosition);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 7, offset: 1, type: FapiParameterType.ClientInput, value: indicatorVolumeControlPowerOnPosition);
 
 				return this;
 			}
@@ -3306,7 +3306,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// </summary>
 			public virtual Communication_3_1 SetRepeatStartupMelody(RepeatStartupMelodyStep_3_1 repeatStartupMelody)
 			{
-				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 2, type: FapiParameterType.ProductInput, value: (Step)repeatStartupMelody);
+				this.RequestBuilder.WriteScalar(serviceID: 18, index: 12, offset: 2, type: FapiParameterType.ProductInput, value: repeatStartupMelody);
 
 				return this;
 			}

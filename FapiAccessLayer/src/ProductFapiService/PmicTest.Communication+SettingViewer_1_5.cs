@@ -25,13 +25,13 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 GetBatterySerialNumber()
             {
-                RequestBuilder.ReadVector( 217, 0, 7, (uint)25, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 0, 7, 25, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_5 GetBatterySerialNumber(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -43,7 +43,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetBatterySerialNumber(uint vectorID, double batterySerialNumber)
             {
-                RequestBuilder.WriteVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), batterySerialNumber);
+                RequestBuilder.WriteVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), batterySerialNumber);
                 return this;
             }
 
@@ -55,7 +55,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetRawBatterySerialNumber(uint vectorID, uint batterySerialNumber)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput, batterySerialNumber);
+                RequestBuilder.WriteRawVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput, batterySerialNumber);
                 return this;
             }
 
@@ -115,13 +115,13 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 GetBsohVoltageProfile()
             {
-                RequestBuilder.ReadVector( 217, 11, 13, (uint)11, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 11, 13, 11, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_5 GetBsohVoltageProfile(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -133,7 +133,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetBsohVoltageProfile(uint vectorID, double bsohVoltageProfile)
             {
-                RequestBuilder.WriteVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput, new NumberParameter("ufix<13,10>"), bsohVoltageProfile);
+                RequestBuilder.WriteVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput, new NumberParameter("ufix<13,10>"), bsohVoltageProfile);
                 return this;
             }
 
@@ -145,7 +145,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetRawBsohVoltageProfile(uint vectorID, uint bsohVoltageProfile)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput, bsohVoltageProfile);
+                RequestBuilder.WriteRawVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput, bsohVoltageProfile);
                 return this;
             }
 
@@ -199,14 +199,14 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 44 elements of 16 bits each, 704 bits in total, the largest vector in this
                 // service. Element indices run from 0 to 43.
-                RequestBuilder.ReadVector( 217, 12, 16, (uint)44, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 12, 16, 44, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_5 GetPmicFlashValues(uint vectorID)
             {
                 // The count 44 must be the same as in the other PmicFlashValues calls.
-                RequestBuilder.ReadVectorElement( 217, 12, 16, vectorID, (uint)44, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 12, 16, vectorID, 44, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -219,7 +219,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetPmicFlashValues(uint vectorID, double pmicFlashValues)
             {
-                RequestBuilder.WriteVectorElement( 217, 12, 16, vectorID, (uint)44, FapiParameterType.ClientInput, new NumberParameter("ufix<16,0>"), pmicFlashValues);
+                RequestBuilder.WriteVectorElement(217, 12, 16, vectorID, 44, FapiParameterType.ClientInput, new NumberParameter("ufix<16,0>"), pmicFlashValues);
                 return this;
             }
 
@@ -232,7 +232,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetRawPmicFlashValues(uint vectorID, uint pmicFlashValues)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 12, 16, vectorID, (uint)44, FapiParameterType.ClientInput, pmicFlashValues);
+                RequestBuilder.WriteRawVectorElement(217, 12, 16, vectorID, 44, FapiParameterType.ClientInput, pmicFlashValues);
                 return this;
             }
 
@@ -366,13 +366,13 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 GetPwmStateOfChargeTable()
             {
-                RequestBuilder.ReadVector( 217, 8, 7, (uint)7, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 8, 7, 7, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_5 GetPwmStateOfChargeTable(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -384,7 +384,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetPwmStateOfChargeTable(uint vectorID, double pwmStateOfChargeTable)
             {
-                RequestBuilder.WriteVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), pwmStateOfChargeTable);
+                RequestBuilder.WriteVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), pwmStateOfChargeTable);
                 return this;
             }
 
@@ -396,7 +396,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_5 SetRawPwmStateOfChargeTable(uint vectorID, uint pwmStateOfChargeTable)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput, pwmStateOfChargeTable);
+                RequestBuilder.WriteRawVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput, pwmStateOfChargeTable);
                 return this;
             }
 

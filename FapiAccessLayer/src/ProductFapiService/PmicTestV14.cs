@@ -105,7 +105,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual PmicTest.Communication_1_4 GetBatterySerialNumber()
             {
-                RequestBuilder.ReadVector( 217, 0, 7, (uint)25, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 0, 7, 25, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -115,7 +115,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual PmicTest.Communication_1_4 GetBatterySerialNumber(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -131,7 +131,7 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // Writes one element with scaling. The vector length 25 must be the same as in the
                 // reads.
-                RequestBuilder.WriteVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), batterySerialNumber);
+                RequestBuilder.WriteVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), batterySerialNumber);
                 return this;
             }
 
@@ -145,7 +145,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_4 SetRawBatterySerialNumber(uint vectorID, uint batterySerialNumber)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 0, 7, vectorID, (uint)25, FapiParameterType.ClientInput, batterySerialNumber);
+                RequestBuilder.WriteRawVectorElement(217, 0, 7, vectorID, 25, FapiParameterType.ClientInput, batterySerialNumber);
                 return this;
             }
 
@@ -209,13 +209,13 @@ namespace FapiAccessLayer.ProductFapiService
             {
                 // 11 elements of 13 bits each. The format "ufix<13,10>" has 10 fraction bits, so a
                 // raw 1024 means 1.0 and the largest value is 8191/1024, about 7.999.
-                RequestBuilder.ReadVector( 217, 11, 13, (uint)11, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 11, 13, 11, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_4 GetBsohVoltageProfile(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -229,7 +229,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_4 SetBsohVoltageProfile(uint vectorID, double bsohVoltageProfile)
             {
-                RequestBuilder.WriteVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput, new NumberParameter("ufix<13,10>"), bsohVoltageProfile);
+                RequestBuilder.WriteVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput, new NumberParameter("ufix<13,10>"), bsohVoltageProfile);
                 return this;
             }
 
@@ -243,7 +243,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_4 SetRawBsohVoltageProfile(uint vectorID, uint bsohVoltageProfile)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 11, 13, vectorID, (uint)11, FapiParameterType.ClientInput, bsohVoltageProfile);
+                RequestBuilder.WriteRawVectorElement(217, 11, 13, vectorID, 11, FapiParameterType.ClientInput, bsohVoltageProfile);
                 return this;
             }
 
@@ -407,13 +407,13 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual PmicTest.Communication_1_4 GetPwmStateOfChargeTable()
             {
                 // Reads all 7 elements of 7 bits each.
-                RequestBuilder.ReadVector( 217, 8, 7, (uint)7, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVector(217, 8, 7, 7, FapiParameterType.ClientInput);
                 return this;
             }
 
             public virtual PmicTest.Communication_1_4 GetPwmStateOfChargeTable(uint vectorID)
             {
-                RequestBuilder.ReadVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput);
+                RequestBuilder.ReadVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput);
                 return this;
             }
 
@@ -425,7 +425,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_4 SetPwmStateOfChargeTable(uint vectorID, double pwmStateOfChargeTable)
             {
-                RequestBuilder.WriteVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), pwmStateOfChargeTable);
+                RequestBuilder.WriteVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput, new NumberParameter("ufix<7,0>"), pwmStateOfChargeTable);
                 return this;
             }
 
@@ -437,7 +437,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual PmicTest.Communication_1_4 SetRawPwmStateOfChargeTable(uint vectorID, uint pwmStateOfChargeTable)
             {
-                RequestBuilder.WriteRawVectorElement( 217, 8, 7, vectorID, (uint)7, FapiParameterType.ClientInput, pwmStateOfChargeTable);
+                RequestBuilder.WriteRawVectorElement(217, 8, 7, vectorID, 7, FapiParameterType.ClientInput, pwmStateOfChargeTable);
                 return this;
             }
 

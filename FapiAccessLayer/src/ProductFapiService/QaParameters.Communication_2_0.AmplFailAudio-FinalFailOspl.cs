@@ -54,7 +54,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// The typed step value is converted to the framework Step before it is queued.
 				// Because of this, each setter only compiles with values of its own step type, and
 				// a step from another parameter cannot be written here by mistake.
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailAudio);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailAudio);
 				return this;
             }
             /// <summary>
@@ -85,7 +85,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 50;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailCalib);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailCalib);
 				return this;
             }
             /// <summary>
@@ -117,7 +117,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 53;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailCurrent);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailCurrent);
 				return this;
             }
             /// <summary>
@@ -147,7 +147,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 51;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailGmr);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailGmr);
 				return this;
             }
             /// <summary>
@@ -177,7 +177,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 49;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailMic);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailMic);
 				return this;
             }
             /// <summary>
@@ -206,7 +206,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 56;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailMic3);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailMic3);
 				return this;
             }
             /// <summary>
@@ -236,7 +236,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 59;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailMicdir);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailMicdir);
 				return this;
             }
             /// <summary>
@@ -265,7 +265,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 48;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailNoise);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailNoise);
 				return this;
             }
             /// <summary>
@@ -295,7 +295,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 46;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailOther);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailOther);
 				return this;
             }
             /// <summary>
@@ -324,7 +324,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 60;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailPb);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailPb);
 				return this;
             }
             /// <summary>
@@ -353,7 +353,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 55;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailRec3);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailRec3);
 				return this;
             }
             /// <summary>
@@ -383,7 +383,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 47;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailTc);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailTc);
 				return this;
             }
             /// <summary>
@@ -413,7 +413,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 61;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailTcoil);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailTcoil);
 				return this;
             }
             /// <summary>
@@ -442,7 +442,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 52;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailThd);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailThd);
 				return this;
             }
             /// <summary>
@@ -471,7 +471,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 62;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailVc);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailVc);
 				return this;
             }
             /// <summary>
@@ -501,7 +501,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 54;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailVmic);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailVmic);
 				return this;
             }
             /// <summary>
@@ -530,7 +530,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 58;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplFailWl);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplFailWl);
 				return this;
             }
             /// <summary>
@@ -561,7 +561,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 39;
 				const uint parameterID = 3;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplRetested);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplRetested);
 				return this;
             }
             /// <summary>
@@ -648,7 +648,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 38;
 				const uint parameterID = 3;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestMode);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestMode);
 				return this;
             }
             /// <summary>
@@ -678,7 +678,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 41;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusDefTestComplete);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusDefTestComplete);
 				return this;
             }
             /// <summary>
@@ -707,7 +707,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 42;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusDefTestPass);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusDefTestPass);
 				return this;
             }
             /// <summary>
@@ -736,7 +736,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 40;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusIcRetrimmed);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusIcRetrimmed);
 				return this;
             }
             /// <summary>
@@ -765,7 +765,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 43;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusLastTestPass);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusLastTestPass);
 				return this;
             }
             /// <summary>
@@ -795,7 +795,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 44;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusRetest);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusRetest);
 				return this;
             }
             /// <summary>
@@ -824,7 +824,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 45;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)amplTestStatusTestUnfinished);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, amplTestStatusTestUnfinished);
 				return this;
             }
             /// <summary>
@@ -1088,7 +1088,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 19;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusDefTestComplete);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusDefTestComplete);
 				return this;
             }
             /// <summary>
@@ -1117,7 +1117,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 146;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusDefTestPass);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusDefTestPass);
 				return this;
             }
             /// <summary>
@@ -1146,7 +1146,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 147;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusIcRetrimmed);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusIcRetrimmed);
 				return this;
             }
             /// <summary>
@@ -1175,7 +1175,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 20;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusLastTestPass);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusLastTestPass);
 				return this;
             }
             /// <summary>
@@ -1204,7 +1204,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 148;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusMauCalOk);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusMauCalOk);
 				return this;
             }
             /// <summary>
@@ -1234,7 +1234,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 149;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusRetest);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusRetest);
 				return this;
             }
             /// <summary>
@@ -1263,7 +1263,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 150;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusTestNotDefault);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusTestNotDefault);
 				return this;
             }
             /// <summary>
@@ -1292,7 +1292,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 151;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)coreTestStatusTestUnfinished);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, coreTestStatusTestUnfinished);
 				return this;
             }
             /// <summary>
@@ -1472,7 +1472,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 88;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailAudio);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailAudio);
 				return this;
             }
             /// <summary>
@@ -1502,7 +1502,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 94;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailBattery);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailBattery);
 				return this;
             }
             /// <summary>
@@ -1530,7 +1530,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 81;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailCalib);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailCalib);
 				return this;
             }
             /// <summary>
@@ -1559,7 +1559,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 84;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailCurrent);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailCurrent);
 				return this;
             }
             /// <summary>
@@ -1588,7 +1588,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 78;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailFog);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailFog);
 				return this;
             }
             /// <summary>
@@ -1617,7 +1617,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 82;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailMasl);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailMasl);
 				return this;
             }
             /// <summary>
@@ -1645,7 +1645,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 80;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailMic);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailMic);
 				return this;
             }
             /// <summary>
@@ -1674,7 +1674,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 87;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailMic3);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailMic3);
 				return this;
             }
             /// <summary>
@@ -1702,7 +1702,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 90;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailMicdir);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailMicdir);
 				return this;
             }
             /// <summary>
@@ -1731,7 +1731,7 @@ namespace FapiAccessLayer.ProductFapiService
 				const uint fapiID = 214;
 				const uint instance = 79;
 				const uint parameterID = 1;
-				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, (Step)finalFailNoise);
+				RequestBuilder.WriteScalar(fapiID, instance, parameterID, FapiParameterType.ClientInput, finalFailNoise);
 				return this;
             }
             /// <summary>

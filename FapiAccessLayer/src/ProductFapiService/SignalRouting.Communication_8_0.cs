@@ -126,7 +126,7 @@ namespace FapiAccessLayer.ProductFapiService
             /// </summary>
             public virtual Communication_8_0 SetDaiConnected(YesNoStep daiConnected)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x3, 1, FapiParameterType.ProductInput, (Step)daiConnected);
+                RequestBuilder.WriteScalar(0x1D, 0x3, 1, FapiParameterType.ProductInput, daiConnected);
                 return this;
             }
             
@@ -163,7 +163,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetInvertAdcMicRouting(YesNoLowercaseStep invertAdcMicRouting)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x23, 1, FapiParameterType.ClientInput, (Step)invertAdcMicRouting);
+                RequestBuilder.WriteScalar(0x1D, 0x23, 1, FapiParameterType.ClientInput, invertAdcMicRouting);
                 return this;
             }
             
@@ -213,7 +213,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetMicConnection(SignalRoutingConfiguration.MicConnectionStep_8_0 micConnection)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x1, 2, FapiParameterType.ProductInput, (Step)micConnection);
+                RequestBuilder.WriteScalar(0x1D, 0x1, 2, FapiParameterType.ProductInput, micConnection);
                 return this;
             }
             
@@ -252,7 +252,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetMicPrimary(SignalRoutingConfiguration.MicPrimaryStep_8_0 micPrimary)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x0, 1, FapiParameterType.ProductInput, (Step)micPrimary);
+                RequestBuilder.WriteScalar(0x1D, 0x0, 1, FapiParameterType.ProductInput, micPrimary);
                 return this;
             }
             
@@ -264,7 +264,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetNumberOfTcoilNotches(SignalRoutingConfiguration.NumberOfTcoilNotchesStep_8_0 numberOfTcoilNotches)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x6, 4, FapiParameterType.ProductInput, (Step)numberOfTcoilNotches);
+                RequestBuilder.WriteScalar(0x1D, 0x6, 4, FapiParameterType.ProductInput, numberOfTcoilNotches);
                 return this;
             }
             
@@ -276,7 +276,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetOutputModeSelection(SignalRoutingConfiguration.OutputModeSelectionStep_8_0 outputModeSelection)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x26, 1, FapiParameterType.ClientInput, (Step)outputModeSelection);
+                RequestBuilder.WriteScalar(0x1D, 0x26, 1, FapiParameterType.ClientInput, outputModeSelection);
                 return this;
             }
             
@@ -288,7 +288,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetPhaseInversionAtOutput(YesNoLowercaseStep phaseInversionAtOutput)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x21, 1, FapiParameterType.ProductInput, (Step)phaseInversionAtOutput);
+                RequestBuilder.WriteScalar(0x1D, 0x21, 1, FapiParameterType.ProductInput, phaseInversionAtOutput);
                 return this;
             }
             
@@ -324,7 +324,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetSbssEnable(OnOffLowercaseStep sbssEnable)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x24, 1, FapiParameterType.ClientInput, (Step)sbssEnable);
+                RequestBuilder.WriteScalar(0x1D, 0x24, 1, FapiParameterType.ClientInput, sbssEnable);
                 return this;
             }
             
@@ -460,7 +460,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetSbssSourceSelected(SignalRoutingConfiguration.SbssSourceSelectedStep_8_0 sbssSourceSelected)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x25, 2, FapiParameterType.ClientInput, (Step)sbssSourceSelected);
+                RequestBuilder.WriteScalar(0x1D, 0x25, 2, FapiParameterType.ClientInput, sbssSourceSelected);
                 return this;
             }
             
@@ -516,7 +516,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetSoftStartEnable(YesNoLowercaseStep softStartEnable)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x7, 1, FapiParameterType.ClientInput, (Step)softStartEnable);
+                RequestBuilder.WriteScalar(0x1D, 0x7, 1, FapiParameterType.ClientInput, softStartEnable);
                 return this;
             }
             
@@ -528,7 +528,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetSwitchOffTcoilNotches(YesNoLowercaseStep switchOffTcoilNotches)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x5, 1, FapiParameterType.ClientInput, (Step)switchOffTcoilNotches);
+                RequestBuilder.WriteScalar(0x1D, 0x5, 1, FapiParameterType.ClientInput, switchOffTcoilNotches);
                 return this;
             }
             
@@ -560,7 +560,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetTCoilConnected(YesNoStep tcoilConnected)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x2, 1, FapiParameterType.ProductInput, (Step)tcoilConnected);
+                RequestBuilder.WriteScalar(0x1D, 0x2, 1, FapiParameterType.ProductInput, tcoilConnected);
                 return this;
             }
             
@@ -572,7 +572,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetTcoilFelixCurrBooster(SignalRoutingConfiguration.TcoilFelixCurrBoosterStep_8_0 tcoilFelixCurrBooster)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x22, 1, FapiParameterType.ProductInput, (Step)tcoilFelixCurrBooster);
+                RequestBuilder.WriteScalar(0x1D, 0x22, 1, FapiParameterType.ProductInput, tcoilFelixCurrBooster);
                 return this;
             }
             
@@ -584,7 +584,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetTcoilFelixGainBooster(SignalRoutingConfiguration.TcoilFelixGainBoosterStep_8_0 tcoilFelixGainBooster)
             {
-                RequestBuilder.WriteScalar(0x1D, 0xD, 2, FapiParameterType.ProductInput, (Step)tcoilFelixGainBooster);
+                RequestBuilder.WriteScalar(0x1D, 0xD, 2, FapiParameterType.ProductInput, tcoilFelixGainBooster);
                 return this;
             }
             
@@ -600,7 +600,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetTCoilFelixGainPreAmpIn(SignalRoutingConfiguration.TCoilFelixGainPreAmpInStep_8_0 tcoilFelixGainPreAmpIn)
             {
-                RequestBuilder.WriteScalar(0x1D, 0xE, 3, FapiParameterType.ProductInput, (Step)tcoilFelixGainPreAmpIn);
+                RequestBuilder.WriteScalar(0x1D, 0xE, 3, FapiParameterType.ProductInput, tcoilFelixGainPreAmpIn);
                 return this;
             }
             
@@ -612,7 +612,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetTCoilType(SignalRoutingConfiguration.TCoilTypeStep_8_0 tcoilType)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x4, 1, FapiParameterType.ProductInput, (Step)tcoilType);
+                RequestBuilder.WriteScalar(0x1D, 0x4, 1, FapiParameterType.ProductInput, tcoilType);
                 return this;
             }
             
@@ -624,7 +624,7 @@ namespace FapiAccessLayer.ProductFapiService
             
             public virtual Communication_8_0 SetVcoilVoltage(SignalRoutingConfiguration.VcoilVoltageStep_8_0 vcoilVoltage)
             {
-                RequestBuilder.WriteScalar(0x1D, 0x20, 1, FapiParameterType.ProductInput, (Step)vcoilVoltage);
+                RequestBuilder.WriteScalar(0x1D, 0x20, 1, FapiParameterType.ProductInput, vcoilVoltage);
                 return this;
             }
             

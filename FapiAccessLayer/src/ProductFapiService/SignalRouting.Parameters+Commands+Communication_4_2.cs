@@ -197,7 +197,7 @@ namespace FapiAccessLayer.ProductFapiService
 			/// states fit.
 			/// </summary>
 			public virtual Communication_4_2 SetAudioStreamingGainShapingActive(OnOffLowercaseStep audioStreamingGainShapingActive)
-			{	this.RequestBuilder.WriteScalar(29, 8, 1, FapiParameterType.ClientInput, (Step)audioStreamingGainShapingActive); return this; }
+			{	this.RequestBuilder.WriteScalar(29, 8, 1, FapiParameterType.ClientInput, audioStreamingGainShapingActive); return this; }
 			/// <summary>
 			/// This limit is a 7-bit read-only client output. No setter exists for it.
 			/// </summary>
@@ -206,7 +206,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_4_2 GetAuxTCoilFelixGainPreAmpOut()
 			{	this.RequestBuilder.ReadScalar(29, 12, 4, FapiParameterType.ProductInput); return this; }
 			public virtual Communication_4_2 SetAuxTCoilFelixGainPreAmpOut(SignalRouting.AuxTCoilFelixGainPreAmpOutStep_4_2 auxTCoilFelixGainPreAmpOut)
-			{	this.RequestBuilder.WriteScalar(29, 12, 4, FapiParameterType.ProductInput, (Step)auxTCoilFelixGainPreAmpOut); return this; }
+			{	this.RequestBuilder.WriteScalar(29, 12, 4, FapiParameterType.ProductInput, auxTCoilFelixGainPreAmpOut); return this; }
 			/// <summary>
 			/// Only these two biquad-enable reads take a program argument. The other parameters
 			/// shown have no per-program form.
@@ -252,7 +252,7 @@ namespace FapiAccessLayer.ProductFapiService
 			public virtual Communication_4_2 GetBiquadMicGlobalEnable()
 			{	this.RequestBuilder.ReadScalar(29, 16, 1, FapiParameterType.ProductInput); return this; }
 			public virtual Communication_4_2 SetBiquadMicGlobalEnable(YesNoLowercaseStep biquadMicGlobalEnable)
-			{	this.RequestBuilder.WriteScalar(29, 16, 1, FapiParameterType.ProductInput, (Step)biquadMicGlobalEnable); return this; }
+			{	this.RequestBuilder.WriteScalar(29, 16, 1, FapiParameterType.ProductInput, biquadMicGlobalEnable); return this; }
 			public virtual Communication_4_2 GetBiquadMicScalingIn()
 			{	this.RequestBuilder.ReadScalar(29, 23, 4, FapiParameterType.ProductInput); return this; }
 			/// <summary>

@@ -55,7 +55,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual SmartDemo.Communication_2_0 SetReminderTimerEnable(EnabledDisabledStep reminderTimerEnable)
             {
-                RequestBuilder.WriteScalar(39, 1, 1, FapiParameterType.ClientInput, (Step)reminderTimerEnable);
+                RequestBuilder.WriteScalar(39, 1, 1, FapiParameterType.ClientInput, reminderTimerEnable);
                 return this;
             }
 

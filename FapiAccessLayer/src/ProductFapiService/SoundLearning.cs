@@ -75,7 +75,7 @@ namespace FapiAccessLayer.ProductFapiService
 
             public virtual SoundLearning.Communication_3_0 SetDataDrivenFineTuningEnable(OnOffStep dataDrivenFineTuningEnable)
             {
-                RequestBuilder.WriteScalar(31, 0, 1, FapiParameterType.ClientInput, (Step)dataDrivenFineTuningEnable);
+                RequestBuilder.WriteScalar(31, 0, 1, FapiParameterType.ClientInput, dataDrivenFineTuningEnable);
                 return this;
             }
 

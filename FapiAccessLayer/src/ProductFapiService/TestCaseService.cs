@@ -47,7 +47,7 @@ namespace FapiAccessLayer.ProductFapiService
             public virtual TestCaseService.Communication_1_0 SetClientTestCase(ClientTestCaseStep_1_0 clientTestCase)
             {
                 // The cast hands the step to WriteScalar as its base Step type.
-                RequestBuilder.WriteScalar(222, 0, 3, FapiParameterType.ClientInput, (Step)clientTestCase);
+                RequestBuilder.WriteScalar(222, 0, 3, FapiParameterType.ClientInput, clientTestCase);
                 return this;
             }
 

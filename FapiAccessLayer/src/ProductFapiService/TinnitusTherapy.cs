@@ -958,25 +958,25 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 5,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 NttNotchFrequency = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.NttNotchFrequencyStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 6,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.NttNotchFrequencyStep_2_4.Steps),unknownStepCallback);
+                                NttNotchFrequencyStep_2_4.Steps),unknownStepCallback);
                 NttNotchFrequencyIsSelected = 
 						new ReadOnlyStepParameterAccessor< YesNoLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 7,  FapiParameterType.ClientInput),
-						       (Steps) YesNoLowercaseStep.Steps),unknownStepCallback);
+                                YesNoLowercaseStep.Steps),unknownStepCallback);
                 NumberOfLogicalTinnitusChannels = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.NumberOfLogicalTinnitusChannelsStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 2,  FapiParameterType.ProductInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.NumberOfLogicalTinnitusChannelsStep_2_4.Steps),unknownStepCallback);
+                                NumberOfLogicalTinnitusChannelsStep_2_4.Steps),unknownStepCallback);
                 // In 2.4, PhysicalTinnitusGains is decoded from ClientOutput ID 3, the same ID the
                 // 2.4 read request uses.
                 PhysicalTinnitusGains = 
@@ -984,7 +984,7 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 3,  FapiParameterType.ClientOutput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.PhysicalTinnitusGainsStep_2_4.Steps),unknownStepCallback);
+                                PhysicalTinnitusGainsStep_2_4.Steps),unknownStepCallback);
                 // The format string must stay "ufix<4,0>", the same one the setters use, so that
                 // written and read values share a scale.
                 TinnitusChannelGain = 
@@ -998,25 +998,25 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 10, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet1Step_2_4.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet1Step_2_4.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet2 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet2Step_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 11, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet2Step_2_4.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet2Step_2_4.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet3 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet3Step_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 12, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet3Step_2_4.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet3Step_2_4.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet4 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet4Step_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 13, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet4Step_2_4.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet4Step_2_4.Steps),unknownStepCallback);
                 // TinnitusMaskerMode exists only in this 2.4 viewer. SettingViewer_3_1 has no such
                 // member.
                 TinnitusMaskerMode = 
@@ -1024,49 +1024,49 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 2,  FapiParameterType.ClientOutput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusMaskerModeStep_2_4.Steps),unknownStepCallback);
+                                TinnitusMaskerModeStep_2_4.Steps),unknownStepCallback);
                 TinnitusMasterGain = 
 						new ReadOnlyProgramDependentStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusMasterGainStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 1,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusMasterGainStep_2_4.Steps),unknownStepCallback);
+                                TinnitusMasterGainStep_2_4.Steps),unknownStepCallback);
                 TinnitusNoisePreset = 
 						new ReadOnlyProgramDependentStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusNoisePresetStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 9,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusNoisePresetStep_2_4.Steps),unknownStepCallback);
+                                TinnitusNoisePresetStep_2_4.Steps),unknownStepCallback);
                 TinnitusNoiserEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 0,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusNoiserMicEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 14, FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusOceanEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 4,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusOceanSetting = 
 						new ReadOnlyProgramDependentStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSettingStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 3,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSettingStep_2_4.Steps),unknownStepCallback);
+                                TinnitusOceanSettingStep_2_4.Steps),unknownStepCallback);
                 TinnitusOceanSync = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSyncStep_2_4 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 15, FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSyncStep_2_4.Steps),unknownStepCallback);
+                                TinnitusOceanSyncStep_2_4.Steps),unknownStepCallback);
                 // Decoded as a plain number with "ufix<5,0>" rather than as steps, so unknown
                 // values are not reported to unknownStepCallback.
                 UsedNumberOfLogicalTinnitusChannels = 
@@ -1771,25 +1771,25 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 5,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 NttNotchFrequency = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.NttNotchFrequencyStep_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 6,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.NttNotchFrequencyStep_3_1.Steps),unknownStepCallback);
+                                NttNotchFrequencyStep_3_1.Steps),unknownStepCallback);
                 NttNotchFrequencyIsSelected = 
 						new ReadOnlyStepParameterAccessor< YesNoLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 7,  FapiParameterType.ClientInput),
-						       (Steps) YesNoLowercaseStep.Steps),unknownStepCallback);
+                                YesNoLowercaseStep.Steps),unknownStepCallback);
                 NumberOfLogicalTinnitusChannels = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.NumberOfLogicalTinnitusChannelsStep_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 2,  FapiParameterType.ProductInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.NumberOfLogicalTinnitusChannelsStep_3_1.Steps),unknownStepCallback);
+                                NumberOfLogicalTinnitusChannelsStep_3_1.Steps),unknownStepCallback);
                 // Decoded from ClientOutput ID 2, matching the 3.1 read request. Reusing the 2.4
                 // ID 3 here would read a different slot.
                 PhysicalTinnitusGains = 
@@ -1797,7 +1797,7 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 2,  FapiParameterType.ClientOutput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.PhysicalTinnitusGainsStep_3_1.Steps),unknownStepCallback);
+                                PhysicalTinnitusGainsStep_3_1.Steps),unknownStepCallback);
                 TinnitusChannelGain = 
 						new ReadOnlyProgramDependentNumberVectorParameterAccessor(
 						    new FapiRequestParameterAccessor(
@@ -1809,25 +1809,25 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 10, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet1Step_3_1.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet1Step_3_1.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet2 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet2Step_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 11, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet2Step_3_1.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet2Step_3_1.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet3 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet3Step_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 12, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet3Step_3_1.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet3Step_3_1.Steps),unknownStepCallback);
                 TinnitusFrequencyShapingSet4 = 
 						new ReadOnlyStepVectorParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet4Step_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 13, FapiParameterType.ProductInput),
-						     (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusFrequencyShapingSet4Step_3_1.Steps),unknownStepCallback);
+                              TinnitusFrequencyShapingSet4Step_3_1.Steps),unknownStepCallback);
                 // The 3.1 viewer has no TinnitusMaskerMode accessor, so TinnitusMasterGain follows
                 // the shaping sets directly.
                 TinnitusMasterGain = 
@@ -1835,43 +1835,43 @@ namespace FapiAccessLayer.ProductFapiService {
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 1,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusMasterGainStep_3_1.Steps),unknownStepCallback);
+                                TinnitusMasterGainStep_3_1.Steps),unknownStepCallback);
                 TinnitusNoisePreset = 
 						new ReadOnlyProgramDependentStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusNoisePresetStep_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 9,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusNoisePresetStep_3_1.Steps),unknownStepCallback);
+                                TinnitusNoisePresetStep_3_1.Steps),unknownStepCallback);
                 TinnitusNoiserEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 0,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusNoiserMicEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 14, FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusOceanEnable = 
 						new ReadOnlyProgramDependentStepParameterAccessor< OnOffLowercaseStep > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 4,  FapiParameterType.ClientInput),
-						       (Steps) OnOffLowercaseStep.Steps),unknownStepCallback);
+                                OnOffLowercaseStep.Steps),unknownStepCallback);
                 TinnitusOceanSetting = 
 						new ReadOnlyProgramDependentStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSettingStep_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 3,  FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSettingStep_3_1.Steps),unknownStepCallback);
+                                TinnitusOceanSettingStep_3_1.Steps),unknownStepCallback);
                 TinnitusOceanSync = 
 						new ReadOnlyStepParameterAccessor< ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSyncStep_3_1 > (
 						    new FapiRequestParameterAccessor(
                                 fapiRequest, 
 						        new NumericFapiParameterID(33, 15, FapiParameterType.ClientInput),
-						       (Steps) ProductFapiConfiguration.TinnitusTherapy.TinnitusOceanSyncStep_3_1.Steps),unknownStepCallback);
+                                TinnitusOceanSyncStep_3_1.Steps),unknownStepCallback);
                 // ClientOutput ID 0, decoded with "ufix<5,0>", the same as in 2.4.
                 UsedNumberOfLogicalTinnitusChannels = 
 						new ReadOnlyNumberParameterAccessor (

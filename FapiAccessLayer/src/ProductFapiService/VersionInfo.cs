@@ -271,7 +271,7 @@ namespace FapiAccessLayer.ProductFapiService
 				// Step-typed values are read through the Steps of the matching configuration step
 				// type. unknownStepCallback is handed to every step accessor so that each one has
 				// it when a step value is handled.
-				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 20, FapiParameterType.ClientOutputStatus), (Steps) FapiAccessLayer.ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3.Steps), unknownStepCallback);
+				ActiveFirmwareMode = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.ActiveFirmwareModeStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 20, FapiParameterType.ClientOutputStatus), ActiveFirmwareModeStep_2_3.Steps), unknownStepCallback);
 				// Each format here must agree with the bit width used for the same parameter in
 				// Communication_2_3.
 				DianaChipRevision = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 7, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<5,0>")));
@@ -282,10 +282,10 @@ namespace FapiAccessLayer.ProductFapiService
 				FapiRulesetMajorNumber = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 14, FapiParameterType.ClientOutput), new NumberParameter("ufix<8,0>")));
 				FapiRulesetMinorNumber = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 15, FapiParameterType.ClientOutput), new NumberParameter("ufix<8,0>")));
 				FapiRulesetRevisionNumber = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 17, FapiParameterType.ClientOutput), new NumberParameter("ufix<8,0>")));
-				FapiRulesetType = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 19, FapiParameterType.ClientOutputStatus), (Steps) FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3.Steps), unknownStepCallback);
+				FapiRulesetType = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FapiRulesetTypeStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 19, FapiParameterType.ClientOutputStatus), FapiRulesetTypeStep_2_3.Steps), unknownStepCallback);
 				// FelixChipRevision is read as a step value, while DianaChipRevision is read as a
 				// plain number. The 3-bit width matches the read request for this parameter.
-				FelixChipRevision = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 6, FapiParameterType.ClientOutputStatus), (Steps) FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3.Steps), unknownStepCallback);
+				FelixChipRevision = new ReadOnlyStepParameterAccessor<FapiAccessLayer.ProductFapiConfiguration.VersionInfo.FelixChipRevisionStep_2_3>(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 6, FapiParameterType.ClientOutputStatus), FelixChipRevisionStep_2_3.Steps), unknownStepCallback);
 				FirmwareApiVersionMajor = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 4, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<8,0>")));
 				FirmwareApiVersionMinor = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 5, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<8,0>")));
 				FirmwareBootloaderVersionMajor = new ReadOnlyNumberParameterAccessor(new FapiRequestParameterAccessor(fapiRequest, new NumericFapiParameterID(2, 12, FapiParameterType.ClientOutputStatus), new NumberParameter("ufix<8,0>")));
