@@ -184,7 +184,7 @@ namespace BleWrapper.Core
             var byteList = new List<byte>();
             for (var i = 0; i < versionAsBytes.Length; i++)
             {
-                if (!versionAsBytes[i].Equals((byte)0x2e))
+                if (!versionAsBytes[i].Equals(0x2e))
                 {//Character '.'
                     byteList.Add(versionAsBytes[i]);
                     // Keeps collecting digits until a '.' or the last byte, so the final part is

@@ -56,7 +56,7 @@ namespace Acoustic.Core.Internal
         /// </summary>
         private byte GetFullArcAddress()
         {
-            return (byte)(((IBrandParser)_brandParser).GetBrandIdentifier(Configuration.Brand) << 4 | ArcAddress);
+            return (byte)(_brandParser.GetBrandIdentifier(Configuration.Brand) << 4 | ArcAddress);
         }
 
         public Task<bool> WriteToneAsync(byte toneId, CancellationToken cancellationToken, bool withSniffSuspendTone = false)

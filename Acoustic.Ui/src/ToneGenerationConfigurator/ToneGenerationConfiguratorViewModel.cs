@@ -92,9 +92,9 @@ namespace Acoustic.Ui.ToneGenerationConfigurator
             // A new CancellationToken can never be cancelled, so both always play to the end. An
             // exception from the first call means the second never plays.
             await _acousticAdapter.PlayToneAsync(
-                _acousticTone.GenerateControlTone((byte)98, (byte)255), new CancellationToken());
+                _acousticTone.GenerateControlTone(98, 255), new CancellationToken());
             await _acousticAdapter.PlayToneAsync(
-                _acousticTone.GenerateControlTone((byte)4, (byte)255), new CancellationToken());
+                _acousticTone.GenerateControlTone(4, 255), new CancellationToken());
         }
 
         void InitValues()

@@ -127,7 +127,7 @@ namespace BleWrapper.Ui.ReadFailure
                         // The range is 0 to 100 percent, and the byte cast leaves these values
                         // unchanged.
                         var value = random.Next(0, 101);
-                        await HearingSystem.SoundBalanceManager.WriteSoundBalanceAsync(SoundBalance.FromPercentage((int) (byte) value), default, receiverSide);
+                        await HearingSystem.SoundBalanceManager.WriteSoundBalanceAsync(SoundBalance.FromPercentage((byte)value), default, receiverSide);
                     }
                     catch (Exception e)
                     {
@@ -144,7 +144,7 @@ namespace BleWrapper.Ui.ReadFailure
                     try
                     {
                         var value = random.Next(0, 101);
-                        await HearingSystem.CrosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromPercentage((int) (byte) value), default, receiverSide);
+                        await HearingSystem.CrosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromPercentage((byte)value), default, receiverSide);
                     }
                     catch (Exception e)
                     {

@@ -31,7 +31,7 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
                 return;
             }
 
-            _foundationConfigurationManager.CurrentProgram = (int)value;
+            _foundationConfigurationManager.CurrentProgram = value;
 
             // A program number above the program count is reset to 0; a number equal to the count
             // is kept.
@@ -65,7 +65,7 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
             if (currentProgram != null)
             {
                 // Without an ear side, both ears get the same volume.
-                currentProgram.VcValueRight = currentProgram.VcValueLeft = (int)value;
+                currentProgram.VcValueRight = currentProgram.VcValueLeft = value;
                 _programManager.SaveProgram(currentProgram);
             }
         }
@@ -84,11 +84,11 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
                 // saved.
                 if (Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left == hiSide)
                 {
-                    currentProgram.VcValueLeft = (int)value;
+                    currentProgram.VcValueLeft = value;
                 }
                 else if (Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right == hiSide)
                 {
-                    currentProgram.VcValueRight = (int)value;
+                    currentProgram.VcValueRight = value;
                 }
 
                 _programManager.SaveProgram(currentProgram);
@@ -105,7 +105,7 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
             Program currentProgram = _programManager.GetProgram(_foundationConfigurationManager.CurrentProgram);
             if (currentProgram != null)
             {
-                currentProgram.TinnitusValueRight = currentProgram.TinnitusValueLeft = (int)value;
+                currentProgram.TinnitusValueRight = currentProgram.TinnitusValueLeft = value;
                 _programManager.SaveProgram(currentProgram);
             }
         }
@@ -122,11 +122,11 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
             {
                 if (Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Left == hiSide)
                 {
-                    currentProgram.TinnitusValueLeft = (int)value;
+                    currentProgram.TinnitusValueLeft = value;
                 }
                 else if (Foundation.Core.BusinessLayer.Configuration.EnumEarSide.Right == hiSide)
                 {
-                    currentProgram.TinnitusValueRight = (int)value;
+                    currentProgram.TinnitusValueRight = value;
                 }
 
                 _programManager.SaveProgram(currentProgram);
@@ -143,7 +143,7 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
             Program currentProgram = _programManager.GetProgram(_foundationConfigurationManager.CurrentProgram);
             if (currentProgram != null)
             {
-                currentProgram.ScValue = (int)value;
+                currentProgram.ScValue = value;
                 _programManager.SaveProgram(currentProgram);
             }
         }
@@ -158,14 +158,14 @@ namespace BluetoothLE.Core.BusinessLayer.DeviceAccess
             Program currentProgram = _programManager.GetProgram(_foundationConfigurationManager.CurrentProgram);
             if (currentProgram != null)
             {
-                currentProgram.CrossVcValue = (int)value;
+                currentProgram.CrossVcValue = value;
                 _programManager.SaveProgram(currentProgram);
             }
         }
 
         public void SaveLowBatteryIntervalValue(byte value)
         {
-            _foundationConfigurationManager.LowBatteryInterval = (int)value;
+            _foundationConfigurationManager.LowBatteryInterval = value;
         }
     }
 }

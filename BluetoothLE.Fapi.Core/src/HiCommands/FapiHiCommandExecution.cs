@@ -184,7 +184,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                                 commandResultValue = fapiCommand.Deserialize();
                                 // AND keeps an earlier write or deserialize failure sticky across
                                 // commands and ears. A null ErrorCode counts as 0, i.e. success.
-                                commandExecutionSuccessful = commandExecutionSuccessful && (byte)(fapiCommand.ErrorCode ?? 0) == 0;
+                                commandExecutionSuccessful = commandExecutionSuccessful && (fapiCommand.ErrorCode ?? 0) == 0;
                                 Log.Message($"FapiError code for execution: {fapiCommand.ErrorCode}; " +
                                             $"CommandExecution successful: {commandExecutionSuccessful};");
                             }
@@ -400,7 +400,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands
                                 commandResultValue = fapiCommand.Deserialize();
                                 // AND keeps an earlier failure sticky across later commands and
                                 // ears, as in the wrapper path.
-                                commandExecutionSuccessful = commandExecutionSuccessful && (byte)(fapiCommand.ErrorCode ?? 0) == 0;
+                                commandExecutionSuccessful = commandExecutionSuccessful && (fapiCommand.ErrorCode ?? 0) == 0;
                                 Log.Message($"FapiError code for execution: {fapiCommand.ErrorCode}; " +
                                             $"CommandExecution successful: {commandExecutionSuccessful};");
                             }

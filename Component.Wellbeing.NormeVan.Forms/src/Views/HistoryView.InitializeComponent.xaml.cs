@@ -164,7 +164,7 @@ namespace Component.Wellbeing.NormeVan.Forms.Views
         private static string Translate(string key)
         {
             // ProvideValue is called with a null service provider.
-            return (string)((IMarkupExtension)new TranslateExtension { Text = key }).ProvideValue(null);
+            return (string)new TranslateExtension { Text = key }.ProvideValue(null);
         }
     }
 }

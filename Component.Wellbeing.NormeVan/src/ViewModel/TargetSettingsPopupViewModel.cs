@@ -77,7 +77,7 @@ namespace Component.Wellbeing.NormeVan.ViewModel
             OnPropertyChanged(nameof(HeaderText));
             OnPropertyChanged(nameof(RecommendationText));
             TargetList = normeVanCategory == NormeVanCategory.HearingActivity
-                ? (List<string>)new HearingActivityTargetSettingsTimeIntervals()
+                ? new HearingActivityTargetSettingsTimeIntervals()
                 : new PhysicalActivityTargetSettingsTimeIntervals();
             var target = _configurationService.GetConfiguration(TargetKey).Result;
             TargetSettingsEnabled = _configurationService.GetConfiguration(EnabledKey).Result;

@@ -72,7 +72,7 @@ namespace DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer
                 .Select(i => Mask(BitConverter.ToUInt32(data.AnswerStream, i * WordLength), bits))
                 .ToArray();
             data.Value = data.Value is FapiVectorValue
-                ? (FapiValue)new FapiVectorValue(values, bits)
+                ? new FapiVectorValue(values, bits)
                 : new FapiScalarValue(values[0], bits);
         }
 

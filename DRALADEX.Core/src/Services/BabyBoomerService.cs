@@ -100,7 +100,7 @@ namespace DRALADEX.Core.Services
 
             var hiCommand = new GetBabyBoomerAvailableHiCommandBuilder()
                 .ForHearingSystem(_selectedHearingSystemProvider.SystemBasic)
-                .ForProgram(((IBasicHearingAid)_selectedHearingSystemProvider.Master).Configuration.Programs.First().Id)
+                .ForProgram(_selectedHearingSystemProvider.Master.Configuration.Programs.First().Id)
                 .Build();
 
             var hiCommandArgs = GetHiCommandArgs(hiCommand,

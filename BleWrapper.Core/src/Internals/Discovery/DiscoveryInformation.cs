@@ -108,7 +108,7 @@ namespace BleWrapper.Core.Internals.Discovery
             }
             // Only 0 and 1 are accepted, and they are cast straight to Side, so these two enum
             // values must keep their numeric meaning.
-            if (result.Data[0] != (byte)0 && result.Data[0] != (byte)1)
+            if (result.Data[0] != 0 && result.Data[0] != 1)
             {
                 Log.Error($"Side has wrong value: {result.Data[0]}.", bleDevice.ToString(), LogChannels.Ble);
                 _bleTrackHelper.TrackSide(bleDevice, $"Invalid value: {result.Data[0]}", token).AsFireAndForget();

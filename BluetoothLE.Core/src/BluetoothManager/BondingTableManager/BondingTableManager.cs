@@ -195,7 +195,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
 
             // A single 0x00 byte marks the end of the table or an acknowledged remove. It
             // completes whichever request is pending.
-            if (valueSetByCharacteristic.Length == 1 && valueSetByCharacteristic[0].Equals((byte)0x00))
+            if (valueSetByCharacteristic.Length == 1 && valueSetByCharacteristic[0].Equals(0x00))
             {
                 _taskCompletionSource?.TrySetResult(true);
             }

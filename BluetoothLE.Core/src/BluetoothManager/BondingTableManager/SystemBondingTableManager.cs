@@ -169,7 +169,7 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.BondingTableManager
             {
                 return;
             }
-            if (data.Length == 1 && data[0].Equals((byte)0))
+            if (data.Length == 1 && data[0].Equals(0))
             {
                 // End of table
                 Log.Message($"Finished update of bonding table for {hearingAid.DeviceInformation.Name} [{hearingAid.DeviceInformation.Address}]");

@@ -51,8 +51,8 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 
         public async Task WriteGoToStandbyAsync(HearingAid hearingAid, bool beepDeactivated)
         {
-            const byte commandByte = (byte) (0xC);
-            const byte beepDeactivationCommandParameter = (byte) (0x2);
+            const byte commandByte = 0xC;
+            const byte beepDeactivationCommandParameter = 0x2;
 
             // The beep flag goes in the top bit of the third byte: true gives 0x80, false gives
             // 0x00.

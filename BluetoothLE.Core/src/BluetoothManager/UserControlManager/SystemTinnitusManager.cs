@@ -58,8 +58,8 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
 
         public async Task WriteTinnitusVolumeAsync(HearingAid hearingAid, bool beepDeactivated, byte position)
         {
-            const byte commandByte = (byte)(0x4);
-            const byte tinnitusVolumeCommandParameter = (byte)(0x5);
+            const byte commandByte = 0x4;
+            const byte tinnitusVolumeCommandParameter = 0x5;
 
             byte secondByteForOptionalBeepCommand = (byte)((beepDeactivated ? 1 : 0) << 7);
             // The position is inverted into a 4-bit value: 0 writes 15, 15 writes 0, and 16 wraps

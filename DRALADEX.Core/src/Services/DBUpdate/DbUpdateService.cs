@@ -200,7 +200,7 @@ namespace DRALADEX.Core.Services.DBUpdate
             {
                 // The cast assumes the provider is a BLE provider whenever the pairing type is
                 // BLE.
-                var hearingSystem = ((IBleHearingSystemProvider)_hearingSystemProvider).BleHearingSystem;
+                var hearingSystem = _hearingSystemProvider.BleHearingSystem;
                 // Deselecting and then selecting again drops the cached hearing-system data, so it
                 // is read fresh.
                 await hearingSystem.DeselectAsync(default);

@@ -16,9 +16,9 @@ namespace DRALADEX.Core.Services.Extensions
 
             // The product is at most 255*255, so the result fits in a byte and the cast never
             // truncates.
-            int r = (int)(byte)(drawingColor.R * alpha / 255);
-            int g = (int)(byte)(drawingColor.G * alpha / 255);
-            int b = (int)(byte)(drawingColor.B * alpha / 255);
+            int r = (byte)(drawingColor.R * alpha / 255);
+            int g = (byte)(drawingColor.G * alpha / 255);
+            int b = (byte)(drawingColor.B * alpha / 255);
             return MauiColor.FromRgba(r, g, b, alpha);
         }
     }

@@ -11,7 +11,7 @@ namespace DRALADEX.Core.Services.Extensions
         {
             // The cast assumes the service also implements IOperationalConsentService; otherwise
             // it throws InvalidCastException.
-            var consentStatus = await ((IOperationalConsentService)consentService).GetConsentStatus(ToggleFeatureConstantKeys.Telecare);
+            var consentStatus = await consentService.GetConsentStatus(ToggleFeatureConstantKeys.Telecare);
             // Only Accepted counts as given. Any other status means consent is not given.
             return consentStatus == ConsentStatus.Accepted;
         }

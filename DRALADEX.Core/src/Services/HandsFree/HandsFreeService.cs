@@ -87,7 +87,7 @@ public sealed class HandsFreeService : IHandsFreeService
 
         // Clears the cached flag so the next start probes the hearing aids again.
         await _configurationService.SetConfiguration(
-            ConfigurationKeys.IsHandsFreeSupported, null as bool?);
+            ConfigurationKeys.IsHandsFreeSupported, null);
         
         _currentHandsFreeState = null;
         _isServiceStarted = false;

@@ -31,13 +31,13 @@ public class HearingSystemSettingsService : IHearingSystemSettingsService
 		{
 			// The casts assume the provider also implements the Bluetooth and acoustic provider
 			// interfaces; if it does not, they throw InvalidCastException.
-			isCros = await ((IBleHearingSystemProvider)_hearingSystemProvider).BleHearingSystem.CrosVolume().IsCrosAsync(_hearingSystemProvider.MasterSide);
-			isBiCros = await ((IBleHearingSystemProvider)_hearingSystemProvider).BleHearingSystem.CrosVolume().IsBiCrosAsync(_hearingSystemProvider.MasterSide);
+			isCros = await _hearingSystemProvider.BleHearingSystem.CrosVolume().IsCrosAsync(_hearingSystemProvider.MasterSide);
+			isBiCros = await _hearingSystemProvider.BleHearingSystem.CrosVolume().IsBiCrosAsync(_hearingSystemProvider.MasterSide);
 		}
 		else if (_hearingSystemProvider.AcousticAvailable)
 		{
-			isCros = await ((IArcHearingSystemProvider)_hearingSystemProvider).ArcHearingSystem.CrosVolume().IsCrosAsync(_hearingSystemProvider.MasterSide);
-			isBiCros = await ((IArcHearingSystemProvider)_hearingSystemProvider).ArcHearingSystem.CrosVolume().IsBiCrosAsync(_hearingSystemProvider.MasterSide);
+			isCros = await _hearingSystemProvider.ArcHearingSystem.CrosVolume().IsCrosAsync(_hearingSystemProvider.MasterSide);
+			isBiCros = await _hearingSystemProvider.ArcHearingSystem.CrosVolume().IsBiCrosAsync(_hearingSystemProvider.MasterSide);
 		}
 
 		Log.Message($"Side {_hearingSystemProvider.MasterSide} " +

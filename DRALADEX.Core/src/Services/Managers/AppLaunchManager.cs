@@ -439,7 +439,7 @@ public class AppLaunchManager : IAppLaunchManager, DRALADEX.Core.Interfaces.Serv
     {
         MainDrawerPageViewModel = BasicLocator.CurrentBasic.CreateInstance<MainDrawerPageViewModel>();
         MainDrawerPageViewModel.ToolbarViewModel =
-            (ToolbarViewModel)BasicLocator.CurrentBasic.CreateInstance<ElviRioToolbarViewModel>();
+            BasicLocator.CurrentBasic.CreateInstance<ElviRioToolbarViewModel>();
 
         await RebuildNavigationDrawerItemsAsync(items => MainDrawerPageViewModel.InitMasterPageItems(items));
         _mainDrawerPage = new MainDrawerPage(_loggerFactory.CreateLogger<MainDrawerPage>());

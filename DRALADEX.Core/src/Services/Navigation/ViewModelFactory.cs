@@ -14,7 +14,7 @@ namespace DRALADEX.Core.Services.Navigation
         public Task<object> CreateViewModel(string viewPath)
         {
             var viewModel = BasicLocator.CurrentBasic.Resolve<TViewModel>();
-            (viewModel as INavigateable)?.NavigatedTo((BaseNavigationArgs)null);
+            (viewModel as INavigateable)?.NavigatedTo(null);
             return Task.FromResult<object>(viewModel);
         }
     }

@@ -62,7 +62,7 @@ public class ConfigurationFacade : IConfigurationFacade
     /// </summary>
     public async Task SetConfiguration(ConfigurationKey<bool?> key, bool value)
     {
-        await _configurationService.SetConfiguration(key, (bool?)value);
+        await _configurationService.SetConfiguration(key, value);
     }
 
     public async Task<T> GetConfiguration<T>(ConfigurationKey<T> key)

@@ -263,12 +263,12 @@ namespace DRALADEX.Core.Services.PairingManager
                 {
                     // Assumes the provider also implements IArcHearingSystemProvider; otherwise
                     // the cast throws.
-                    _foundationConfigurationManager.RfAddressLeft = ((IArcHearingSystemProvider)_hearingSystemProvider).ArcHearingSystem.DeviceInformation().GetGuid(Side.Left).ToString();
+                    _foundationConfigurationManager.RfAddressLeft = _hearingSystemProvider.ArcHearingSystem.DeviceInformation().GetGuid(Side.Left).ToString();
                 }
 
                 if (_hearingSystemProvider.HasSide(Side.Right))
                 {
-                    _foundationConfigurationManager.RfAddressRight = ((IArcHearingSystemProvider)_hearingSystemProvider).ArcHearingSystem.DeviceInformation().GetGuid(Side.Right).ToString();
+                    _foundationConfigurationManager.RfAddressRight = _hearingSystemProvider.ArcHearingSystem.DeviceInformation().GetGuid(Side.Right).ToString();
                 }
 
                 _foundationConfigurationManager.IsBinuaralPairing = true;

@@ -136,7 +136,7 @@ namespace Acoustic.Core.Internal.Manager.ProgramManager
             // first in the same write so it reaches the aid before the program change.
             if (await HearingSystem.ArcVolumeManagerInternal.RequiresExplicitlyMutedAsync(side, cancellationToken))
             {
-                tones.Add((byte) 91);
+                tones.Add(91);
             }
 
             // Program tones are 64 plus the program id, so id 2 is sent as 66.

@@ -172,7 +172,7 @@ namespace BleWrapper.Core.Internals.Manager.ActiveProgramInfoManager
             }
             catch (Exception x)
             {
-                Log.Exception(x, null, LogChannels.Info, ((IBleHearingSystem)_hearingSystem).ToString(args.Side));
+                Log.Exception(x, null, LogChannels.Info, _hearingSystem.ToString(args.Side));
             }
         }
 

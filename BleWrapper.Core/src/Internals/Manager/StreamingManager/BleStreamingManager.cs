@@ -102,7 +102,7 @@ namespace BleWrapper.Core.Internals.Manager.StreamingManager
             // them gets the cached source, which may still be NotSet.
             SetInitialized(side, true);
             var args = HearingSystem.ActiveProgramInfoManager.GetActiveProgramInfo(side);
-            var platform = await ((IBleHearingSystem) HearingSystem).PlatformManager.GetPlatformAsync(side);
+            var platform = await HearingSystem.PlatformManager.GetPlatformAsync(side);
             SetStreamingSource(side, _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, StreamingSourceParser), false);
 
             // NotSet is used as the previous value, so any oble source found at initialisation
@@ -323,7 +323,7 @@ namespace BleWrapper.Core.Internals.Manager.StreamingManager
             {
                 var previousValue = GetStreamingSource(side);
 
-                var platform = await ((IBleHearingSystem) HearingSystem).PlatformManager.GetPlatformAsync(side);
+                var platform = await HearingSystem.PlatformManager.GetPlatformAsync(side);
                 var currentValue = _activeProgramInfoProtocol.ToStreamingSource(args.Id, args.Data, platform, StreamingSourceParser);
 
                 // A repeated notification with the same source is ignored, so no event fires and

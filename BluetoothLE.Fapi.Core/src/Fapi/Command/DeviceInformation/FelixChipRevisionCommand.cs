@@ -38,7 +38,7 @@ namespace BluetoothLE.Fapi.Core.Fapi.Command.DeviceInformation
             var value = GetFapiScalarValue(fapiData);
             // Shifts the raw number by 64 to a letter: 1 becomes 'A', 2 becomes 'B'; a raw 0 gives
             // '@'.
-            var asciiValue = (char)(value + (uint)64);
+            var asciiValue = (char)(value + 64);
             return asciiValue;
         }
 

@@ -35,7 +35,7 @@ public class WebCodeRequestSender : RequestSender<WebCodeTelecareConnectionReque
             .WithUrl(_backendUrlService.TelecareWebCodeConnectionUrl)
             .WithContentType(_contentType)
             .WithModel(request)
-            .WithHeaders((IDictionary<string, string>)_correlationService.GetCorrelationHeader("TelecareLoginViaCode"))
+            .WithHeaders(_correlationService.GetCorrelationHeader("TelecareLoginViaCode"))
             .Build();
     }
 

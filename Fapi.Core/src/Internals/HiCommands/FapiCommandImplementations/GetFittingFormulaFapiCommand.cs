@@ -40,7 +40,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             var setting = GetFapiSettingsViewer().SelectService<ProductService.SettingViewer_5_0>();
             // The formula value must be a Step; any other type makes the cast throw
             // InvalidCastException. Only its ID is returned.
-            return ((FapiAccessLayer.Step)setting.Formula.Value).ID;
+            return setting.Formula.Value.ID;
         }
     }
 }

@@ -34,7 +34,7 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_3_1>();
             // The step is converted through BoolStep, so the caller receives a bool and not the
             // raw step.
-            return ((BoolStep) settingViewer.TinnitusNoiserEnable.GetValueInProgram((int) _programId)).ToBool();
+            return settingViewer.TinnitusNoiserEnable.GetValueInProgram((int)_programId).ToBool();
         }
     }
 }

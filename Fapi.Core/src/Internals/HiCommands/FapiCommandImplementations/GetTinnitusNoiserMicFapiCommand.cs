@@ -44,10 +44,10 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             {
                 var settingsViewer = GetFapiSettingsViewer().SelectService<SettingViewer_2_4>();
                 // The step is converted through BoolStep, so the result is a boxed bool.
-                return ((BoolStep) settingsViewer.TinnitusNoiserMicEnable.GetValueInProgram((int) _program)).ToBool();
+                return settingsViewer.TinnitusNoiserMicEnable.GetValueInProgram((int)_program).ToBool();
             }
             var settingsViewer_3_1 = GetFapiSettingsViewer().SelectService<SettingViewer_3_1>();
-            return ((BoolStep)settingsViewer_3_1.TinnitusNoiserMicEnable.GetValueInProgram((int)_program)).ToBool();
+            return settingsViewer_3_1.TinnitusNoiserMicEnable.GetValueInProgram((int)_program).ToBool();
         }
     }
 }

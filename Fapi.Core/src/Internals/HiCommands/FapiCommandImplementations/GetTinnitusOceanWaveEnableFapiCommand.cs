@@ -44,10 +44,10 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
             {
                 var settingViewer = GetFapiSettingsViewer().SelectService<SettingViewer_2_4>();
                 // The step is converted through BoolStep, so the result is a boxed bool.
-                return ((BoolStep) settingViewer.TinnitusOceanEnable.GetValueInProgram((int) _programId)).ToBool();
+                return settingViewer.TinnitusOceanEnable.GetValueInProgram((int)_programId).ToBool();
             }
             var settingViewer_3_1 = GetFapiSettingsViewer().SelectService<SettingViewer_3_1>();
-            return ((BoolStep)settingViewer_3_1.TinnitusOceanEnable.GetValueInProgram((int)_programId)).ToBool();
+            return settingViewer_3_1.TinnitusOceanEnable.GetValueInProgram((int)_programId).ToBool();
         }
     }
 }

@@ -56,15 +56,15 @@ namespace Fapi.Core.Internals.HiCommands.FapiCommandImplementations
         {
             if (_tinnitusTherapyServiceVersion.Major == 2)
             {
-                return ((Step) GetFapiSettingsViewer()
+                return GetFapiSettingsViewer()
                     .SelectService<SettingViewer_2_4>()
                     .TinnitusMasterGain
-                    .GetValueInProgram((int) _programId)).ID;
+                    .GetValueInProgram((int)_programId).ID;
             }
-            return ((Step) GetFapiSettingsViewer()
+            return GetFapiSettingsViewer()
                 .SelectService<SettingViewer_3_1>()
                 .TinnitusMasterGain
-                .GetValueInProgram((int) _programId)).ID;
+                .GetValueInProgram((int)_programId).ID;
         }
     }
 }
