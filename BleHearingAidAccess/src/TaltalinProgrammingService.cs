@@ -347,7 +347,8 @@ namespace BleHearingAidAccess
                 {
                     _logger.Log(new LogMessage(
                         "HI already in HighPerformanceMode, sending ApplyHighPerformanceModeSettings now."));
-                    return await UpdateConnectionPerformanceSettings();
+                    _hiInHighPerformanceMode = await UpdateConnectionPerformanceSettings();
+                    return _hiInHighPerformanceMode;
                 }
 
                 // Falls back to leaving programming mode so the device is not left half

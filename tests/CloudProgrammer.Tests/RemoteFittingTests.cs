@@ -116,5 +116,22 @@ namespace CloudProgrammer.Tests
             Assert.Null(connectionService.CurrentConfirmedSession);
             Assert.Equal(DeviceState.Disconnected, aid.Device.State);
         }
+
+        [Fact]
+        public async Task AidStillInProgrammingMode_RelaysHubFrameToHearingAidAndAnswerBack()
+        {
+            await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, Frame = "10-20-30", AnswerLength = 3, StepDelayMs = 100 });
+            var aid = new SimulatedProgrammingAid(inProgrammingMode: true);
+            var log = new RecordingWriter();
+            var (service, _) = CreateService(aid, log);
+
+            Assert.True(await Setup(service, hub, ConfirmationResult.Yes));
+            var answer = await hub.Session.FrameAnswer.Task.WaitAsync(Timeout);
+            await log.ConfirmationHandled.Task.WaitAsync(Timeout);
+            await service.StopProgrammerService();
+
+            Assert.Equal(CloudProErrorCode.None, answer.ErrorCode);
+            Assert.Equal(new byte[] { 0xEF, 0xDF, 0xCF }, answer.AnswerData);
+        }
     }
 }

@@ -11,6 +11,7 @@ namespace CloudProgrammer.Tests
     /// <summary>
     /// A simulated hearing aid of the Plugin.BLE stand-in serving BleHearingAidAccess' programming service (Gatt7 layout):
     /// it accepts every control command (answering with its MTU) and answers each data frame with its bytes inverted.
+    /// One left in programming mode (the app was ended without stopping it) refuses a second start.
     /// </summary>
     internal sealed class SimulatedProgrammingAid
     {
@@ -21,7 +22,7 @@ namespace CloudProgrammer.Tests
         public Device Device { get; }
         public SimulatedCharacteristic DataTransmit { get; }
 
-        public SimulatedProgrammingAid()
+        public SimulatedProgrammingAid(bool inProgrammingMode = false)
         {
             Device = ((SimulatedAdapter)CrossBluetoothLE.Current.Adapter).AddSimulatedHearingAid("Simulated left");
             Device.IsBonded = true;
@@ -32,7 +33,10 @@ namespace CloudProgrammer.Tests
             DataTransmit = Device.AddCharacteristic(service, TaltalinProgrammingServiceGatt7.DataTransmitCharacteristicsUuid);
             var dataResponse = Device.AddCharacteristic(service, TaltalinProgrammingServiceGatt7.DataResponseCharacteristicsUuid);
 
-            controlTransmit.ValueUpdated += (sender, e) => controlResponse.SetValue(new[] { e.Characteristic.Value[0], Mtu });
+            controlTransmit.ValueUpdated += (sender, e) => controlResponse.SetValue(new[]
+            {
+                (byte)(inProgrammingMode && e.Characteristic.Value[0] == 0x00 ? 0x01 : e.Characteristic.Value[0]), Mtu
+            });
             DataTransmit.ValueUpdated += (sender, e) =>
             {
                 if (e.Characteristic.Value.Length > 0)
