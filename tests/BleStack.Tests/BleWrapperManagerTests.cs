@@ -75,5 +75,19 @@ namespace BleStack.Tests
 
             Assert.Equal(80, battery.Percentage);
         }
+
+        [Fact]
+        public async Task IntelliZoom_IsReadFromVersion1ActiveProgramInfo_BesideTheTinnitusVolume()
+        {
+            // Version 1: tinnitus volume position 9 in the low nibble of byte 2, IntelliZoom position 3 in the high nibble.
+            var data = ActiveProgramInfo();
+            data[2] = 0x39;
+            var aid = await SimulatedHearingSystem.ConnectAsync(data, SimulatedHearingSystem.ActiveProgramInfoV1Id);
+
+            var position = await aid.HearingSystem.IntelliZoomManager.GetIntelliZoomPositionAsync(
+                Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, CancellationToken.None);
+
+            Assert.Equal(IntelliZoomPosition.Position03, position);
+        }
     }
 }

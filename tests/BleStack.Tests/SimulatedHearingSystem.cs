@@ -30,11 +30,12 @@ namespace BleStack.Tests
     /// </summary>
     internal sealed class SimulatedHearingSystem
     {
-        // GATT ids as BleWrapper.Core's GattServices name them (HiService, Basic and Advanced Control Command, Active Program Info v2).
+        // GATT ids as BleWrapper.Core's GattServices name them (HiService, Basic and Advanced Control Command, Active Program Info v2 and v1).
         public static readonly Guid HiServiceId = Guid.Parse("c8f7d5ad-21b2-45b8-87f8-bd49a13eff49");
         public static readonly Guid BasicControlCommandId = Guid.Parse("c8f747ac-21b2-45b8-87f8-bd49a13eff49");
         public static readonly Guid AdvancedControlCommandId = Guid.Parse("c8f74ffb-21b2-45b8-87f8-bd49a13eff49");
         public static readonly Guid ActiveProgramInfoId = Guid.Parse("c8f7fac0-21b2-45b8-87f8-bd49a13eff49");
+        public static readonly Guid ActiveProgramInfoV1Id = Guid.Parse("8b8225e0-0f0c-40bb-b422-3770fa72a864");
 
         public SimulatedCharacteristic BasicControlCommand { get; }
         public SimulatedCharacteristic AdvancedControlCommand { get; }
@@ -50,23 +51,30 @@ namespace BleStack.Tests
             HearingSystem = hearingSystem;
         }
 
-        public static async Task<SimulatedHearingSystem> ConnectAsync(byte[] activeProgramInfo)
+        public static async Task<SimulatedHearingSystem> ConnectAsync(byte[] activeProgramInfo, Guid? activeProgramInfoId = null)
         {
             RegisterServices();
+            var (device, basic, advanced, info) = await ConnectAidAsync("Simulated left", Side.Left, activeProgramInfoId ?? ActiveProgramInfoId, activeProgramInfo);
+
+            var trackHelper = BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
+            return new SimulatedHearingSystem(basic, advanced, info, new BleHearingSystem(trackHelper, new BleHearingAid(device)));
+        }
+
+        private static async Task<(BleDevice Device, SimulatedCharacteristic Basic, SimulatedCharacteristic Advanced, SimulatedCharacteristic Info)> ConnectAidAsync(
+            string name, Side side, Guid activeProgramInfoId, byte[] activeProgramInfo)
+        {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
-            var aid = adapter.AddSimulatedHearingAid("Simulated left");
+            var aid = adapter.AddSimulatedHearingAid(name);
             var basic = aid.AddCharacteristic(HiServiceId, BasicControlCommandId, new byte[2]);
             var advanced = aid.AddCharacteristic(HiServiceId, AdvancedControlCommandId, new byte[5]);
-            var info = aid.AddCharacteristic(HiServiceId, ActiveProgramInfoId, activeProgramInfo);
+            var info = aid.AddCharacteristic(HiServiceId, activeProgramInfoId, activeProgramInfo);
 
-            var bleDevice = new BleDevice(aid) { Side = Side.Left };
+            var bleDevice = new BleDevice(aid) { Side = side };
             if (!await bleDevice.ConnectAsync(CancellationToken.None))
             {
                 throw new InvalidOperationException("The simulated hearing aid did not connect.");
             }
-
-            var trackHelper = BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
-            return new SimulatedHearingSystem(basic, advanced, info, new BleHearingSystem(trackHelper, new BleHearingAid(bleDevice)));
+            return (bleDevice, basic, advanced, info);
         }
 
         private static void RegisterServices()

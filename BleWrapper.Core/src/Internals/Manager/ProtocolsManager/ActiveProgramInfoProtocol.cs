@@ -270,6 +270,9 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             switch (version.Major)
             {
                 case 1:
+                    // Version 1 keeps the tinnitus volume in the low nibble of byte 2, so
+                    // IntelliZoom is its high nibble.
+                    return (IntelliZoomPosition)((data[2] >> 4) & 0x0F);
                 case 2:
                 case 3:
                 case 4:
