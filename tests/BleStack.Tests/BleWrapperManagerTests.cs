@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.Models;
 using Xunit;
 
@@ -88,6 +89,20 @@ namespace BleStack.Tests
                 Foundation.Core.BusinessLayer.DataStructures.Configuration.Side.Left, CancellationToken.None);
 
             Assert.Equal(IntelliZoomPosition.Position03, position);
+        }
+
+        [Fact]
+        public async Task CrosVolume_WrittenToBothAids_IsEncodedForEachAidsVersion()
+        {
+            // Left aid on active program info v1 (level 8 is position 0), right aid on v2 (inverted: level 15 is position 0).
+            var aid = await SimulatedHearingSystem.ConnectPairAsync(SimulatedHearingSystem.ActiveProgramInfoV1Id, SimulatedHearingSystem.ActiveProgramInfoId);
+            var crosVolumeManager = aid.HearingSystem.CrosVolumeManager;
+
+            Assert.True(await crosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromSlider(10), CancellationToken.None, ReceiverSide.Bilateral));
+            Assert.True(await crosVolumeManager.WriteCrosVolumeAsync(CrosVolume.FromSlider(13), CancellationToken.None, ReceiverSide.Left));
+
+            Assert.Equal(new[] { new byte[] { 0x08, 2 }, new byte[] { 0x08, 5 } }, aid.BasicControlCommand.WrittenValues);
+            Assert.Equal(new byte[] { 0x08, 5 }, aid.RightBasicControlCommand.WrittenValues.Single());
         }
     }
 }

@@ -25,7 +25,7 @@ using Plugin.BLE.Abstractions.EventArgs;
 namespace BleStack.Tests
 {
     /// <summary>
-    /// One simulated left hearing aid of the Plugin.BLE stand-in, connected through BleWrapper.Core's GAP service
+    /// One simulated left hearing aid (or a left and right pair) of the Plugin.BLE stand-in, connected through BleWrapper.Core's GAP service
     /// and wrapped in BleWrapper.Core's hearing system, with the services BleWrapperBase registers.
     /// </summary>
     internal sealed class SimulatedHearingSystem
@@ -40,6 +40,8 @@ namespace BleStack.Tests
         public SimulatedCharacteristic BasicControlCommand { get; }
         public SimulatedCharacteristic AdvancedControlCommand { get; }
         public SimulatedCharacteristic ActiveProgramInfo { get; }
+        /// <summary>The right aid's basic control command, when connected as a pair.</summary>
+        public SimulatedCharacteristic RightBasicControlCommand { get; private init; }
         internal BleHearingSystem HearingSystem { get; }
 
         private SimulatedHearingSystem(SimulatedCharacteristic basic, SimulatedCharacteristic advanced,
@@ -58,6 +60,21 @@ namespace BleStack.Tests
 
             var trackHelper = BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
             return new SimulatedHearingSystem(basic, advanced, info, new BleHearingSystem(trackHelper, new BleHearingAid(device)));
+        }
+
+        /// <summary>A left and a right aid in one hearing system, each with its own active program info version.</summary>
+        public static async Task<SimulatedHearingSystem> ConnectPairAsync(Guid leftActiveProgramInfoId, Guid rightActiveProgramInfoId)
+        {
+            RegisterServices();
+            var left = await ConnectAidAsync("Simulated left", Side.Left, leftActiveProgramInfoId, new byte[20]);
+            var right = await ConnectAidAsync("Simulated right", Side.Right, rightActiveProgramInfoId, new byte[20]);
+
+            var trackHelper = BasicLocator.CurrentBasic.Resolve<IBleTrackHelper>();
+            return new SimulatedHearingSystem(left.Basic, left.Advanced, left.Info,
+                new BleHearingSystem(trackHelper, new BleHearingAid(left.Device), new BleHearingAid(right.Device)))
+            {
+                RightBasicControlCommand = right.Basic
+            };
         }
 
         private static async Task<(BleDevice Device, SimulatedCharacteristic Basic, SimulatedCharacteristic Advanced, SimulatedCharacteristic Info)> ConnectAidAsync(

@@ -189,8 +189,9 @@ namespace BleWrapper.Core.Internals.Manager.CrosVolumeManager
                 Log.Message($"Write cros volume to {crosVolume.Percentage} %.", this.HearingSystem.ToString(side));
 
                 // The position is recomputed for the active program info version of this aid
-                // before being compared or written, so one CrosVolume passed to both sides is
-                // mutated per side in turn.
+                // before being compared or written, on a copy of its own, so a CrosVolume passed
+                // to both sides is not shared between their writes and caches.
+                crosVolume = CrosVolume.FromSlider((byte)crosVolume.Level);
                 crosVolume.UpdatePosition(await this.HearingSystem.ProtocolsManagerInternal.GetActiveProgramInfoVersion(side));
 
                 CrosVolume crosState = this.GetCrosVolume(side);
