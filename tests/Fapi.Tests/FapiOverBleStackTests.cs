@@ -11,6 +11,7 @@ using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.Discovery;
 using BleWrapper.Core.Internals.GattAccess;
 using BleWrapper.Core.Internals.GattAccess.Gap;
+using BleWrapper.Core.Internals.GattServices.HiService;
 using BleWrapper.Core.Internals.LowLevel;
 using BleWrapper.Core.Internals.Manager.ProtocolsManager;
 using BleWrapper.Core.Internals.Tracking;
@@ -21,6 +22,7 @@ using BluetoothLE.Fapi.Core.ParStore;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
 using DryIoc;
+using Fapi.Core.Internals.BasicHiCommand;
 using FapiProtocol.Core.Internals.Accessory;
 using FapiProtocol.Core.Internals.Logging;
 using Foundation.Core.BusinessLayer.Commands;
@@ -128,6 +130,29 @@ namespace Fapi.Tests
             public Task<bool> RequestMtuAsync(IBleDevice bleDevice, CancellationToken cancellationToken) => Task.FromResult(true);
             public void ForceDisconnect(IBleDevice bleDevice) => CrossBluetoothLE.Current.Adapter.DisconnectDeviceAsync(bleDevice.Device);
             public Task WorkaroundAshBondingIssue(IBleDevice bleDevice) => Task.CompletedTask;
+        }
+
+        [Fact]
+        public async Task ABasicCommandToBothEarsReportsEachEarByItsOwnWrite()
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            RegisterServices();
+            var left = new BleDevice(adapter.AddSimulatedHearingAid("basic left")) { Side = Side.Left }; // not connected: its write fails
+            var rightDevice = adapter.AddSimulatedHearingAid("basic right");
+            var basicControl = rightDevice.AddCharacteristic(Guid.Parse(HiService.Id1), Guid.Parse(BasicControlCommand.Id1));
+            var right = new BleDevice(rightDevice) { Side = Side.Right };
+            Assert.True(await right.ConnectAsync(CancellationToken.None));
+            var processed = new List<HiCommandProcessedArgs<object>>();
+
+            await new BasicHiCommandExecution(new BasicHiCommandFactory()).ExecuteHiCommandAsync(new HiCommandArgs<object>
+            {
+                HiCommand = { new VolumeHiCommand(new BleHearingAid(left), new BleHearingAid(right), 4, SoundIndicator.Beep) },
+                HiCommandProcessedCallback = processed.Add
+            });
+
+            Assert.Single(basicControl.WrittenValues);
+            Assert.False(processed.Single(p => p.ProcessedEarSide == EnumEarSide.Left).CompletionSuccessful);
+            Assert.True(processed.Single(p => p.ProcessedEarSide == EnumEarSide.Right).CompletionSuccessful);
         }
     }
 }

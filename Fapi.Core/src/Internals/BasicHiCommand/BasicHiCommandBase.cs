@@ -58,18 +58,18 @@ namespace Fapi.Core.Internals.BasicHiCommand
         /// <summary>
         /// Only sides that are set get a command. The cast gives null for a side that is not an
         /// IBleHearingAid, and the later cast to IBleHearingAidInternal then passes that null on.
-        /// The task pool and result list are created once per command and shared by both ears.
+        /// Each ear gets its own task pool and result list.
         /// </summary>
         private async Task ExecuteHiCommand(HiCommandArgs<object> hiCommandArgs, IHiCommand hiCommand, CancellationToken cancellationToken)
         {
             var bleHearingAids = new List<IBleHearingAid>();
             if (hiCommand.Left != null) bleHearingAids.Add(hiCommand.Left as IBleHearingAid);
             if (hiCommand.Right != null) bleHearingAids.Add(hiCommand.Right as IBleHearingAid);
-            var taskPool = new List<Task<bool>>();
-            var successResults = new List<bool>();
             // Ears are handled one after the other, not in parallel.
             foreach (var bleHearingAid in bleHearingAids)
             {
+                var taskPool = new List<Task<bool>>();
+                var successResults = new List<bool>();
                 await ExecuteCommandForBleHearingAid(hiCommandArgs, hiCommand, cancellationToken, successResults, (IBleHearingAidInternal)bleHearingAid, taskPool);
             }
         }
@@ -86,8 +86,6 @@ namespace Fapi.Core.Internals.BasicHiCommand
                     taskPool.Add(task);
                 }
 
-                // The pool is shared, so on the second ear this awaits the first ear's writes
-                // again along with the new ones. Their results are added a second time.
                 var result = await Task.WhenAll(taskPool);
 
                 successResults.AddRange(result);
@@ -104,8 +102,7 @@ namespace Fapi.Core.Internals.BasicHiCommand
             finally
             {
                 // Always runs, so each ear triggers exactly one callback whether it succeeded or
-                // not. Results are cumulative across ears: a failure on the left also marks the
-                // right as unsuccessful.
+                // not.
                 NotifyExecutionResult(hiCommandArgs, hiCommand, cancellationToken, successResults, bleHearingAid);
             }
         }
