@@ -28,7 +28,8 @@ namespace HiCommands.Tests
             public List<byte[]> Played { get; } = new List<byte[]>();
             public void PlayTone(byte[] tone) => Played.Add(tone);
             public Task<bool> PlayToneAsync(byte[] tone, CancellationToken cancellationToken) { Played.Add(tone); return Task.FromResult(true); }
-            public SoundPlayStatus GetPlayStatus() => SoundPlayStatus.Success;
+            public SoundPlayStatus Status { get; set; } = SoundPlayStatus.Success;
+            public SoundPlayStatus GetPlayStatus() => Status;
             public void SetDeviceStream(OutputStream outputStream) { }
             public OutputStream GetDeviceStream() => default;
         }
@@ -89,6 +90,39 @@ namespace HiCommands.Tests
                 var frequency = crossings / 2.0 * parameters.SampleRate / n;
                 Assert.Contains(tones, t => Math.Abs(t - frequency) < 200);
             }
+        }
+
+        [Fact]
+        public void BatchReportsADiscardedLaterCommandAsNotCompleted()
+        {
+            var utilities = new Utilities();
+            var factory = new AcousticHiCommandFactory();
+            new AcousticHiCommandFactoryRegistration(factory, new Firmware()).RegisterAcousticCommands();
+            var speaker = new Speaker();
+            var executions = new HiCommandExecutionManager();
+            executions.RegisterHiCommandExecution(new AcousticCommandExecution(factory, speaker,
+                new AcousticTone(utilities, new PulseEncoder(utilities), new ToneGenerationParameters(new LowPassFilterGenerator())), new BrandParser(), speaker));
+            var channels = new HiChannelManager();
+            channels.RegisterChannelAvailability(HiCommandChannels.Acoustic);
+            var completed = new List<bool>();
+            var done = new TaskCompletionSource<bool>();
+
+            // The phone's volume is turned down after the first tone, and the user drops the second command.
+            new HiCommandQueue(executions, channels).EnqueueHiCommand(new HiCommandArgsBuilder()
+                .AddHiCommand(new VolumeHiCommandBuilder().ForHearingAid(new PairedAid()).WithVolumeValue(9).Build())
+                .AddHiCommand(new VolumeHiCommandBuilder().ForHearingAid(new PairedAid()).WithVolumeValue(5).Build())
+                .WithCommandIssueCallback(issue => Task.FromResult(new HiCommandIssueResolveArgs { DiscardCommand = true }))
+                .WithCommandProcessedCallback(args =>
+                {
+                    completed.Add(args.CompletionSuccessful);
+                    speaker.Status = SoundPlayStatus.VolumeTooLow;
+                    if (completed.Count == 2) done.TrySetResult(true);
+                })
+                .Build());
+
+            Assert.True(done.Task.Wait(5000));
+            Assert.Single(speaker.Played);
+            Assert.Equal(new[] { true, false }, completed);
         }
     }
 }

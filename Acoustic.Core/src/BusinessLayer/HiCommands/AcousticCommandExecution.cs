@@ -96,9 +96,9 @@ namespace Acoustic.Core.BusinessLayer.HiCommands
                 return;
             }
 
-            var commandExecutionSuccessful = false;
             foreach (var hiCommand in hiCommandArgs.HiCommand)
             {
+                var commandExecutionSuccessful = false;
                 // A command with no ear stops the whole loop, so the commands after it are neither
                 // played nor reported.
                 if (hiCommand.Left is null && hiCommand.Right is null)
