@@ -9,6 +9,7 @@ using Acoustic.Core.Contracts;
 using Acoustic.Core.Internal;
 using Acoustic.Core.Internal.Contracts;
 using Acoustic.Core.Models;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.DataStructures.HearingSystem;
 using Foundation.Core.BusinessLayer.HiCommands;
@@ -123,6 +124,25 @@ namespace HiCommands.Tests
             Assert.True(done.Task.Wait(5000));
             Assert.Single(speaker.Played);
             Assert.Equal(new[] { true, false }, completed);
+        }
+
+        [Fact]
+        public async Task ExplicitlyMutedVolumeMutesTheAidBeforeItsPosition()
+        {
+            var utilities = new Utilities();
+            var tone = new AcousticTone(utilities, new PulseEncoder(utilities), new ToneGenerationParameters(new LowPassFilterGenerator()));
+            var speaker = new Speaker();
+            var aid = new BasicHearingAid(new Configuration { Brand = Brand.unitron }, Side.Right, 0, Guid.NewGuid());
+            var paired = await new ArcWrapper(tone, speaker, new BrandParser(), speaker)
+                .SendAcousticPairingRequestAsync(new BasicHearingSystem { Right = aid }, CancellationToken.None);
+            speaker.Played.Clear();
+
+            var volume = Volume.FromPosition(5, ReceiverMute.ExplicitlyMuted, Platform.RITA3, new Version(1, 0));
+            Assert.True(await paired.VolumeManager.WriteVolumeAsync(volume, CancellationToken.None, ReceiverSide.Right));
+
+            // Receiver mute (90), then position 5 (tone 21), on the aid's branded address.
+            var address = (byte)(0x20 | paired.Master.ArcAddress);
+            Assert.Equal(new[] { tone.GenerateControlTone(90, address), tone.GenerateControlTone(21, address) }, speaker.Played);
         }
     }
 }

@@ -213,7 +213,7 @@ namespace Acoustic.Core.Internal.Manager.VolumeManager
 				// both reach the device in order.
 				if (volume.ReceiverState == ReceiverMute.ExplicitlyMuted)
 				{
-					tones.Add(91);
+					tones.Add(90);
 				}
 
 				// Position tones start at 16, so position 5 is sent as tone 21; a position that
