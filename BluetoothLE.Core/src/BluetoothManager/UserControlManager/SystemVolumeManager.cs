@@ -87,12 +87,13 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.UserControlManager
         public async Task WriteVolumeAsync(HearingAid hearingAid, int volumeInPercent)
         {
             var firmwareVersion = hearingAid.DeviceInformation.FirmwareVersion;
-            // The percent to position mapping depends on firmware, so the same percent can give
-            // different positions on left and right.
-            var newPosition = VolumeConverter.PercentToVolumePosition(firmwareVersion, volumeInPercent);
 
             try
             {
+                // The percent to position mapping depends on firmware, so the same percent can give
+                // different positions on left and right.
+                var newPosition = VolumeConverter.PercentToVolumePosition(firmwareVersion, volumeInPercent);
+
                 // Same position already set: only the cached percent is updated, no write is sent,
                 // so repeated calls cost no radio traffic.
                 if (newPosition == hearingAid.ActiveProgramInformation.UserControl.VolumePosition)
