@@ -515,7 +515,7 @@ namespace BluetoothLE.Core.BusinessLayer.PairingManager
                         return EnumBlePairingStatus.ConfigFileIsInValid;
                     }
 
-                    bool earAcousticPairingIdsMissed = this._configurationManager.AcousticAddressLeft == 254 && this._configurationManager.AcousticAddressLeft == 254;
+                    bool earAcousticPairingIdsMissed = this._configurationManager.AcousticAddressLeft == 254 || this._configurationManager.AcousticAddressRight == 254;
                     if (earAcousticPairingIdsMissed)
                     {
                         // The stored configuration is reused to assign acoustic addresses, because

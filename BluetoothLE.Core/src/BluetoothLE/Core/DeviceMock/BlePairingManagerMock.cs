@@ -354,10 +354,10 @@ namespace BluetoothLE.Core.DeviceMock
 					return EnumBlePairingStatus.ConfigFileIsInValid;
 				}
 
-				// When the stored left acoustic address is 254, acoustic pairing is run again
+				// When a stored acoustic address is 254, acoustic pairing is run again
 				// using the stored config file.
 				if (254 == _configurationManager.AcousticAddressLeft
-						 && 254 == _configurationManager.AcousticAddressLeft)
+						 || 254 == _configurationManager.AcousticAddressRight)
 				{
 					configFile = _configFileManager.GetConfigFile();
 					//ARC pairing
