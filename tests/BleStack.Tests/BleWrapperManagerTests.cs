@@ -104,5 +104,16 @@ namespace BleStack.Tests
             Assert.Equal(new[] { new byte[] { 0x08, 2 }, new byte[] { 0x08, 5 } }, aid.BasicControlCommand.WrittenValues);
             Assert.Equal(new byte[] { 0x08, 5 }, aid.RightBasicControlCommand.WrittenValues.Single());
         }
+
+        [Fact]
+        public async Task PowerOffSound_IsPlayedWithItsWholeId()
+        {
+            var aid = await SimulatedHearingSystem.ConnectAsync(ActiveProgramInfo());
+
+            Assert.True(await aid.HearingSystem.SystemSoundsManager.PlaySystemSoundAsync(
+                BleWrapper.Core.Models.PlayableSystemSound.PowerOff, CancellationToken.None));
+
+            Assert.Equal(new byte[] { 0x1D, 0x05, 0x00, 0x00, 0x16 }, aid.AdvancedControlCommand.WrittenValues.Last());
+        }
     }
 }

@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using BleWrapper.Core.GattConfig;
 using BluetoothLE.Core.BusinessLayer.AnswerParser;
 using BluetoothLE.Core.BusinessLayer.BluetoothManager.F4bHManager;
+using BluetoothLE.Core.BusinessLayer.BluetoothManager.SoundsManager;
 using Plugin.BLE;
 using Xunit;
 
@@ -75,6 +76,24 @@ namespace BleStack.Tests
             Assert.Equal(15, records.Count);
             Assert.Equal(80.0, records[0].LevelMean);
             Assert.Equal(0x012710, records.Last().OperationTimeCounter);
+        }
+
+        /// <summary>BluetoothLE.Core's system sounds manager plays a sound by its whole id (0x1D 0x05 … id).</summary>
+        [Fact]
+        public async Task PlayingLowBatterySound_SendsItsWholeId()
+        {
+            var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
+            var device = adapter.AddSimulatedHearingAid("Simulated older right with sounds");
+            device.AddCharacteristic(Guid.Parse("8b821572-0f0c-40bb-b422-3770fa72a864"), Guid.Parse("8b8246c8-0f0c-40bb-b422-3770fa72a864"), new byte[] { 1 });
+            var advanced = device.AddCharacteristic(Guid.Parse("8b821572-0f0c-40bb-b422-3770fa72a864"), Guid.Parse("c8f74ffb-21b2-45b8-87f8-bd49a13eff49"), new byte[5]);
+            await adapter.ConnectToDeviceAsync(device);
+            var wrapper = new BleWrapper.Core.Models.BleWrapper(CrossBluetoothLE.Current, BleWrapper.Core.Models.RuntimePlatform.Android, null, new BleWrapper.Core.Options());
+            var aid = new BleWrapper.Core.Models.HearingAid(wrapper, device) { IsSelected = true, ConnectionState = BleWrapper.Core.ConnectionState.ReadyForUse };
+            var manager = new SystemSoundsManager(new BleWrapper.Core.Models.HearingSystem(right: aid));
+
+            await manager.PlaySystemSoundAsync(aid, SystemSoundsManager.PlayableSystemSound.LowBatHiPriority);
+
+            Assert.Equal(new byte[] { 0x1D, 0x05, 0x00, 0x00, 0x17 }, advanced.WrittenValues.Last());
         }
     }
 }

@@ -112,9 +112,8 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.SoundsManager
         };
 
         /// <summary>
-        /// Values are sent masked to four bits, so only 0 to 15 reach the device unchanged. The
-        /// members from 16 upward lose their high bit: RfAvail (16) goes out as 0 and PowerOff (22)
-        /// as 6.
+        /// Values are sent as the whole id byte, so the members from 16 upward reach the device
+        /// unchanged too.
         /// </summary>
         public enum PlayableSystemSound
         {
@@ -290,15 +289,14 @@ namespace BluetoothLE.Core.BusinessLayer.BluetoothManager.SoundsManager
         }
 
         /// <summary>
-        /// Only the low four bits of the sound id are sent, so values of 16 and above wrap (see
-        /// PlayableSystemSound).
+        /// The whole sound id is sent in the last byte (see PlayableSystemSound).
         /// </summary>
         public async Task PlaySystemSoundAsync(HearingAid hearingAid, PlayableSystemSound systemSound)
         {
             var toBeWrittenCommand = new byte[]
             {
                 0x1D, 0x05, 0x00, 0x00,
-                (byte) ((byte) systemSound & 0x0F)
+                (byte) systemSound
             };
 
             await hearingAid.Write(Characteristics.HiServiceAdvancedControlCommandGatt, toBeWrittenCommand);

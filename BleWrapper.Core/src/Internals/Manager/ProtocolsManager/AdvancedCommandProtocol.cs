@@ -209,8 +209,8 @@ namespace BleWrapper.Core.Internals.Manager.ProtocolsManager
             // Set fixed value part of payload
             var tPayload = new byte[] { 0x1D, 0x05, 0x00, 0x00, 0x00 };
 
-            // ".And 0xF" is used to limit the value to Nibble for casting it without problems
-            var tUsageSlotByte = Convert.ToByte((int)systemSound & 0xF);
+            // The whole sound id goes in the last byte
+            var tUsageSlotByte = Convert.ToByte((int)systemSound);
 
             // Push value into payload
             tPayload[tPayload.Length - 1] = tUsageSlotByte;
