@@ -45,9 +45,10 @@ namespace BluetoothLE.Droid.ApplicationLayer.Manager
 
         public void StopAlarm()
         {
-            // Carries no action, yet matches the scheduled intent for cancelling because actions
-            // are compared; StopAlarm cancels only an alarm whose intent equals this one.
+            // Carries the scheduled action, so it matches the scheduled intent for cancelling
+            // (actions are compared); StopAlarm cancels only an alarm whose intent equals this one.
             var intent = new Intent((Context)AppData.ApplicationContext, typeof(BleBroadcastReceiver));
+            intent.SetAction(CustomIntentActions.ReconnectionPolling.ToString());
 
             var pendingIntent = PendingIntent.GetBroadcast((Context)AppData.ApplicationContext, 1,
                 intent, PendingIntentFlags.UpdateCurrent);
