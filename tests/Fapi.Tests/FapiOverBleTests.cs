@@ -27,6 +27,7 @@ namespace Fapi.Tests
     public class FapiOverBleTests
     {
         private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
+        private const int Datalogging = 7, LatestFitPacket = 12;
         private readonly SimulatedFapiHearingAid _aid;
         private readonly HiCommandQueue _queue;
 
@@ -41,7 +42,8 @@ namespace Fapi.Tests
             FapiRepository.AvailableFapiServices = new[]
             {
                 new FapiServiceDto("UserConfigurableFeatures", UserConfigurableFeatures, new Version(2, 5)),
-                new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2))
+                new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2)),
+                new FapiServiceDto("Datalogging", Datalogging, new Version(2, 1))
             };
 
             // as BluetoothLeFapiCoreBootstrapper wires them
@@ -106,6 +108,17 @@ namespace Fapi.Tests
             Assert.False(processed[1].CompletionSuccessful);
         }
 
+        [Fact]
+        public async Task GetLatestFitPacketPositionReadsTheAidsScalar()
+        {
+            _aid.SetValue(Datalogging, LatestFitPacket, 1234);
+
+            var processed = await Enqueue(new GetLatestFitPacketPositionHiCommand(EnumEarSide.Left));
+
+            Assert.True(processed.CompletionSuccessful);
+            Assert.Equal(1234u, processed.CommandResultValue);
+        }
+
         private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
         {
             var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();
@@ -131,7 +144,7 @@ namespace Fapi.Tests
             public byte[] GetCommHiAnalyzer() => _key.D;
         }
 
-        /// <summary>The parameter description of the simulated aid's two services.</summary>
+        /// <summary>The parameter description of the simulated aid's services.</summary>
         internal class AidParStore : IParStoreAccess
         {
             private readonly FapiServiceDto[] _services = FapiRepository.AvailableFapiServices.ToArray();
@@ -145,8 +158,12 @@ namespace Fapi.Tests
             public FapiEntityDto GetFapiCommandInput(FapiServiceDto fapiService, FapiCommandDto fapiCommand, string name) =>
                 new FapiEntityDto(name, -1, name == "VolumePosition" ? 8u : 1u, 0, FapiEntityType.CommandParameter, false);
 
-            public FapiEntityDto GetFapiClientStatusOutput(FapiServiceDto fapiService, string name) =>
-                name == "CurrentHearingProgram" ? new FapiEntityDto(name, CurrentHearingProgram, 4, 0, FapiEntityType.ClientStatusOutput, false) : null;
+            public FapiEntityDto GetFapiClientStatusOutput(FapiServiceDto fapiService, string name) => name switch
+            {
+                "CurrentHearingProgram" => new FapiEntityDto(name, CurrentHearingProgram, 4, 0, FapiEntityType.ClientStatusOutput, false),
+                "LatestFitPacket" => new FapiEntityDto(name, LatestFitPacket, 24, 0, FapiEntityType.ClientStatusOutput, false),
+                _ => null
+            };
 
             public FapiEntityDto GetFapiClientInput(FapiServiceDto fapiService, string name) => null;
 

@@ -25,7 +25,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
             var request = new FapiSlotBuilder()
                 .WithService(this.FapiService.ServiceId)
                 .WithGetOutput(this.FapiEntity.Id)
-                .WithVector(this.FapiEntity.NumberOfVectorElements, (uint)this.FapiEntity.NumberOfBits)
+                .WithScalar((uint)this.FapiEntity.NumberOfBits)
             .Done();
 
             var exchange = this.InitFapiExchange(request);
