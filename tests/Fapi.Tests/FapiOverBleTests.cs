@@ -27,7 +27,7 @@ namespace Fapi.Tests
     public class FapiOverBleTests
     {
         private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
-        private const int Datalogging = 7, LatestFitPacket = 12;
+        private const int Datalogging = 7, LatestFitPacket = 12, ManualSteerableBeam = 49;
         private readonly SimulatedFapiHearingAid _aid;
         private readonly HiCommandQueue _queue;
 
@@ -43,7 +43,8 @@ namespace Fapi.Tests
             {
                 new FapiServiceDto("UserConfigurableFeatures", UserConfigurableFeatures, new Version(2, 5)),
                 new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2)),
-                new FapiServiceDto("Datalogging", Datalogging, new Version(2, 1))
+                new FapiServiceDto("Datalogging", Datalogging, new Version(2, 1)),
+                new FapiServiceDto("ManualSteerableBeam", ManualSteerableBeam, new Version(1, 0))
             };
 
             // as BluetoothLeFapiCoreBootstrapper wires them
@@ -119,6 +120,17 @@ namespace Fapi.Tests
             Assert.Equal(1234u, processed.CommandResultValue);
         }
 
+        [Fact]
+        public async Task GetMsbmAllowedReadsWhetherTheBeamIsAllowed()
+        {
+            _aid.SetValue(ManualSteerableBeam, 0, 1, slot: 0); // allowed; no beam active
+
+            var processed = await Enqueue(new GetMsbmAllowedHiCommand(EnumEarSide.Left));
+
+            Assert.True(processed.CompletionSuccessful);
+            Assert.Equal(true, processed.CommandResultValue);
+        }
+
         private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
         {
             var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();
@@ -169,7 +181,8 @@ namespace Fapi.Tests
 
             public FapiEntityDto GetFapiClientOutput(FapiServiceDto fapiService, string name) => null;
 
-            public FapiEntityDto GetFapiProductInput(FapiServiceDto fapiService, string name) => null;
+            public FapiEntityDto GetFapiProductInput(FapiServiceDto fapiService, string name) =>
+                name == "MsbmAllowed" ? new FapiEntityDto(name, 0, 1, 0, FapiEntityType.ProductInput, false) : null;
 
             public IEnumerable<FapiServiceDto> GetFapiServices() => _services;
 

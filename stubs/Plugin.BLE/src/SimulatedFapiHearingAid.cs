@@ -78,8 +78,8 @@ namespace Plugin.BLE
         /// <summary>Arguments of the commands the aid ran, by service and command id.</summary>
         public List<(uint Service, uint Command, uint[] Arguments)> Commands { get; } = new List<(uint, uint, uint[])>();
 
-        /// <summary>Sets a value the aid reports, e.g. an output, in the program independent slot.</summary>
-        public void SetValue(uint service, uint entity, uint value) => _values[(15, service, entity, 0)] = value;
+        /// <summary>Sets a value the aid reports, e.g. an output, in the program independent slot or the one given.</summary>
+        public void SetValue(uint service, uint entity, uint value, uint slot = 15) => _values[(slot, service, entity, 0)] = value;
 
         private void Receive(byte[] data)
         {

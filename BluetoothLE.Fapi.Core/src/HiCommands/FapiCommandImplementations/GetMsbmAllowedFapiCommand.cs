@@ -12,8 +12,8 @@ using FapiData = DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts.
 namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 {
     /// <summary>
-    /// Returns a bool from the manual steerable beam service, built from the MsbmActive status
-    /// output.
+    /// Returns a bool from the manual steerable beam service, built from the MsbmAllowed product
+    /// input.
     /// </summary>
     public class GetMsbmAllowedFapiCommand : FapiHiCommandBase
     {
@@ -25,18 +25,16 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         protected override FapiRequest InitFapiRequest()
         {
             FapiService = ResolveFapiService(ManualSteerableBeamService.ServiceId);
-            // This resolves the same MsbmActive entity as GetMsbmActiveFapiCommand, so both
-            // commands send an identical request.
-            FapiEntity = ResolveFapiClientStatusOutput(
+            FapiEntity = ResolveFapiProductInput(
                 FapiService, 
-                ManualSteerableBeamService.Version_1_0.ClientStatusOutputs.MsbmActive);
+                ManualSteerableBeamService.Version_1_0.ProductInputs.MsbmAllowed);
             
             FapiProgramSlot = ProgramSlot.SLOT_0;
             FapiWorkmode = Workmode.REALTIME;
 
             var slotBuilder = new FapiSlotBuilder()
                 .WithService(FapiService.ServiceId)
-                .WithGetOutput(FapiEntity.Id)
+                .WithGetClientInput(FapiEntity.Id)
                 .WithScalar((uint)FapiEntity.NumberOfBits)
                 .Done();
 
