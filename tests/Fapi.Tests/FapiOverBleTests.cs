@@ -7,10 +7,12 @@ using BluetoothLE.Core.BusinessLayer.Communication;
 using BluetoothLE.Fapi.Core.Fapi.Session;
 using BluetoothLE.Fapi.Core.HiCommands;
 using BluetoothLE.Fapi.Core.HiCommands.CommandFactory;
+using BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations;
 using BluetoothLE.Fapi.Core.ParStore;
 using BluetoothLE.Fapi.Core.Security;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
+using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
@@ -27,7 +29,7 @@ namespace Fapi.Tests
     public class FapiOverBleTests
     {
         private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
-        private const int Datalogging = 7, LatestFitPacket = 12, ManualSteerableBeam = 49;
+        private const int Datalogging = 7, LatestFitPacket = 12, ManualSteerableBeam = 49, FourBandEqualizer = 32;
         private readonly SimulatedFapiHearingAid _aid;
         private readonly HiCommandQueue _queue;
 
@@ -44,7 +46,8 @@ namespace Fapi.Tests
                 new FapiServiceDto("UserConfigurableFeatures", UserConfigurableFeatures, new Version(2, 5)),
                 new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2)),
                 new FapiServiceDto("Datalogging", Datalogging, new Version(2, 1)),
-                new FapiServiceDto("ManualSteerableBeam", ManualSteerableBeam, new Version(1, 0))
+                new FapiServiceDto("ManualSteerableBeam", ManualSteerableBeam, new Version(1, 0)),
+                new FapiServiceDto("FourBandEqualizer", FourBandEqualizer, new Version(3, 0))
             };
 
             // as BluetoothLeFapiCoreBootstrapper wires them
@@ -131,6 +134,24 @@ namespace Fapi.Tests
             Assert.Equal(true, processed.CommandResultValue);
         }
 
+        [Fact]
+        public void GetFourBandEqualizerBandReadsTheBandsGainOutput()
+        {
+            _aid.SetValue(FourBandEqualizer, 1, 7);
+            var command = new GetFourBandEqualizerBandCommand(new AidParStore(), EnumFourBandEqualizer.Band2_1000Hz);
+
+            // the aid answers the command's request; its answer fills the request's answer streams in order
+            var answer = _aid.Answer(command.GetFapiData());
+            var index = 0;
+            foreach (var data in command.GetFapiRequest().Data.Values.SelectMany(slot => slot.Data).OfType<FapiRequestData>())
+            {
+                Array.Copy(answer, index, data.AnswerStream, 0, Math.Min(data.AnswerStream.Length, answer.Length - index));
+                index += data.AnswerStream.Length;
+            }
+
+            Assert.Equal(7, command.Deserialize());
+        }
+
         private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
         {
             var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();
@@ -174,6 +195,7 @@ namespace Fapi.Tests
             {
                 "CurrentHearingProgram" => new FapiEntityDto(name, CurrentHearingProgram, 4, 0, FapiEntityType.ClientStatusOutput, false),
                 "LatestFitPacket" => new FapiEntityDto(name, LatestFitPacket, 24, 0, FapiEntityType.ClientStatusOutput, false),
+                "FourBandEqualizerGainBand2" => new FapiEntityDto(name, 1, 5, 2, FapiEntityType.ClientStatusOutput, false),
                 _ => null
             };
 

@@ -58,7 +58,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         protected override FapiRequest InitFapiRequest()
         {
             this.FapiService = this.ResolveFapiService(FourBandEqualizerService.ServiceId);
-            this.FapiEntity = this.ResolveFapiClientOutput(this.FapiService, this._bandName);
+            this.FapiEntity = this.ResolveFapiClientStatusOutput(this.FapiService, this._bandName);
 
             // Always reads the current program in slot 1 in the user workmode; no other program is
             // asked for.
@@ -67,7 +67,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
 
             var request = new FapiSlotBuilder()
                 .WithService(this.FapiService.ServiceId)
-                .WithGetClientInput(this.FapiEntity.Id)
+                .WithGetOutput(this.FapiEntity.Id)
                 .WithVector(this.FapiEntity.NumberOfVectorElements, (uint)this.FapiEntity.NumberOfBits)
             .Done();
 
