@@ -16,6 +16,7 @@ using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiFramework.Contracts;
 using DORVINIX.ZENLANIA.Fitting.DeviceAccess.FapiSerializer;
 using Foundation.Core.BusinessLayer.Commands;
 using Foundation.Core.BusinessLayer.Configuration;
+using Foundation.Core.BusinessLayer.DataStructures;
 using Foundation.Core.BusinessLayer.DataStructures.FapiServiceStructure;
 using Foundation.Core.BusinessLayer.HiCommands;
 using Foundation.Core.BusinessLayer.HiCommands.HiCommandImplementations;
@@ -29,7 +30,7 @@ namespace Fapi.Tests
     public class FapiOverBleTests
     {
         private const int UserConfigurableFeatures = 35, ProgramHandling = 26, CurrentHearingProgram = 5;
-        private const int Datalogging = 7, LatestFitPacket = 12, ManualSteerableBeam = 49, FourBandEqualizer = 32;
+        private const int Datalogging = 7, LatestFitPacket = 12, ManualSteerableBeam = 49, FourBandEqualizer = 32, PowerManagement = 24;
         private readonly SimulatedFapiHearingAid _aid;
         private readonly HiCommandQueue _queue;
 
@@ -47,7 +48,15 @@ namespace Fapi.Tests
                 new FapiServiceDto("ProgramHandling", ProgramHandling, new Version(2, 2)),
                 new FapiServiceDto("Datalogging", Datalogging, new Version(2, 1)),
                 new FapiServiceDto("ManualSteerableBeam", ManualSteerableBeam, new Version(1, 0)),
-                new FapiServiceDto("FourBandEqualizer", FourBandEqualizer, new Version(3, 0))
+                new FapiServiceDto("FourBandEqualizer", FourBandEqualizer, new Version(3, 0)),
+                new FapiServiceDto("FwSystemConfiguration", 15, new Version(4, 0)),
+                new FapiServiceDto("GeneralHearingInstrumentDescription", 16, new Version(3, 1)),
+                new FapiServiceDto("MicMode", 20, new Version(3, 0)),
+                new FapiServiceDto("PowerManagement", PowerManagement, new Version(4, 1)),
+                new FapiServiceDto("Wireless", 38, new Version(2, 6)),
+                new FapiServiceDto("Indicators", 18, new Version(2, 1)),
+                new FapiServiceDto("AuxMode", 1, new Version(3, 0)),
+                new FapiServiceDto("IntelliZoom", 19, new Version(1, 0))
             };
 
             // as BluetoothLeFapiCoreBootstrapper wires them
@@ -152,6 +161,20 @@ namespace Fapi.Tests
             Assert.Equal(7, command.Deserialize());
         }
 
+        [Fact]
+        public async Task GetConfigurationFileReadsTheAidsInputsAndProductInputs()
+        {
+            _aid.SetValue(ProgramHandling, (uint)Array.IndexOf(AidParStore.ConfigurationEntities, "NumberOfActivePrograms"), 4);
+            _aid.SetValue(PowerManagement, (uint)Array.IndexOf(AidParStore.ConfigurationEntities, "BatteryType"), 2); // a product input
+            var configFile = new ConfigFile();
+
+            var processed = await Enqueue(new GetConfigurationFileHiCommand(EnumEarSide.Left, configFile));
+
+            Assert.True(processed.CompletionSuccessful);
+            Assert.Equal(4, configFile.NumberActivePrograms);
+            Assert.Equal(2, configFile.BatteryTypeLeft);
+        }
+
         private Task<HiCommandProcessedArgs<object>> Enqueue(IHiCommand hiCommand)
         {
             var processed = new TaskCompletionSource<HiCommandProcessedArgs<object>>();
@@ -199,12 +222,24 @@ namespace Fapi.Tests
                 _ => null
             };
 
-            public FapiEntityDto GetFapiClientInput(FapiServiceDto fapiService, string name) => null;
+            /// <summary>The entities the configuration file is read from, 8-bit scalars; the index is the id.</summary>
+            internal static readonly string[] ConfigurationEntities =
+            {
+                "BrandIdentifier", "FittingType", "ShellType", "NumberOfActivePrograms", "NfcNotAvailable", "SlkNotAvailable", "BatteryType",
+                "WlsBinauralSyncEnable", "VcBinauralSynchronization", "TinnitusVcBinauralSynchronization", "IndicatorProgramChange",
+                "IndicatorVolumeChange", "IndicatorVolumeChangeLimit", "IndicatorVolumeControlPowerOnPosition", "IndicatorLowBattery",
+                "NearEndListeningEnhancementAvailable", "VcRange", "TinVcRange", "ScRange", "IntelliZoomEnable"
+            };
 
-            public FapiEntityDto GetFapiClientOutput(FapiServiceDto fapiService, string name) => null;
+            public FapiEntityDto GetFapiClientInput(FapiServiceDto fapiService, string name) => ConfigurationEntity(name, FapiEntityType.ClientInput);
+
+            public FapiEntityDto GetFapiClientOutput(FapiServiceDto fapiService, string name) => ConfigurationEntity(name, FapiEntityType.ClientOutput);
 
             public FapiEntityDto GetFapiProductInput(FapiServiceDto fapiService, string name) =>
-                name == "MsbmAllowed" ? new FapiEntityDto(name, 0, 1, 0, FapiEntityType.ProductInput, false) : null;
+                name == "MsbmAllowed" ? new FapiEntityDto(name, 0, 1, 0, FapiEntityType.ProductInput, false) : ConfigurationEntity(name, FapiEntityType.ProductInput);
+
+            private static FapiEntityDto ConfigurationEntity(string name, FapiEntityType type) =>
+                ConfigurationEntities.Contains(name) ? new FapiEntityDto(name, Array.IndexOf(ConfigurationEntities, name), 8, 0, type, false) : null;
 
             public IEnumerable<FapiServiceDto> GetFapiServices() => _services;
 

@@ -43,22 +43,22 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
         {
           GetElementBuilder getElementBuilder = null;
           // Inputs and outputs use different getter builders. The Write variants are requested
-          // exactly like their read counterparts.
+          // exactly like their read counterparts, and product inputs like client inputs.
           switch (fapiEntityDto.EntityType)
           {
             case FapiEntityType.ClientInput:
             case FapiEntityType.ClientInputWrite:
+            case FapiEntityType.ProductInput:
               getElementBuilder = fapiServiceBuilder.WithGetClientInput(fapiEntityDto.Id);
               break;
             case FapiEntityType.ClientOutput:
             case FapiEntityType.ClientOutputWrite:
               getElementBuilder = fapiServiceBuilder.WithGetOutput(fapiEntityDto.Id);
               break;
-            case FapiEntityType.ProductInput:
             case FapiEntityType.ProductOutput:
             default:
-              // Product entities cannot be requested by this command. Any mapping whose entity is
-              // a product input or output throws here while the request is built.
+              // Product outputs cannot be requested by this command. Any mapping whose entity is
+              // a product output throws here while the request is built.
               throw new ArgumentOutOfRangeException("EntityType", fapiEntityDto.EntityType, null);
           }
           // A scalar sends only its bit width. A vector also sends its element count, both taken

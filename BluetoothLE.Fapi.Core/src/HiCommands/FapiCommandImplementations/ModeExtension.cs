@@ -9,7 +9,7 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
     internal static class ModeExtension
     {
         /// <summary>
-        /// Two kinds share each mode, so adding a new entity kind needs a new case here or it
+        /// Several kinds share each mode, so adding a new entity kind needs a new case here or it
         /// throws.
         /// </summary>
         public static FapiRequestMode ToFapiWorkMode(this FapiEntityType fapiEntityType)
@@ -27,6 +27,17 @@ namespace BluetoothLE.Fapi.Core.HiCommands.FapiCommandImplementations
                 case FapiEntityType.GlobalParameter:
                 case FapiEntityType.GlobalState:
                     return FapiRequestMode.Constant;
+
+                // The ParStore's inputs are read with WithGetClientInput and its outputs with
+                // WithGetOutput, so a reply element carries the matching mode.
+                case FapiEntityType.ClientInput:
+                case FapiEntityType.ClientInputWrite:
+                case FapiEntityType.ProductInput:
+                    return FapiRequestMode.Initialize;
+
+                case FapiEntityType.ClientOutput:
+                case FapiEntityType.ClientOutputWrite:
+                    return FapiRequestMode.Update;
 
                 default:
                     // Unknown or newly added enum values fail loudly here instead of silently
