@@ -121,6 +121,13 @@ namespace BluetoothLe.Fapi.Ui.Migration
                     // not by the side that was requested.
                     var fapiMigrationDtos = args.CommandResultValue as IList<FapiMigrationDto>;
                     var processedEarSide = args.ProcessedEarSide;
+                    // A read that brings no list of DTOs keeps what an earlier read stored.
+                    if (fapiMigrationDtos == null)
+                    {
+                        MigrationReadText = string.Format("Read no FAPI Inputs for {0} side; Was successful: {1}", earSide, args.CompletionSuccessful);
+                        return;
+                    }
+
                     if (processedEarSide == EnumEarSide.Left)
                     {
                         _leftMigrationDtos = fapiMigrationDtos;
@@ -130,9 +137,6 @@ namespace BluetoothLe.Fapi.Ui.Migration
                         _rightMigrationDtos = fapiMigrationDtos;
                     }
 
-                    // If the result is not a list of DTOs, fapiMigrationDtos is null and Count
-                    // throws here. The stored field is then null, so a later write reports no
-                    // inputs.
                     MigrationReadText = string.Format("Read {0} FAPI Inputs for {1} side; Was successful: {2}", fapiMigrationDtos.Count, processedEarSide, args.CompletionSuccessful);
                 })
                 .Build();
