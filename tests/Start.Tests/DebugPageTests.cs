@@ -179,5 +179,26 @@ namespace Start.Tests
 
             Walk.Until(phone, "- FAPI Freestyle");
         }
+
+        /// <summary>
+        /// The simulated system is no hearing system of the BLE wrapper: a read on the FAPI data migration page says so.
+        /// </summary>
+        [Fact]
+        public void FapiDataMigration_ReadWithoutABleHearingSystemSaysNoAidIsAvailable()
+        {
+            var phone = Walk.PairedHome();
+            try
+            {
+                OpenDebugList(phone);
+                phone.Run("tap FAPI Data Migration");
+                Walk.Until(phone, "[Read all FAPI Inputs left]");
+                phone.Run("tap Read all FAPI Inputs left");
+                Walk.Until(phone, "No HearingAid for Left available");
+            }
+            finally
+            {
+                phone.Stop();
+            }
+        }
     }
 }

@@ -98,7 +98,7 @@ namespace BluetoothLe.Fapi.Ui.Migration
 
             var earSide = (EnumEarSide)param;
             var hearingSystem = BleWrapperFactory.Instance.SelectedHearingSystem;
-            var hearingAid = earSide == EnumEarSide.Left ? hearingSystem.Left : hearingSystem.Right;
+            var hearingAid = earSide == EnumEarSide.Left ? hearingSystem?.Left : hearingSystem?.Right;
             if (hearingAid == null)
             {
                 MigrationReadText = string.Format("No HearingAid for {0} available", earSide);
