@@ -1,7 +1,11 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
 using Component.Contracts;
+using Component.Wellbeing.Contracts.Models;
+using Component.Wellbeing.NormeVan.Forms.Converters;
+using Component.Wellbeing.NormeVan.Forms.Helper;
 using Component.Wellbeing.NormeVan.Helper;
 using Component.Wellbeing.NormeVan.ViewModel;
 using Component.Wellbeing.NormeVan.ViewModel.PhysicalActivity;
@@ -30,6 +34,17 @@ namespace Components.Tests
             Assert.Equal("0:15", content.FastMovementDuration);
             Assert.Equal("0:45", content.OverallDurationLabel);
             Assert.NotNull(history.ActivityChartView);
+        }
+
+        [Theory]
+        [InlineData(Activity.FastMovement, NormeVanFontIcons.FastMovement)]
+        [InlineData(Activity.ModerateMovement, NormeVanFontIcons.ModerateMovement)]
+        [InlineData(Activity.Wearing, NormeVanFontIcons.HearingActivity)]
+        public void EachActivityTileGetsItsIcon(Activity activity, string icon)
+        {
+            var converter = new ActivityToIconConverter();
+
+            Assert.Equal(icon, converter.Convert(activity, typeof(string), null, CultureInfo.InvariantCulture));
         }
     }
 }

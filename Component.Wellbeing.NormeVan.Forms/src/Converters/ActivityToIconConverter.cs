@@ -14,11 +14,11 @@ namespace Component.Wellbeing.NormeVan.Forms.Converters
             switch ((Activity)value)
             {
                 case Activity.FastMovement:
-                    break;
+                    return NormeVanFontIcons.FastMovement;
                 case Activity.ModerateMovement:
-                    break;
+                    return NormeVanFontIcons.ModerateMovement;
                 case Activity.Wearing:
-                    break;
+                    return NormeVanFontIcons.HearingActivity;
                 case Activity.Social:
                     return NormeVanFontIcons.SocialActivity;
                 default:
