@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Component.Contracts;
 using Component.Contracts.Models;
@@ -96,6 +97,17 @@ namespace Components.Tests
 
             Assert.NotEmpty(published);
             Assert.All(published, Assert.NotNull);
+        }
+
+        [Fact]
+        public async Task OperationTimeOfNoConnectedAidIsMinusOne()
+        {
+            var host = new ComponentsHost(Component.DeviceInteraction.Startup.ConfigureServices);
+            var queue = new HiCommandQueue(new HiCommandExecutionManager(), new HiChannelManager());
+
+            var operationTime = await host.Get<IOperationTimeFetcher>().GetOperationTime(null, queue, new CancellationTokenSource());
+
+            Assert.Equal(-1, operationTime);
         }
     }
 }

@@ -9,9 +9,8 @@ namespace Component.DeviceInteraction.Services
     public class OperationTimeFetcher: IOperationTimeFetcher
     {
         /// <summary>
-        /// Completes with 0 on failure, cancellation reported by the queue, a command issue, or an
-        /// unparseable result, so 0 cannot be told apart from a real reading of zero. Cancelling
-        /// the token cancels the task.
+        /// Completes with -1 on failure, cancellation reported by the queue or a command issue, and
+        /// with 0 on an unparseable result. Cancelling the token cancels the task.
         /// </summary>
         public Task<int> GetOperationTime(IBleHearingAid bleHearingAid, IHiCommandQueue hiCommandQueue, CancellationTokenSource cancellationTokenSource)
         {
@@ -28,7 +27,7 @@ namespace Component.DeviceInteraction.Services
                 {
                     if (args == null || args.IsCancelled || !args.CompletionSuccessful)
                     {
-                        taskCompletionSource.TrySetResult(0);
+                        taskCompletionSource.TrySetResult(-1);
                     }
                     else
                     {
@@ -40,7 +39,7 @@ namespace Component.DeviceInteraction.Services
                 })
                 .WithCommandIssueCallback(async args =>
                 {
-                    taskCompletionSource.TrySetResult(0);
+                    taskCompletionSource.TrySetResult(-1);
                     return await Task.FromResult(new HiCommandIssueResolveArgs { DiscardCommand = true });
                 })
                 .Build();
