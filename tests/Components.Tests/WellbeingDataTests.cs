@@ -109,5 +109,49 @@ namespace Components.Tests
 
             Assert.Equal(-1, operationTime);
         }
+
+        /// <summary>
+        /// The FIT packet channel, whose aid answers the read just after the reader cancelled it.
+        /// </summary>
+        private sealed class LateAnsweringFitPacketChannel : IHiCommandExecution
+        {
+            public CancellationTokenSource Reader { get; } = new CancellationTokenSource();
+
+            public Exception CallbackException { get; private set; }
+
+            public Channel SupportedChannel => HiCommandChannels.FitPacket;
+
+            public bool CanExecuteHiCommands(HiCommandArgs<object> hiCommandArgs) => true;
+
+            public Task ExecuteHiCommandAsync(HiCommandArgs<object> hiCommandArgs)
+            {
+                Reader.Cancel();
+                try
+                {
+                    hiCommandArgs.HiCommandProcessedCallback(new HiCommandProcessedArgsBuilder<object>()
+                        .WithProcessedCommand(hiCommandArgs.HiCommand.Single()).WithCompletionSuccessful().Build());
+                }
+                catch (Exception e)
+                {
+                    CallbackException = e;
+                }
+
+                return Task.CompletedTask;
+            }
+        }
+
+        [Fact]
+        public async Task FitPacketReadCancelledBeforeTheAidAnswersIsCancelledWithoutBreakingTheChannel()
+        {
+            var host = new ComponentsHost(Component.DeviceInteraction.Startup.ConfigureServices);
+            var channel = new LateAnsweringFitPacketChannel();
+            var executions = new HiCommandExecutionManager();
+            executions.RegisterHiCommandExecution(channel);
+
+            var read = host.Get<IFitbitPacketDataFetcher>().GetFitbitData(null, new HiCommandQueue(executions, new HiChannelManager()), channel.Reader);
+
+            await Assert.ThrowsAnyAsync<OperationCanceledException>(() => read);
+            Assert.Null(channel.CallbackException);
+        }
     }
 }

@@ -28,9 +28,9 @@ namespace Component.DeviceInteraction.Services
                         taskCompletionSource.TrySetResult(null);
                         return;
                     }
-                    // SetResult throws if the task was already completed, for instance by the
-                    // issue callback or the token cancellation.
-                    taskCompletionSource.SetResult(fitPacketDto);
+                    // The task may already be completed, for instance by the issue callback or
+                    // the token cancellation; that result stands.
+                    taskCompletionSource.TrySetResult(fitPacketDto);
                 })
                 .WithCommandIssueCallback(async args =>
                 {
