@@ -178,14 +178,14 @@ namespace CloudProgrammer
                 OnConnectToHearingAidsReceived);
         }
 
-        private void SendDtoNotSupportedAnswer(CloudBaseDto answer, CloudBaseDto requestDto, string sender)
+        private void SendDtoNotSupportedAnswer(string hubMethod, CloudBaseDto answer, CloudBaseDto requestDto, string sender)
         {
             // The answer reuses the request's session and message ids so the sender can match it
             // to its request.
             answer.SessionId = requestDto.SessionId;
             answer.MessageId = requestDto.MessageId;
             answer.ErrorCode = CloudProErrorCode.DtoVersionNotSupported;
-            _signalRClient.Invoke("ConnectToHearingAidsAnswer", sender, _pushContent.PatientAppId, answer);
+            _signalRClient.Invoke(hubMethod, sender, _pushContent.PatientAppId, answer);
         }
 
         private async void OnIicSendFrameReceived(string sender, IICSendFrameRequestDto requestDto)
@@ -197,7 +197,7 @@ namespace CloudProgrammer
                 _delayedCallback.ExtendCountdown();
                 if (!IsDtoVersionSupported(requestDto))
                 {
-                    SendDtoNotSupportedAnswer(new IICSendFrameRequestAnswerDto(), requestDto, sender);
+                    SendDtoNotSupportedAnswer("IICSendFrameAnswer", new IICSendFrameRequestAnswerDto(), requestDto, sender);
                     return;
                 }
 
@@ -226,7 +226,7 @@ namespace CloudProgrammer
                 _delayedCallback.ExtendCountdown();
                 if (!IsDtoVersionSupported(requestDto))
                 {
-                    SendDtoNotSupportedAnswer(new ConfirmationRequestAnswerDto(), requestDto, sender);
+                    SendDtoNotSupportedAnswer("ConfirmationRequestAnswer", new ConfirmationRequestAnswerDto(), requestDto, sender);
                     return;
                 }
 
@@ -312,7 +312,7 @@ namespace CloudProgrammer
 
                 if (!IsDtoVersionSupported(signal))
                 {
-                    SendDtoNotSupportedAnswer(new AckMessageDto(), signal, sender);
+                    SendDtoNotSupportedAnswer("AckMessage", new AckMessageDto(), signal, sender);
                     return;
                 }
 
@@ -390,7 +390,7 @@ namespace CloudProgrammer
                 _delayedCallback.ExtendCountdown();
                 if (!IsDtoVersionSupported(connectToHearingAidsRequestDto))
                 {
-                    SendDtoNotSupportedAnswer(new ConnectToHearingAidsRequestAnswerDto(), connectToHearingAidsRequestDto, sender);
+                    SendDtoNotSupportedAnswer("ConnectToHearingAidsAnswer", new ConnectToHearingAidsRequestAnswerDto(), connectToHearingAidsRequestDto, sender);
                     return;
                 }
 

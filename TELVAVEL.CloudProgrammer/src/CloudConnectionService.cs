@@ -231,22 +231,21 @@ namespace TELVAVEL.CloudProgrammer
             _hubProxy.On<string, ConnectToHearingAidsRequestDto>(CloudProHubReceiveMethods.ConnectToHearingAidsReceived.ToString(), OnConnectToHearingAidsReceived);
         }
 
-        private void SendDtoNotSupportedAnswer(CloudBaseDto answer, CloudBaseDto requestDto, string sender)
+        private void SendDtoNotSupportedAnswer(string hubMethod, CloudBaseDto answer, CloudBaseDto requestDto, string sender)
         {
             answer.SessionId = requestDto.SessionId;
             answer.MessageId = requestDto.MessageId;
             answer.ErrorCode = CloudProErrorCode.DtoVersionNotSupported;
-            // Every unsupported-version answer goes out as ConnectToHearingAidsAnswer, whatever
-            // the request type, carrying RequestDtoVersionNotSupported with the request's session
-            // and message ids.
-            InternalCallHub(CloudProHubSendMethods.ConnectToHearingAidsAnswer.ToString(), sender, _pushContent.PatientAppId, answer);
+            // Each unsupported-version answer goes out under the hub method of its request's answer,
+            // carrying DtoVersionNotSupported with the request's session and message ids.
+            InternalCallHub(hubMethod, sender, _pushContent.PatientAppId, answer);
         }
 
         private async void OnIicSendFrameReceived(string sender, IICSendFrameRequestDto requestDto)
         {
             if (!IsDtoVersionSupported(requestDto))
             {
-                SendDtoNotSupportedAnswer(new IICSendFrameRequestAnswerDto(), requestDto, sender);
+                SendDtoNotSupportedAnswer(CloudProHubSendMethods.IICSendFrameAnswer, new IICSendFrameRequestAnswerDto(), requestDto, sender);
                 return;
             }
 
@@ -269,7 +268,7 @@ namespace TELVAVEL.CloudProgrammer
 
             if (!IsDtoVersionSupported(requestDto))
             {
-                SendDtoNotSupportedAnswer(new ConfirmationRequestAnswerDto(), requestDto, sender);
+                SendDtoNotSupportedAnswer(CloudProHubSendMethods.ConfirmationRequestAnswer, new ConfirmationRequestAnswerDto(), requestDto, sender);
                 return;
             }
 
@@ -316,7 +315,7 @@ namespace TELVAVEL.CloudProgrammer
 
             if (!IsDtoVersionSupported(signal))
             {
-                SendDtoNotSupportedAnswer(new AckMessageDto(), signal, sender);
+                SendDtoNotSupportedAnswer(CloudProHubSendMethods.AckMessage, new AckMessageDto(), signal, sender);
                 return;
             }
 
@@ -379,7 +378,7 @@ namespace TELVAVEL.CloudProgrammer
 
             if (!IsDtoVersionSupported(connectToHearingAidsRequestDto))
             {
-                SendDtoNotSupportedAnswer(new ConnectToHearingAidsRequestAnswerDto(), connectToHearingAidsRequestDto, sender);
+                SendDtoNotSupportedAnswer(CloudProHubSendMethods.ConnectToHearingAidsAnswer, new ConnectToHearingAidsRequestAnswerDto(), connectToHearingAidsRequestDto, sender);
                 return;
             }
 
