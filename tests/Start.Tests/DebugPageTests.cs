@@ -191,9 +191,9 @@ namespace Start.Tests
             {
                 OpenDebugList(phone);
                 phone.Run("tap FAPI Data Migration");
-                Walk.Until(phone, "[Read all FAPI Inputs left]");
-                phone.Run("tap Read all FAPI Inputs left");
-                Walk.Until(phone, "No HearingAid for Left available");
+                Walk.Until(phone, "[Read all FAPI Inputs right]");
+                phone.Run("tap Read all FAPI Inputs right");
+                Walk.Until(phone, "No HearingAid for Right available");
             }
             finally
             {
