@@ -91,17 +91,17 @@ namespace BleHearingAidAccess
 
         /// <summary>
         /// Can only shrink BlePackageSize. The subclass constructor sets the ceiling, and any later
-        /// value above it throws.
+        /// value above it, or of zero or less, throws.
         /// </summary>
         private int _defaultBlePackageSize
         {
             get => BlePackageSize;
             set
             {
-                if (value > BlePackageSize)
+                if (value > BlePackageSize || value <= 0)
                 {
                     throw new ArgumentOutOfRangeException($"{nameof(_defaultBlePackageSize)}" +
-                                                          $" can not greater than {BlePackageSize} for D10.1");
+                                                          $" must be above 0 and can not greater than {BlePackageSize} for D10.1");
                 }
                 BlePackageSize = value;
             }
@@ -472,7 +472,8 @@ namespace BleHearingAidAccess
         {
             var blePackageSize = BlePackageSize;
             // The first response byte is treated as an MTU. Example: 120 gives 120 - 3 = 117,
-            // capped at the subclass size. An empty response gives 0 - 3 = -3.
+            // capped at the subclass size. An empty response gives 0 - 3 = -3, which the setter
+            // refuses, so the programming service fails to start.
             _defaultBlePackageSize = Math.Min(blePackageSize, _tsControlResponse.Task.Result.FirstOrDefault() - _bleHeaderSize);
             _logger.Log(new LogMessage($"Used package/MTU size: '{_defaultBlePackageSize}"));
         }

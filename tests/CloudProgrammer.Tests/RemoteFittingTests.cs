@@ -133,5 +133,22 @@ namespace CloudProgrammer.Tests
             Assert.Equal(CloudProErrorCode.None, answer.ErrorCode);
             Assert.Equal(new byte[] { 0xEF, 0xDF, 0xCF }, answer.AnswerData);
         }
+
+        [Fact]
+        public async Task AidAnsweringAnMtuOfThree_ReportsAConnectionErrorInsteadOfHangingOnTheFrame()
+        {
+            await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, Frame = "10-20-30", AnswerLength = 3, StepDelayMs = 100 });
+            var aid = new SimulatedProgrammingAid(mtu: 3); // 3 - 3 header bytes leaves no room for data
+            var log = new RecordingWriter();
+            var (service, _) = CreateService(aid, log);
+
+            Assert.True(await Setup(service, hub, ConfirmationResult.Yes));
+            var connect = await hub.Session.ConnectAnswer.Task.WaitAsync(Timeout);
+            Assert.Equal(CloudProErrorCode.HearingAidConnectionError, connect.ErrorCode);
+            await log.ConfirmationHandled.Task.WaitAsync(Timeout);
+            await service.StopProgrammerService();
+
+            Assert.Empty(aid.DataTransmit.WrittenValues);
+        }
     }
 }

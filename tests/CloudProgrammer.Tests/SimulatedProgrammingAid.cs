@@ -12,17 +12,17 @@ namespace CloudProgrammer.Tests
     /// A simulated hearing aid of the Plugin.BLE stand-in serving BleHearingAidAccess' programming service (Gatt7 layout):
     /// it accepts every control command (answering with its MTU) and answers each data frame with its bytes inverted.
     /// One left in programming mode (the app was ended without stopping it) refuses a second start.
+    /// The MTU it answers with can be given.
     /// </summary>
     internal sealed class SimulatedProgrammingAid
     {
         private static readonly Guid BondingServiceId = Guid.Parse("0a23ae62-c4c2-43d1-87b1-e8c83839a063");
         private static readonly Guid DeviceTypeInputId = Guid.Parse("62dcc92f-59c2-4228-9a11-c85f18773530");
-        private const byte Mtu = 158;
 
         public Device Device { get; }
         public SimulatedCharacteristic DataTransmit { get; }
 
-        public SimulatedProgrammingAid(bool inProgrammingMode = false)
+        public SimulatedProgrammingAid(bool inProgrammingMode = false, byte mtu = 158)
         {
             Device = ((SimulatedAdapter)CrossBluetoothLE.Current.Adapter).AddSimulatedHearingAid("Simulated left");
             Device.IsBonded = true;
@@ -35,7 +35,7 @@ namespace CloudProgrammer.Tests
 
             controlTransmit.ValueUpdated += (sender, e) => controlResponse.SetValue(new[]
             {
-                (byte)(inProgrammingMode && e.Characteristic.Value[0] == 0x00 ? 0x01 : e.Characteristic.Value[0]), Mtu
+                (byte)(inProgrammingMode && e.Characteristic.Value[0] == 0x00 ? 0x01 : e.Characteristic.Value[0]), mtu
             });
             DataTransmit.ValueUpdated += (sender, e) =>
             {
