@@ -500,14 +500,14 @@ namespace BluetoothLE.Fapi.Core.Migration
             {
                 foreach (var fapiService in services)
                 {
-                    if (!fapiService.ServiceId.Equals(input.Key.ServiceID))
+                    if (!fapiService.ServiceId.Equals((int)input.Key.ServiceID))
                     {
                         continue;
                     }
                     
                     foreach (var entity in _parStoreAccess.GetFapiClientInputs(fapiService))
                     {
-                        if (!entity.Id.Equals(input.Key.ParameterID))
+                        if (!entity.Id.Equals((int)input.Key.ParameterID))
                         {
                             continue;
                         }
@@ -527,7 +527,7 @@ namespace BluetoothLE.Fapi.Core.Migration
 
                     foreach (var entity in _parStoreAccess.GetFapiProductInputs(fapiService))
                     {
-                        if (!entity.Id.Equals(input.Key.ParameterID))
+                        if (!entity.Id.Equals((int)input.Key.ParameterID))
                         {
                             continue;
                         }
