@@ -40,8 +40,8 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
 		SecurityInput,
 
 		/// <summary>
-		/// The entity kinds by which BluetoothLE.Fapi.Core's migration service (written against another version) names its inputs: a vector
-		/// and a program dependent vector.
+		/// Entity kinds (a vector and a program dependent vector) that the migration does not handle: it migrates ClientInput and
+		/// ProductInput values, the types BluetoothLE.Fapi.Core's migration service names its inputs by.
 		/// </summary>
 		VECTOR,
 

@@ -35,6 +35,15 @@ namespace Fapi.Tests
             Assert.Equal(new[] { 0, 1, 2, 3, 4, 5 }, migrated.Where(m => m.Input == Enable).Select(m => (int)m.Program));
         }
 
+        [Fact]
+        public async Task MigrationKeepsTheValueReadFromTheAidForItsProgram()
+        {
+            var migrated = await Migrate(new FapiMigrationDto { Service = EWindScreen, Input = Strength, Program = (ProgramSlot)1, Value = new uint[] { 42 } });
+
+            Assert.Equal(new uint[] { 42 }, migrated.Single(m => m.Input == Strength && m.Program == (ProgramSlot)1).Value);
+            Assert.Equal(new uint[] { 0 }, migrated.Single(m => m.Input == Strength && m.Program == (ProgramSlot)2).Value);
+        }
+
         /// <summary>The inputs read from an aid, converted for the services the aid offers.</summary>
         private static Task<List<FapiMigrationDto>> Migrate(params FapiMigrationDto[] read)
         {

@@ -480,12 +480,12 @@ namespace BluetoothLE.Fapi.Core.Migration
                        ? new ProgramDependentFapiParameterID(
                        (uint)input.Service.ServiceId,
                        (uint)input.Input.Id,
-                       input.Input.EntityType == FapiEntityType.Vector ? FapiParameterType.VECTOR : FapiParameterType.PROGRAM_DEPENDENT_VECTOR,
+                       input.Input.EntityType == FapiEntityType.ProductInput ? FapiParameterType.ProductInput : FapiParameterType.ClientInput,
                        (int)input.Program)
                        :            new FapiParameterID(
                        (uint)input.Service.ServiceId,
                        (uint)input.Input.Id,
-                       input.Input.EntityType == FapiEntityType.Vector ? FapiParameterType.VECTOR : FapiParameterType.PROGRAM_DEPENDENT_VECTOR);
+                       input.Input.EntityType == FapiEntityType.ProductInput ? FapiParameterType.ProductInput : FapiParameterType.ClientInput);
         }
 
         private List<FapiMigrationDto> ConvertToFapiMigrationDto(FapiInputConfiguration inputConfiguration, IEnumerable<FapiServiceDto> discoveredServices)
