@@ -7,16 +7,16 @@ namespace DRALADEX.Core.Helpers
     public class ViewIdentifier :IViewIdentifier
     {
         /// <summary>
-        /// Returns false only for the introduction and setup pages and true for every other page.
+        /// Returns true only for the introduction and setup pages and false for every other page.
         /// </summary>
         public bool IsEasyFitPage(Page view)
         {
             if (view is EasyFitIntroductionPage || view is HiSetUpPage)
             {
-                return false;
+                return true;
             }
 
-            return true;
+            return false;
         }
     }
 }
