@@ -947,7 +947,10 @@ namespace DRALADEX.Core.ViewModels
         private void SetBluetoothModeSwitchState()
         {
             _isSwitchStateSetAfterTimerExpired = true;
-            HiSettingsList[HiSettingsList.IndexOf(_flightModeSettingsListModel)].SettingsItemData.SettingsCellSwitch = _configurationManager.IsDeviceBluetoothEnabled;
+            if (HiSettingsList != null && HiSettingsList.Contains(_flightModeSettingsListModel))
+            {
+                HiSettingsList[HiSettingsList.IndexOf(_flightModeSettingsListModel)].SettingsItemData.SettingsCellSwitch = _configurationManager.IsDeviceBluetoothEnabled;
+            }
             _isSwitchStateSetAfterTimerExpired = false;
         }
 
