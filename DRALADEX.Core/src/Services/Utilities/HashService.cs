@@ -13,7 +13,7 @@ public sealed class HashService : IHashService
         if (string.IsNullOrWhiteSpace(input))
             return null;
 
-        using var stackSha3 = SHA512.Create();
+        using var stackSha3 = SHA3_512.Create();
         // UTF-8 bytes are hashed, so the same text always gives the same hex string.
         return BitConverter.ToString(stackSha3.ComputeHash(Encoding.UTF8.GetBytes(input))).Replace("-", "");
     }
