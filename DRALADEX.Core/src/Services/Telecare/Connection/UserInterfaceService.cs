@@ -115,12 +115,11 @@ public class UserInterfaceService : IUserInterfaceService
             navigationParameters.Add(StringConstants.IsOperationalConsent, true);
 
             await _consentManagementService.ManageConsentStatus(ToggleFeatureConstantKeys.Telecare, navigationParameters);
-            // This only runs when ManageConsentStatus completes; if it throws, the semaphore is
-            // still released but the loading view stays up.
-            DismissLoadingView();
         }
         finally
         {
+            // Also when ManageConsentStatus throws, so the loading view never stays up.
+            DismissLoadingView();
             _semaphoreSlimWrapper.Release();
         }
     }
