@@ -22,7 +22,7 @@ namespace AppCore.Tests
 {
     /// <summary>
     /// Through the services BootstrapperBase.RegisterAppClasses registers: the telecare consent navigation's
-    /// loading view.
+    /// loading view and the practice lookup when its request cannot be made.
     /// </summary>
     [Collection("Locator")]
     public class TelecareServicesTests
@@ -67,6 +67,29 @@ namespace AppCore.Tests
 
             await Assert.ThrowsAsync<InvalidOperationException>(() => userInterface.NavigateToConsentSwitchPage());
             Assert.Equal(new[] { "shown", "dismissed" }, shown);
+        }
+
+        /// <summary>A practice lookup whose request cannot be built is a failure with its reason, not a success.</summary>
+        [Fact]
+        public async Task PracticeLookupThatCannotBeSentIsAFailure()
+        {
+            // the backend address given without its scheme
+            Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, "127.0.0.1:5080");
+            var configuration = _container.Resolve<IConfigurationService>();
+            await configuration.SetConfiguration(ConfigurationKeys.SerialNumberLeft, "1811A0042");
+
+            try
+            {
+                var practice = await _container.Resolve<IPracticeInfoService>().GetZENTANIXInformation();
+
+                Assert.Null(practice.Model);
+                Assert.NotEqual(HttpOperationResultState.Success, practice.ResultState);
+                Assert.False(string.IsNullOrEmpty(practice.Message));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, null);
+            }
         }
     }
 }

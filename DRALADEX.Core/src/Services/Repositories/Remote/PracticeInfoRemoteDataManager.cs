@@ -61,9 +61,8 @@ namespace DRALADEX.Core.Services.Repositories.Remote
             {
                 var practiceInfoLoadError = exception.Message;
 
-                // An exception is reported as Success with no content, so callers must check the
-                // content for null rather than the state.
-                return new PracticeInfoWrapper(null, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.Success, string.Empty);
+                // An exception is reported as Failed with no content, carrying its message.
+                return new PracticeInfoWrapper(null, Foundation.Core.BusinessLayer.HttpManager.HttpOperationResultState.Failed, practiceInfoLoadError);
             }
         }
 
