@@ -22,7 +22,7 @@ namespace AppCore.Tests
 {
     /// <summary>
     /// Through the services BootstrapperBase.RegisterAppClasses registers: the telecare consent navigation's
-    /// loading view and the practice lookup when its request cannot be made.
+    /// loading view, the practice lookup when its request cannot be made, and the wellbeing date check.
     /// </summary>
     [Collection("Locator")]
     public class TelecareServicesTests
@@ -90,6 +90,16 @@ namespace AppCore.Tests
             {
                 Environment.SetEnvironmentVariable(BackendUrlService.BackendUrlSetting, null);
             }
+        }
+
+        /// <summary>Before any wellbeing summary is stored, a past date is answered as not valid.</summary>
+        [Fact]
+        public void NoDateIsValidBeforeAnySummaryIsStored()
+        {
+            var utils = new Fb4HUtils(_container.Resolve<IFoundationConfigurationManager>(),
+                new Fb4HDataManager(_container.Resolve<BleDataBase>()), _container.Resolve<IDateTimeProvider>());
+
+            Assert.False(utils.IsValidDate(DateTime.Now.AddDays(-3)));
         }
     }
 }

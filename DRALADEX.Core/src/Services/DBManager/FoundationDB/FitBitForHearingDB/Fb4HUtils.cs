@@ -119,9 +119,14 @@ namespace DRALADEX.Core.Services.DBManager.FoundationDB.FitBitForHearingDB
                 return false;
             }
 
-            // This assumes at least one summary exists and that the first one is the oldest; an
-            // empty list throws here.
+            // This assumes that the first summary is the oldest; with no summaries, no date is
+            // valid.
             var summaryList = _fb4HDataManager.GetAllFb4HSummary();
+            if (summaryList.Count == 0)
+            {
+                return false;
+            }
+
             var oldestDate = GetDateObject(summaryList[0].Date);
             return DateTime.Compare(date, oldestDate) >= 0;
         }
