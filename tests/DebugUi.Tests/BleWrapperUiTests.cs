@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using BleWrapper.Core.Contracts;
 using BleWrapper.Core.Internals;
 using BleWrapper.Core.Internals.Contracts;
 using BleWrapper.Core.Internals.Discovery;
@@ -12,12 +15,15 @@ using BleWrapper.Core.Internals.GattAccess.Gap;
 using BleWrapper.Core.Internals.LowLevel;
 using BleWrapper.Core.Internals.Manager.ProtocolsManager;
 using BleWrapper.Core.Internals.Tracking;
+using BleWrapper.Core.Models;
 using BleWrapper.Ui.BasicCommands;
+using BluetoothLE.Ui.DeviceInformation;
 using DryIoc;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
 using Foundation.Core.BusinessLayer.Locator;
 using Foundation.Core.BusinessLayer.Manager.Lifecycle;
 using Foundation.Core.BusinessLayer.MetaInformation;
+using Foundation.Core.Models;
 using Foundation.Core.Ui.MVVM;
 using Foundation.Locator.DryIoc;
 using Plugin.BLE;
@@ -63,6 +69,81 @@ namespace DebugUi.Tests
 
             // Basic control command 0x04 (volume) with the position of slider step 12 of 16.
             Assert.Equal(new byte[] { 0x04, 16 - 12 }, basic.WrittenValues.Last());
+        }
+
+        [Fact]
+        public void ActiveProgramInfoPage_LeftAndOpenedAgain_UpdatesOnlyWhileShownAndOnce()
+        {
+            var locator = new DryIocLocatorAdapter(new Container());
+            BasicLocator.Initialize(locator);
+            var hearingSystem = DispatchProxy.Create<IBleHearingSystem, SilentHearingSystemProxy>();
+            locator.RegisterInstance(WrapperSelecting(hearingSystem));
+            // BluetoothLE.Ui's bootstrapper registers the page's view model as one instance, so a return reuses it
+            var viewModel = new ActiveProgramInfoViewModel();
+            var volumeRow = viewModel.Properties.Single(p => p.Name == "Volume");
+            var volumeEvents = (SilentHearingSystemProxy)(object)hearingSystem.VolumeManager;
+
+            viewModel.NavigatedTo(null);
+            viewModel.NavigateFrom(null);
+            volumeEvents.Raise("VolumeChanged", new VolumeChangedArgs(Side.Left, Volume.FromSlider(4)));
+
+            Assert.Null(volumeRow.ValueLeft);
+
+            viewModel.NavigatedTo(null);
+            var updates = 0;
+            volumeRow.PropertyChanged += (sender, e) => updates++;
+            volumeEvents.Raise("VolumeChanged", new VolumeChangedArgs(Side.Left, Volume.FromSlider(8)));
+
+            Assert.Equal($"{Volume.FromSlider(8).Percentage} %", volumeRow.ValueLeft);
+            Assert.Equal(1, updates);
+        }
+
+        private static IBleWrapper WrapperSelecting(IBleHearingSystem hearingSystem)
+        {
+            var bleWrapper = DispatchProxy.Create<IBleWrapper, SilentHearingSystemProxy>();
+            ((SilentHearingSystemProxy)(object)bleWrapper).Members["get_SelectedHearingSystem"] = hearingSystem;
+            return bleWrapper;
+        }
+
+        /// <summary>
+        /// Stand-in for a selected hearing system whose aids do not answer: its managers and aids keep the handlers attached to
+        /// their events, the program count reads 1, every other call (but ToString) fails.
+        /// </summary>
+        public class SilentHearingSystemProxy : DispatchProxy
+        {
+            public ConcurrentDictionary<string, object> Members { get; } = new ConcurrentDictionary<string, object>();
+
+            public void Raise(string eventName, object args) => ((Delegate)Members.GetValueOrDefault(eventName))?.DynamicInvoke(this, args);
+
+            protected override object Invoke(MethodInfo method, object[] args)
+            {
+                var name = method.Name;
+                if (name.StartsWith("add_") || name.StartsWith("remove_"))
+                {
+                    var eventName = name.Substring(name.IndexOf('_') + 1);
+                    var handlers = (Delegate)Members.GetValueOrDefault(eventName);
+                    Members[eventName] = name.StartsWith("add_") ? Delegate.Combine(handlers, (Delegate)args[0]) : Delegate.Remove(handlers, (Delegate)args[0]);
+                    return null;
+                }
+                if (name == "GetNumberOfProgramsAsync")
+                {
+                    return new ValueTask<int>(1);
+                }
+                if (name == "ToString")
+                {
+                    return "Silent aid";
+                }
+                if (method.ReturnType.IsGenericType && method.ReturnType.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                {
+                    return Array.CreateInstance(method.ReturnType.GetGenericArguments()[0], 0);
+                }
+                if (method.ReturnType.IsInterface)
+                {
+                    // managers and aids: the same one on every call
+                    return Members.GetOrAdd(name, _ => DispatchProxy.Create(method.ReturnType, typeof(SilentHearingSystemProxy)));
+                }
+                throw new TimeoutException("The hearing aid does not answer.");
+            }
         }
 
         /// <summary>The services BleWrapper.Core's BleWrapperBase registers for a hearing system, as BleStack.Tests sets them up.</summary>

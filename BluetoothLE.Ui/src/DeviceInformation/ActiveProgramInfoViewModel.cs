@@ -667,9 +667,53 @@ namespace BluetoothLE.Ui.DeviceInformation
 
 
 
+        /// <summary>
+        /// Detaches what NavigatedTo attached, so the page stops updating while it is away and a
+        /// return attaches each handler once.
+        /// </summary>
         public void NavigateFrom(BaseNavigationArgs arg)
         {
+            try
+            {
+                IBleHearingSystem bleHearingSystem = _bleWrapper.SelectedHearingSystem;
+                if (bleHearingSystem == null)
+                {
+                    return;
+                }
 
+                bleHearingSystem.AcousticAddressManager.ArcAddressChanged -= OnArcAddressChanged;
+                bleHearingSystem.MicrophoneVolumeManager.MicrophoneVolumeChanged -= OnMicrophoneVolumeChanged;
+                bleHearingSystem.CrosVolumeManager.CrosVolumeChanged -= OnCrosVolumeChanged;
+                bleHearingSystem.FitBitDataManager.NewFitBitDataAvailable -= OnNewFitBitDataAvailable;
+                bleHearingSystem.NeleManager.NeleStateChanged -= OnNeleEnabledChanged;
+                bleHearingSystem.OperationTimerManager.OperationTimerChanged -= OnOperationTimerChanged;
+                bleHearingSystem.BatteryManager.BatteryLevelChanged -= OnBatterLevelChanged;
+                bleHearingSystem.BatteryManager.LowBatteryBeepIntervalChanged -= OnLowBatteryBeepIntervalChanged;
+                bleHearingSystem.BatteryManager.PowerOnDelayChanged -= OnPowerOnDelayChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorProgramChangeChanged -= OnSoundIndicatorProgramChangeChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorIntelliZoomUpDownLimitChanged -= OnSoundIndicatorIntelliZoomUpDownLimitChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorLowBatteryChanged -= OnSoundIndicatorLowBatteryChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorPowerOnOffChanged -= OnSoundIndicatorPowerOnOffChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorVcScChangeChanged -= OnSoundIndicatorVcScChangeChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorVcScDefaultChanged -= OnSoundIndicatorVcScDefaultChanged;
+                bleHearingSystem.SystemSoundsManager.SoundIndicatorVcScUpDownChanged -= OnSoundIndicatorVcScUpDownChanged;
+                bleHearingSystem.SystemSoundsManager.SoundLoudnessChanged -= OnSoundLoudnessChanged;
+                bleHearingSystem.StreamingManager.StreamingSourceChanged -= OnStreamingSourceChanged;
+                bleHearingSystem.TeleAudiologyManager.TeleAudiologyEqualizerGainsChanged -= OnTeleAudiologyChanged;
+                bleHearingSystem.AudioShoeManager.AudioShoeDetectedChanged -= OnAudioShoeDetectedChanged;
+                bleHearingSystem.IntelliZoomManager.IntelliZoomChanged -= OnIntelliZoomInfoChanged;
+                bleHearingSystem.MicrophoneMuteManager.MicrophoneStateChanged -= OnMicrophoneMutedChanged;
+                bleHearingSystem.ProgramManager.ProgramChanged -= OnProgramChanged;
+                bleHearingSystem.SlnfManager.SlnfInfoChanged -= OnSlnfInfoChanged;
+                bleHearingSystem.SoundBalanceManager.SoundBalanceChanged -= OnSoundBalanceChanged;
+                bleHearingSystem.TeleCoilManager.TeleCoilDetectedChanged -= OnTeleCoilDetectedChanged;
+                bleHearingSystem.TinnitusManager.TinnitusVolumeChanged -= OnTinnitusVolumeChanged;
+                bleHearingSystem.VolumeManager.VolumeChanged -= OnVolumeChanged;
+            }
+            catch (Exception ex)
+            {
+                Log.Exception(ex);
+            }
         }
 
         /// <summary>
