@@ -17,6 +17,7 @@ using BleWrapper.Core.Internals.Manager.ProtocolsManager;
 using BleWrapper.Core.Internals.Tracking;
 using BleWrapper.Core.Models;
 using BleWrapper.Ui.BasicCommands;
+using BleWrapper.Ui.ReadFailure;
 using BluetoothLE.Ui.DeviceInformation;
 using DryIoc;
 using Foundation.Core.BusinessLayer.DataStructures.Configuration;
@@ -96,6 +97,21 @@ namespace DebugUi.Tests
 
             Assert.Equal($"{Volume.FromSlider(8).Percentage} %", volumeRow.ValueLeft);
             Assert.Equal(1, updates);
+        }
+
+        [Fact]
+        public async Task StressTestOfBothSides_OnAidsThatDoNotAnswer_ShowsTheErrorOfEveryFailedCall()
+        {
+            var hearingSystem = DispatchProxy.Create<IBleHearingSystemInternal, SilentHearingSystemProxy>();
+            var viewModelType = typeof(ResponseReadFailurePage).Assembly.GetType("BleWrapper.Ui.ReadFailure.ResponseReadFailureViewModel");
+            var viewModel = Activator.CreateInstance(viewModelType, new FormsCommandFactoryService(new ErrorHandler()), WrapperSelecting(hearingSystem));
+
+            await Task.WhenAll(((IAsyncCommand)viewModelType.GetProperty("StressCommunicationLeft").GetValue(viewModel)).ExecuteAsync(null),
+                ((IAsyncCommand)viewModelType.GetProperty("StressCommunicationRight").GetValue(viewModel)).ExecuteAsync(null));
+
+            // per side seven loops of 50 passes, each pass failing once
+            var messages = (string)viewModelType.GetProperty("ExceptionMessages").GetValue(viewModel);
+            Assert.Equal(2 * 7 * 50, messages.Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries).Length);
         }
 
         private static IBleWrapper WrapperSelecting(IBleHearingSystem hearingSystem)

@@ -25,6 +25,8 @@ namespace BleWrapper.Ui.ReadFailure
     {
         private readonly IBleWrapper _bleWrapper;
         private string _exceptionMessages;
+        // The seven loops append their errors at the same time; each read-and-append holds this lock.
+        private readonly object _exceptionMessagesLock = new object();
 
         public ICommand StressCommunicationRight { get; set; }
         public ICommand StressCommunicationLeft { get; set; }
@@ -96,7 +98,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -113,7 +115,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -132,7 +134,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -149,7 +151,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -167,7 +169,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -183,7 +185,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
@@ -202,7 +204,7 @@ namespace BleWrapper.Ui.ReadFailure
                     catch (Exception e)
                     {
                         Log.Exception(e, side: hearingAid.ToString());
-                        ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
+                        lock (_exceptionMessagesLock) ExceptionMessages = ExceptionMessages + e.Message + Environment.NewLine;
                     }
                 }
             });
