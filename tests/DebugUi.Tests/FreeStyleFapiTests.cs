@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Threading;
@@ -8,6 +9,7 @@ using BluetoothLE.Core.BusinessLayer.Communication;
 using BluetoothLE.Fapi.Core.Fapi.Session;
 using BluetoothLE.Fapi.Core.Security;
 using BluetoothLE.Fapi.Droid.ParStore;
+using BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels;
 using BluetoothLe.Fapi.Ui.FreeStyle.ViewModel;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider;
 using DORVINIX.ZENLANIA.CommunicationFramework.FapiFramework.CommHiAnalyzerProvider.Contracts;
@@ -77,6 +79,26 @@ namespace DebugUi.Tests
 
             Assert.Equal("No valid FapiSession", viewModel.ExecutionStatus);
             Assert.Empty(viewModel.ResponseValue);
+        }
+
+        [Fact]
+        public void PrototypeViewModel_SetThroughTheHelper_TellsWhatABindingListensTo()
+        {
+            var viewModel = new PrototypeViewModel();
+            string changed = null;
+            ((INotifyPropertyChanged)viewModel).PropertyChanged += (sender, e) => changed = e.PropertyName;
+
+            viewModel.Status = "Connected";
+
+            Assert.Equal(nameof(PrototypeViewModel.Status), changed);
+        }
+
+        /// <summary>A view model of the FAPI command prototype pages, on their base class.</summary>
+        private class PrototypeViewModel : ViewModelBase
+        {
+            private string _status;
+
+            public string Status { get => _status; set => SetPropertyValue(ref _status, value); }
         }
 
         /// <summary>The client's certificate (its public key) and signing key.</summary>

@@ -18,7 +18,7 @@ namespace BluetoothLe.Fapi.Ui.FAPICommandPrototype.ViewModels
             if (value == null || value.Equals(field)) return false;
 
             field = value;
-            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+            NotifyPropertyChange(propertyName);
 
             return true;
         }
