@@ -38,13 +38,5 @@ namespace DORVINIX.ZENLANIA.Fitting.ApplicationServices.FapiInputMigration
 		/// In general, these are inputs which have to be fixed in decoders defining them.
 		/// </summary>
 		SecurityInput,
-
-		/// <summary>
-		/// Entity kinds (a vector and a program dependent vector) that the migration does not handle: it migrates ClientInput and
-		/// ProductInput values, the types BluetoothLE.Fapi.Core's migration service names its inputs by.
-		/// </summary>
-		VECTOR,
-
-		PROGRAM_DEPENDENT_VECTOR,
 	}
 }
