@@ -68,8 +68,8 @@ public class StoragePermissionService : IStoragePermissionService
 
     private async Task RequestPermission()
     {
-        // The request is made for the BluetoothNearby permission type.
-        var permission = await _permissionUtility.RequestPermission(PermissionType.BluetoothNearby, false, new TaskCompletionSource<bool>());
+        // The request is made for the StoragePermission type.
+        var permission = await _permissionUtility.RequestPermission(PermissionType.StoragePermission, false, new TaskCompletionSource<bool>());
         await StoragePermissionRequestResult(permission);
     }
 
