@@ -102,7 +102,6 @@ namespace DRALADEX.Droid
 
         public void OnActivityPaused(Activity activity)
         {
-            RemoveActiveActivity(activity);
         }
 
         public void OnActivityResumed(Activity activity)
@@ -135,7 +134,7 @@ namespace DRALADEX.Droid
 
         /// <summary>
         /// Called on both start and resume. The Contains check keeps one entry per activity, so a
-        /// single later pause, stop or destroy removes it.
+        /// single later stop or destroy removes it.
         /// </summary>
         private void AddActiveActivity(Activity activity)
         {
@@ -148,8 +147,9 @@ namespace DRALADEX.Droid
         }
 
         /// <summary>
-        /// An activity leaves the list at its first pause, stop or destroy, so a paused activity
-        /// already counts as not visible.
+        /// An activity leaves the list at its first stop or destroy, not at its pause: on navigation
+        /// the old activity pauses before the new one starts and stops after it, so the list never
+        /// empties while the app stays in the foreground.
         /// </summary>
         private void RemoveActiveActivity(Activity activity)
         {

@@ -6,6 +6,7 @@ using AndroidHost;
 using TelecareBackend;
 using Xunit;
 using NotificationManager = Android.App.NotificationManager;
+using LifeCycleState = WSA.Foundation.LifeCycle.Foundation.Core.Models.LifeCycleState;
 
 namespace Start.Tests
 {
@@ -223,6 +224,39 @@ namespace Start.Tests
             var screen = (DRALADEX.Droid.IncomingCallActivity)Android.App.ActivityStack.Current;
             screen.FindViewById<Android.Widget.ImageView>(DRALADEX.Droid.Resource.Id.imageView_decline).PerformClick();
             Walk.Until(() => Android.App.ActivityStack.Current is not DRALADEX.Droid.IncomingCallActivity);
+        }
+
+        /// <summary>
+        /// The incoming-call screen opening over the app and closing again is navigation within the app: the app is not
+        /// told it went to the background; closing the app is, and starting it again from the tray tells its return.
+        /// </summary>
+        [Fact]
+        public void TheIncomingCallScreenKeepsTheAppInTheForeground()
+        {
+            var states = new System.Collections.Generic.List<LifeCycleState>();
+            var lifeCycle = WSA.Foundation.Locator.Basic.BasicLocator.CurrentBasic.Resolve<WSA.Foundation.LifeCycle.ILifeCycleManager>();
+            EventHandler<LifeCycleState> told = (sender, state) => states.Add(state);
+            lifeCycle.AppStateChanged += told;
+            try
+            {
+                _pushed.Push("Voip", "{\"requestId\":\"r2\",\"sessionId\":\"s2\",\"origin\":1,\"callType\":1}");
+                Walk.Until(() => NotificationManager.Posted.TryGetValue(TextNotificationId, out var n) && n.Actions.Count == 2);
+                NotificationManager.Posted[TextNotificationId].FullScreenIntent.Send();
+                Walk.Until(() => Android.App.ActivityStack.Current is DRALADEX.Droid.IncomingCallActivity);
+                ((DRALADEX.Droid.IncomingCallActivity)Android.App.ActivityStack.Current)
+                    .FindViewById<Android.Widget.ImageView>(DRALADEX.Droid.Resource.Id.imageView_decline).PerformClick();
+                Walk.Until(() => Android.App.ActivityStack.Current is DRALADEX.Droid.MainActivity);
+                Assert.DoesNotContain(LifeCycleState.Background, states);
+
+                _pushed.OpenFromTray("Chat", "{\"Message\":\"Please call us\"}");
+                Walk.Until(() => states.Contains(LifeCycleState.ResumingFromBackground), 15000);
+                Assert.Equal(LifeCycleState.Background,
+                    states[states.IndexOf(LifeCycleState.ResumingFromBackground) - 1]);
+            }
+            finally
+            {
+                lifeCycle.AppStateChanged -= told;
+            }
         }
 
         /// <summary>
