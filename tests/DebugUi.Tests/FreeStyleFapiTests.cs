@@ -33,8 +33,32 @@ namespace DebugUi.Tests
         [Fact]
         public async Task ReadOfAClientInput_ShowsTheValueTheAidHolds()
         {
+            var (viewModel, aid) = await OpenSession("Simulated FAPI left");
+
+            await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
+
+            Assert.True(aid.Authenticated);
+            Assert.Equal(0, aid.RejectedRequests);
+            Assert.Equal("42", viewModel.ResponseValue);
+        }
+
+        [Fact]
+        public async Task ReadWhoseAnswerIsLost_IsShownAsFailed()
+        {
+            var (viewModel, aid) = await OpenSession("Simulated FAPI lossy");
+            await aid.Device.FindCharacteristic(SimulatedFapiHearingAid.FapiResponse).StopUpdatesAsync();
+
+            await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
+
+            Assert.Equal("FapiRequest failed", viewModel.ExecutionStatus);
+            Assert.Empty(viewModel.ResponseValue);
+        }
+
+        /// <summary>The page with a secured FAPI session open on a simulated aid whose service 46 input 2 holds 42.</summary>
+        private static async Task<(SerializerFreeStyleViewModel, SimulatedFapiHearingAid)> OpenSession(string name)
+        {
             var adapter = (SimulatedAdapter)CrossBluetoothLE.Current.Adapter;
-            var device = adapter.AddSimulatedHearingAid("Simulated FAPI left");
+            var device = adapter.AddSimulatedHearingAid(name);
             var aid = new SimulatedFapiHearingAid(device);
             await adapter.ConnectToDeviceAsync(device);
             var wrapper = new BleWrapper.Core.Models.BleWrapper(CrossBluetoothLE.Current, RuntimePlatform.Android, null, new BleWrapper.Core.Options());
@@ -53,12 +77,7 @@ namespace DebugUi.Tests
             viewModel.InputID = "2";
             viewModel.BitCount = "8";
             aid.SetValue(46, 2, 42);
-
-            await ((IAsyncCommand)viewModel.ReadCommand).ExecuteAsync(null).WaitAsync(Timeout);
-
-            Assert.True(aid.Authenticated);
-            Assert.Equal(0, aid.RejectedRequests);
-            Assert.Equal("42", viewModel.ResponseValue);
+            return (viewModel, aid);
         }
 
         [Fact]

@@ -668,15 +668,19 @@ namespace BluetoothLe.Fapi.Ui.FreeStyle.ViewModel
 
             // On a failed or throwing write the pending entry is removed so later requests can
             // register again, and an empty buffer is returned instead of waiting for an answer
-            // that will never come.
+            // that will never come. The failure is recorded so the caller does not deserialize the
+            // unfilled answer streams.
             if (writeFailed)
             {
                 _ongoingFapiRequests.Remove(_selectedHearingAid);
+                _fapiRequestFailed = true;
+                UpdateStatus("FapiRequest failed");
                 return new byte[] { };
             }
 
-            // Completes only when FapiResponseReceived delivers data for this aid; there is no
-            // timeout, so a lost notification leaves this await pending.
+            // The FAPI connection hands the answer to FapiResponseReceived before the write
+            // reports success, and a write whose answer does not come within its timeout fails,
+            // so this task has already completed here.
             return await taskCompletionSource.Task;
         }
 
