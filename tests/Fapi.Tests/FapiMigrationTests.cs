@@ -44,6 +44,18 @@ namespace Fapi.Tests
             Assert.Equal(new uint[] { 0 }, migrated.Single(m => m.Input == Strength && m.Program == (ProgramSlot)2).Value);
         }
 
+        [Fact]
+        public async Task AWriteTheAidRefusesEndsTheWritingWithAnError()
+        {
+            FapiOverBleStackTests.RegisterServices();
+            var aid = new BleHearingAid(new BleDevice(((SimulatedAdapter)CrossBluetoothLE.Current.Adapter).AddSimulatedHearingAid("migration write")) { Side = Side.Left });
+            var queue = new RefusedWrites();
+            var inputs = Enumerable.Range(1, 2).Select(p => new FapiMigrationDto { Service = EWindScreen, Input = Strength, Program = (ProgramSlot)p, Value = new uint[] { 42 }, ResponseSize = 100 }).ToList();
+
+            await Assert.ThrowsAnyAsync<Exception>(() => new FapiMigrationService(new EWindScreenParStore(), queue, new FapiInputMigrationFactory()).WriteAllFapiInputs(aid, inputs));
+            Assert.Equal(1, queue.Writes);
+        }
+
         /// <summary>The inputs read from an aid, converted for the services the aid offers.</summary>
         private static Task<List<FapiMigrationDto>> Migrate(params FapiMigrationDto[] read)
         {
@@ -59,6 +71,18 @@ namespace Fapi.Tests
         {
             public new IEnumerable<FapiEntityDto> GetFapiClientInputs(FapiServiceDto fapiService) =>
                 fapiService.ServiceId == EWindScreen.ServiceId ? new[] { Enable, Strength } : Enumerable.Empty<FapiEntityDto>();
+        }
+
+        /// <summary>The queue's answer to each write of an aid that refuses it.</summary>
+        private class RefusedWrites : IHiCommandQueue
+        {
+            public int Writes { get; private set; }
+
+            public void EnqueueHiCommand(HiCommandArgs<object> hiCommandArgs)
+            {
+                Writes++;
+                hiCommandArgs.HiCommandProcessedCallback(new HiCommandProcessedArgs<object> { CompletionSuccessful = false });
+            }
         }
 
         /// <summary>The queue's answers to the service discovery of an aid that offers EWindScreen 2.0.</summary>

@@ -635,10 +635,16 @@ namespace BluetoothLE.Fapi.Core.Migration
                                                           .WithForcedChannel(HiCommandChannels.CommChannelHa)
                                                           .WithCommandProcessedCallback(args =>
                                                           {
-                                                              // The task completes with true whenever the
-                                                              // processed callback runs, whatever the outcome of
-                                                              // the command.
-                                                              taskCompletionSource.TrySetResult(true);
+                                                              // A failed write ends the writing with an
+                                                              // exception, so the migration does not go on.
+                                                              if (args.CompletionSuccessful)
+                                                              {
+                                                                  taskCompletionSource.TrySetResult(true);
+                                                              }
+                                                              else
+                                                              {
+                                                                  taskCompletionSource.TrySetException(new Exception("Writing FAPI inputs failed."));
+                                                              }
                                                           })
                                                           .Build();
             _hiCommandQueue.EnqueueHiCommand(hiCommandArgs);
