@@ -61,7 +61,8 @@ namespace Components.Tests
             };
 
             await host.Get<IFitbitDataService>().Initialize();
-            host.Get<IFitbitFetchTimer>().ConnectionStateChanged(HearingSystemCommunicationState.Idle);
+            // the aids are connected, as the connection service and the pairing page report them
+            host.Get<IFitbitFetchTimer>().ConnectionStateChanged(HearingSystemCommunicationState.Connected);
             await saved.Task.WaitAsync(TimeSpan.FromSeconds(20));
             var data = await host.NextWellbeingData();
 

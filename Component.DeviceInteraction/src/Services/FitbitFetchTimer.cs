@@ -15,8 +15,8 @@ namespace Component.DeviceInteraction.Services
 {
     /// <summary>
     /// Schedules calls to ElapsedAsync on a System.Timers.Timer while the hearing system is Idle
-    /// and the timer is enabled. Only the first instance created in the process subscribes to
-    /// connection and app-lifecycle events and can start its timer.
+    /// or Connected and the timer is enabled. Only the first instance created in the process
+    /// subscribes to connection and app-lifecycle events and can start its timer.
     /// </summary>
     public class FitbitFetchTimer : IFitbitFetchTimer, IConnectionStateObserver
     {
@@ -84,10 +84,10 @@ namespace Component.DeviceInteraction.Services
                 return;
             }
 
-            if (_connectionState == HearingSystemCommunicationState.Idle)
+            if (_connectionState == HearingSystemCommunicationState.Idle || _connectionState == HearingSystemCommunicationState.Connected)
             {
-                // Entering Idle forces the fast interval so a read happens shortly after
-                // reconnecting.
+                // Entering Idle or Connected forces the fast interval so a read happens shortly
+                // after reconnecting.
                 ContinueImmediately(true);
                 StartTimer($"HI State {_connectionState}");
             }
@@ -136,7 +136,7 @@ namespace Component.DeviceInteraction.Services
 
             if (_isTimerEnabled)
             {
-                if (_connectionState == HearingSystemCommunicationState.Idle)
+                if (_connectionState == HearingSystemCommunicationState.Idle || _connectionState == HearingSystemCommunicationState.Connected)
                 {
                     // Enabling starts at the fast interval regardless of _continueImmediately.
                     StartTimer("Timer enabled", true);
@@ -218,9 +218,9 @@ namespace Component.DeviceInteraction.Services
             }
             finally
             {
-                // Restarts only if still Idle and enabled; otherwise the next start comes from a
-                // connection, enable or lifecycle event.
-                if (_connectionState == HearingSystemCommunicationState.Idle && _isTimerEnabled)
+                // Restarts only if still Idle or Connected and enabled; otherwise the next start
+                // comes from a connection, enable or lifecycle event.
+                if ((_connectionState == HearingSystemCommunicationState.Idle || _connectionState == HearingSystemCommunicationState.Connected) && _isTimerEnabled)
                 {
                     StartTimer();
                 }
