@@ -137,10 +137,14 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             // A static-mode track is initialized only once its data is written.
             audioTrack.Write(tone, 0, tone.Length);
             // Play is only called on an initialized track; if it is not initialized the marker
-            // never fires and the async call ends by timeout.
+            // never fires, so the track is released here and the async call ends by timeout.
             if (AudioTrackState.Initialized == audioTrack.State)
             {
                 audioTrack.Play();
+            }
+            else
+            {
+                audioTrack.Release();
             }
             // Routing is reset right after writing, not when playback ends, so the mode is back to
             // normal while the tone may still be playing.
