@@ -130,6 +130,9 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             audioTrack.MarkerReached += (sender, e) =>
             {
                 audioTrack.Release();
+                // Routing is reset once the tone has played, before the waiting call goes on to
+                // its next tone.
+                ResetAudioRouting();
                 // Completes the task PlayToneAsync is waiting on; TrySetResult does nothing if the
                 // timeout already completed it.
                 _latestTaskCompletionSource?.TrySetResult(true);
@@ -145,10 +148,8 @@ namespace Acoustic.Droid.ApplicationLayer.AcousticInterface
             else
             {
                 audioTrack.Release();
+                ResetAudioRouting();
             }
-            // Routing is reset right after writing, not when playback ends, so the mode is back to
-            // normal while the tone may still be playing.
-            ResetAudioRouting();
         }
 
         public Task PlayToneAsync(byte[] tone)
