@@ -508,8 +508,9 @@ namespace BleHearingAidAccess
             }
             catch (Exception e)
             {
-                // Write errors are only logged, and the frame send carries on with the next chunk.
+                // Write errors are logged and end the frame send, so the frame reports the failure.
                 _logger.LogLocalAndAnalytics(new LogMessage("Error while " +nameof(WriteMtuSizedPackageToHearingAid),e.Message, LogMessageType.Error ), new Dictionary<string, string>() { { "Handled Exception type", e.GetType().ToString() } });
+                throw;
             }
         }
 
