@@ -353,7 +353,15 @@ namespace CloudProgrammer
                             break;
                         }
 
-                    default: throw new Exception("Signal not defined");
+                    default:
+                        {
+                            // A signal this switch does not handle is acked with an error, not
+                            // thrown inside the async void handler.
+                            returnDto.ErrorCode = CloudProErrorCode.UnknownError;
+                            returnDto.ErrorText = "Signal not defined";
+                            await _signalRClient.Invoke("AckMessage", sender, _pushContent.PatientAppId, returnDto);
+                            break;
+                        }
                 }
             }, signal);
             _logger.LogAndPopulate(nameof(CloudConnectionService), "END");

@@ -360,9 +360,12 @@ namespace TELVAVEL.CloudProgrammer
                     EndRemoteFitting?.Invoke(this, true);
                     break;
                 default:
-                    // Thrown inside an async void handler, so it ends up on the synchronization
-                    // context rather than going back to the hub as an answer.
-                    throw new Exception("Signal not defined");
+                    // A signal this switch does not handle is acked with an error, not thrown
+                    // inside the async void handler.
+                    returnDto.ErrorCode = CloudProErrorCode.UnknownError;
+                    returnDto.ErrorText = "Signal not defined";
+                    InternalCallHub(CloudProHubSendMethods.AckMessage.ToString(), sender, _pushContent.PatientAppId, returnDto);
+                    break;
             }
 
             _logger.LogLocalAndAnalytics(nameof(CloudConnectionService), "END", null, nameof(OnSignalReceived));

@@ -35,11 +35,18 @@ namespace CloudProgrammer.Tests
         {
             public TaskCompletionSource<bool> ConfirmationHandled { get; } = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 
+            public TaskCompletionSource<bool> SignalHandled { get; } = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
+
             public void Write(string message)
             {
                 if (message.Contains("OnConfirmationRequestReceived END"))
                 {
                     ConfirmationHandled.TrySetResult(true);
+                }
+
+                if (message.Contains("OnSignalReceived END"))
+                {
+                    SignalHandled.TrySetResult(true);
                 }
             }
         }
@@ -149,6 +156,25 @@ namespace CloudProgrammer.Tests
             await service.StopProgrammerService();
 
             Assert.Empty(aid.DataTransmit.WrittenValues);
+        }
+
+        [Fact]
+        public async Task SignalTheAppDoesNotHandle_IsAckedWithAnError()
+        {
+            await using var hub = await CloudProgrammerHubHost.StartAsync(new CloudProgrammerHubSettings { Port = 0, StepDelayMs = 100 });
+            var aid = new SimulatedProgrammingAid();
+            var log = new RecordingWriter();
+            var (service, _) = CreateService(aid, log);
+
+            Assert.True(await Setup(service, hub, ConfirmationResult.Yes));
+            await hub.Session.FrameAnswer.Task.WaitAsync(Timeout);
+            await log.ConfirmationHandled.Task.WaitAsync(Timeout);
+            hub.Session.SendSignal(CloudProSignal.LimitedConnection); // a signal the app sends, not one it handles
+            var ack = await hub.Session.SignalAck.Task.WaitAsync(Timeout);
+            await log.SignalHandled.Task.WaitAsync(Timeout);
+            await service.StopProgrammerService();
+
+            Assert.Equal(CloudProErrorCode.UnknownError, ack.ErrorCode);
         }
     }
 }

@@ -89,9 +89,30 @@ namespace CloudProgrammerHub
             });
         }
 
+        /// <summary>
+        /// The app's ack of the last signal the fitting software sent.
+        /// </summary>
+        public TaskCompletionSource<AckMessageDto> SignalAck { get; } = NewSource<AckMessageDto>();
+
+        private Guid _signalMessageId;
+
+        /// <summary>
+        /// The fitting software signals the app in the session (e.g. EndFittingSession); the app acks it.
+        /// </summary>
+        public void SendSignal(CloudProSignal signal)
+        {
+            var dto = new CloudProSignalDto { SessionId = _sessionId, SignalToExecute = signal };
+            _signalMessageId = dto.MessageId;
+            Send(CloudProHubReceiveMethods.SignalReceived, dto);
+        }
+
         public void OnAck(AckMessageDto ack)
         {
             _logger.LogInformation("Ack for message {MessageId}, error {ErrorCode}", ack.MessageId, ack.ErrorCode);
+            if (ack.MessageId == _signalMessageId)
+            {
+                SignalAck.TrySetResult(ack);
+            }
         }
 
         public void OnConfirmationAnswer(ConfirmationRequestAnswerDto answer)
