@@ -7,8 +7,6 @@ using Xamarin.Forms.Internals;
 
 namespace Component.Wellbeing.NormeVan.Forms.Resources {
     [XamlFilePath("Resources/ControlTemplates.xaml")]
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [ExcludeFromCodeCoverage]
     public partial class ControlTemplates : ResourceDictionary {
     }
 }
