@@ -504,7 +504,10 @@ namespace BleHearingAidAccess
             {
                 // Per default, WriteWithoutResponse is used. Otherwise we run into timeouts.
                 // WriteWithResponse could be actively used when a change ins needed.
-                await DataTransmit.WriteAsync(request);
+                if (!await DataTransmit.WriteAsync(request))
+                {
+                    throw new TaltalinProgrammingServiceException(CloudProErrorCode.BleCommunicationError, "Could not write package to HI");
+                }
             }
             catch (Exception e)
             {
