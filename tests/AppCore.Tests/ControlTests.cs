@@ -1,5 +1,9 @@
 using System.Threading.Tasks;
 using DRALADEX.Core.Models;
+using DRALADEX.Core.Models.Branding;
+using DRALADEX.Core.Services.Branding;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
+using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
 using DRALADEX.Core.ViewModels;
 using WSA.Foundation.Bluetooth.Abstractions;
 using ProgramId = WSA.Foundation.Shared.Abstractions.Models.ProgramId;
@@ -32,6 +36,24 @@ namespace AppCore.Tests
 
             locator.CreateInstance<ProgramListPageViewModel>().SelectedProgram = new ProgramListModel { ProgramId = 2 };
             Assert.Equal(ProgramId.Program2, await SoundTests.Eventually(() => simulated.Program().GetAsync(Side.Right), ProgramId.Program2));
+        }
+
+        /// <summary>With zoom and relax, a binaural pairing in program 1 and no stored configuration file shows the coupled slider.</summary>
+        [Fact]
+        public async Task ZoomAndRelaxInAnotherProgramWithoutAConfigurationFileShowsTheCoupledSlider()
+        {
+            var (locator, _) = await SoundTests.PairedSimulatedSystem();
+            locator.Resolve<IFeatureToggleService>().Apply(new ToggleFeature { ZoomAndRelax = true });
+            locator.Resolve<IProgramRepository>().SaveProgram(new Component.RemoteControl.Models.Program(5, 5) { ProgramID = 1, VcAvailable = true });
+            var configuration = locator.Resolve<IFoundationConfigurationManager>();
+            configuration.AppMode = DRALADEX.Core.EnumTypes.AppMode.ArcMode;
+            configuration.CurrentProgram = 1;
+
+            var volume = locator.CreateInstance<VolumeViewModel>();
+            volume.Update();
+
+            Assert.True(volume.DecoupledSliderModel.IsCoupledSlider);
+            Assert.Equal(5, volume.DecoupledSliderModel.CoupledSliderValue);
         }
     }
 }

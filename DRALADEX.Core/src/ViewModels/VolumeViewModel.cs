@@ -367,7 +367,7 @@ namespace DRALADEX.Core.ViewModels
             var configFile = _configFileManager.GetConfigFile();
             // Program 0 is the only program that shows speech focus and relax, and it always
             // forces a coupled slider; other programs hide them and follow the VcDecoupled flag of
-            // the config file.
+            // the config file, coupled when there is none.
             if (CurrentProgram.ProgramID == 0)
             {
                 SetBabyBoomerVisibility(true);
@@ -377,7 +377,7 @@ namespace DRALADEX.Core.ViewModels
             {
                 SetBabyBoomerVisibility(false);
                 /* If VCDecoupled is true, Change coupled slider to decoupled; else is coupled*/
-                _homeScreenManager.AddOrUpdateModule(_homeModuleConstantKeys.IsVolumeCoupled, !configFile.VcDecoupled);
+                _homeScreenManager.AddOrUpdateModule(_homeModuleConstantKeys.IsVolumeCoupled, configFile?.VcDecoupled != true);
             }
         }
 
