@@ -1,9 +1,13 @@
+using System.Reflection;
 using System.Threading.Tasks;
+using BleWrapper.Core.Contracts;
 using DRALADEX.Core.Models;
 using DRALADEX.Core.Models.Branding;
+using DRALADEX.Core.Services.BluetoothLE;
 using DRALADEX.Core.Services.Branding;
 using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.DBManager.FoundationDB.ProgramDB;
+using DRALADEX.Core.Services.PairingManager;
 using DRALADEX.Core.ViewModels;
 using WSA.Foundation.Bluetooth.Abstractions;
 using ProgramId = WSA.Foundation.Shared.Abstractions.Models.ProgramId;
@@ -54,6 +58,30 @@ namespace AppCore.Tests
 
             Assert.True(volume.DecoupledSliderModel.IsCoupledSlider);
             Assert.Equal(5, volume.DecoupledSliderModel.CoupledSliderValue);
+        }
+
+        /// <summary>The aids switching from a program without volume control to one with it make the slider usable again.</summary>
+        [Fact]
+        public async Task SwitchToAProgramWithVolumeControlEnablesTheSliderAgain()
+        {
+            var (locator, _) = await SoundTests.PairedSimulatedSystem();
+            locator.Resolve<IProgramRepository>().SaveProgram(new Component.RemoteControl.Models.Program(8, 8) { ProgramID = 1, VcAvailable = false });
+            locator.Resolve<IFoundationConfigurationManager>().CurrentProgram = 1;
+            // the BLE system the pairing selected, whose right aid has a coupled volume configuration
+            var aid = DispatchProxy.Create<IBleHearingAid, SetupTests.Quiet>();
+            ((SetupTests.Quiet)(object)aid).Answers["get_Configuration"] = _ => new Foundation.Core.BusinessLayer.DataStructures.Configuration.Configuration();
+            var system = DispatchProxy.Create<IBleHearingSystem, SetupTests.Quiet>();
+            ((SetupTests.Quiet)(object)system).Answers["get_Right"] = _ => aid;
+            locator.Resolve<ISelectedHearingSystemProvider>().Select(system);
+            var volume = locator.CreateInstance<VolumeViewModel>();
+            volume.Update();
+            Assert.False(volume.IsVolumeControlEnabled);
+
+            // program 0, which has volume control, as the right aid's active program information reports it
+            volume.NotificationReceived(new ActiveInfos { Right = new BleWrapper.Core.GattConfig.ActiveProgramInformation.ActiveProgramInformation() });
+
+            Assert.True(volume.IsVolumeControlEnabled);
+            Assert.True(volume.DecoupledSliderModel.IsSliderViewEnabled);
         }
     }
 }

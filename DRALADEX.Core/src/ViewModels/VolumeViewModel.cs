@@ -572,8 +572,8 @@ namespace DRALADEX.Core.ViewModels
             EnableVolumeSlider();
 
             // When volume is unavailable the slider is disabled and all three values are shown at
-            // 8; the layout below is still set so the disabled slider keeps the right coupled or
-            // decoupled shape.
+            // 8, otherwise it is enabled again; the layout below is still set so the disabled
+            // slider keeps the right coupled or decoupled shape.
             if (!_isVolumeEnabled)
             {
                 DecoupledSliderModel.IsSliderViewEnabled = _isVolumeEnabled;
@@ -581,6 +581,11 @@ namespace DRALADEX.Core.ViewModels
                 DecoupledSliderModel.CoupledSliderValue = 8;
                 DecoupledSliderModel.LeftSliderValue = 8;
                 DecoupledSliderModel.RightSliderValue = 8;
+            }
+            else
+            {
+                DecoupledSliderModel.IsSliderViewEnabled = true;
+                IsVolumeControlEnabled = true;
             }
 
             if (EnumTypes.EarSide.Both == _foundationConfigurationManager.PairedHiSide)
