@@ -4,7 +4,10 @@ using System.Reflection;
 using Component.Benchmark.Interfaces;
 using Component.Benchmark.Sinks;
 using Component.Benchmark.Strategies;
+using DRALADEX.Core.EnumTypes;
+using DRALADEX.Core.Models.Utilities;
 using DRALADEX.Core.Services.BluetoothLE;
+using DRALADEX.Core.Services.DBManager.FoundationDB.FoundationConfigurationDB;
 using DRALADEX.Core.Services.FeatureManager;
 using DRALADEX.Core.Services.Localization;
 using DRALADEX.Core.Services.Managers;
@@ -19,13 +22,14 @@ namespace AppCore.Tests
 {
     /// <summary>
     /// The hearing-aid settings page, registered as BootstrapperBase registers it, with the phone's and the aids' parts
-    /// faked: a connection change rebuilds its list whether or not the list has a flight mode row.
+    /// faked: a connection change rebuilds its list whether or not the list has a flight mode row; a refresh writes the
+    /// power-on delay onto its own row.
     /// </summary>
     [Collection("Locator")]
     public class HearingAidSettingsPageTests
     {
-        [Fact]
-        public void ConnectionChangesRebuildTheListWithoutAFlightModeRow()
+        /// <summary>The page in ArcMode, with the given features of the program's feature manager made available.</summary>
+        private static HearingAidSettingsPageViewModel CreatePage(params FeatureSet[] available)
         {
             var container = new Container(Rules.Default.WithoutThrowOnRegisteringDisposableTransient().WithDefaultIfAlreadyRegistered(IfAlreadyRegistered.Replace));
             var locator = new DryIocLocatorAdapter(container);
@@ -43,6 +47,9 @@ namespace AppCore.Tests
                 return null;
             };
             container.RegisterInstance(uiThread);
+            var foundation = DispatchProxy.Create<IFoundationConfigurationManager, SetupTests.Quiet>();
+            ((SetupTests.Quiet)(object)foundation).Answers["get_AppMode"] = _ => AppMode.ArcMode;
+            container.RegisterInstance(foundation);
             var textService = DispatchProxy.Create<ITextService, SetupTests.Quiet>();
             ((SetupTests.Quiet)(object)textService).Answers["UpdateText"] = a => a[0];
             container.RegisterInstance(textService);
@@ -53,7 +60,15 @@ namespace AppCore.Tests
                          .Where(t => t.IsInterface && !container.IsRegistered(t)))
                 container.RegisterInstance(type, DispatchProxy.Create(type, typeof(SetupTests.Quiet)));
 
-            var page = BasicLocator.CurrentBasic.CreateInstance<HearingAidSettingsPageViewModel>();
+            foreach (var feature in available)
+                locator.Resolve<IFeatureManager>().GetFeatureSet()[feature].IsAvailable = true;
+            return BasicLocator.CurrentBasic.CreateInstance<HearingAidSettingsPageViewModel>();
+        }
+
+        [Fact]
+        public void ConnectionChangesRebuildTheListWithoutAFlightModeRow()
+        {
+            var page = CreatePage();
 
             // the feature manager offers no flight mode, so the list has no such row
             page.ConnectionStateChanged(HearingSystemCommunicationState.BleConnecting, null);
@@ -62,6 +77,20 @@ namespace AppCore.Tests
             page.OnAppearing();
             page.ConnectionStateChanged(HearingSystemCommunicationState.Offline, null);
             Assert.Empty(page.HiSettingsList);
+        }
+
+        [Fact]
+        public void PowerOnDelayTextStaysOnItsRowWithoutLowBattery()
+        {
+            var page = CreatePage(FeatureSet.PowerOnDelay, FeatureSet.Aad);
+            page.OnAppearing();
+            var motionText = page.HiSettingsList[1].SettingsItemData.SettingsCellRightText;
+
+            // the page shows again: the rows' texts are refreshed
+            page.OnAppearing();
+            Assert.Equal(SettingsCellId.PowerOnDelay, page.HiSettingsList[0].SettingsCellId);
+            Assert.NotNull(page.HiSettingsList[0].SettingsItemData.SettingsCellRightText);
+            Assert.Equal(motionText, page.HiSettingsList[1].SettingsItemData.SettingsCellRightText);
         }
     }
 }

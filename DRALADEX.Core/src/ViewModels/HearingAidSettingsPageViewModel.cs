@@ -546,7 +546,7 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
-        /// Rows 0 and 1 are assumed to be low battery and power-on delay, in the order
+        /// Row 0 is low battery when it is available, and power-on delay follows it, in the order
         /// AddSettingsConfigured adds them. The Count checks only prevent out-of-range access.
         /// </summary>
         private void UpdateSettingsChanged(bool isFlightModeUpdateRequired = true)
@@ -557,9 +557,10 @@ namespace DRALADEX.Core.ViewModels
                 _isUserInput = true;
             }
 
-            if (_featureSet[FeatureSet.PowerOnDelay].IsAvailable && HiSettingsList.Count > 1)
+            var powerOnDelayRow = _featureSet[FeatureSet.LowBatteryInterval].IsAvailable ? 1 : 0;
+            if (_featureSet[FeatureSet.PowerOnDelay].IsAvailable && HiSettingsList.Count > powerOnDelayRow)
             {
-                HiSettingsList[1].SettingsItemData.SettingsCellRightText = GetDisplayText(DisplayType.POD, _configurationManager.PowerOnDelayIntervalSelected);
+                HiSettingsList[powerOnDelayRow].SettingsItemData.SettingsCellRightText = GetDisplayText(DisplayType.POD, _configurationManager.PowerOnDelayIntervalSelected);
                 _isUserInput = true;
             }
 
