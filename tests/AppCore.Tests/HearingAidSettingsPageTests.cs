@@ -23,7 +23,7 @@ namespace AppCore.Tests
     /// <summary>
     /// The hearing-aid settings page, registered as BootstrapperBase registers it, with the phone's and the aids' parts
     /// faked: a connection change rebuilds its list whether or not the list has a flight mode row; a refresh writes the
-    /// power-on delay onto its own row.
+    /// power-on delay onto its own row; a Bluetooth mode switch the phone's Bluetooth refused goes back off.
     /// </summary>
     [Collection("Locator")]
     public class HearingAidSettingsPageTests
@@ -91,6 +91,19 @@ namespace AppCore.Tests
             Assert.Equal(SettingsCellId.PowerOnDelay, page.HiSettingsList[0].SettingsCellId);
             Assert.NotNull(page.HiSettingsList[0].SettingsItemData.SettingsCellRightText);
             Assert.Equal(motionText, page.HiSettingsList[1].SettingsItemData.SettingsCellRightText);
+        }
+
+        [Fact]
+        public void BluetoothModeSwitchGoesBackOffWhenThePhonesBluetoothStaysOff()
+        {
+            var page = CreatePage(FeatureSet.FlightMode);
+            page.OnAppearing();
+            var row = Assert.Single(page.HiSettingsList);
+
+            // the user turns Bluetooth mode on and declines turning on the phone's Bluetooth
+            row.SettingsItemData.SettingsCellSwitch = true;
+            page.SwitchToggled(row);
+            Assert.False(row.SettingsItemData.SettingsCellSwitch);
         }
     }
 }

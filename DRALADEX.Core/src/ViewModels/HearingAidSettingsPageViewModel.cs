@@ -871,8 +871,8 @@ namespace DRALADEX.Core.ViewModels
 
         /// <summary>
         /// Bluetooth must be on before radio can be turned back on. The adapter is checked a second
-        /// time because the user may decline the enable request. In that case an alert is shown and
-        /// no command is sent.
+        /// time because the user may decline the enable request. In that case an alert is shown, no
+        /// command is sent and the switch is reset to the stored state.
         /// </summary>
         private async Task DeactivateFlightModeAsync()
         {
@@ -884,6 +884,7 @@ namespace DRALADEX.Core.ViewModels
             if (await _bluetoothAdapterService.IsBluetoothEnabled().ConfigureAwait(false) == false)
             {
                 await _bluetoothAdapterService.DisplayBluetoothNotEnabledAlert().ConfigureAwait(false);
+                SetBluetoothModeSwitchState();
 
                 return;
             }
