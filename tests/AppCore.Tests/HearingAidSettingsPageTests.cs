@@ -23,7 +23,8 @@ namespace AppCore.Tests
     /// <summary>
     /// The hearing-aid settings page, registered as BootstrapperBase registers it, with the phone's and the aids' parts
     /// faked: a connection change rebuilds its list whether or not the list has a flight mode row; a refresh writes the
-    /// power-on delay onto its own row; a Bluetooth mode switch the phone's Bluetooth refused goes back off.
+    /// power-on delay onto its own row; a Bluetooth mode switch the phone's Bluetooth refused
+    /// and a motion sensor switch whose permission was refused go back off.
     /// </summary>
     [Collection("Locator")]
     public class HearingAidSettingsPageTests
@@ -101,6 +102,19 @@ namespace AppCore.Tests
             var row = Assert.Single(page.HiSettingsList);
 
             // the user turns Bluetooth mode on and declines turning on the phone's Bluetooth
+            row.SettingsItemData.SettingsCellSwitch = true;
+            page.SwitchToggled(row);
+            Assert.False(row.SettingsItemData.SettingsCellSwitch);
+        }
+
+        [Fact]
+        public void MotionSensorSwitchGoesBackOffWhenItsPermissionIsRefused()
+        {
+            var page = CreatePage(FeatureSet.Aad);
+            page.OnAppearing();
+            var row = Assert.Single(page.HiSettingsList);
+
+            // the user turns the motion sensor on and refuses the activity permission
             row.SettingsItemData.SettingsCellSwitch = true;
             page.SwitchToggled(row);
             Assert.False(row.SettingsItemData.SettingsCellSwitch);

@@ -575,11 +575,11 @@ namespace DRALADEX.Core.ViewModels
         }
 
         /// <summary>
-        /// The Count check requires at least two rows before the motion sensor row is searched for.
+        /// The Count check requires at least one row before the motion sensor row is searched for.
         /// </summary>
         private void ReloadMotionDetectionSwitch()
         {
-            if (HiSettingsList.Count > 1 && HiSettingsList.Contains(_motionDetectionSettingsListModel))
+            if (HiSettingsList.Count > 0 && HiSettingsList.Contains(_motionDetectionSettingsListModel))
             {
                 Log.Message("Reload motion sensor row");
 
