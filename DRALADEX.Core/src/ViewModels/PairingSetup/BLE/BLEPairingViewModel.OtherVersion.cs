@@ -299,11 +299,18 @@ namespace DRALADEX.Core.ViewModels.PairingSetup.BLE
             }
 
             IHearingSystem hearingSystem = discoveryResult.HearingSystem;
+
+            // The guarded check runs first, so a device whose brand lookup is not supported is
+            // skipped before the brand is read again below.
+            bool isBrandSupported = await CheckForBrandSupport(discoveryResult);
+            if (!isBrandSupported)
+            {
+                return;
+            }
+
             Brand brand = await hearingSystem.DiscoveryInformation().GetBrandAsync(hearingSystem.MasterSide, CancellationToken.None);
 
             Log.Message($"Brand of discovered HearingSystem: {brand}", hearingSystem.ToString(hearingSystem.MasterSide));
-
-            bool isBrandSupported = await CheckForBrandSupport(discoveryResult);
 
             // Both brand checks must pass. If either fails, the result is skipped and discovery
             // keeps running for the next one.

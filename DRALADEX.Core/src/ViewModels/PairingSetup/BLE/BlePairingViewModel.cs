@@ -318,7 +318,17 @@ public sealed class BlePairingViewModel : BaseViewModel, IDisposable
 
         IHearingSystem hearingSystem = discoveryResult.HearingSystem;
 
-        Brand brand = await hearingSystem.DiscoveryInformation().GetBrandAsync(hearingSystem.MasterSide);
+        Brand brand;
+        try
+        {
+            brand = await hearingSystem.DiscoveryInformation().GetBrandAsync(hearingSystem.MasterSide);
+        }
+        catch (NotSupportedException exception)
+        {
+            // A brand the lookup does not support is skipped like an unsupported brand.
+            Log.Exception(exception);
+            return;
+        }
 
         Log.Message($"Brand of discovered HearingSystem: {brand}", hearingSystem.ToString(hearingSystem.MasterSide));
 
