@@ -4,9 +4,14 @@ using WSA.Foundation.Bluetooth.Abstractions;
 
 namespace DRALADEX.Core.Services.Prepare;
 
+/// <summary>
+/// The class responsible for managing the prepare routine
+/// in order to set up the hearing systems.
+/// </summary>
 public interface IPrepareManager
 {
     /// <summary>
+    /// Bonds the hearing systems.
     /// stateUpdate may be null; progress is then only logged.
     /// </summary>
     Task<PrepareResult> PrepareAsync(IHearingSystem hearingSystem, CancellationToken cancellationToken, IProgress<PrepareStateModel>? stateUpdate);
