@@ -5,7 +5,6 @@ using System.Diagnostics.CodeAnalysis;
 
 namespace DRALADEX.Core.Resources.HearingAidSetup
 {
-    [ExcludeFromCodeCoverage]
     public partial class HearingAidSetupListViewDataTemplateResourceDictionary : ResourceDictionary
     {
         /// <summary>
