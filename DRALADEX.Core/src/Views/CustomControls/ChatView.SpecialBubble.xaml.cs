@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 
 namespace DRALADEX.Core.Views.CustomControls
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ChatView : ContentView
     {
         public static BindableProperty TitleProperty = BindableProperty.Create(nameof(Title), typeof(string), typeof(ChatView), null);
@@ -13,8 +12,6 @@ namespace DRALADEX.Core.Views.CustomControls
         public static BindableProperty ButtonTextProperty = BindableProperty.Create(nameof(ButtonText), typeof(string), typeof(ChatView), null);
         public static BindableProperty ButtonCommandProperty = BindableProperty.Create(nameof(ButtonCommand), typeof(ICommand), typeof(ChatView), null);
         public static BindableProperty ButtonCommandParameterProperty = BindableProperty.Create(nameof(ButtonCommandParameter), typeof(object), typeof(ChatView), null);
-
-        public ChatView() => InitializeComponent();
 
         public string Title
         {
